@@ -1,0 +1,7 @@
+namespace Microsoft.Office.Interop.Excel
+{
+
+    /// DeclareDelegate WorkbookEvents_AddinInstallEventHandler
+    [System.Runtime.InteropServices.TypeIdentifier("00020813-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Excel.WorkbookEvents_AddinInstallEventHandler")]
+    public delegate void WorkbookEvents_AddinInstallEventHandler();
+}

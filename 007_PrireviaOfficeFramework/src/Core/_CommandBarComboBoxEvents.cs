@@ -1,0 +1,4 @@
+namespace Prirevia.Office.Framework.Core
+{
+    public  delegate void _CommandBarComboBoxEvents_ChangeEventHandler(CommandBarComboBox Ctrl);
+}

@@ -1,0 +1,63 @@
+using System.Collections;
+
+namespace Prirevia.Office.Framework.Excel
+{
+	/// <summary>
+	/// Represents a collection of XmlMap objects for the workbook.
+	/// </summary>
+	public interface XmlMaps
+	{
+		/// <summary>
+		/// Returns a new XmlMap object that specifies where XML data is mapped in the current workbook.
+		/// </summary>
+		/// <param name="Schema"></param>
+		/// <param name="RootElementName"></param>
+		/// <returns></returns>
+		XmlMap Add(string Schema, object RootElementName);
+
+		/// <summary>
+		/// Gets the top-level Application object.
+		/// </summary>
+		Application Application { get; }
+
+		/// <summary>
+		/// Returns the number of objects in the collection.
+		/// </summary>
+		int Count { get; }
+
+		/// <summary>
+		/// Gets a value that indicates the application in which this object was created.
+		/// </summary>
+		XlCreator Creator { get; }
+
+		/// <summary>
+		/// Determines whether the specified object wraps the same underlying object.
+		/// </summary>
+		/// <param name="x"></param>
+		/// <returns></returns>
+		bool Equals(object x);
+
+		/// <summary>
+		/// Returns an enumerator that can iterate through a collection.
+		/// </summary>
+		IEnumerator GetEnumerator();
+
+		/// <summary>
+		/// Returns a hash code for this object.
+		/// </summary>
+		/// <returns></returns>
+		int GetHashCode();
+
+		/// <summary>
+		/// Returns a single object from the collection.
+		/// </summary>
+		/// <param name="Index"></param>
+		/// <returns></returns>
+		XmlMap this[object Index] { get; }
+
+		/// <summary>
+		/// Gets the wrapped COM object.
+		/// </summary>
+		object UnderlyingCOMObject { get; }
+	}
+}

@@ -1,0 +1,55 @@
+using System.Collections;
+
+namespace Prirevia.Office.Framework.Excel
+{
+	/// <summary>
+	/// Represents the collection of XmlSchema objects.
+	/// </summary>
+	public interface XmlSchemas
+	{
+		/// <summary>
+		/// Gets the top-level Application object.
+		/// </summary>
+		Application Application { get; }
+
+		/// <summary>
+		/// Returns the number of objects in the collection.
+		/// </summary>
+		int Count { get; }
+
+		/// <summary>
+		/// Gets a value that indicates the application in which this object was created.
+		/// </summary>
+		XlCreator Creator { get; }
+
+		/// <summary>
+		/// Determines whether the specified object wraps the same underlying object.
+		/// </summary>
+		/// <param name="x"></param>
+		/// <returns></returns>
+		bool Equals(object x);
+
+		/// <summary>
+		/// Returns an enumerator that can iterate through a collection.
+		/// </summary>
+		IEnumerator GetEnumerator();
+
+		/// <summary>
+		/// Returns a hash code for this object.
+		/// </summary>
+		/// <returns></returns>
+		int GetHashCode();
+
+		/// <summary>
+		/// Returns a single object from the collection.
+		/// </summary>
+		/// <param name="Index"></param>
+		/// <returns></returns>
+		XmlSchema this[object Index] { get; }
+
+		/// <summary>
+		/// Gets the wrapped COM object.
+		/// </summary>
+		object UnderlyingCOMObject { get; }
+	}
+}

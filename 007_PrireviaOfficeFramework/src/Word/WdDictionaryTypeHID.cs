@@ -1,0 +1,10 @@
+namespace Prirevia.Office.Framework.Word
+{
+    /// <summary>
+    /// Placeholder only; its single value is 0.
+    /// </summary>
+    public enum WdDictionaryTypeHID
+    {
+        emptyenum = 0,
+    }
+}

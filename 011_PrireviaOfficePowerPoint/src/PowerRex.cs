@@ -1,0 +1,65 @@
+namespace Prirevia.Office.PowerPoint
+{
+  using Prirevia.Office.Wrappers;
+  using abf = Prirevia.Office.Framework.PowerPoint;
+  using amx = Prirevia.Office.Framework.Core;
+  using O = Microsoft.Office.Interop.PowerPoint;
+  using Y = Prirevia.Office.Framework;
+
+
+
+  /// <summary>
+  /// Wraps the encoder callback object with the same one-wrapper-per-object cache as the other
+  /// wrappers.
+  /// </summary>
+  public class PowerRex : Y.IWrapperObject, abf.PowerRex
+  {
+
+    public static PowerRex Create(O.PowerRex obj)
+    {
+      PowerRex wrapperObj = null;
+      if (obj != null)
+      {
+        // Lookup key for the cache; a null object skips the cache and Create returns null.
+        WeakKey key = new WeakKey(obj);
+        wrapperObj = s_Instances.Find(key);
+        if (wrapperObj == null)
+        {
+          wrapperObj = new PowerRex(obj, key);
+        }
+      }
+      return wrapperObj;
+    }
+    public static PowerRex Create(object obj)
+    {
+      // Already-wrapped values pass through unchanged; any other type comes back as null.
+      if (!(obj is O.PowerRex))
+      {
+        return obj as PowerRex;
+      }
+      return Create(obj as O.PowerRex);
+    }
+    private O.PowerRex m_obj;
+    private PowerRex(O.PowerRex obj, WeakKey key)
+    {
+
+      m_obj = obj;
+      m_WeakWrapper = new WeakWrapper<PowerRex>(key, this);
+      s_Instances.Add(m_WeakWrapper);
+    }
+    private WeakWrapper<PowerRex> m_WeakWrapper;
+
+    /// <summary>
+    /// Drops the cache entry when this wrapper is collected, so a later Create builds a fresh one.
+    /// </summary>
+    ~PowerRex()
+    {
+      s_Instances.Remove(m_WeakWrapper);
+    }
+    private static WrapperDictionary<PowerRex> s_Instances = new WrapperDictionary<PowerRex>();
+    public object UnderlyingCOMObject { get { return m_obj; } }
+
+    /* Function Redirectors*/
+    public void OnAsfEncoderEvent(object erorCode, object bstrErrorDesc) { m_obj.OnAsfEncoderEvent(erorCode, bstrErrorDesc); }
+  }
+}
