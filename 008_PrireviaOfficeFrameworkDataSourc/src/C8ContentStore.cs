@@ -6,13 +6,10 @@ using Prirevia.Office.Framework.Automation;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Session;
 using System.Windows.Forms;
-using Prirevia.Office.Framework.BIBus;
 using System.Diagnostics;
 using Prirevia.Office.Framework.Xml;
 using Prirevia.Office.Framework.DataSource.Taldevio.SOAPRequests;
 using System.Xml.XPath;
-using Prirevia.Office.Framework.Data;
-using Prirevia.Office.Framework.Net;
 using System.Net;
 using System.Web;
 

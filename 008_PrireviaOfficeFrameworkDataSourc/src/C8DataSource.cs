@@ -612,7 +612,10 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
             Unset,
             Unknown,
             Enabled,
-            Disabled
+            Disabled,
+            // The names callers test: with XSS checking on, the server expects encoded URLs.
+            XSS_ALREADYENCODED = Enabled,
+            XSS_ALREADYUNENCODED = Disabled
         }
 
         private XSSSetting m_xssSetting = XSSSetting.Unset;

@@ -5,7 +5,6 @@ using Prirevia.Office.Framework.Communications;
 using System.Globalization;
 using System;
 using System.Xml.Serialization;
-using Prirevia.Office.Framework.Providers;
 
 namespace Prirevia.Office.Framework.DataSource.Taldevio
 {

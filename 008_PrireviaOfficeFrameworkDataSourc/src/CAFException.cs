@@ -1,4 +1,3 @@
-using Prirevia.Office.Framework.Providers;
 
 namespace Prirevia.Office.Framework.DataSource.Taldevio
 {

@@ -1,5 +1,4 @@
 using System;
-using Prirevia.Office.Framework.Providers;
 
 namespace Prirevia.Office.Framework.DataSource.Taldevio
 {

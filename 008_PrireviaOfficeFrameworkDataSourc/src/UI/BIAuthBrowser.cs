@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 using System.Timers;
 using System.Windows.Forms;
 using Prirevia.Office.Framework.UI;
-using Prirevia.Office.Framework.Diagnostics;
-using Prirevia.Office.Framework.Configuration;
-using mshtml;
 
 namespace Prirevia.Office.Framework.DataSource.Taldevio.UI
 {

@@ -5,11 +5,8 @@ using Prirevia.Office.Framework.Communications;
 using Prirevia.Office.Framework.UI;
 using Prirevia.Office.Framework.UI.WinAPI;
 using Prirevia.Office.Framework;
-using Prirevia.Office.Framework.Configuration;
-using Prirevia.Office.Framework.Diagnostics;
 using System.Drawing;
 using System.Security.Cryptography.X509Certificates;
-using mshtml;
 
 namespace Prirevia.Office.Framework.DataSource.Taldevio.UI
 {
