@@ -8,16 +8,12 @@ using System.Drawing;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Prirevia.DALBENOR.Engine.CoreCalc;
 using Prirevia.DALBENOR.Engine.DataSource;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Utility;
-using Prirevia.DALBENOR.Utility.URLMap;
 using Prirevia.Office.Framework.UI.Forms;
 using Prirevia.Office.Framework;
-using Prirevia.Office.Framework.Interfaces.Worker;
-using Prirevia.Office.Framework.COS.COA;
 using Prirevia.DALBENOR.Utility.Configuration;
 
 namespace Prirevia.DALBENOR.CommonUI

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Engine;
 using Prirevia.DALBENOR.Office2K3;
-using Prirevia.DALBENOR.Utility.Debug;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.UI.Forms;

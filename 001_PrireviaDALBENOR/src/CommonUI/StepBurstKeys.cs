@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.Office.Framework.UI.Forms;
-using Prirevia.Office.Framework.Service;
+using static Prirevia.Office.Framework.Service;
 using Prirevia.DALBENOR.Engine.ReportData;
 using BrinoVo.Datasource;
 

@@ -5,24 +5,23 @@ namespace Prirevia.DALBENOR.CommonUI
     using System.Windows.Forms;
     using System.Drawing;
     using System.Diagnostics;
-    using Prirevia.DALBENOR.Utility.XMLHelper;
     using Prirevia.DALBENOR.Utility;
     using Prirevia.DALBENOR.Utility.Configuration;
-    using COC.CommonUI.BusinessCard;
+    using Prirevia.DALBENOR.CommonUI.BusinessCard;
     using Prirevia.Office.Framework.UI.Forms;
 
-    public class StepReportView : COC.CommonUI.StepBase, IOfficeUserControl
+    public class StepReportView : Prirevia.DALBENOR.CommonUI.StepBase, IOfficeUserControl
     {
-        private static readonly int FolderImageIdx = COC.Utility.Resource.getImageIndex("BMP_FOLDER");
-        private static readonly int ChartImageIdx = COC.Utility.Resource.getImageIndex("BMP_CHART");
-        private static readonly int ImageImageIdx = COC.Utility.Resource.getImageIndex("BMP_IMAGE");
-        private static readonly int CrosstabImageIdx = COC.Utility.Resource.getImageIndex("BMP_CROSSTAB");
-        private static readonly int ListImageIdx = COC.Utility.Resource.getImageIndex("BMP_LIST_REPORT");
-        private static readonly int TextFrameImageIdx = COC.Utility.Resource.getImageIndex("BMP_BLOCK");
-        private static readonly int RepeaterImageIdx = COC.Utility.Resource.getImageIndex("ICO_REPEATER");
-        private static readonly int HyperlinkImageIdx = COC.Utility.Resource.getImageIndex("ICO_HYPERLINK");
-        private static readonly int RepeaterTblIdx = COC.Utility.Resource.getImageIndex("ICO_REPEATTBL");
-        private static readonly int RichTextIdx = COC.Utility.Resource.getImageIndex("ICO_RICHTEXT");
+        private static readonly int FolderImageIdx = Prirevia.DALBENOR.Utility.Resource.getImageIndex("BMP_FOLDER");
+        private static readonly int ChartImageIdx = Prirevia.DALBENOR.Utility.Resource.getImageIndex("BMP_CHART");
+        private static readonly int ImageImageIdx = Prirevia.DALBENOR.Utility.Resource.getImageIndex("BMP_IMAGE");
+        private static readonly int CrosstabImageIdx = Prirevia.DALBENOR.Utility.Resource.getImageIndex("BMP_CROSSTAB");
+        private static readonly int ListImageIdx = Prirevia.DALBENOR.Utility.Resource.getImageIndex("BMP_LIST_REPORT");
+        private static readonly int TextFrameImageIdx = Prirevia.DALBENOR.Utility.Resource.getImageIndex("BMP_BLOCK");
+        private static readonly int RepeaterImageIdx = Prirevia.DALBENOR.Utility.Resource.getImageIndex("ICO_REPEATER");
+        private static readonly int HyperlinkImageIdx = Prirevia.DALBENOR.Utility.Resource.getImageIndex("ICO_HYPERLINK");
+        private static readonly int RepeaterTblIdx = Prirevia.DALBENOR.Utility.Resource.getImageIndex("ICO_REPEATTBL");
+        private static readonly int RichTextIdx = Prirevia.DALBENOR.Utility.Resource.getImageIndex("ICO_RICHTEXT");
         private bool m_suspendCheckedEvent = false;
         private TextBox lbl1;
         private TextBox lbl2;
@@ -55,7 +54,7 @@ namespace Prirevia.DALBENOR.CommonUI
             PreferencesManager.AttachControl(this);
             this.Visible = true;
         }
-        public override void Initialize(IImport parent, COC.Engine.ReportData.BaseReportElement reportElement, TreeNode node)
+        public override void Initialize(IImport parent, Prirevia.DALBENOR.Engine.ReportData.BaseReportElement reportElement, TreeNode node)
         {
             base.Initialize(parent, reportElement, node);
             InitBusCard();
@@ -169,7 +168,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 trRptElements.ItemHeight = m_initialItemHeight;
             }
         }
-        public override void Initialize(IImport parent, COC.Engine.ReportData.Report report, TreeNode node)
+        public override void Initialize(IImport parent, Prirevia.DALBENOR.Engine.ReportData.Report report, TreeNode node)
         {
             base.Initialize(parent, report, node);
             InitBusCard();
@@ -186,36 +185,36 @@ namespace Prirevia.DALBENOR.CommonUI
         /// <param name="report">Report to be loaded into the treeview.</param>
         /// <param name="rootNodes">Nodes Collection of the treeview.</param>
         /// 
-        private void LoadReport(IImport parent, COC.Engine.ReportData.Report report, TreeNodeCollection rootNodes)
+        private void LoadReport(IImport parent, Prirevia.DALBENOR.Engine.ReportData.Report report, TreeNodeCollection rootNodes)
         {
             String imageIdx = null;
             switch (report.ReportType)
             {
-                case COC.Engine.ReportData.PortalEnum.AnalysisStudio:
+                case Prirevia.DALBENOR.Engine.ReportData.PortalEnum.AnalysisStudio:
                     imageIdx = "ICO_ANALYSIS_STU";
                     break;
 
-                case COC.Engine.ReportData.PortalEnum.Crn:
+                case Prirevia.DALBENOR.Engine.ReportData.PortalEnum.Crn:
                     imageIdx = "BMP_REPORT";
                     break;
 
-                case COC.Engine.ReportData.PortalEnum.PowerPlayReport:
+                case Prirevia.DALBENOR.Engine.ReportData.PortalEnum.PowerPlayReport:
                     imageIdx = "BMP_PP_REPORT";
                     break;
 
-                case COC.Engine.ReportData.PortalEnum.PowerPlay8Report:
+                case Prirevia.DALBENOR.Engine.ReportData.PortalEnum.PowerPlay8Report:
                     imageIdx = "BMP_PP8_REPORT";
                     break;
 
-                case COC.Engine.ReportData.PortalEnum.QueryStudio:
+                case Prirevia.DALBENOR.Engine.ReportData.PortalEnum.QueryStudio:
                     imageIdx = "ICO_DOC_QUERY_STU";
                     break;
 
-                case COC.Engine.ReportData.PortalEnum.ReportStudio:
+                case Prirevia.DALBENOR.Engine.ReportData.PortalEnum.ReportStudio:
                     imageIdx = "ICO_DOC_REPORT_STU";
                     break;
 
-                case COC.Engine.ReportData.PortalEnum.Dashboard:
+                case Prirevia.DALBENOR.Engine.ReportData.PortalEnum.Dashboard:
                     imageIdx = "PT_DASHBOARD";
                     break;
             }
@@ -229,7 +228,7 @@ namespace Prirevia.DALBENOR.CommonUI
 
             if (report.Pages.Count > 0)
             {
-                foreach (COC.Engine.ReportData.Page page in report.Pages)
+                foreach (Prirevia.DALBENOR.Engine.ReportData.Page page in report.Pages)
                 {
                     string strPageName = (page.Name == String.Empty) ? Resource.getMessage("MSG_IMPWIZ_TREE_PAGE") : page.Name;
 
@@ -255,7 +254,7 @@ namespace Prirevia.DALBENOR.CommonUI
                             headerRootNode.ImageIndex = FolderImageIdx;
                             headerRootNode.SelectedImageIndex = FolderImageIdx;
 
-                            foreach (COC.Engine.ReportData.BaseReportElement ele in page.Headers)
+                            foreach (Prirevia.DALBENOR.Engine.ReportData.BaseReportElement ele in page.Headers)
                                 AddWidget(parent, headerRootNode, ele);
 
                             if (!isParentReport)
@@ -272,7 +271,7 @@ namespace Prirevia.DALBENOR.CommonUI
                             bodyRootNode.ImageIndex = FolderImageIdx;
                             bodyRootNode.SelectedImageIndex = FolderImageIdx;
 
-                            foreach (COC.Engine.ReportData.BaseReportElement ele in page.Bodies)
+                            foreach (Prirevia.DALBENOR.Engine.ReportData.BaseReportElement ele in page.Bodies)
                                 AddWidget(parent, bodyRootNode, ele);
 
                             if (!isParentReport)
@@ -290,7 +289,7 @@ namespace Prirevia.DALBENOR.CommonUI
                             footerRootNode.ImageIndex = FolderImageIdx;
                             footerRootNode.SelectedImageIndex = FolderImageIdx;
 
-                            foreach (COC.Engine.ReportData.BaseReportElement ele in page.Footers)
+                            foreach (Prirevia.DALBENOR.Engine.ReportData.BaseReportElement ele in page.Footers)
                                 AddWidget(parent, footerRootNode, ele);
 
                             if (!isParentReport)
@@ -320,9 +319,9 @@ namespace Prirevia.DALBENOR.CommonUI
         private void EnableNode(TreeNode node, Boolean enable)
         {
             //Change the font of the checkbox to strikethrough if the conditional is true.
-            if (node.Tag != null && node.Tag is COC.Engine.ReportData.BaseReportElement )
+            if (node.Tag != null && node.Tag is Prirevia.DALBENOR.Engine.ReportData.BaseReportElement )
             {
-                COC.Engine.ReportData.BaseReportElement reportElement = node.Tag as COC.Engine.ReportData.BaseReportElement;
+                Prirevia.DALBENOR.Engine.ReportData.BaseReportElement reportElement = node.Tag as Prirevia.DALBENOR.Engine.ReportData.BaseReportElement;
                 if (reportElement != null && reportElement.Conditional)
                 {
                     Font fStrikethrough = PreferencesManager.Instance().GetFont(PreferencesManager.FontSelector.DisabledTab);
@@ -333,9 +332,9 @@ namespace Prirevia.DALBENOR.CommonUI
             if (enable)
             {
                 node.ForeColor = EnabledColor();
-                if (node.Tag != null && node.Tag is COC.Engine.ReportData.BaseReportElement)
+                if (node.Tag != null && node.Tag is Prirevia.DALBENOR.Engine.ReportData.BaseReportElement)
                 {
-                    COC.Engine.ReportData.BaseReportElement prireviaItem = node.Tag as COC.Engine.ReportData.BaseReportElement;
+                    Prirevia.DALBENOR.Engine.ReportData.BaseReportElement prireviaItem = node.Tag as Prirevia.DALBENOR.Engine.ReportData.BaseReportElement;
                     node.Checked = true;
                     prireviaItem.ShowItem = true;
                 }
@@ -343,9 +342,9 @@ namespace Prirevia.DALBENOR.CommonUI
             else
             {
                 node.ForeColor = DisabledColor();
-                if (node.Tag != null && node.Tag is COC.Engine.ReportData.BaseReportElement)
+                if (node.Tag != null && node.Tag is Prirevia.DALBENOR.Engine.ReportData.BaseReportElement)
                 {
-                    COC.Engine.ReportData.BaseReportElement prireviaItem = node.Tag as COC.Engine.ReportData.BaseReportElement;
+                    Prirevia.DALBENOR.Engine.ReportData.BaseReportElement prireviaItem = node.Tag as Prirevia.DALBENOR.Engine.ReportData.BaseReportElement;
                     node.Checked = false;
                     prireviaItem.ShowItem = false;
                 }
@@ -379,11 +378,11 @@ namespace Prirevia.DALBENOR.CommonUI
         {
             return node.ForeColor == EnabledColor();
         }
-        private void AddWidget(IImport parent, TreeNode node, COC.Engine.ReportData.BaseReportElement ele)
+        private void AddWidget(IImport parent, TreeNode node, Prirevia.DALBENOR.Engine.ReportData.BaseReportElement ele)
         {
-            if (ele is COC.Engine.ReportData.Widget)
+            if (ele is Prirevia.DALBENOR.Engine.ReportData.Widget)
             {
-                COC.Engine.ReportData.Report r = ele.Report;
+                Prirevia.DALBENOR.Engine.ReportData.Report r = ele.Report;
 
                 if (r != null && r.IsEmbeddedReport)
                 {
@@ -394,38 +393,38 @@ namespace Prirevia.DALBENOR.CommonUI
             AddNode(node, ele);
         }
 
-        private void AddNode(TreeNode parent, COC.Engine.ReportData.BaseReportElement ele)
+        private void AddNode(TreeNode parent, Prirevia.DALBENOR.Engine.ReportData.BaseReportElement ele)
         {
             int imgIdx = 0;
 
             // Add image to the leaf nodes
             switch (ele.Type)
             {
-                case COC.Engine.ReportData.ReportElementType.Chart:
+                case Prirevia.DALBENOR.Engine.ReportData.ReportElementType.Chart:
                     imgIdx = ChartImageIdx;
                     break;
-                case COC.Engine.ReportData.ReportElementType.Image:
+                case Prirevia.DALBENOR.Engine.ReportData.ReportElementType.Image:
                     imgIdx = ImageImageIdx;
                     break;
-                case COC.Engine.ReportData.ReportElementType.Crosstab:
+                case Prirevia.DALBENOR.Engine.ReportData.ReportElementType.Crosstab:
                     imgIdx = CrosstabImageIdx;
                     break;
-                case COC.Engine.ReportData.ReportElementType.List:
+                case Prirevia.DALBENOR.Engine.ReportData.ReportElementType.List:
                     imgIdx = ListImageIdx;
                     break;
-                case COC.Engine.ReportData.ReportElementType.TextFrame:
+                case Prirevia.DALBENOR.Engine.ReportData.ReportElementType.TextFrame:
                     imgIdx = TextFrameImageIdx;
                     break;
-                case COC.Engine.ReportData.ReportElementType.Repeater:
+                case Prirevia.DALBENOR.Engine.ReportData.ReportElementType.Repeater:
                     imgIdx = RepeaterImageIdx;
                     break;
-                case COC.Engine.ReportData.ReportElementType.Hyperlink:
+                case Prirevia.DALBENOR.Engine.ReportData.ReportElementType.Hyperlink:
                     imgIdx = HyperlinkImageIdx;
                     break;
-                case COC.Engine.ReportData.ReportElementType.RepeaterTable:
+                case Prirevia.DALBENOR.Engine.ReportData.ReportElementType.RepeaterTable:
                     imgIdx = RepeaterTblIdx;
                     break;
-                case COC.Engine.ReportData.ReportElementType.RichText:
+                case Prirevia.DALBENOR.Engine.ReportData.ReportElementType.RichText:
                     imgIdx = RichTextIdx;
                     break;
             }
@@ -559,9 +558,9 @@ namespace Prirevia.DALBENOR.CommonUI
         }
         private void trRptElements_AfterCheck(object sender, TreeViewEventArgs e)
         {
-            if (e.Node.Tag != null && e.Node.Tag is COC.Engine.ReportData.BaseReportElement)
+            if (e.Node.Tag != null && e.Node.Tag is Prirevia.DALBENOR.Engine.ReportData.BaseReportElement)
             {
-                COC.Engine.ReportData.BaseReportElement prireviaItem = (COC.Engine.ReportData.BaseReportElement)e.Node.Tag;
+                Prirevia.DALBENOR.Engine.ReportData.BaseReportElement prireviaItem = (Prirevia.DALBENOR.Engine.ReportData.BaseReportElement)e.Node.Tag;
                 prireviaItem.ShowItem = e.Node.Checked;
                 m_Wizard.UpdateTreeNode(prireviaItem);
             }
@@ -623,9 +622,9 @@ namespace Prirevia.DALBENOR.CommonUI
             part = node.Text;
             storeID = m_Report.StoreID;
 
-            if (m_Report.IsParentReport && node.Tag is COC.Engine.ReportData.BaseReportElement)
+            if (m_Report.IsParentReport && node.Tag is Prirevia.DALBENOR.Engine.ReportData.BaseReportElement)
             {
-                COC.Engine.ReportData.BaseReportElement e = node.Tag as COC.Engine.ReportData.BaseReportElement;
+                Prirevia.DALBENOR.Engine.ReportData.BaseReportElement e = node.Tag as Prirevia.DALBENOR.Engine.ReportData.BaseReportElement;
                 // need to find the Element for the correct Drill Through Report store ID
                 if (e.Report != null)
                 {
@@ -634,13 +633,13 @@ namespace Prirevia.DALBENOR.CommonUI
                 else
                 {
                     // need to walk up to root element and get storeID of the subreport node
-                    while (node != null && !(node.Tag is COC.Engine.ReportData.Report))
+                    while (node != null && !(node.Tag is Prirevia.DALBENOR.Engine.ReportData.Report))
                     {
                         node = node.Parent;
-                        e = node.Tag as COC.Engine.ReportData.BaseReportElement;
+                        e = node.Tag as Prirevia.DALBENOR.Engine.ReportData.BaseReportElement;
                     }
                     if (node != null)
-                        storeID = (node.Tag as COC.Engine.ReportData.Report).StoreID;
+                        storeID = (node.Tag as Prirevia.DALBENOR.Engine.ReportData.Report).StoreID;
                 }
             }
             return true;

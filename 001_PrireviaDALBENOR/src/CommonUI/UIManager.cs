@@ -19,7 +19,7 @@ using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.DALBENOR.CommonUI.MetadataRefresh.Log;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;
-using Prirevia.Office.Framework.Service;
+using static Prirevia.Office.Framework.Service;
 using Prirevia.Office.Framework.Threading;
 using Prirevia.Office.Framework.Xml;
 using BrinoVo.Datasource;

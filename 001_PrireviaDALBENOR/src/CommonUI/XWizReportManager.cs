@@ -1,9 +1,7 @@
-using Prirevia.DALBENOR.CommonUI.Preview;
 using Prirevia.DALBENOR.Engine.DataSource;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Utility.Configuration;
-using Prirevia.DALBENOR.Utility.InteropSafeXmlDoc;
 using Prirevia.DALBENOR.Utility.Serialization;
 using Prirevia.Office.Framework;
 using System;

@@ -3,7 +3,7 @@ using System.Reflection;
 using Prirevia.DALBENOR.Engine.DataSource;
 using Prirevia.DALBENOR.Engine.ActionHandler;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;

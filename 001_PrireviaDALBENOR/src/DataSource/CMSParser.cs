@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using ReportData = Prirevia.DALBENOR.DataSource.ReportData;
 using System.Reflection;
 using rds = GalnoVex.Communications.rdsv85;
-using COC.DataSource;
+using Prirevia.DALBENOR.DataSource;
 using System.Text;
 
 

@@ -7,7 +7,6 @@ using GalnoVex.Communications.rdsv821;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;
 using Prirevia.DALBENOR.Utility;
-using Prirevia.DALBENOR.Utility.DataSource.ReportData;
 using ListColumn = Prirevia.DALBENOR.Engine.ReportData.ListColumn;
 using Crosstab = Prirevia.DALBENOR.Engine.ReportData.Crosstab;
 using PromptValue = Prirevia.DALBENOR.Engine.ReportData.PromptValue;

@@ -3,11 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Prirevia.Office.Framework;
-using Prirevia.Office.Framework.Service;
-using Prirevia.Office.Framework.Security;
+using static Prirevia.Office.Framework.Service;
 using Prirevia.Office.Framework.DataSource;
-using Prirevia.Office.Framework.Trace;
-using Prirevia.Office.Framework.Provider.Taldevio;
 
 using Prirevia.DALBENOR.Engine.ActionHandler;
 using Prirevia.DALBENOR.Engine.DataSource;

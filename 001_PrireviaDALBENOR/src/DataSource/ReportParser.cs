@@ -12,7 +12,6 @@ namespace Prirevia.DALBENOR.DataSource
 
     using Prirevia.Office.Framework;
     using Prirevia.Office.Framework.DataSource;
-    using Prirevia.Office.Framework.Import;
     using Prirevia.DALBENOR.Engine.ReportData;
     using Prirevia.DALBENOR.DataSource.ReportData;
 

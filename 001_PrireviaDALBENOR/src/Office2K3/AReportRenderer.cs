@@ -4,7 +4,7 @@ using System.Reflection;
 using Prirevia.Office.Framework;
 using Prirevia.DALBENOR.CommonUI;
 using Prirevia.DALBENOR.Engine.DataSource;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.DALBENOR.Utility;
 using BrinoVo.Datasource;

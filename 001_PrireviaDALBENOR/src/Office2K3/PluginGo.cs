@@ -1,8 +1,7 @@
-using Prirevia.DALBENOR.Engine.Service;
-using Prirevia.DALBENOR.Office2K3.UI;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.Office.Framework.Plugins;
-using Prirevia.Office.Framework.Service;
+using static Prirevia.Office.Framework.Service;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;

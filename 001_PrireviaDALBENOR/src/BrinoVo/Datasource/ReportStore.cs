@@ -2,7 +2,6 @@ using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;
 using Prirevia.Office.Framework.DataSource.Taldevio;
 using Prirevia.Office.Framework.DataSource.Taldevio.SOAPRequests;
-using Prirevia.Office.Framework.DataSource.UI;
 using Prirevia.Office.Framework.Threading;
 using System;
 using System.Collections;

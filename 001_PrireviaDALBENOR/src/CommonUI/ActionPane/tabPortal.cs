@@ -1,14 +1,12 @@
 namespace Prirevia.DALBENOR.CommonUI.ActionPane
 {
     using Prirevia.DALBENOR.CommonUI.BusinessCard;
-    using Prirevia.DALBENOR.CommonUI.Wizard;
-    using Prirevia.DALBENOR.Engine.Service;
+    using static Prirevia.DALBENOR.Engine.Service;
     using Prirevia.DALBENOR.Utility;
     using Prirevia.DALBENOR.Utility.Configuration;
     using Prirevia.Office.Framework;
     using Prirevia.Office.Framework.DataSource;
     using Prirevia.Office.Framework.DataSource.Taldevio;
-    using Prirevia.Office.Framework.DataSource.Taldevio.Providers.Store;
     using Prirevia.Office.Framework.Excel;
     using Prirevia.Office.Framework.PowerPoint;
     using Prirevia.Office.Framework.Threading;

@@ -8,7 +8,7 @@ using Prirevia.Office.Framework.UI.Forms;
 using Prirevia.Office.Framework.DataSource;
 using Prirevia.Office.Framework.DataSource.Taldevio;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Utility;
 
 namespace Prirevia.DALBENOR.CommonUI.ActionPane

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Engine.AtomFeed;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;

@@ -4,7 +4,7 @@ using System.Threading;
 using System.Timers;
 using System.Drawing;
 using Prirevia.DALBENOR.Engine.AtomFeed;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Utility.Configuration;
 using Prirevia.Office.Framework.DataSource;
 using Prirevia.Office.Framework;

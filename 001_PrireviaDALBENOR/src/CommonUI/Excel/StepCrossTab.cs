@@ -10,7 +10,7 @@ using Prirevia.DALBENOR.Engine.ReportData;
 using Restrictions = Prirevia.DALBENOR.Office2K3.Restrictions;
 using Prirevia.Office.Framework.UI.Forms;
 using Prirevia.DALBENOR.Utility;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Engine.DataSource;
 
 using Prirevia.DALBENOR.Office2K3;

@@ -5,12 +5,9 @@ using System.Reflection;
 using Prirevia.DALBENOR.Engine.DataSource;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.DALBENOR.Utility;
-using Prirevia.DALBENOR.Common;
 using Prirevia.DALBENOR.Engine;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.UI;
-using Prirevia.Excel;
-using Prirevia.Office.Framework.Client;
 
 namespace Prirevia.DALBENOR.CommonUI.Excel
 {	

@@ -8,7 +8,6 @@ using Prirevia.DALBENOR.Engine.ReportData;
 using System.Reflection;
 using Prirevia.DALBENOR.Utility;
 
-using Prirevia.DALBENOR.Common;
 
 using Prirevia.Office.Framework;
 

@@ -7,7 +7,7 @@ using Prirevia.DALBENOR.Engine;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.Office.Framework.UI.Forms;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Engine.DataSource;
 
 using Prirevia.DALBENOR.Office2K3;

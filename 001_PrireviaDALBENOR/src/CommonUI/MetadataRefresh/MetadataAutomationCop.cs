@@ -2,7 +2,6 @@ using System;
 using Prirevia.DALBENOR.CommonUI.MetadataRefresh.Log;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.DALBENOR.Utility.Logging;
-using PrireviaForms;
 
 namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
 {

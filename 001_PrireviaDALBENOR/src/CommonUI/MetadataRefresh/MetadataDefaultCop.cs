@@ -3,7 +3,6 @@ using System.Text;
 using Prirevia.DALBENOR.CommonUI.MetadataRefresh.Log;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.DALBENOR.Utility.Logging;
-using PrireviaForms;
 
 using Prirevia.Office.Framework;
 

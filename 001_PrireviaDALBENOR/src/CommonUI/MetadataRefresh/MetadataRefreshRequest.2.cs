@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Prirevia.DALBENOR.CommonUI.MetadataRefresh.Log;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Dashboard;
 
 namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
 {

@@ -4,9 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using Prirevia.DALBENOR.CommonUI.MetadataRefresh.Log;
-using Prirevia.DALBENOR.Engine.Layout;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Dashboard;
 
 namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
 {

@@ -8,19 +8,13 @@ using System.Xml;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Automation;
-using Prirevia.Office.Framework.UserPrompts;
-using Prirevia.Office.Framework.UserStorage;
-using Framework.UI;
 
 using Prirevia.DALBENOR.Utility.Logging;
-using Prirevia.DALBENOR.Utility.Template;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.CommonUI.MetadataRefresh.Log;
 using Prirevia.DALBENOR.CommonUI.MetadataRefresh.Dialog;
 using Prirevia.DALBENOR.DataSource;
-using Prirevia.DALBENOR.Dashboard;
-using Prirevia.DALBENOR.Dashboard.Utilities;
 using Prirevia.DALBENOR.Utility;
 
 namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh

@@ -5,10 +5,9 @@ using System.Collections;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.UI.Forms;
-using Prirevia.Office.Framework.UI.Controllers;
 
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Office2K3;
 using Prirevia.DALBENOR.Utility;
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Collections;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.UI.Forms;
 

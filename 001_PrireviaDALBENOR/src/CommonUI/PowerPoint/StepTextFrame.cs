@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Prirevia.Office.Framework;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Framework.Report;
 using Prirevia.DALBENOR.Office2K3;
 
 namespace Prirevia.DALBENOR.CommonUI.PowerPoint

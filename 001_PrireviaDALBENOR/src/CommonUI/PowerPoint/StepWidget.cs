@@ -1,15 +1,12 @@
 using System.Windows.Forms;
 using Prirevia.Office.Framework;
-using Prirevia.DALBENOR.Engine.Manager;
 
 using Prirevia.DALBENOR.Utility;
 using Prirevia.Office.Framework.UI.Forms;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using System;
 using System.Drawing;
 using Prirevia.DALBENOR.Office2K3;
-using Prirevia.DALBENOR.Engine.Utility;
-using Prirevia.DALBENOR.Engine.ReportManager;
 using Prirevia.DALBENOR.Engine.ReportData;
 
 namespace Prirevia.DALBENOR.CommonUI.PowerPoint {

@@ -3,12 +3,10 @@ using System.Windows.Forms;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.UI.Forms;
-using Prirevia.Office.Framework.ConnectionProvider;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Engine;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.ReportService;
 using Prirevia.DALBENOR.Office2K3;
 
 using System.Reflection;

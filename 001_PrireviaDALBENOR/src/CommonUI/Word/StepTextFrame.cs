@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Reflection;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.UI.Forms;
-using Prirevia.Office.Framework.Service;
+using static Prirevia.Office.Framework.Service;
 using Prirevia.DALBENOR.Utility;
 
 namespace Prirevia.DALBENOR.CommonUI.Word

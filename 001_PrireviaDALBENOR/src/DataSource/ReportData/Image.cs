@@ -5,12 +5,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 
 using Prirevia.Office.Framework;
 using GalnoVex.Communications.CCSv1;
-using Prirevia.DALBENOR.UI;
-using Prirevia.DALBENOR.UI.CommonForms;
-using Prirevia.DALBENOR.Engine.Rules;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Service;
-using Prirevia.DALBENOR.DataSource.Report;
 
 
 namespace Prirevia.DALBENOR.DataSource.ReportData

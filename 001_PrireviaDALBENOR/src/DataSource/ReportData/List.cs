@@ -8,12 +8,7 @@ using System.IO;
 using System.Collections.Generic;
 
 using Prirevia.Office.Framework;
-using Prirevia.DALBENOR.UI;
-using Prirevia.DALBENOR.UI.CommonForms;
-using Prirevia.DALBENOR.Engine.Rules;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Service;
-using Prirevia.DALBENOR.DataSource.Report;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Utility.Configuration;
 using GalnoVex.Communications.CCSv1;

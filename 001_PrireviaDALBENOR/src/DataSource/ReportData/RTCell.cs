@@ -39,7 +39,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         public override string FormattedValue { get { return m_formattedValue; } }
 
         // Value Type
-        public override COC.Engine.ReportData.CellValueType ValueType { get { return Engine.ReportData.CellValueType.Text; } }
+        public override Prirevia.DALBENOR.Engine.ReportData.CellValueType ValueType { get { return Engine.ReportData.CellValueType.Text; } }
 
         // Image URL
         protected bool m_hasImage = false;
@@ -51,7 +51,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         public override string DataFormat { get { return string.Empty; } }
 
         // Raw Value
-        public override COC.Engine.ReportData.CellPart[] RawValue
+        public override Prirevia.DALBENOR.Engine.ReportData.CellPart[] RawValue
         {
             get
             {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.PrireviaReport;
-using Prirevia.DALBENOR.Engine.Service;
-using Prirevia.DALBENOR.Engine.Common;
+using static Prirevia.DALBENOR.Engine.Service;
 using System.Runtime.Serialization;
 using GalnoVex.Communications;
 

@@ -1,5 +1,4 @@
 using System;
-using Prirevia.DALBENOR.Engine.Common;
 using Prirevia.DALBENOR.Engine.ReportData;
 using System.Runtime.Serialization;
 using GalnoVex.Communications;

@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.PrireviaReport;
 using System.Runtime.Serialization;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using GalnoVex.Communications;
 
 namespace Prirevia.DALBENOR.DataSource.ReportData

@@ -1,6 +1,5 @@
 using System;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Framework.Util;
 using COGIOS = GalnoVex.Communications;
 using RDS821 = GalnoVex.Communications.rdsv821;
 using RDS85 = GalnoVex.Communications.rdsv85;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 
-using Prirevia.DALBENOR.Engine.XmlParser;
 
 namespace Prirevia.DALBENOR.Engine.AtomFeed
 {

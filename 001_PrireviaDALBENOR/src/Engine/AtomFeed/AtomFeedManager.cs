@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Prirevia.DALBENOR.Engine.DataSource;
-using Prirevia.DALBENOR.Engine.XmlParser;
-using Prirevia.DALBENOR.Engine.Parameters;
 using Prirevia.DALBENOR.Utility.Logging;
 
 namespace Prirevia.DALBENOR.Engine.AtomFeed

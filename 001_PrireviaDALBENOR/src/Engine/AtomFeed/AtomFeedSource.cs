@@ -1,14 +1,10 @@
-using Prirevia.DALBENOR.Engine.Connector.RDS;
 using Prirevia.DALBENOR.DataSource;
-using Prirevia.DALBENOR.DataSource.Connector.Taldevio;
 using Prirevia.DALBENOR.Engine.ActionHandler;
 using Prirevia.DALBENOR.Engine.DataSource;
-using Prirevia.DALBENOR.Engine.PortalSearch;
 using Prirevia.DALBENOR.Utility.Configuration;
 using Prirevia.DALBENOR.Utility.Logging;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;
-using Prirevia.Office.Framework.Security;
 using System;
 using System.IO;
 using System.Net.Cache;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Prirevia.DALBENOR.Engine.ActionHandler;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.Office.Framework.DataSource;
-using Prirevia.Office.Framework.UserSettings;
 
 namespace Prirevia.DALBENOR.Engine.DataSource
 {

@@ -8,7 +8,6 @@ using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Utility.Configuration;
 using System.Runtime.Serialization;
 using Prirevia.DALBENOR.Utility.Serialization;
-using Prirevia.DALBENOR.CrossTab;
 using System.Security;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;
@@ -682,7 +681,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
         public virtual PropGridClass Properties()
         {
             ILogEntry traceLog = Log.LogEntry(this, System.Reflection.MethodBase.GetCurrentMethod());
-            OfficeAppType appType = COC.Service.OfficeManager.ApplicationType;
+            OfficeAppType appType = Prirevia.DALBENOR.Engine.Service.OfficeManager.ApplicationType;
             PropGridClass m_PropGroup = new PropGridClass();
             //PM12859_paper_size_show_class
             PropGridProperty m_Prop;
@@ -716,7 +715,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
                 {
                     // Uses the raw m_Name rather than Name, so the "_INS_" suffix is not part of
                     // this lookup.
-                    string location = COC.Service.OfficeManager.GetNamedRangeLocation(m_Name);
+                    string location = Prirevia.DALBENOR.Engine.Service.OfficeManager.GetNamedRangeLocation(m_Name);
                     // An empty result means no location was found, so the entry is left out.
                     if (location != string.Empty)
                     {

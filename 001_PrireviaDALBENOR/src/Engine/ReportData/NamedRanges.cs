@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections;
-using Prirevia.Office.Utility;
 using Prirevia.Office.Framework;
 using Prirevia.DALBENOR.Utility.Property;
 

@@ -1188,7 +1188,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
 		/// Sees if the report is a CSV format
 		/// </summary>
 		/// <returns>List element if it is a csv list</returns>
-		public COC.DataSource.ReportData.List getCSVListElement()
+		public Prirevia.DALBENOR.DataSource.ReportData.List getCSVListElement()
 		{
 			foreach (Page p in m_Pages)
 			{
@@ -1198,7 +1198,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
 					// format the search stops and returns null, even if later lists are.
 					if (e.Type == ReportElementType.List)
 					{
-						COC.DataSource.ReportData.List retVal = e as COC.DataSource.ReportData.List;
+						Prirevia.DALBENOR.DataSource.ReportData.List retVal = e as Prirevia.DALBENOR.DataSource.ReportData.List;
 						if (retVal != null && retVal.CSVFormat)
 						{
 							return retVal;

@@ -3,7 +3,6 @@ using System.IO;
 using System.Collections;
 using System.Runtime.Serialization.Formatters.Binary;
 using Prirevia.Office.Framework;
-using Prirevia.Office.Framework.Storage;
 
 namespace Prirevia.DALBENOR.Utility.Serialization
 {

@@ -1,12 +1,11 @@
 using Prirevia.DALBENOR.Engine.DataSource;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.CommonUI;
 using Prirevia.DALBENOR.Utility;
-using Prirevia.DALBENOR.Filter;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Excel;
-using Prirevia.Office.Framework.Service;
+using static Prirevia.Office.Framework.Service;
 using Prirevia.Office.Framework.UI;
 using Prirevia.Office.Framework.UI.WinAPI;
 using System;

@@ -11,7 +11,7 @@ using System.Globalization;
 using CoreExcel = Prirevia.Office.Framework.Excel;
 using Prirevia.Office.Framework;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 
 namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 {

@@ -9,16 +9,14 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 	using System.Windows.Forms;
 	using Prirevia.DALBENOR.CommonUI;
 	using Prirevia.DALBENOR.Engine;
-	using Prirevia.DALBENOR.Engine.Diagnostics;
 	using Prirevia.DALBENOR.Engine.ReportData;
-	using Prirevia.DALBENOR.Engine.Service;	
+	using static Prirevia.DALBENOR.Engine.Service;	
 	using Prirevia.DALBENOR.Utility;
 	using Prirevia.Office.Framework;
 	using Prirevia.Office.Framework.Office;
 	using Prirevia.Office.Framework.PowerPoint;
 	using Prirevia.Office.Framework.UI.WinAPI;
     using Prirevia.DALBENOR.Office2K3.Renderer;
-    using Prirevia.DALBENOR.Engine.ReportData.Element;
     using MsoTriState = Prirevia.Office.Framework.Core.MsoTriState;
 
 	public class OfficeManager : AOfficeManager
@@ -938,7 +936,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 				
 					try
 					{
-						curImage = COC.Engine.ReportData.Image.GenerateImage(data.url);
+						curImage = Prirevia.DALBENOR.Engine.ReportData.Image.GenerateImage(data.url);
 
 						if (curImage == null)
 						{
@@ -949,7 +947,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 								// passed to UpdateImage.
 								string[] imageurl = data.url.Split(new string[] { "&ccs_color=" }, StringSplitOptions.RemoveEmptyEntries);
 								curImage = renderer.GetBitmap(element.DataSourceURL, imageurl[0]);
-								curImage = COC.Engine.ReportData.Image.UpdateImage(curImage, imageurl[1]);
+								curImage = Prirevia.DALBENOR.Engine.ReportData.Image.UpdateImage(curImage, imageurl[1]);
 							}
 							else
 							{

@@ -9,28 +9,17 @@ using System.Diagnostics;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Core;
 using Prirevia.Office.Framework.Word;
-using Prirevia.Office.Framework.Provider.Taldevio;
 using Prirevia.Office.Framework.UI;
 using Prirevia.Office.Framework.UI.WinAPI;
 
 using Prirevia.DALBENOR;
 using Prirevia.DALBENOR.Engine;
-using Prirevia.DALBENOR.Engine.Data;
 using Prirevia.DALBENOR.Engine.DataSource;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.ReportCache;
-using Prirevia.DALBENOR.Engine.Service;
-using Prirevia.DALBENOR.Engine.Common;
+using static Prirevia.DALBENOR.Engine.Service;
 
-using Prirevia.DALBENOR.Script;
-using Prirevia.DALBENOR.Script.Formatting;
-using Prirevia.DALBENOR.Script.Control;
-using Prirevia.DALBENOR.Script.Control.Enumeration;
-using Prirevia.DALBENOR.Script.Control.Xml;
-using Prirevia.DALBENOR.Script.Extensions;
 
 using Prirevia.DALBENOR.CommonUI;
-using Prirevia.DALBENOR.CommonUI.Interfaces;
 using Prirevia.DALBENOR.Utility;
 
 namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word

@@ -4,10 +4,9 @@ using System.Collections.Generic;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Excel;
 using Prirevia.DALBENOR.Office2K3.OfficeManager.Excel;
-using Prirevia.DALBENOR.Engine.ReportData.Style;
+using static Prirevia.DALBENOR.Engine.ReportData.Style;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Utility.Configuration;
-using Prirevia.Office.Framework.Utility;
 #endregion
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel

@@ -4,12 +4,10 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
     using Prirevia.DALBENOR.CommonUI;
     using Prirevia.DALBENOR.Engine;
     using Prirevia.DALBENOR.Engine.ReportData;
-    using Prirevia.DALBENOR.Engine.Util;
     using Prirevia.DALBENOR.Office2K3.OfficeManager.Excel;
     using Prirevia.Office.Framework;
     using Prirevia.Office.Framework.Excel;
     using Prirevia.DALBENOR.Engine.DataSource;
-    using Prirevia.Office.Framework.Util;
 
     /// <summary>
     /// Draws one hyperlink into a cell and tracks it by a named range.

@@ -75,7 +75,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                 width = style.Width > 0 ? style.Width : width;
                 height = style.Height > 0 ? style.Height : height;
 
-                COC.Office2K3.OfficeManager.Excel.COCShape shape = Office2K3.OfficeManager.Excel.COCShape.CreateShape(range.Worksheet.Shapes.AddPicture(tempfile,
+                Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.COCShape shape = Office2K3.OfficeManager.Excel.COCShape.CreateShape(range.Worksheet.Shapes.AddPicture(tempfile,
                     Office.Framework.Core.MsoTriState.msoFalse, Office.Framework.Core.MsoTriState.msoTrue, left, top, width, height));
 
                 // The name is stored as alternative text so ReplaceImages can find this picture
@@ -87,9 +87,9 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
                 // Location becomes the block of cells the picture actually covers, which the
                 // expansion check in ReplaceImages compares against.
-                range = COC.Office2K3.OfficeManager.Excel.OfficeUtils.GetRange(range.Worksheet, shape.TopLeftCell, shape.BottomRightCell);
+                range = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.GetRange(range.Worksheet, shape.TopLeftCell, shape.BottomRightCell);
 
-                m_image.Location = COC.Office2K3.OfficeManager.Excel.OfficeUtils.GetAddress(range);
+                m_image.Location = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.GetAddress(range);
             }
             catch (Exception ex)
             {
@@ -175,11 +175,11 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
                 // FindShapes fills the two lists in step: sheets[i] is the worksheet holding
                 // list[i].
-                COC.Office2K3.OfficeManager.Excel.OfficeUtils.FindShapes(m_app, m_image.Name, list, sheets);
+                Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.FindShapes(m_app, m_image.Name, list, sheets);
 
                 //record current worksheet
                 Office.Framework.Excel.Worksheet activeSheet = m_app.ActiveSheet as Office.Framework.Excel.Worksheet;
-                COC.Office2K3.OfficeManager.Excel.COCShape shp;
+                Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.COCShape shp;
                 Office.Framework.Excel.Shape newImage;
                 Office.Framework.Excel.Worksheet shtWrk;
 
@@ -188,16 +188,16 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                 {
 
                     shtWrk = sheets[i] as Office.Framework.Excel.Worksheet;
-                    shp = COC.Office2K3.OfficeManager.Excel.COCShape.CreateShape(list[i] as Office.Framework.Excel.Shape);
+                    shp = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.COCShape.CreateShape(list[i] as Office.Framework.Excel.Shape);
                     try
                     {
                         if (tempfile != string.Empty)
                         {
                             // Select sheet containing current image
-                            COC.Office2K3.OfficeManager.Excel.OfficeUtils.ActivateWorksheet(shtWrk);
+                            Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.ActivateWorksheet(shtWrk);
 
                             //Add New image to location of place holder
-                            newImage = COC.Office2K3.OfficeManager.Excel.OfficeUtils.InsertPicture(shtWrk, tempfile);
+                            newImage = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.InsertPicture(shtWrk, tempfile);
 
                             //Copy attribs from place holder to new image
                             newImage.AlternativeText = shp.AlternativeText;
@@ -251,16 +251,16 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                                     // its new size.
                                     try
                                     {
-                                        Prirevia.Office.Framework.Excel.Range range = COC.Office2K3.OfficeManager.Excel.OfficeUtils.GetLocation(m_app, m_image.Location);
-                                        Prirevia.Office.Framework.Excel.Range rangeGM = COC.Office2K3.OfficeManager.Excel.OfficeUtils.GetRange(range.Worksheet, newImage.TopLeftCell, newImage.BottomRightCell);
+                                        Prirevia.Office.Framework.Excel.Range range = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.GetLocation(m_app, m_image.Location);
+                                        Prirevia.Office.Framework.Excel.Range rangeGM = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.GetRange(range.Worksheet, newImage.TopLeftCell, newImage.BottomRightCell);
                                         // Cell counts decide the growth. Example: a stored
                                         // location of 3 rows by 2 columns and a picture now
                                         // covering 5 rows by 2 columns expand the range by 2 rows
                                         // and 0 columns, and Location moves to the result.
                                         if (rangeGM.Rows.Count > range.Rows.Count || rangeGM.Columns.Count > range.Columns.Count)
                                         {
-                                            range = m_renderer.ExpandRange(COC.Office2K3.OfficeManager.Excel.OfficeUtils.GetLocation(m_app, COC.Office2K3.OfficeManager.Excel.OfficeUtils.GetOffset(rangeGM)), rangeGM.Rows.Count - range.Rows.Count, rangeGM.Columns.Count - range.Columns.Count);
-                                            m_image.Location = COC.Office2K3.OfficeManager.Excel.OfficeUtils.GetAddress(range);
+                                            range = m_renderer.ExpandRange(Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.GetLocation(m_app, Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.GetOffset(rangeGM)), rangeGM.Rows.Count - range.Rows.Count, rangeGM.Columns.Count - range.Columns.Count);
+                                            m_image.Location = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.GetAddress(range);
                                         }
                                     }
                                     catch { }
@@ -280,7 +280,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
                 }
                 //Activate worksheet which was active at the start
-                COC.Office2K3.OfficeManager.Excel.OfficeUtils.ActivateWorksheet(activeSheet);
+                Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.ActivateWorksheet(activeSheet);
             }
             finally
             {
@@ -302,7 +302,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
         /// <returns>range covered by the image</returns>
         public static Prirevia.Office.Framework.Excel.Range RenderInline(Prirevia.DALBENOR.Engine.ReportData.Image img, ReportRenderer renderer, Prirevia.Office.Framework.Excel.Application app, string location)
         {
-            COC.Office2K3.OfficeManager.Excel.COCRange range = COC.Office2K3.OfficeManager.Excel.COCRange.GetLocation(app, location);
+            Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.COCRange range = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.COCRange.GetLocation(app, location);
             string tempfile = System.IO.Path.GetTempFileName();
 
             try
@@ -334,7 +334,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                 height = style.Height > 0 ? style.Height : height;
 
 
-                COC.Office2K3.OfficeManager.Excel.COCShape shape = Office2K3.OfficeManager.Excel.COCShape.CreateShape(range.Worksheet.Shapes.AddPicture(tempfile,
+                Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.COCShape shape = Office2K3.OfficeManager.Excel.COCShape.CreateShape(range.Worksheet.Shapes.AddPicture(tempfile,
                     Office.Framework.Core.MsoTriState.msoFalse, Office.Framework.Core.MsoTriState.msoTrue, left, top, width, height));
 
                 shape.ScaleHeight(1.0f, Office.Framework.Core.MsoTriState.msoTrue, Type.Missing);
@@ -342,7 +342,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
                 // If anything fails before this reassignment, the original location range is
                 // returned instead of the covered cells.
-                range = COC.Office2K3.OfficeManager.Excel.COCRange.CreateRange(COC.Office2K3.OfficeManager.Excel.OfficeUtils.GetRange(range.Worksheet, shape.TopLeftCell, shape.BottomRightCell));
+                range = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.COCRange.CreateRange(Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.GetRange(range.Worksheet, shape.TopLeftCell, shape.BottomRightCell));
             }
             catch (Exception ex)
             {

@@ -64,8 +64,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
         {
             Prirevia.Office.Framework.ILogEntry logEntry = Prirevia.Office.Framework.Log.LogEntry(this, MethodInfo.GetCurrentMethod());
 
-            Prirevia.Office.Framework.Excel.Range range = COC.Office2K3.OfficeManager.Excel.OfficeUtils.GetLocation(m_app, m_list.Location);
-            string name = COC.Office2K3.OfficeManager.Excel.OfficeUtils.GetAddress(range);
+            Prirevia.Office.Framework.Excel.Range range = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.GetLocation(m_app, m_list.Location);
+            string name = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.GetAddress(range);
 
             // With NoData nothing is written and the named range covers only the location's
             // address.
@@ -83,7 +83,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
             }
             // The list name always becomes a named range over what was written; Refresh, Clear and
             // Remove resolve the list by that name.
-            COC.Office2K3.OfficeManager.Excel.OfficeUtils.AddNamedRange(m_app.ActiveWorkbook, m_list.Name, name);
+            Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.AddNamedRange(m_app.ActiveWorkbook, m_list.Name, name);
             logEntry.Exit();
 
         }
@@ -165,7 +165,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
                 // The address must be read before Delete, which keeps the cell values but drops
                 // ResultRange.
-                string address = COC.Office2K3.OfficeManager.Excel.OfficeUtils.GetAddress(oQueryTab.ResultRange);
+                string address = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.GetAddress(oQueryTab.ResultRange);
 
                 oQueryTab.Delete();
 
@@ -188,7 +188,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
             Prirevia.Office.Framework.ILogEntry logEntry = Prirevia.Office.Framework.Log.LogEntry(this, MethodInfo.GetCurrentMethod());
             // Resolved through the named range, not Location, so it covers whatever the last
             // render wrote.
-            Prirevia.Office.Framework.Excel.Range range = COC.Office2K3.OfficeManager.Excel.OfficeUtils.GetLocation(m_app, m_list.Name);
+            Prirevia.Office.Framework.Excel.Range range = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.GetLocation(m_app, m_list.Name);
 
             // Old content goes first, with formats when format is true, so a shorter result leaves
             // no stale cells.
@@ -201,7 +201,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                 if (m_list.CSVFormat)
                 {
                     string name = RenderCSVList(range);
-                    COC.Office2K3.OfficeManager.Excel.OfficeUtils.AddNamedRange(m_app.ActiveWorkbook, m_list.Name, name);
+                    Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.AddNamedRange(m_app.ActiveWorkbook, m_list.Name, name);
                 }
                 else
                 {
@@ -210,7 +210,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                     range = m_renderer.ExpandRange(range, m_list.Rows, m_list.Columns);
 
                     string name = RenderList(format, range);
-                    COC.Office2K3.OfficeManager.Excel.OfficeUtils.AddNamedRange(m_app.ActiveWorkbook, m_list.Name, name);
+                    Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.AddNamedRange(m_app.ActiveWorkbook, m_list.Name, name);
                 }
 
             }
@@ -224,7 +224,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
         /// </summary>
         public override void Clear()
         {
-            Prirevia.Office.Framework.Excel.Range range = COC.Office2K3.OfficeManager.Excel.OfficeUtils.GetLocation(m_app, m_list.Name);
+            Prirevia.Office.Framework.Excel.Range range = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.GetLocation(m_app, m_list.Name);
 
             Clear(range, false);
 
@@ -257,7 +257,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
             // Pictures added by RenderList carry this prefix as alternative text.
             string prefix = m_list.UniqueName + "_" + m_list.Name;
 
-            COC.Office2K3.OfficeManager.Excel.OfficeUtils.FindShapes(m_app, prefix, shapes, sheets);
+            Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.FindShapes(m_app, prefix, shapes, sheets);
 
             for(int i = 0; i < shapes.Count; ++i)
                 (shapes[i] as Prirevia.Office.Framework.Excel.Shape).Delete();
@@ -274,16 +274,16 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
             Prirevia.Office.Framework.ILogEntry logEntry = Prirevia.Office.Framework.Log.LogEntry(this, MethodInfo.GetCurrentMethod());
 
             // The range is resolved by name before RemoveNamedRange, which must stay last.
-            Prirevia.Office.Framework.Excel.Range range = COC.Office2K3.OfficeManager.Excel.OfficeUtils.GetLocation(m_app, m_list.Name);
+            Prirevia.Office.Framework.Excel.Range range = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.GetLocation(m_app, m_list.Name);
 
             Clear(range, true);
 
-            COC.Office2K3.OfficeManager.Excel.OfficeUtils.Clear(range);
+            Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.Clear(range);
 
             // remove outline elements from cleared range
-            COC.Office2K3.OfficeManager.Excel.OfficeUtils.ClearOutline(range);
+            Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.ClearOutline(range);
 
-            COC.Office2K3.OfficeManager.Excel.OfficeUtils.RemoveNamedRange(m_app, m_list.Name);
+            Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.RemoveNamedRange(m_app, m_list.Name);
 
             logEntry.Exit();
         }
@@ -313,7 +313,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
             int[,] blkstyle = new int[maxrows + 1, maxcols];
             object[,] blkdata = new object[maxrows + 1, maxcols];
 
-            bool isNotExcel2002 = COC.Engine.Service.OfficeManager.ApplicationVersion != Office.Framework.OfficeAppVersion.Excel2002;
+            bool isNotExcel2002 = Prirevia.DALBENOR.Engine.Service.OfficeManager.ApplicationVersion != Office.Framework.OfficeAppVersion.Excel2002;
             bool isTruncated = false;
 
             List<Imagedata> images = new List<Imagedata>();
@@ -323,7 +323,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                 CultureInfo currentculture = System.Threading.Thread.CurrentThread.CurrentCulture;
                 // The thread culture is en-US for the whole fill, so conversions do not depend on
                 // the user's locale; the finally restores it before pictures are added.
-                System.Threading.Thread.CurrentThread.CurrentCulture = COC.Office2K3.OfficeManager.Excel.OfficeUtils.EN_US_Culture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.EN_US_Culture;
 
                 // True whenever the user's culture is not en-US; only then does the Excel 2002
                 // path convert values itself.
@@ -521,7 +521,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                                 Prirevia.Office.Framework.Log.LogException(ex);
                                 // A failure in one cell is logged and the loop continues with the
                                 // next cell.
-                                COC.Office2K3.OfficeManager.Excel.OfficeUtils.SetValue2(range[i + 1, j + 1], Prirevia.Office.Interface.AReportRenderer.ERROR);
+                                Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.SetValue2(range[i + 1, j + 1], Prirevia.Office.Interface.AReportRenderer.ERROR);
                             }
 
 
@@ -541,7 +541,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         m_renderer.SetStyleBlock(blkformat, range, true);
                     }
 
-                    COC.Office2K3.OfficeManager.Excel.OfficeUtils.SetValue2(range, blkdata);
+                    Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.SetValue2(range, blkdata);
                 }
                 finally
                 {
@@ -592,7 +592,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         // cell, so Offset[0, 0] is that cell.
                         loc = loc.Offset[img.rowindex, img.colindex] as Prirevia.Office.Framework.Excel.Range;
 
-                        Prirevia.Office.Framework.Excel.Shape shp = COC.Office2K3.OfficeManager.Excel.OfficeUtils.InsertPicture(loc.Worksheet, tempfile);
+                        Prirevia.Office.Framework.Excel.Shape shp = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.InsertPicture(loc.Worksheet, tempfile);
                         shp.Top = loc.Top;
                         shp.Left = loc.Left;
                         // Clear searches for this prefix to delete the pictures again.
@@ -615,7 +615,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                 if (m_list.ShowAsList & isNotExcel2002)
                 {
                     //convert the range to a table
-                    COC.Office2K3.OfficeManager.Excel.OfficeUtils.ExcelAddList(range, true);
+                    Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.ExcelAddList(range, true);
                     // After conversion to a table the returned range is one row taller than the
                     // data block.
                     range = range.Resize[range.Rows.Count + 1];
@@ -629,7 +629,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                 if (isTruncated)
                 {
                     string warnMsg = global::Prirevia.DALBENOR.Utility.Resource.getMessage("ERR_EXCEL_CELLS_TRUNCATED");
-                    Prirevia.Office.Framework.Service.Instance.UIManager.DoMessage((string)warnMsg, MessageBoxButtons.OK, COC.Engine.Service.OfficeManager.GetIcon(warnMsg));
+                    Prirevia.Office.Framework.Service.Instance.UIManager.DoMessage((string)warnMsg, MessageBoxButtons.OK, Prirevia.DALBENOR.Engine.Service.OfficeManager.GetIcon(warnMsg));
                 }
 
             }
@@ -645,7 +645,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
             }
 
             logEntry.Exit();
-            return COC.Office2K3.OfficeManager.Excel.OfficeUtils.GetAddress(range);
+            return Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.GetAddress(range);
         }
 
 

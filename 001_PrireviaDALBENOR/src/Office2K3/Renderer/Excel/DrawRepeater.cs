@@ -6,7 +6,6 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
     using Prirevia.DALBENOR.Engine.DataSource;
     using Prirevia.DALBENOR.Engine.ReportData;
     using Prirevia.DALBENOR.CommonUI;
-    using Prirevia.DALBENOR.Engine.Util;
     using Prirevia.DALBENOR.Office2K3.OfficeManager.Excel;
     using Prirevia.Office.Framework;
     using Prirevia.Office.Framework.Excel;

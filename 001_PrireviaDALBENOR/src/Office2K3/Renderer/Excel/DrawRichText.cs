@@ -5,11 +5,9 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
     using Prirevia.DALBENOR.Engine;
     using Prirevia.DALBENOR.Engine.DataSource;
     using Prirevia.DALBENOR.Engine.ReportData;
-    using Prirevia.DALBENOR.Engine.Util;
     using Prirevia.DALBENOR.Office2K3.OfficeManager.Excel;
     using Prirevia.Office.Framework;
     using Prirevia.Office.Framework.Excel;
-    using Prirevia.Office.Framework.Util;
 
     /// <summary>
     /// Draws a rich text list by wrapping it in a one-item rich text and delegating every operation

@@ -7,11 +7,10 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 
 	using System.Drawing;
 
-	using COC.Engine.ReportData;
-	using COC.Utility;
-	using COC.Utility.Utilities;
-	using COC.Utility.Configuration;
-	using COC.Office2K3.OfficeManager.PowerPoint;
+	using Prirevia.DALBENOR.Engine.ReportData;
+	using Prirevia.DALBENOR.Utility;
+	using Prirevia.DALBENOR.Utility.Configuration;
+	using Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint;
 
 	using Prirevia.Office.Framework;
 	using MsPowerPoint = Prirevia.Office.Framework.PowerPoint;

@@ -6,14 +6,13 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
     using System.Collections.Generic;
 	using System.Diagnostics;
 
-	using COC.Utility.Configuration;
-	using COC.Utility.Utilities;
-	using COC.Office2K3.OfficeManager.PowerPoint;
+	using Prirevia.DALBENOR.Utility.Configuration;
+	using Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint;
 
 	using Prirevia.Office.Framework;
 	using MsPowerPoint = Prirevia.Office.Framework.PowerPoint;
 	using Prirevia.Office.Framework.Core;
-    using COC.Engine.ReportData;
+    using Prirevia.DALBENOR.Engine.ReportData;
 
     /// <summary>
     /// Draws a crosstab as a PowerPoint table or, when ImportAsChart is set, as an MSGraph chart,

@@ -3,8 +3,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 	using System;
 	using System.Collections;
 
-	using COC.Engine.ReportData;
-	using COC.Office2K3.OfficeManager.PowerPoint;
+	using Prirevia.DALBENOR.Engine.ReportData;
+	using Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint;
 
 	using Prirevia.Office.Framework;
 	using MsPowerPoint = Prirevia.Office.Framework.PowerPoint;

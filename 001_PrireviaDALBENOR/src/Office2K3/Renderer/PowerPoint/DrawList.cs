@@ -1,5 +1,4 @@
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.ExceptionHandler;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Utility.Configuration;
 using Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint;

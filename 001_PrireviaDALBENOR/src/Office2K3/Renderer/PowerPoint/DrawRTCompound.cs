@@ -4,12 +4,11 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 	using System.Collections.Generic;
 
 	using System.Diagnostics;
-    using COC.DataSource.ReportData;
-	using COC.Utility.Utilities;
+    using Prirevia.DALBENOR.DataSource.ReportData;
 
 	using Prirevia.Office.Framework;
 	using MsPowerPoint = Prirevia.Office.Framework.PowerPoint;
-    using COC.Engine.ReportData;
+    using Prirevia.DALBENOR.Engine.ReportData;
 
     /// <summary>
     /// Adapts a rich-text list element to the rich-text drawer, so every operation is forwarded to
@@ -25,7 +24,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 		{
             // The list is copied into a fresh RichText through SetData; the drawer works on that
             // copy, not on the original element.
-            COC.DataSource.ReportData.RichText txt = new COC.DataSource.ReportData.RichText();
+            Prirevia.DALBENOR.DataSource.ReportData.RichText txt = new Prirevia.DALBENOR.DataSource.ReportData.RichText();
             txt.SetData(elem as RTList);
             m_App = app as MsPowerPoint.Application;
             m_Renderer = renderer as ReportRenderer;
@@ -85,7 +84,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
         public DrawExtRichText(AReportRenderer renderer, Object app, BaseReportElement elem)
 			: base()
 		{
-            m_Text = elem as COC.Engine.ReportData.RichText;
+            m_Text = elem as Prirevia.DALBENOR.Engine.ReportData.RichText;
 			m_App = app as MsPowerPoint.Application;
             m_Renderer = renderer as ReportRenderer;
 		}

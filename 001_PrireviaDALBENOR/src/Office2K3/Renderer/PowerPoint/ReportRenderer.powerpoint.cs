@@ -5,8 +5,7 @@ using System.Reflection;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Core;
-using Prirevia.DALBENOR.OfficeWebServices;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint;
 using Prirevia.DALBENOR.Engine.DataSource;

@@ -1,7 +1,7 @@
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.Office.Framework.Word;
 using Prirevia.Office.Framework.Core;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.Office.Framework;
 
 

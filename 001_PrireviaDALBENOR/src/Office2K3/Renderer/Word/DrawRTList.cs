@@ -1,6 +1,6 @@
 using Prirevia.DALBENOR.DataSource.ReportData;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Word;
 
