@@ -237,10 +237,11 @@ namespace Prirevia.DALBENOR.DataSource
 
                     if (parseRDSResponse(ref result, outputResponse.responseStatus))
                     {
-                        // The loop keeps calling getOutput with the same request while the status
-                        // is completed and the code is ok. It stops on any other async status or
-                        // response code, and the status is checked again after the loop.
-                        while (outputResponse.asyncStatus == AsyncStatus.completed && outputResponse.responseStatus.responseCode == ResponseCodeEnum.ok)
+                        // The loop keeps calling getOutput with the same request while the output
+                        // is not yet complete and the code is ok. It stops once the status is
+                        // completed or on any other response code, and the status is checked again
+                        // after the loop.
+                        while (outputResponse.asyncStatus != AsyncStatus.completed && outputResponse.responseStatus.responseCode == ResponseCodeEnum.ok)
                         {
                             CUILoadingForm.CheckCanceled();
                             outputResponse = m_RDS.getOutput(asyncRequest);
@@ -341,7 +342,7 @@ namespace Prirevia.DALBENOR.DataSource
                     if (parseRDSResponse(ref result, outputResponse.responseStatus))
                     {
 
-                        while (outputResponse.asyncStatus == AsyncStatus.completed && outputResponse.responseStatus.responseCode == ResponseCodeEnum.ok)
+                        while (outputResponse.asyncStatus != AsyncStatus.completed && outputResponse.responseStatus.responseCode == ResponseCodeEnum.ok)
                         {
                             CUILoadingForm.CheckCanceled();
                             outputResponse = m_RDS.getOutput(asyncRequest);
@@ -407,7 +408,7 @@ namespace Prirevia.DALBENOR.DataSource
                 CUILoadingForm.CheckCanceled();
                 outputResponse = m_RDS.getReportInfo(req);
 
-                while (outputResponse.asyncStatus == AsyncStatus.completed && outputResponse.responseStatus.responseCode == ResponseCodeEnum.ok)
+                while (outputResponse.asyncStatus != AsyncStatus.completed && outputResponse.responseStatus.responseCode == ResponseCodeEnum.ok)
                 {
                     CUILoadingForm.CheckCanceled();
                     outputResponse = m_RDS.getOutput(asyncRequest);
@@ -528,7 +529,7 @@ namespace Prirevia.DALBENOR.DataSource
                 CUILoadingForm.CheckCanceled();
 
                 outputResponse = m_RDS.getReportInfo(req);
-                while (outputResponse.asyncStatus == AsyncStatus.completed && outputResponse.responseStatus.responseCode == ResponseCodeEnum.ok)
+                while (outputResponse.asyncStatus != AsyncStatus.completed && outputResponse.responseStatus.responseCode == ResponseCodeEnum.ok)
                 {
                     CUILoadingForm.CheckCanceled();
                     outputResponse = m_RDS.getOutput(asyncRequest);
@@ -724,7 +725,7 @@ namespace Prirevia.DALBENOR.DataSource
 
                 if (parseRDSResponse(ref result, outputResponse.responseStatus))
                 {
-                    while (outputResponse.asyncStatus == AsyncStatus.completed && outputResponse.responseStatus.responseCode == ResponseCodeEnum.ok)
+                    while (outputResponse.asyncStatus != AsyncStatus.completed && outputResponse.responseStatus.responseCode == ResponseCodeEnum.ok)
                     {
                         CUILoadingForm.CheckCanceled();
                         outputResponse = m_RDS.getOutput(asyncRequest);
@@ -787,7 +788,7 @@ namespace Prirevia.DALBENOR.DataSource
                 CUILoadingForm.CheckCanceled();
                 outputResponse = m_RDS.updateIDs(req);
 
-                while (outputResponse.asyncStatus == AsyncStatus.completed && outputResponse.responseStatus.responseCode == ResponseCodeEnum.ok)
+                while (outputResponse.asyncStatus != AsyncStatus.completed && outputResponse.responseStatus.responseCode == ResponseCodeEnum.ok)
                 {
                     CUILoadingForm.CheckCanceled();
                     outputResponse = m_RDS.getOutput(asyncRequest);
@@ -928,7 +929,7 @@ namespace Prirevia.DALBENOR.DataSource
 
                 if (parseRDSResponse(ref result, outputResponse.responseStatus))
                 {
-                    while (outputResponse.asyncStatus == AsyncStatus.completed && outputResponse.responseStatus.responseCode == ResponseCodeEnum.ok)
+                    while (outputResponse.asyncStatus != AsyncStatus.completed && outputResponse.responseStatus.responseCode == ResponseCodeEnum.ok)
                     {
                         CUILoadingForm.CheckCanceled();
                         outputResponse = m_RDS.getOutput(asyncRequest);
