@@ -22,7 +22,7 @@ namespace Prirevia.DALBENOR.CommonUI
 		protected BaseReportElement m_ReportElement; // this step's assoc. report element
         protected Report m_Report; // our report
 		protected TreeNode m_TreeNode; // the tree node assoc. with this step
-		protected Prirevia.DALBENOR.Office2K3.DALBENORElementTypes m_ElementType; // our element type
+		protected Prirevia.DALBENOR.Office2K3.COCElementTypes m_ElementType; // our element type
 
 		// business card
 		protected BusinessCardPane m_businessCard = null; // our business card

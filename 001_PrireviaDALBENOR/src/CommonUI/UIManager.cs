@@ -98,7 +98,8 @@ namespace Prirevia.DALBENOR.CommonUI
             RefreshElementData,
             RefreshElementFormat,
             ImportElement,
-            MetadataUpdate
+            MetadataUpdate,
+            ImportReport
         }
 
         protected static string FORCE_PROMPT = "<prompt>";
@@ -581,7 +582,7 @@ namespace Prirevia.DALBENOR.CommonUI
         
         private void DoRunReport_GetNavInfo_Callback(RequestInfo r)
         {
-            if (r.State == ResponseStateEnum.REQ_SUCCESS)
+            if (r.State == ResponseStateEnum.Success)
             {
                 List<PortalNode> items = r.ResponseObject as List<PortalNode>;
                 if (items.Count == 1)
@@ -612,7 +613,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     return;
                 }
             }
-            else if (r.State == ResponseStateEnum.REQ_ERROR)
+            else if (r.State == ResponseStateEnum.Failure)
             {
                 if (r.Error is CAMException)
                 {
@@ -628,7 +629,7 @@ namespace Prirevia.DALBENOR.CommonUI
 
         private void DoRunReport_ViewReport_Callback(RequestInfo r)
         {
-            if (r.State == ResponseStateEnum.REQ_SUCCESS)
+            if (r.State == ResponseStateEnum.Success)
             {
                 List<PortalNode> items = r.ResponseObject as List<PortalNode>;
                 if (items.Count == 1)
@@ -642,7 +643,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     return;
                 }
             }
-            else if (r.State == ResponseStateEnum.REQ_ERROR)
+            else if (r.State == ResponseStateEnum.Failure)
             {
                 if (r.Error is CAMException)
                 {
@@ -956,7 +957,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 Service.UIManager.LoadingForm.ShowLoadingForm(caption);
 
                 // The same page-break handling as in DoRefreshAllReports.
-                if (report.PageBreakType != ReportPageBreakType.Standard)
+                if (report.PageBreakType != ReportPageBreakType.None)
                 {
                     if (report.PageBreakType != ReportPageBreakType.CreateNewArea)
                     {
@@ -1036,7 +1037,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     }
                     // Reports that do not use standard page breaks are cleared before the refresh.
                     // The bottom is recorded first, except for the create-new-area type.
-                    if (currentReport.PageBreakType != ReportPageBreakType.Standard)
+                    if (currentReport.PageBreakType != ReportPageBreakType.None)
                     {
                         if (currentReport.PageBreakType != ReportPageBreakType.CreateNewArea)
                         {
@@ -1341,7 +1342,7 @@ namespace Prirevia.DALBENOR.CommonUI
         {
             // Releases the wait loop in DoMetadataUpdateAll, which dispatches the next report.
             m_BusyPortalTreeAsync = false;
-            if (r.State == ResponseStateEnum.REQ_SUCCESS)
+            if (r.State == ResponseStateEnum.Success)
             {
                 List<PortalNode> items = r.ResponseObject as List<PortalNode>;
                 try
@@ -1389,7 +1390,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     DoNextStep = false;
                 }
             }
-            else if (r.State == ResponseStateEnum.REQ_ERROR)
+            else if (r.State == ResponseStateEnum.Failure)
             {
                 if (r.Error is CAMException)
                 {
@@ -1912,7 +1913,7 @@ namespace Prirevia.DALBENOR.CommonUI
                             {
                                 element.Location = location;
                             }
-                            if (report.PageBreakType == ReportPageBreakType.Standard && element.Location == Resource.getMessage("MSG_IMPWIZ_NEW_SLIDE"))
+                            if (report.PageBreakType == ReportPageBreakType.None && element.Location == Resource.getMessage("MSG_IMPWIZ_NEW_SLIDE"))
                             {
                                 element.Location = OfficeManager.AddNewSlide();
                             }

@@ -97,7 +97,7 @@ namespace Prirevia.DALBENOR.Office2K3
             {
                 // For a remote image the named datasource is looked up on every call; nothing is
                 // cached.
-                IDatasource conDs = Service.Instance.CommManager.GetDatasource(null, ds);
+                Prirevia.Office.Framework.DataSource.IDataSource conDs = Service.Instance.CommManager.GetDatasource(null, ds);
                 ReportStore store = ReportStore.Create(conDs);
 			img = store.GetBitmap(url);
             }
@@ -158,7 +158,7 @@ namespace Prirevia.DALBENOR.Office2K3
 					if (mReport.Styles != null)
 					{
 						IResult result = RenderStyles(mReport.Styles);
-						if (result.ResultCode != IResultCode.SUCCESS)
+						if (result.ResultCode != ResultCodeEnum.SUCCESS)
 						{
 							// A failed style render stops the refresh before any page is touched,
 							// and the result goes back as it came.

@@ -422,7 +422,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
         private void LoadTree_Callback(RequestInfo r)
         {
             TreeNode ndBranch = r.oTag as TreeNode;
-            if (r.State == ResponseStateEnum.Successful)
+            if (r.State == ResponseStateEnum.Success)
             {
                 foreach (PortalNode pNode in (r.ResponseObject as List<PortalNode>))
                 {
@@ -492,7 +492,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                 ndBranch.Nodes["VIRTUAL_LOADING"].Remove();
                 Util.FixTreeviewTooltips(treePortals);
             }
-            else if (r.State == ResponseStateEnum.ExceptionOccurred)
+            else if (r.State == ResponseStateEnum.Failure)
             {
                 // Authentication exceptions are only logged, with no message box; other errors are
                 // shown to the user. Either way the branch is collapsed with its placeholder kept.

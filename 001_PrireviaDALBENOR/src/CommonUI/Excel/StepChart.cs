@@ -12,7 +12,7 @@ namespace Prirevia.DALBENOR.CommonUI.Excel
 	/// <summary>
 	/// Summary description for StepChart.
 	/// </summary>
-	public class StepChart : CommonUI.StepElement
+	public class StepChart : StepElement
 	{
 		private System.ComponentModel.Container components = null;
 

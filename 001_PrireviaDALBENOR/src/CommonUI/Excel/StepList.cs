@@ -160,7 +160,7 @@ namespace Prirevia.DALBENOR.CommonUI.Excel
             ckList.Checked = list.ShowAsList;
             ckAutoResize.Checked = list.AutoResize;
             // Set after base.Initialize, so this element type applies whatever the base assigned.
-            m_ElementType = DALBENORElementTypes.List;
+            m_ElementType = COCElementTypes.List;
         }
 
         public override void Initialize(IImport parent, BaseReportElement ele, TreeNode node)
@@ -171,7 +171,7 @@ namespace Prirevia.DALBENOR.CommonUI.Excel
             // element.
             ckList.Checked = list.ShowAsList;
             ckAutoResize.Checked = list.AutoResize;
-            m_ElementType = DALBENORElementTypes.List;
+            m_ElementType = COCElementTypes.List;
         }
 
         private void ckList_CheckedChanged(object sender, EventArgs e)

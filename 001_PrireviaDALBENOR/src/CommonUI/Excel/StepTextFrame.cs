@@ -16,7 +16,7 @@ namespace Prirevia.DALBENOR.CommonUI.Excel
 	/// <summary>
 	/// Summary description for StepTextFrame.
 	/// </summary>
-	public class StepTextFrame : Prirevia.DALBENOR.CommonUI.StepElement
+	public class StepTextFrame : StepElement
 	{
 		//
 		// Required designer variable.

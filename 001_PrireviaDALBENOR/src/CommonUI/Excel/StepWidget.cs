@@ -12,7 +12,7 @@ namespace Prirevia.DALBENOR.CommonUI.Excel
 	/// <summary>
 	/// The StepWidget allows a user to import a widget from the current server
 	/// </summary>
-	public class StepWidget : CommonUI.StepElement
+	public class StepWidget : StepElement
 	{
 		private System.ComponentModel.Container components = null;
 

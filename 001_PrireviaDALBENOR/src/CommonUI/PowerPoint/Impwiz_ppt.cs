@@ -420,13 +420,13 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
             base.Initialize(ele);
             // The type is set after the base call, so anything in the base initialisation that
             // reads m_ElementType still sees the earlier value.
-            m_ElementType = DALBENORElementTypes.Image;
+            m_ElementType = COCElementTypes.Image;
         }
 
         public override void Initialize(IImport parent, BaseReportElement ele, TreeNode node)
         {
             base.Initialize(parent, ele, node);
-            m_ElementType = DALBENORElementTypes.Image;
+            m_ElementType = COCElementTypes.Image;
         }
     }
 
@@ -611,7 +611,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
             this.spnLimitCols.Value = m_ReportElement.LimitCols;
             this.ckChart.Checked = m_ReportElement.ImportAsChart;
             this.ckImage.Checked = m_ReportElement.RenderImagesInline;
-            m_ElementType = DALBENORElementTypes.List;
+            m_ElementType = COCElementTypes.List;
             // Cleared only after every control holds the element's values, so the UpdateUI call
             // below writes back a consistent state.
             m_bLoading = false;
@@ -628,7 +628,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
             this.ckChart.Checked = m_ReportElement.ImportAsChart;
             this.ckImage.Checked = m_ReportElement.RenderImagesInline;
 			
-            m_ElementType = DALBENORElementTypes.List;
+            m_ElementType = COCElementTypes.List;
             m_bLoading = false;
             UpdateUI();
         }

@@ -11,7 +11,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 	/// <summary>
 	/// Summary description for StepTextFrame.
 	/// </summary>
-	public class StepTextFrame : CommonUI.StepElement
+	public class StepTextFrame : StepElement
 	{
 		private System.ComponentModel.Container components = null;
 

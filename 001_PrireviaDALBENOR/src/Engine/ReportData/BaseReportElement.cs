@@ -776,14 +776,14 @@ namespace Prirevia.DALBENOR.Engine.ReportData
             m_DataSourceURL = SerializationHelper.GetString(info, "m_DataSourceURL", string.Empty);
             // The default is NoPageBreaks so that the older m_InsertPageBreak flag below can still
             // turn page breaks on.
-            m_PageBreakType = (ReportPageBreakType)SerializationHelper.GetInt32(info, "m_PageBreakType", (int)ReportPageBreakType.NoPageBreaks);
+            m_PageBreakType = (ReportPageBreakType)SerializationHelper.GetInt32(info, "m_PageBreakType", (int)ReportPageBreakType.None);
             // Note the default here is false, while a new element starts with true.
             m_ImportInline = SerializationHelper.GetBoolean(info, "m_ImportInline", false);
             m_RepeatRows = SerializationHelper.GetBoolean(info, "m_RepeatRows", false);
             m_ImportAsChart = SerializationHelper.GetBoolean(info, "m_ImportAsChart", false);
             // The older boolean is read only when no page-break type was found. New saves always
             // write it as false, so it never overrides PageBreakType.
-            if (m_PageBreakType == ReportPageBreakType.NoPageBreaks)
+            if (m_PageBreakType == ReportPageBreakType.None)
             {
                 if (SerializationHelper.GetBoolean(info, "m_InsertPageBreak", false) == true)
                 {

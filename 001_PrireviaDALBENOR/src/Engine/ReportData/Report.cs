@@ -59,7 +59,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
 		protected bool m_NeedsUpdate = false;
 
 		protected PromptsCollection m_Prompts;
-		protected ReportPageBreakType m_PageBreakType = ReportPageBreakType.NoPageBreak;
+		protected ReportPageBreakType m_PageBreakType = ReportPageBreakType.None;
 		protected string m_StartLocation = string.Empty;
 		protected string m_AppendLocation = string.Empty;
 		protected string m_BottomLocation = string.Empty;

@@ -126,7 +126,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 
 		public override string GetLocationValue(string location)
 		{
-			if(CheckValidLocation(location).ResultCode==enumResultCode.SUCCESS)
+			if(CheckValidLocation(location).ResultCode==ResultCodeEnum.SUCCESS)
 			{
 				return COCRange.ReadCell(m_app,location);
 			}

@@ -384,7 +384,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
                             rng = app.get_Range(rangeList[0], m_missing);
                             foreach (string subrange in rangeList)
                             {
-                                rng = DALBENORRange.Union(rng, app.get_Range(subrange, m_missing)).ExcelRange;
+                                rng = COCRange.Union(rng, app.get_Range(subrange, m_missing)).ExcelRange;
                             }
                         }
                         else
@@ -412,7 +412,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
                                 rng = app.get_Range(rangeList[0], m_missing);
                                 foreach (string subrange in rangeList)
                                 {
-                                    rng = DALBENORRange.Union(rng, app.get_Range(subrange, m_missing)).ExcelRange;
+                                    rng = COCRange.Union(rng, app.get_Range(subrange, m_missing)).ExcelRange;
                                 }
                             }
                             else
@@ -481,7 +481,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
         }
 
 
-        [Obsolete("This method has been moved to the DALBENORRange", true)]
+        [Obsolete("This method has been moved to the COCRange", true)]
         public static string ReadCell(Excel.Worksheet worksheet, string strCell)
         {
             ILogEntry l = Log.LogEntry(MethodInfo.GetCurrentMethod());

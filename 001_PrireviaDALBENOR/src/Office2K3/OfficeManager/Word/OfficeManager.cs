@@ -191,10 +191,10 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
         /// be at most 40 characters. Other types may be up to 215 characters, and an empty name
         /// passes for them.
         /// </summary>
-        public override bool CheckValidElementName(DALBENORElementTypes elementType, string elementName, ArrayList usedNames)
+        public override bool CheckValidElementName(COCElementTypes elementType, string elementName, ArrayList usedNames)
         {
             // Crosstab and list maps to LIST_COLUMN_TITLE_n bookmarks and must start with a letter
-            if (elementType == DALBENORElementTypes.Crosstab || elementType == DALBENORElementTypes.List)
+            if (elementType == COCElementTypes.Crosstab || elementType == COCElementTypes.List)
             {
                 if (elementName.Length > 40)
                 {

@@ -66,7 +66,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
         float height = cocStyle.Height > 0f ? cocStyle.Height : imageHeight;
         // The alternative text set to the chart name is how this picture is found again by
         // refresh, clear and remove.
-        COCShape cocShape = COCShape.CreateShape(location.Worksheet.Shapes.AddPicture(tempFileName, MsoTriState.msoFalse, MsoTriState.msoTrue, left, top, width, height));
+        DALBENORShape cocShape = DALBENORShape.CreateShape(location.Worksheet.Shapes.AddPicture(tempFileName, MsoTriState.msoFalse, MsoTriState.msoTrue, left, top, width, height));
         cocShape.AlternativeText = this.m_image.Name;
         // Scaling by 1 relative to the original resets the picture to the size it was inserted at.
         cocShape.ScaleHeight(1f, MsoTriState.msoTrue, Type.Missing);
@@ -144,7 +144,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
         for (int index = 0; index < shapes.Count; ++index)
         {
           Worksheet worksheet = sheets[index] as Worksheet;
-          COCShape oldShape = COCShape.CreateShape(shapes[index] as Shape);
+          DALBENORShape oldShape = DALBENORShape.CreateShape(shapes[index] as Shape);
           if (tempfile != string.Empty)
           {
             OfficeUtils.ActivateWorksheet(worksheet);
@@ -244,7 +244,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
         float top = cocRange.Top;
         float height = cht.HSize > 0 ? cht.VSize : cht.ImageData.Height;
         float width = cht.VSize > 0 ? cht.HSize : cht.ImageData.Width;
-        COCShape cocShape = COCShape.CreateShape(cocRange.Worksheet.Shapes.AddPicture(tempFileName, MsoTriState.msoFalse, MsoTriState.msoTrue, left, top, width, height));
+        DALBENORShape cocShape = DALBENORShape.CreateShape(cocRange.Worksheet.Shapes.AddPicture(tempFileName, MsoTriState.msoFalse, MsoTriState.msoTrue, left, top, width, height));
         cocShape.AlternativeText = cht.Name;
         cocShape.ScaleHeight(1f, MsoTriState.msoTrue, Type.Missing);
         cocShape.ScaleWidth(1f, MsoTriState.msoTrue, Type.Missing);

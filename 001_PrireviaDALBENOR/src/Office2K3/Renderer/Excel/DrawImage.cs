@@ -75,7 +75,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                 width = style.Width > 0 ? style.Width : width;
                 height = style.Height > 0 ? style.Height : height;
 
-                Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.COCShape shape = Office2K3.OfficeManager.Excel.COCShape.CreateShape(range.Worksheet.Shapes.AddPicture(tempfile,
+                Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.DALBENORShape shape = Office2K3.OfficeManager.Excel.DALBENORShape.CreateShape(range.Worksheet.Shapes.AddPicture(tempfile,
                     Office.Framework.Core.MsoTriState.msoFalse, Office.Framework.Core.MsoTriState.msoTrue, left, top, width, height));
 
                 // The name is stored as alternative text so ReplaceImages can find this picture
@@ -179,7 +179,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
                 //record current worksheet
                 Office.Framework.Excel.Worksheet activeSheet = m_app.ActiveSheet as Office.Framework.Excel.Worksheet;
-                Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.COCShape shp;
+                Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.DALBENORShape shp;
                 Office.Framework.Excel.Shape newImage;
                 Office.Framework.Excel.Worksheet shtWrk;
 
@@ -188,7 +188,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                 {
 
                     shtWrk = sheets[i] as Office.Framework.Excel.Worksheet;
-                    shp = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.COCShape.CreateShape(list[i] as Office.Framework.Excel.Shape);
+                    shp = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.DALBENORShape.CreateShape(list[i] as Office.Framework.Excel.Shape);
                     try
                     {
                         if (tempfile != string.Empty)
@@ -334,7 +334,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                 height = style.Height > 0 ? style.Height : height;
 
 
-                Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.COCShape shape = Office2K3.OfficeManager.Excel.COCShape.CreateShape(range.Worksheet.Shapes.AddPicture(tempfile,
+                Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.DALBENORShape shape = Office2K3.OfficeManager.Excel.DALBENORShape.CreateShape(range.Worksheet.Shapes.AddPicture(tempfile,
                     Office.Framework.Core.MsoTriState.msoFalse, Office.Framework.Core.MsoTriState.msoTrue, left, top, width, height));
 
                 shape.ScaleHeight(1.0f, Office.Framework.Core.MsoTriState.msoTrue, Type.Missing);

@@ -1077,7 +1077,7 @@ private void OverrideBorderStyle(Prirevia.DALBENOR.Engine.ReportData.Style.Borde
                         Utility.Logging.Logging.LogMessage("COCLog.log", "Crosstab report " + repPage.ID + " processing starts> " + DateTime.Now.ToString("hh:mm:ss.FFF"));
                         IResult renderResult = RenderPage(mReport, repPage, pageBreakLocation, ref bottomLocation);
                         Utility.Logging.Logging.LogMessage("COCLog.log", "Crosstab report " + repPage.ID + " processing ends> " + DateTime.Now.ToString("hh:mm:ss.FFF"));
-                        if (renderResult.ResultCode != CResult.RESULT_SUCCESS)
+                        if (renderResult.ResultCode != ResultCodeEnum.SUCCESS)
                         {
                             return renderResult;
                         }
@@ -1378,7 +1378,7 @@ private void OverrideBorderStyle(Prirevia.DALBENOR.Engine.ReportData.Style.Borde
                             }
                         }
                         IResult retResult = RenderReport(elem);
-                        if (retResult.ResultCode == CResult.RESULT_SUCCESS)
+                        if (retResult.ResultCode == ResultCodeEnum.SUCCESS)
                         {
                             OffsetRange = ((RangePos)retResult.ResultObject).nextY;
                         }
@@ -1479,7 +1479,7 @@ private void OverrideBorderStyle(Prirevia.DALBENOR.Engine.ReportData.Style.Borde
                     if(mReport.Styles != null)
                     {
                         IResult styleResult = RenderStyles(mReport.Styles);
-                        if(styleResult.ResultCode != CResult.RESULT_SUCCESS){
+                        if(styleResult.ResultCode != ResultCodeEnum.SUCCESS){
                             return styleResult;
                         }
                     }

@@ -596,7 +596,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
             }
             else
             {
-                DALBENORStyle cstyle = new DALBENORStyle();
+                COCStyle cstyle = new COCStyle();
                 cstyle.GenerateCompositeStyle(m_CurrentReport, styles);
                 this.m_styles[styleKey] = cstyle;
                 return cstyle;

@@ -225,7 +225,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 
                     // compositeStyle is built here but not used below; ApplyStyle receives
                     // cht.Style.
-                    DALBENORStyle compositeStyle = new DALBENORStyle();
+                    COCStyle compositeStyle = new COCStyle();
                     compositeStyle.GenerateCompositeStyle(renderer.CurrentReport, cht.Style);
 
                     object missing = MsoTriState.msoFalse;
