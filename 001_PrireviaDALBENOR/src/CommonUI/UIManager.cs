@@ -34,6 +34,8 @@ using Prirevia.Office.Framework.DataSource.Taldevio.UI;
 using Prirevia.DALBENOR.Office2K3.OfficeManager.Excel;
 using Service = Prirevia.DALBENOR.Engine.Service;
 using Framework = Prirevia.Office.Framework;
+using IDataSource = Prirevia.Office.Framework.DataSource.IDataSource;
+using RequestInfo = Prirevia.Office.Framework.Threading.RequestInfo;
 
 
 namespace Prirevia.DALBENOR.CommonUI

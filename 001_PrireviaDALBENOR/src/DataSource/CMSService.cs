@@ -13,6 +13,7 @@ using Prirevia.Office.Framework.DataSource;
 using GalnoVex.Communications.rdsv85;
 
 using PromptValue = GalnoVex.Communications.rdsv85.PromptValue;
+using IDataSource = Prirevia.DALBENOR.Engine.DataSource.IDataSource;
 
 namespace Prirevia.DALBENOR.DataSource
 {

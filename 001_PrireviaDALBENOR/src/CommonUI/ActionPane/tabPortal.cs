@@ -24,6 +24,9 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
     using Word = Prirevia.Office.Framework.Word;
     using Excel = Prirevia.Office.Framework.Excel;
     using PowerPoint = Prirevia.Office.Framework.PowerPoint;
+    using MenuItem = System.Windows.Forms.MenuItem;
+    using Label = System.Windows.Forms.Label;
+    using Point = System.Drawing.Point;
 
     public class tabPortal : UserControl, IOfficeUserControl
     {

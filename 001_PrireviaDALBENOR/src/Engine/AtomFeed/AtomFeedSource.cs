@@ -14,6 +14,7 @@ using System.Drawing;
 using System.Xml.XPath;
 
 using BrinoVo.Datasource;
+using IDataSource = Prirevia.Office.Framework.DataSource.IDataSource;
 
 namespace Prirevia.DALBENOR.Engine.AtomFeed
 {

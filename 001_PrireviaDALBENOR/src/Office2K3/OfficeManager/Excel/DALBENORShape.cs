@@ -3,6 +3,21 @@ using Prirevia.Office.Framework.Excel;
 using Prirevia.Office.Framework.Core;
 using System.Globalization;
 using System.Threading;
+using Adjustments = Prirevia.Office.Framework.Excel.Adjustments;
+using CalloutFormat = Prirevia.Office.Framework.Excel.CalloutFormat;
+using ConnectorFormat = Prirevia.Office.Framework.Excel.ConnectorFormat;
+using DiagramNode = Prirevia.Office.Framework.Excel.DiagramNode;
+using FillFormat = Prirevia.Office.Framework.Excel.FillFormat;
+using GroupShapes = Prirevia.Office.Framework.Excel.GroupShapes;
+using LineFormat = Prirevia.Office.Framework.Excel.LineFormat;
+using PictureFormat = Prirevia.Office.Framework.Excel.PictureFormat;
+using ShadowFormat = Prirevia.Office.Framework.Excel.ShadowFormat;
+using Shape = Prirevia.Office.Framework.Excel.Shape;
+using ShapeNodes = Prirevia.Office.Framework.Excel.ShapeNodes;
+using ShapeRange = Prirevia.Office.Framework.Excel.ShapeRange;
+using TextEffectFormat = Prirevia.Office.Framework.Excel.TextEffectFormat;
+using TextFrame = Prirevia.Office.Framework.Excel.TextFrame;
+using ThreeDFormat = Prirevia.Office.Framework.Excel.ThreeDFormat;
 
 namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 {

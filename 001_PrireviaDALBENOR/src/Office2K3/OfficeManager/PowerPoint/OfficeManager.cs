@@ -18,8 +18,9 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 	using Prirevia.Office.Framework.UI.WinAPI;
     using Prirevia.DALBENOR.Office2K3.Renderer;
     using MsoTriState = Prirevia.Office.Framework.Core.MsoTriState;
+    using Application = Prirevia.Office.Framework.PowerPoint.Application;
 
-	public class OfficeManager : AOfficeManager
+	public class OfficeManager : Office2K3.AOfficeManager
 	{
         protected Application m_app;
 	    protected Win32Window m_OfficeWindow;

@@ -11,6 +11,7 @@ using System.Reflection;
 using System.IO;
 
 using Image = Prirevia.DALBENOR.Engine.ReportData.Image;
+using Shape = Prirevia.Office.Framework.PowerPoint.Shape;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 {

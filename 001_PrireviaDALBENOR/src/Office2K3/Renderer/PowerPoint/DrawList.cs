@@ -15,6 +15,8 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Image = Prirevia.DALBENOR.Engine.ReportData.Image;
+using Shape = Prirevia.Office.Framework.PowerPoint.Shape;
+using Cell = Prirevia.DALBENOR.Engine.ReportData.Cell;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 {

@@ -5,6 +5,8 @@ using Prirevia.Office.Framework.Core;
 using Prirevia.Office.Framework;
 
 using Prirevia.DALBENOR.Engine.ReportData;
+using Shape = Prirevia.Office.Framework.PowerPoint.Shape;
+using TextFrame = Prirevia.Office.Framework.PowerPoint.TextFrame;
 
 
 

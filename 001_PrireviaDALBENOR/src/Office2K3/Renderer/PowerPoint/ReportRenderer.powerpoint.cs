@@ -11,6 +11,9 @@ using Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint;
 using Prirevia.DALBENOR.Engine.DataSource;
 using Prirevia.Office.Framework.PowerPoint;
 using Prirevia.DALBENOR.Utility;
+using Shape = Prirevia.Office.Framework.PowerPoint.Shape;
+using Cell = Prirevia.Office.Framework.PowerPoint.Cell;
+using LineFormat = Prirevia.Office.Framework.PowerPoint.LineFormat;
 
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Word;
+using Cell = Prirevia.Office.Framework.Word.Cell;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {

@@ -1,5 +1,6 @@
 using Prirevia.Office.Framework.Word;
 using Prirevia.DALBENOR.Engine.ReportData;
+using Style = Prirevia.Office.Framework.Word.Style;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {

@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using Prirevia.DALBENOR.Utility;
 using Application = System.Windows.Forms.Application;
 using Style = Prirevia.DALBENOR.Engine.ReportData.Style;
+using Page = Prirevia.DALBENOR.Engine.ReportData.Page;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {
