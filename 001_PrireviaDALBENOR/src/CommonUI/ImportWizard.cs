@@ -15,6 +15,7 @@ using Prirevia.DALBENOR.Utility;
 using Prirevia.Office.Framework.UI.Forms;
 using Prirevia.Office.Framework;
 using Prirevia.DALBENOR.Utility.Configuration;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.CommonUI
 {

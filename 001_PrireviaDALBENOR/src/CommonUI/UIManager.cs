@@ -36,6 +36,7 @@ using Service = Prirevia.DALBENOR.Engine.Service;
 using Framework = Prirevia.Office.Framework;
 using IDataSource = Prirevia.Office.Framework.DataSource.IDataSource;
 using RequestInfo = Prirevia.Office.Framework.Threading.RequestInfo;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 
 namespace Prirevia.DALBENOR.CommonUI
@@ -151,7 +152,7 @@ namespace Prirevia.DALBENOR.CommonUI
         {
             // The default office manager has no real document, so a placeholder object is used. It
             // counts as a new document on every call to Update.
-            if (OfficeManager is Prirevia.DALBENOR.Office2K3.DefaultOfficeManager)
+            if (Service.OfficeManager is Prirevia.DALBENOR.Office2K3.DefaultOfficeManager)
             {
                 m_ActiveDocument = new object();
                 m_ReportMgr.Update(m_ActiveDocument);
@@ -161,7 +162,7 @@ namespace Prirevia.DALBENOR.CommonUI
             bool hasActiveDoc = false;
             try
             {
-                hasActiveDoc = OfficeManager.ActiveDocument != null;
+                hasActiveDoc = Service.OfficeManager.ActiveDocument != null;
             }
             catch { }
 
@@ -169,10 +170,10 @@ namespace Prirevia.DALBENOR.CommonUI
             {
                 // The comparison is by reference. Any change of the document object reinitializes
                 // the web service senders and the report manager.
-                if (m_ActiveDocument != OfficeManager.ActiveDocument)
+                if (m_ActiveDocument != Service.OfficeManager.ActiveDocument)
                 {
                     // Active document has changed
-                    m_ActiveDocument = OfficeManager.ActiveDocument;
+                    m_ActiveDocument = Service.OfficeManager.ActiveDocument;
 
                     // Check if the active document changed and has custom properties referring to web service locations
                     // If so reinitialize the web service senders.
@@ -267,7 +268,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 if (!m_RemoveCOCNamedRangeWorkbooks.ContainsKey(activeWorkbook))
                 {
                     //Remove copied COC named ranges
-                    ArrayList names = OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
+                    ArrayList names = Service.OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
                     foreach (Worksheet sheet in xlapp.ActiveWorkbook.Sheets)
                     {
                         OfficeUtils.removeCopiedCOCNamedRanges(sheet, xlapp, names);
@@ -361,11 +362,11 @@ namespace Prirevia.DALBENOR.CommonUI
             if (pv != null && pv.Type == PromptValueType.Cell && pv.CellReference.Length > 0)
             {
                 // Cell references can only be read in the spreadsheet application.
-                if (OfficeManager.ApplicationType != Framework.OfficeAppType.Excel)
+                if (Service.OfficeManager.ApplicationType != Framework.OfficeAppType.Excel)
                 {
                     throw new NotSupportedException("ResolvePromptAnswers(PromptsCollection prompts)");
                 }
-                pv.UseValue = OfficeManager.GetLocationValue(pv.CellReference);
+                pv.UseValue = Service.OfficeManager.GetLocationValue(pv.CellReference);
             }
             else if (pv != null && pv.Type == PromptValueType.Custom && pv.Custom.Length > 0)
             {
@@ -744,7 +745,7 @@ namespace Prirevia.DALBENOR.CommonUI
             using (BIAuthBrowser ucBrowser = GetBrowser(promptURL, reportName, promptId))
             {
                 ucBrowser.ClientSize = new System.Drawing.Size(ucBrowser.ClientSize.Width + 250, ucBrowser.ClientSize.Height + 250);
-                ucBrowser.ShowDialog(OfficeManager.GetOfficeWindow());
+                ucBrowser.ShowDialog(Service.OfficeManager.GetOfficeWindow());
 
                 // Closing the dialog without a prompt ID counts as a cancel, and so does any close
                 // where CollectPrompts is false. Otherwise the new prompt ID, or the default one
@@ -775,7 +776,7 @@ namespace Prirevia.DALBENOR.CommonUI
             // returned to the office window.
             System.Windows.Forms.Application.DoEvents();
             retResult.SetObject(promptId);
-            OfficeManager.SetAppFocus(OfficeManager.GetOfficeWindow());
+            Service.OfficeManager.SetAppFocus(Service.OfficeManager.GetOfficeWindow());
             return retResult;
         }
 
@@ -787,9 +788,9 @@ namespace Prirevia.DALBENOR.CommonUI
 
             // The suppress-save flag is consumed and reset here. The result then depends only on
             // whether the document has active reports.
-            if (OfficeManager.TRUE == OfficeManager.GetHiddenProperty(OfficeManager.SUPPRESS_SAVE))
+            if (Service.OfficeManager.TRUE == Service.OfficeManager.GetHiddenProperty(Service.OfficeManager.SUPPRESS_SAVE))
             {
-                OfficeManager.SetHiddenProperty(OfficeManager.SUPPRESS_SAVE, OfficeManager.FALSE);
+                Service.OfficeManager.SetHiddenProperty(Service.OfficeManager.SUPPRESS_SAVE, Service.OfficeManager.FALSE);
                 retResult.SetObject(false);
             }
             if (ReportMgr.ActiveReportList.Count == 0)
@@ -801,7 +802,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 ReportMgr.WriteReportsToCache();
                 retResult.SetObject(true);
             }
-            OfficeManager.SetAppFocus(OfficeManager.GetOfficeWindow());
+            Service.OfficeManager.SetAppFocus(Service.OfficeManager.GetOfficeWindow());
             entry.Exit();
             return retResult;
         }
@@ -891,7 +892,7 @@ namespace Prirevia.DALBENOR.CommonUI
             try
             {
                 // allow office manager to check if its ok to do import
-                OfficeManager.CanDoImport();
+                Service.OfficeManager.CanDoImport();
                 // An import counts as one operation for OperationFinish.
                 m_RefreshAllCtr = 1;
                 //create Dialog form for progress indicator
@@ -946,7 +947,7 @@ namespace Prirevia.DALBENOR.CommonUI
             try
             {
                 // allow office manager to check if its ok to do import
-                OfficeManager.CanDoImport();
+                Service.OfficeManager.CanDoImport();
 
                 if (!DoLogin(report.DataSourceURL))
                 {
@@ -963,7 +964,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 {
                     if (report.PageBreakType != ReportPageBreakType.CreateNewArea)
                     {
-                        report.BottomLocation = OfficeManager.GetReportBottom(report);
+                        report.BottomLocation = Service.OfficeManager.GetReportBottom(report);
                     }
                     ReportRenderer.ClearReport(report, true);
                 }
@@ -973,13 +974,13 @@ namespace Prirevia.DALBENOR.CommonUI
                     {
                         if (parent.AutoSize)
                         {
-                            parent.LimitRows = OfficeManager.GetMaxSupportedRows();
-                            parent.LimitCols = OfficeManager.GetMaxSupportedCols();
+                            parent.LimitRows = Service.OfficeManager.GetMaxSupportedRows();
+                            parent.LimitCols = Service.OfficeManager.GetMaxSupportedCols();
                         }
                         else
                         {
-                            parent.LimitRows = OfficeManager.GetMaxRows(parent.Name);
-                            parent.LimitCols = OfficeManager.GetMaxCols(parent.Name);
+                            parent.LimitRows = Service.OfficeManager.GetMaxRows(parent.Name);
+                            parent.LimitCols = Service.OfficeManager.GetMaxCols(parent.Name);
                         }
                     }
                 }
@@ -1010,7 +1011,7 @@ namespace Prirevia.DALBENOR.CommonUI
             try
             {
                 // allow office manager to check if its ok to do import
-                OfficeManager.CanDoImport();
+                Service.OfficeManager.CanDoImport();
 
                 string caption = Resource.getMessage("PROGRESS_REMOVING");
                 Service.UIManager.LoadingForm.ShowLoadingForm(caption);
@@ -1043,7 +1044,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     {
                         if (currentReport.PageBreakType != ReportPageBreakType.CreateNewArea)
                         {
-                            currentReport.BottomLocation = OfficeManager.GetReportBottom(currentReport);
+                            currentReport.BottomLocation = Service.OfficeManager.GetReportBottom(currentReport);
                         }
                         ReportRenderer.ClearReport(currentReport, true);
                     }
@@ -1056,13 +1057,13 @@ namespace Prirevia.DALBENOR.CommonUI
                         {
                             if (parent.AutoSize)
                             {
-                                parent.LimitRows = OfficeManager.GetMaxSupportedRows();
-                                parent.LimitCols = OfficeManager.GetMaxSupportedCols();
+                                parent.LimitRows = Service.OfficeManager.GetMaxSupportedRows();
+                                parent.LimitCols = Service.OfficeManager.GetMaxSupportedCols();
                             }
                             else
                             {
-                                parent.LimitRows = OfficeManager.GetMaxRows(parent.Name);
-                                parent.LimitCols = OfficeManager.GetMaxCols(parent.Name);
+                                parent.LimitRows = Service.OfficeManager.GetMaxRows(parent.Name);
+                                parent.LimitCols = Service.OfficeManager.GetMaxCols(parent.Name);
                             }
                         }
                     }
@@ -1129,7 +1130,7 @@ namespace Prirevia.DALBENOR.CommonUI
             try
             {
                 // allow office manager to check if its ok to do import
-                OfficeManager.CanDoImport();
+                Service.OfficeManager.CanDoImport();
 
                 if (!DoLogin(report.DataSourceURL))
                 {
@@ -1151,20 +1152,20 @@ namespace Prirevia.DALBENOR.CommonUI
                     }
                 }
 
-                if (OfficeManager.ApplicationType == Framework.OfficeAppType.PowerPoint)
+                if (Service.OfficeManager.ApplicationType == Framework.OfficeAppType.PowerPoint)
                 {
                     // In the presentation application, an element with a location is placed on the
                     // active slide. The new-slide marker then adds a slide.
                     if (ele.Location != string.Empty)
                     {
-                        ele.Location = OfficeManager.GetActiveLocation();
+                        ele.Location = Service.OfficeManager.GetActiveLocation();
                     }
                     if (ele.Location == Resource.getMessage("MSG_IMPWIZ_NEW_SLIDE"))
                     {
-                        ele.Location = OfficeManager.AddNewSlide();
+                        ele.Location = Service.OfficeManager.AddNewSlide();
                     }
                 }
-                ArrayList list = OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
+                ArrayList list = Service.OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
                 m_nameRangeList = list;
                 string str = ele.Name;
                 // Makes the name a valid named range. A leading digit gets "_" and non-word
@@ -1183,12 +1184,12 @@ namespace Prirevia.DALBENOR.CommonUI
                 ele.AutoSize = ele.LimitRows == 0 && ele.LimitCols == 0;
                 if (ele.LimitRows == 0)
                 {
-                    ele.LimitRows = OfficeManager.GetMaxSupportedRows();
+                    ele.LimitRows = Service.OfficeManager.GetMaxSupportedRows();
                 }
 
                 if (ele.LimitCols == 0)
                 {
-                    ele.LimitCols = OfficeManager.GetMaxSupportedCols();
+                    ele.LimitCols = Service.OfficeManager.GetMaxSupportedCols();
                 }
 
                 string caption = Resource.getMessage("MSG_RETRIEVING_REPORT_METADATA");
@@ -1236,7 +1237,7 @@ namespace Prirevia.DALBENOR.CommonUI
             try
             {
                 // allow office manager to check if its ok to do import
-                OfficeManager.CanDoImport();
+                Service.OfficeManager.CanDoImport();
                 if (!DoLogin(reportElement.DataSourceURL))
                 {
                     entry.Exit();
@@ -1252,13 +1253,13 @@ namespace Prirevia.DALBENOR.CommonUI
 
                 if (reportElement.AutoSize)
                 {
-                    reportElement.LimitRows = OfficeManager.GetMaxSupportedRows();
-                    reportElement.LimitCols = OfficeManager.GetMaxSupportedCols();
+                    reportElement.LimitRows = Service.OfficeManager.GetMaxSupportedRows();
+                    reportElement.LimitCols = Service.OfficeManager.GetMaxSupportedCols();
                 }
                 else
                 {
-                    reportElement.LimitRows = OfficeManager.GetMaxRows(reportElement.Name);
-                    reportElement.LimitCols = OfficeManager.GetMaxCols(reportElement.Name);
+                    reportElement.LimitRows = Service.OfficeManager.GetMaxRows(reportElement.Name);
+                    reportElement.LimitCols = Service.OfficeManager.GetMaxCols(reportElement.Name);
                 }
                 
                 ReportOperationInfo reportOperationInfo = GetOperationInfo();
@@ -1441,7 +1442,7 @@ namespace Prirevia.DALBENOR.CommonUI
             {
                 string msg = Resource.getMessage("ERR_METADATA_REFRESHING") + e.Message;
 
-                Framework.Service.Instance.UIManager.DoMessage(msg, MessageBoxButtons.OK, OfficeManager.GetIcon(msg));
+                Framework.Service.Instance.UIManager.DoMessage(msg, MessageBoxButtons.OK, Service.OfficeManager.GetIcon(msg));
                 ReportMgr.ActiveTree.MetadataUpdating = false;
             }
         }
@@ -1539,7 +1540,7 @@ namespace Prirevia.DALBENOR.CommonUI
             {
                 string msg = Resource.getMessage("ERR_METADATA_REFRESHING") + e.Message;
 
-                Framework.Service.Instance.UIManager.DoMessage(msg, MessageBoxButtons.OK, OfficeManager.GetIcon(msg));
+                Framework.Service.Instance.UIManager.DoMessage(msg, MessageBoxButtons.OK, Service.OfficeManager.GetIcon(msg));
                 ReportMgr.ActiveTree.MetadataUpdating = false;
             }
         }
@@ -1677,7 +1678,7 @@ namespace Prirevia.DALBENOR.CommonUI
             catch (Exception e)
             {
                 string msg = Resource.getMessage("ERR_METADATA_REFRESHING") + e.Message;
-                Framework.Service.Instance.UIManager.DoMessage(msg, MessageBoxButtons.OK, OfficeManager.GetIcon(msg));
+                Framework.Service.Instance.UIManager.DoMessage(msg, MessageBoxButtons.OK, Service.OfficeManager.GetIcon(msg));
                 ReportMgr.ActiveTree.MetadataUpdating = false;
             }
             finally
@@ -1816,7 +1817,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     {
                         Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("PROGRESS_VALIDATING"));
 
-                        ArrayList nameRangeList = OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
+                        ArrayList nameRangeList = Service.OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
                         m_nameRangeList = nameRangeList;
                         UpdateReportSettings(report, nameRangeList);
 
@@ -1901,11 +1902,11 @@ namespace Prirevia.DALBENOR.CommonUI
                         // previous element's location, or else the active slide. A
                         // standard-page-break report expands the new-slide marker into a real
                         // slide.
-                        if (OfficeManager.ApplicationType == Framework.OfficeAppType.PowerPoint)
+                        if (Service.OfficeManager.ApplicationType == Framework.OfficeAppType.PowerPoint)
                         {
                             if (location == string.Empty)
                             {
-                                location = OfficeManager.GetActiveLocation();
+                                location = Service.OfficeManager.GetActiveLocation();
                             }
                             if (element.Location != string.Empty)
                             {
@@ -1917,7 +1918,7 @@ namespace Prirevia.DALBENOR.CommonUI
                             }
                             if (report.PageBreakType == ReportPageBreakType.None && element.Location == Resource.getMessage("MSG_IMPWIZ_NEW_SLIDE"))
                             {
-                                element.Location = OfficeManager.AddNewSlide();
+                                element.Location = Service.OfficeManager.AddNewSlide();
                             }
                             if (element is Widget)
                             {
@@ -1951,12 +1952,12 @@ namespace Prirevia.DALBENOR.CommonUI
             elem.AutoSize = elem.LimitRows == 0 && elem.LimitCols == 0;
             if (elem.LimitRows == 0)
             {
-                elem.LimitRows = OfficeManager.GetMaxSupportedRows();
+                elem.LimitRows = Service.OfficeManager.GetMaxSupportedRows();
             }
 
             if (elem.LimitCols == 0)
             {
-                elem.LimitCols = OfficeManager.GetMaxSupportedCols();
+                elem.LimitCols = Service.OfficeManager.GetMaxSupportedCols();
             }
         }
 
@@ -2091,7 +2092,7 @@ namespace Prirevia.DALBENOR.CommonUI
 
         private void UpdateElems(Report report, bool reId)
         {
-            ArrayList list = OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
+            ArrayList list = Service.OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
             foreach (Page page in report.Pages)
             {
                 foreach (BaseReportElement be in page.AllElements)
@@ -2770,12 +2771,12 @@ namespace Prirevia.DALBENOR.CommonUI
             // logged.
             if (ex is ApplicationException)
             {
-                Framework.Service.Instance.UIManager.DoMessage(ex.Message, MessageBoxButtons.OK, OfficeManager.GetIcon(ex.Message));
+                Framework.Service.Instance.UIManager.DoMessage(ex.Message, MessageBoxButtons.OK, Service.OfficeManager.GetIcon(ex.Message));
                 Log.LogException(ex);
             }
             else if (!(ex is CancelException))
             {
-                Framework.Service.Instance.UIManager.DoMessage(defaultErrorMessage, MessageBoxButtons.OK, OfficeManager.GetIcon(defaultErrorMessage));
+                Framework.Service.Instance.UIManager.DoMessage(defaultErrorMessage, MessageBoxButtons.OK, Service.OfficeManager.GetIcon(defaultErrorMessage));
                 Log.LogException(ex);
             }
         }

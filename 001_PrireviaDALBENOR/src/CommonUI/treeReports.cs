@@ -15,6 +15,7 @@ namespace Prirevia.DALBENOR.CommonUI
 	using Prirevia.Office.Framework.UI.Forms;
 	using Prirevia.DALBENOR.Utility;
 	using CUtility = Prirevia.DALBENOR.Utility;
+	using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 	/// <summary>
 	/// Summary description for treeReports.

@@ -9,6 +9,7 @@ using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;
 
 using GalnoVex.Communications.CCSv1;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.DataSource
 {

@@ -10,6 +10,7 @@ using Prirevia.Office.Framework.DataSource;
 using Prirevia.Office.Framework.UI;
 using System.Runtime.InteropServices;
 using Prirevia.Office.Framework.UI.WinAPI;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Office2K3
 {

@@ -8,6 +8,7 @@ using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Core;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Office2K3
 {

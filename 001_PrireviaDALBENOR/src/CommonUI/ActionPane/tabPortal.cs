@@ -27,6 +27,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
     using MenuItem = System.Windows.Forms.MenuItem;
     using Label = System.Windows.Forms.Label;
     using Point = System.Drawing.Point;
+    using Resource = Prirevia.DALBENOR.Utility.Resource;
 
     public class tabPortal : UserControl, IOfficeUserControl
     {

@@ -14,6 +14,7 @@ using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Engine.DataSource;
 
 using Prirevia.DALBENOR.Office2K3;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 #endregion
 
 namespace Prirevia.DALBENOR.CommonUI.Excel

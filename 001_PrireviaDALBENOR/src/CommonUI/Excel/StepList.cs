@@ -9,6 +9,7 @@ using Prirevia.Office.Excel;
 using Prirevia.Office.Framework;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Utility.Configuration;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.CommonUI.Excel
 {

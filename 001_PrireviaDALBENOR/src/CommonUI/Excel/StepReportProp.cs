@@ -8,6 +8,7 @@ using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Engine;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.UI;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.CommonUI.Excel
 {	

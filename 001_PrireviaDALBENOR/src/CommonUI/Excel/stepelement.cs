@@ -13,6 +13,7 @@ using Prirevia.DALBENOR.Engine.DataSource;
 using Prirevia.DALBENOR.Office2K3;
 
 using System;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 	#endregion
 
 namespace Prirevia.DALBENOR.CommonUI.Excel

@@ -16,6 +16,7 @@ using Prirevia.DALBENOR.CommonUI.MetadataRefresh.Log;
 using Prirevia.DALBENOR.CommonUI.MetadataRefresh.Dialog;
 using Prirevia.DALBENOR.DataSource;
 using Prirevia.DALBENOR.Utility;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
 {

@@ -10,6 +10,7 @@ using Prirevia.DALBENOR.Engine.ReportData;
 using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Office2K3;
 using Prirevia.DALBENOR.Utility;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 {   

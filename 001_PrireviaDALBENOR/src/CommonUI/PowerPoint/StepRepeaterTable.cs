@@ -8,6 +8,7 @@ using Prirevia.Office.Framework.UI.Forms;
 using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Office2K3;
 using Prirevia.DALBENOR.Engine.ReportData;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 namespace Prirevia.DALBENOR.CommonUI.PowerPoint {
     /// <summary>
     /// Panel for a repeating table with row and column limits. The designer bounds each to

@@ -8,6 +8,7 @@ using Prirevia.DALBENOR.Engine.ReportData;
 using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.UI.Forms;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 {

@@ -8,6 +8,7 @@ using System;
 using System.Drawing;
 using Prirevia.DALBENOR.Office2K3;
 using Prirevia.DALBENOR.Engine.ReportData;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.CommonUI.PowerPoint {
     /// <summary>

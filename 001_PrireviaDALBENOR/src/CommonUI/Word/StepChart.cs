@@ -11,6 +11,7 @@ using Prirevia.DALBENOR.Office2K3;
 
 using System.Reflection;
 using System.ComponentModel;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.CommonUI.Word
 {

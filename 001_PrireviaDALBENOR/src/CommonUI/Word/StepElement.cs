@@ -10,6 +10,7 @@ using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.DALBENOR.Office2K3;
 
 using System.ComponentModel;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.CommonUI.Word
 {
@@ -274,7 +275,7 @@ namespace Prirevia.DALBENOR.CommonUI.Word
             // validation last ran, not on the text just typed.
             if (picErrorName.Visible)
             {
-                Service.Instance.UIManager.DoMessage(Resource.getMessage("MSG_IMPWIZ_NAME_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                Prirevia.Office.Framework.Service.Instance.UIManager.DoMessage(Resource.getMessage("MSG_IMPWIZ_NAME_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
 

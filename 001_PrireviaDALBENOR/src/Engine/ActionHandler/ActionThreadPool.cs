@@ -15,6 +15,7 @@ using Prirevia.DALBENOR.Engine.AtomFeed;
 using Microsoft.Win32;
 using Prirevia.Office.Framework.DataSource;
 using Prirevia.Office.Framework;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Engine.ActionHandler
 {

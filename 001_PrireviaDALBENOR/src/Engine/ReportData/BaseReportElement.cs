@@ -11,6 +11,7 @@ using Prirevia.DALBENOR.Utility.Serialization;
 using System.Security;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Engine.ReportData
 {

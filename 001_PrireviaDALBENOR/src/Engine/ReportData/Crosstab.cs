@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using Prirevia.DALBENOR.Utility.Property;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.Office.Framework;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Engine.ReportData
 {/// <summary>

@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using Prirevia.Office.Framework;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Utility.Serialization;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Engine.ReportData
 {

@@ -12,6 +12,7 @@ using Prirevia.DALBENOR.Utility.Property;
 using Prirevia.DALBENOR.Utility.Serialization;
 using Prirevia.DALBENOR.Engine.DataSource;
 using Prirevia.Office.Framework;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Engine.ReportData
 {

@@ -14,6 +14,7 @@ using Prirevia.DALBENOR.Utility.Serialization;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 #endregion
 

@@ -14,6 +14,7 @@ using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 {
@@ -41,7 +42,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 
 		private void Workbook_Activate( Workbook book )
 		{
-			UIManager.Update();
+			Service.UIManager.Update();
 			// Activating a workbook means any close still pending did not happen, so the flag is
 			// dropped.
 			closing = false;
@@ -53,15 +54,15 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 			// workbook; the flag is then reset so a later deactivate does not clear again.
 			if(closing && m_app.Workbooks.Count==1)
 			{
-				UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
+				Service.UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
 				closing=false;
 			}
-			UIManager.Update();
+			Service.UIManager.Update();
 		}
 
 		private void Workbook_BeforeSave( Workbook book, bool SaveAsUI, ref bool Cancel )
 		{
-			UIManager.DoSaveReport();
+			Service.UIManager.DoSaveReport();
 		}
 
 		private void Workbook_BeforeClose( Workbook book, ref bool Cancel )
@@ -322,11 +323,11 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 				}
 				Range selectedRange=selection as Range;
 
-				if(UIManager.ReportMgr.ActiveReportList==null)
+				if(Service.UIManager.ReportMgr.ActiveReportList==null)
 				{
 					return null;
 				}
-				foreach(Report report in UIManager.ReportMgr.ActiveReportList.Values)
+				foreach(Report report in Service.UIManager.ReportMgr.ActiveReportList.Values)
 				{
 					foreach(Page page in report.Pages)
 					{

@@ -19,6 +19,8 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
     using Prirevia.DALBENOR.Office2K3.Renderer;
     using MsoTriState = Prirevia.Office.Framework.Core.MsoTriState;
     using Application = Prirevia.Office.Framework.PowerPoint.Application;
+    using Resource = Prirevia.DALBENOR.Utility.Resource;
+    using Cell = Prirevia.Office.Framework.PowerPoint.Cell;
 
 	public class OfficeManager : Office2K3.AOfficeManager
 	{
@@ -232,7 +234,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
             catch (Exception e)
             {
                 String message = Prirevia.DALBENOR.Utility.Resource.getMessage("MSG_IPB_CREATENEWSLIDEFAILED", e.Message);
-                Service.Instance.UIManager.DoMessage(message, MessageBoxButtons.OK, Prirevia.DALBENOR.Engine.Service.OfficeManager.GetIcon(message));
+                Prirevia.Office.Framework.Service.Instance.UIManager.DoMessage(message, MessageBoxButtons.OK, Prirevia.DALBENOR.Engine.Service.OfficeManager.GetIcon(message));
             }
 
             logEntry.Exit();

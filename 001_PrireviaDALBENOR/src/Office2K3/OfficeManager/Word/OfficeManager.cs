@@ -21,6 +21,8 @@ using static Prirevia.DALBENOR.Engine.Service;
 
 using Prirevia.DALBENOR.CommonUI;
 using Prirevia.DALBENOR.Utility;
+using Service = Prirevia.DALBENOR.Engine.Service;
+using Shape = Prirevia.Office.Framework.Word.Shape;
 
 namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
 {
@@ -51,7 +53,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
 
         private void Document_Open(Prirevia.Office.Framework.Word.Document doc)
         {
-            UIManager.Update();
+            Service.UIManager.Update();
 
             // The process is read again on each open so that InitWindowHandler uses the current
             // main window handle.
@@ -63,7 +65,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
             // Activating a document means any earlier close did not complete, so the pending-close
             // flag is reset.
             closing = false;
-            UIManager.Update();
+            Service.UIManager.Update();
         }
 
         /// <summary>
@@ -78,7 +80,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
             {
                 if (m_app.Documents.Count == 1)
                 {
-                    UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
+                    Service.UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
                     closing = false; // avoid infinite loop of repeat event firing
                 }
             }
@@ -93,19 +95,19 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
 
         private void Document_Change()
         {
-            UIManager.Update();
+            Service.UIManager.Update();
         }
 
         private void Document_BeforeSave(Prirevia.Office.Framework.Word.Document doc, ref System.Boolean SaveAsUI, ref System.Boolean Cancel)
         {
             // The report is saved before the last-document clean-up runs, while the tree still
             // holds its nodes.
-            UIManager.DoSaveReport();
+            Service.UIManager.DoSaveReport();
             // This only applies when the save is part of a pending close of the last open
             // document. It releases the subclass that was set up in Document_BeforeClose.
             if (closing && m_app.Documents.Count == 1)
             {
-                UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
+                Service.UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
                 closing = false; // avoid infinite loop of repeat event firing
                 ReleaseHWND();
             }
@@ -528,7 +530,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
 
                 if (doc == null)
                 {
-                    UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
+                    Service.UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
                     officeManager.closing = false; // avoid infinite loop of repeat event firing
                     officeManager.ReleaseHWND();
                 }

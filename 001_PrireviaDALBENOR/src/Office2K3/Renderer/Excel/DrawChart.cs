@@ -10,6 +10,8 @@ using System.Collections;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
+using Shape = Prirevia.Office.Framework.Excel.Shape;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 {

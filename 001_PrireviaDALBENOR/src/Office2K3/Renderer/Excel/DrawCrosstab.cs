@@ -7,6 +7,7 @@ using Prirevia.DALBENOR.Office2K3.OfficeManager.Excel;
 using static Prirevia.DALBENOR.Engine.ReportData.Style;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Utility.Configuration;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 #endregion
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel

@@ -481,7 +481,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
             {
                 Log.LogException(e);
                 string message = Utility.Resource.getMessage("ERR_WORKSHEET_PROTECTED", new string[] { });
-                Service.Instance.UIManager.DoMessage(message, MessageBoxButtons.OK, Prirevia.DALBENOR.Engine.Service.OfficeManager.GetIcon(message));
+                Prirevia.Office.Framework.Service.Instance.UIManager.DoMessage(message, MessageBoxButtons.OK, Prirevia.DALBENOR.Engine.Service.OfficeManager.GetIcon(message));
                 throw e;
 
             }

@@ -15,6 +15,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 	using Prirevia.Office.Framework;
 	using MsPowerPoint = Prirevia.Office.Framework.PowerPoint;
 	using Prirevia.Office.Framework.Core;
+	using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 	/// <summary>
 	/// Draws a chart as a picture on its slide, found by the shape tag holding the chart name.

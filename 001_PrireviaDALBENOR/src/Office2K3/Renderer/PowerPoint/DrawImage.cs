@@ -12,6 +12,7 @@ using System.IO;
 
 using Image = Prirevia.DALBENOR.Engine.ReportData.Image;
 using Shape = Prirevia.Office.Framework.PowerPoint.Shape;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 {

@@ -17,6 +17,7 @@ using System.Collections.Generic;
 using Image = Prirevia.DALBENOR.Engine.ReportData.Image;
 using Shape = Prirevia.Office.Framework.PowerPoint.Shape;
 using Cell = Prirevia.DALBENOR.Engine.ReportData.Cell;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 {

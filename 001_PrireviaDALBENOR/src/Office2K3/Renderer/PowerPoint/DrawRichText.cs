@@ -5,6 +5,7 @@ using Prirevia.Office.Framework.PowerPoint;
 using Prirevia.Office.Framework.Core;
 
 using Prirevia.DALBENOR.Engine.ReportData;
+using Shape = Prirevia.Office.Framework.PowerPoint.Shape;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 {

@@ -14,6 +14,7 @@ using Prirevia.DALBENOR.Utility;
 using Shape = Prirevia.Office.Framework.PowerPoint.Shape;
 using Cell = Prirevia.Office.Framework.PowerPoint.Cell;
 using LineFormat = Prirevia.Office.Framework.PowerPoint.LineFormat;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint

@@ -6,6 +6,8 @@ using Prirevia.Office.Framework.Word;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.DALBENOR.Office2K3.OfficeManager.Word;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
+using Shape = Prirevia.Office.Framework.Word.Shape;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {

@@ -19,6 +19,7 @@ using Border = Prirevia.DALBENOR.Engine.ReportData.Style.Border;
 using Cell = Prirevia.Office.Framework.Word.Cell;
 using Range = Prirevia.Office.Framework.Word.Range;
 using Table = Prirevia.Office.Framework.Word.Table;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {

@@ -8,6 +8,7 @@ using Prirevia.DALBENOR.Office2K3.OfficeManager.Word;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.DALBENOR.Utility;
 using Core = Prirevia.Office.Framework.Core;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {

@@ -11,6 +11,7 @@ using Prirevia.DALBENOR.Office2K3.OfficeManager.Word;
 using Prirevia.DALBENOR.Utility;
 using Core = Prirevia.Office.Framework.Core;
 using Cell = Prirevia.DALBENOR.Engine.ReportData.Cell;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {

@@ -4,6 +4,7 @@ using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Word;
 using Cell = Prirevia.Office.Framework.Word.Cell;
+using Style = Prirevia.Office.Framework.Word.Style;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {

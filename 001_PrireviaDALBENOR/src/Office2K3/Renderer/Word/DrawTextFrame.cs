@@ -5,6 +5,7 @@ using Prirevia.Office.Framework.Core;
 using Prirevia.Office.Framework.Word;
 using Prirevia.Office.Framework;
 using TextFrame = Prirevia.Office.Framework.Word.TextFrame;
+using Shape = Prirevia.Office.Framework.Word.Shape;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {

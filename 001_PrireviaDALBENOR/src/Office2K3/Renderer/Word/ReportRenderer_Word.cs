@@ -14,6 +14,7 @@ using Prirevia.DALBENOR.Utility;
 using Application = System.Windows.Forms.Application;
 using Style = Prirevia.DALBENOR.Engine.ReportData.Style;
 using Page = Prirevia.DALBENOR.Engine.ReportData.Page;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {
