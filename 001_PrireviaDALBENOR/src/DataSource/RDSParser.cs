@@ -7,7 +7,6 @@ using GalnoVex.Communications.rdsv821;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;
 using Prirevia.DALBENOR.Utility;
-using ListColumn = Prirevia.DALBENOR.Engine.ReportData.ListColumn;
 using Crosstab = Prirevia.DALBENOR.Engine.ReportData.Crosstab;
 using PromptValue = Prirevia.DALBENOR.Engine.ReportData.PromptValue;
 using Latest = GalnoVex.Communications.rdsv821;

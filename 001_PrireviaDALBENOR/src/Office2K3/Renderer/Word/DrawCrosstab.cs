@@ -11,7 +11,6 @@ using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Utility.Configuration;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Word;
-using CsTable = Prirevia.DALBENOR.Engine.ReportData.Table;
 using CsCell = Prirevia.DALBENOR.Engine.ReportData.Cell;
 using Application = Prirevia.Office.Framework.Word.Application;
 using Bookmark = Prirevia.Office.Framework.Word.Bookmark;
