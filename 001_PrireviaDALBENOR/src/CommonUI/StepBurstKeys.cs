@@ -180,7 +180,7 @@ namespace Prirevia.DALBENOR.CommonUI
             // never carries over.
             m_Report.BurstKey = string.Empty;
             // The latest version has no burst keys to offer, so the step is skipped.
-            if (m_Report.VersionType == Prirevia.DALBENOR.Engine.ReportFormat.VersionType.latest)
+            if (m_Report.VersionType == Prirevia.DALBENOR.Engine.ReportData.ReportVersionType.Latest)
             {
                 m_showItem = false;
             }

@@ -422,7 +422,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
             {
                 foreach (GalnoVex.Communications.CCSv1.MetaReportElement mre in m_ListMetaData.headerElements)
                 {
-                    BaseReportElement header = DALBENOR.DataSource.ReportData.ReportParser.ParseReportElement(mre);
+                    BaseReportElement header = DALBENOR.DataSource.ReportParser.ParseReportElement(mre);
                     if (header != null) m_HeaderElements.Add(header);
                 }
             }
@@ -431,7 +431,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
             {
                 foreach (GalnoVex.Communications.CCSv1.MetaReportElement mre in m_ListMetaData.footerElements)
                 {
-                    BaseReportElement footer = DALBENOR.DataSource.ReportData.ReportParser.ParseReportElement(mre);
+                    BaseReportElement footer = DALBENOR.DataSource.ReportParser.ParseReportElement(mre);
                     if (footer != null) m_FooterElements.Add(footer);
                 }
             }
@@ -488,7 +488,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
                     }
                     else
                     {
-                        header = DALBENOR.DataSource.ReportData.ReportParser.UpdateReportElement(header, mre);
+                        header = DALBENOR.DataSource.ReportParser.UpdateReportElement(header, mre);
                     }
 
                     if (header != null) m_HeaderElements.Add(header);
@@ -506,11 +506,11 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
                     Prirevia.DALBENOR.Engine.ReportData.BaseReportElement footer = getBaseReportElementById(m_FooterElements, mre.id);
                     if (footer == null)
                     {
-                        footer = DALBENOR.DataSource.ReportData.ReportParser.ParseReportElement(mre);
+                        footer = DALBENOR.DataSource.ReportParser.ParseReportElement(mre);
                     }
                     else
                     {
-                        footer = DALBENOR.DataSource.ReportData.ReportParser.UpdateReportElement(footer, mre);
+                        footer = DALBENOR.DataSource.ReportParser.UpdateReportElement(footer, mre);
                     }
 
                     if (footer != null) m_FooterElements.Add(footer);
@@ -557,7 +557,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
             l.Exit();
         }
 
-        public void setListData(GalnoVex.Communications.rdsv821.ListFrame data, Prirevia.DALBENOR.DataSource.ReportData.URLInfo info)
+        public void setListData(GalnoVex.Communications.rdsv821.ListFrame data, Prirevia.DALBENOR.DataSource.URLInfo info)
         {
             ILogEntry l = Log.LogEntry(this, MethodInfo.GetCurrentMethod());
 
@@ -572,7 +572,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
             l.Exit();
         }
 
-        public void setListData(GalnoVex.Communications.rdsv85.ListFrame data, Prirevia.DALBENOR.DataSource.ReportData.URLInfo info)
+        public void setListData(GalnoVex.Communications.rdsv85.ListFrame data, Prirevia.DALBENOR.DataSource.URLInfo info)
         {
             ILogEntry l = Log.LogEntry(this, MethodInfo.GetCurrentMethod());
 

@@ -82,7 +82,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
             get { return ReportElementType.Chart; }
         }
 
-        public RTImage(Image image)
+        public RTImage(GalnoVex.Communications.rdsv85.Image image)
         {
             m_URL = image.url;
             // The service supplies one style string, wrapped here to fit the array-based Style.
@@ -115,7 +115,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         protected string m_ID;
         protected string[] m_Style;
        
-        private Matrix<Cell> m_Cells;
+        private Matrix<Engine.ReportData.Cell> m_Cells;
 
         public override string ID
         {
@@ -136,7 +136,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         /// <summary>
         /// Returns null for positions covered by a span or left empty by a short row.
         /// </summary>
-        public override Cell getCell(int row, int col) 
+        public override Engine.ReportData.Cell getCell(int row, int col) 
         {
             return m_Cells[row, col];
         }
@@ -244,7 +244,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         public RTTable(RtTable table)
         {
             m_Style = table.style;
-            m_Cells = new Matrix<Cell>(1, 1, null);
+            m_Cells = new Matrix<Engine.ReportData.Cell>(1, 1, null);
 
             int rIdx = 0;
             int cIdx = 0;

@@ -266,7 +266,7 @@ namespace Prirevia.DALBENOR.Engine.AtomFeed
 
                     Logging.LogMessage("GetAtomFeed_Callback: feed=" + feed + ", " + result.ResultCode);
 
-                    if (feed != null && result.ResultCode == ResultCode.SUCCESS)
+                    if (feed != null && result.ResultCode == ResultCodeEnum.SUCCESS)
                     {
                         foreach (AtomFeedRequestEntry entry in request.entries)
                         {
@@ -349,7 +349,7 @@ namespace Prirevia.DALBENOR.Engine.AtomFeed
                         if (result.ResultObject is AtomFeed)
                         {
                             feed = (AtomFeed)result.ResultObject;
-                            if (feed != null && result.ResultCode == ResultCode.SUCCESS)
+                            if (feed != null && result.ResultCode == ResultCodeEnum.SUCCESS)
                             {
                                 request.callback(request.context, feed);
                             }

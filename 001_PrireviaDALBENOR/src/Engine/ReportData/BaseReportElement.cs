@@ -76,7 +76,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
         protected PromptsCollection m_prompts = null;
         protected int m_RenderTop = 0;
         protected int m_RenderLeft = 0;
-        protected ElementLocationType m_PageLocation = ElementLocationType.UpperLeft;
+        protected ElementLocationType m_PageLocation = ElementLocationType.None;
         /// <summary>
         /// 0 marks the first copy of an element; higher values give extra copies a distinct Name
         /// suffix.
@@ -800,7 +800,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
             m_UniqueName = SerializationHelper.GetString(info, "m_UniqueName", string.Empty);
             m_RenderLeft = SerializationHelper.GetInt32(info, "m_RenderLeft", 0);
             m_RenderTop = SerializationHelper.GetInt32(info, "m_RenderTop", 0);
-            m_PageLocation = (ElementLocationType)SerializationHelper.GetInt32(info, "m_PageLocation", (int)ElementLocationType.UpperLeft);
+            m_PageLocation = (ElementLocationType)SerializationHelper.GetInt32(info, "m_PageLocation", (int)ElementLocationType.None);
             m_instance = SerializationHelper.GetInt32(info, "m_instance", 0);
 
             // The keys read with info.Get* have no default: a stream without them throws

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Runtime.Serialization;
 
 using Prirevia.DALBENOR.Utility;
+using Prirevia.DALBENOR.Utility.Serialization;
 
 namespace Prirevia.DALBENOR.Engine.ReportData
 {
@@ -12,6 +13,37 @@ namespace Prirevia.DALBENOR.Engine.ReportData
     [Serializable]
     public abstract class List : BaseReportElement, ISerializable
     {
+        /// <summary>
+        /// Excel: the data comes as a tab separated file (CSVFile) that is imported as text.
+        /// </summary>
+        protected bool m_CSVFormat = false;
+        protected bool m_ShowAsList = false;
+        [NonSerialized]
+        protected string m_CSVFile = string.Empty;
+
+        public bool CSVFormat
+        {
+            get { return m_CSVFormat; }
+            set { m_CSVFormat = value; }
+        }
+
+        /// <summary>
+        /// Excel: the list is rendered as an Excel list (table) object.
+        /// </summary>
+        public bool ShowAsList
+        {
+            get { return m_ShowAsList; }
+            set { m_ShowAsList = value; }
+        }
+
+        /// <summary>
+        /// The tab separated data file written by setListData; not kept in the document.
+        /// </summary>
+        public string CSVFile
+        {
+            get { return m_CSVFile; }
+        }
+
         public override string TypeName
         {
             get { return Resource.getMessage("MSG_REPORT_ELEMENT_LIST"); }
@@ -40,10 +72,14 @@ namespace Prirevia.DALBENOR.Engine.ReportData
 
         protected List(SerializationInfo info, StreamingContext context) : base(info, context)
         {
+            m_CSVFormat = SerializationHelper.GetBoolean(info, "m_CSVFormat", false);
+            m_ShowAsList = SerializationHelper.GetBoolean(info, "m_ShowAsList", false);
         }
 
         public new void GetObjectData(SerializationInfo info, StreamingContext context)
         {
+            info.AddValue("m_CSVFormat", m_CSVFormat);
+            info.AddValue("m_ShowAsList", m_ShowAsList);
             base.GetObjectData(info, context);
         }
     }

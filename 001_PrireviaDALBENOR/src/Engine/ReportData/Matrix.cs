@@ -70,6 +70,16 @@ namespace Prirevia.DALBENOR.Engine.ReportData
             return row;
         }
 
+        public void InsertRows(int intStart, int rowNums)
+        {
+            InsertRows(intStart, rowNums, m_fill);
+        }
+
+        public void InsertColumns(int intStart, int colNums)
+        {
+            InsertColumns(intStart, colNums, m_fill);
+        }
+
         /// <summary>
         /// Inserts rowNums rows at intStart; a start at or past the end appends.
         /// </summary>
@@ -105,6 +115,18 @@ namespace Prirevia.DALBENOR.Engine.ReportData
                 else
                     row.InsertRange(intStart, cols);
             }
+        }
+
+        /// <summary>
+        /// Inserts nCols columns at col and nRows rows at row, filled with the fill value. Columns
+        /// go first, so the new rows get the new width.
+        /// </summary>
+        public void Insert(int row, int col, int nRows, int nCols)
+        {
+            if (nCols > 0)
+                InsertColumns(col, nCols, m_fill);
+            if (nRows > 0)
+                InsertRows(row, nRows, m_fill);
         }
 
         /// <summary>

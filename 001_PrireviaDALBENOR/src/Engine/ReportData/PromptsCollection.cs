@@ -491,7 +491,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
             {
                 case OfficeAppType.Excel:
                     IResult result = Service.OfficeManager.PromptImportLocation(Resource.getMessage("MSG_MANAGETAB_SELECT_LOCATION"), Resource.getMessage("MSG_MANAGETAB_SELECT_LOCATION"), value as string);
-                    if (result.ResultCode == ResultCode.Succeeded)
+                    if (result.ResultCode == ResultCodeEnum.SUCCESS)
                     {
                         return result.ResultObject as string;
                     }

@@ -32,16 +32,16 @@ namespace Prirevia.DALBENOR.Engine.ReportData
     [Serializable]
     public class RTListItem
     {
-        protected RTItem[] m_Contents;
+        protected RTItem[] m_items;
 
-        public RTListItem(RTItem[] contents)
+        public RTListItem(RTItem[] items)
         {
-            m_Contents = contents;
+            m_items = items;
         }
 
-        public RTItem[] Contents
+        public RTItem[] items
         {
-            get { return m_Contents; }
+            get { return m_items; }
         }
     }
 }

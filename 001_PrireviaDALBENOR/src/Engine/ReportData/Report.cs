@@ -70,7 +70,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
 
 		protected Layout m_Layout;
 
-		protected ReportVersionType m_VersionType = ReportVersionType.Current;
+		protected ReportVersionType m_VersionType = ReportVersionType.Run;
 		protected string m_VersionName = string.Empty;
 		protected string m_CurrentVersion = Resource.getMessage("PROP_VERSION_RUN");
 		protected string m_BurstKey = string.Empty;

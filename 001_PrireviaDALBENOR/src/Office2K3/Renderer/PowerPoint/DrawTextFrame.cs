@@ -6,7 +6,7 @@ using Prirevia.Office.Framework;
 
 using Prirevia.DALBENOR.Engine.ReportData;
 using Shape = Prirevia.Office.Framework.PowerPoint.Shape;
-using TextFrame = Prirevia.Office.Framework.PowerPoint.TextFrame;
+using TextFrame = Prirevia.DALBENOR.Engine.ReportData.TextFrame;
 
 
 

@@ -4,7 +4,7 @@ using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.Office.Framework.Core;
 using Prirevia.Office.Framework.Word;
 using Prirevia.Office.Framework;
-using TextFrame = Prirevia.Office.Framework.Word.TextFrame;
+using TextFrame = Prirevia.DALBENOR.Engine.ReportData.TextFrame;
 using Shape = Prirevia.Office.Framework.Word.Shape;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
