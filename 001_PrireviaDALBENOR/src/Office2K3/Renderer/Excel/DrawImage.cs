@@ -9,7 +9,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
     /// Draws one report image as a picture on a worksheet, and later replaces, blanks or deletes
     /// every picture whose alternative text equals the image name.
     /// </summary>
-    public class DrawImage : Prirevia.Office.Interface.ADraw
+    public class DrawImage : Prirevia.DALBENOR.Office2K3.ADraw
     {
 
         private ReportRenderer m_renderer;
@@ -22,7 +22,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
         /// Arguments are cast with as; one of the wrong type leaves its field null and later calls
         /// fail on it.
         /// </summary>
-        public DrawImage(Prirevia.Office.Interface.AReportRenderer renderer, object app, Prirevia.DALBENOR.Engine.ReportData.BaseReportElement image)
+        public DrawImage(Prirevia.DALBENOR.Office2K3.AReportRenderer renderer, object app, Prirevia.DALBENOR.Engine.ReportData.BaseReportElement image)
         {
             Prirevia.Office.Framework.ILogEntry logEntry = Prirevia.Office.Framework.Log.LogEntry(this, MethodInfo.GetCurrentMethod());
             m_renderer = renderer as ReportRenderer;

@@ -14,7 +14,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
     /// <summary>
     /// Provides an element to wrap a list drawn in excel 2003
     /// </summary>
-    public class DrawList : Prirevia.Office.Interface.ADraw
+    public class DrawList : Prirevia.DALBENOR.Office2K3.ADraw
     {
         #region enum RawDelimiter
         /// <summary>
@@ -45,7 +45,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
         /// <param name="renderer">A ReportRenderer to handle nested elements</param>
         /// <param name="app">An instance of the excel application</param>
         /// <param name="list">A COC.Engine.ReportData.List containing list information from the report</param>
-        public DrawList(Prirevia.Office.Interface.AReportRenderer renderer, object app, Prirevia.DALBENOR.Engine.ReportData.BaseReportElement list)
+        public DrawList(Prirevia.DALBENOR.Office2K3.AReportRenderer renderer, object app, Prirevia.DALBENOR.Engine.ReportData.BaseReportElement list)
         {
             Prirevia.Office.Framework.ILogEntry logEntry = Prirevia.Office.Framework.Log.LogEntry(this, MethodInfo.GetCurrentMethod());
             m_renderer = renderer as ReportRenderer;
@@ -521,7 +521,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                                 Prirevia.Office.Framework.Log.LogException(ex);
                                 // A failure in one cell is logged and the loop continues with the
                                 // next cell.
-                                Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.SetValue2(range[i + 1, j + 1], Prirevia.Office.Interface.AReportRenderer.ERROR);
+                                Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.SetValue2(range[i + 1, j + 1], Prirevia.DALBENOR.Office2K3.AReportRenderer.ERROR);
                             }
 
 

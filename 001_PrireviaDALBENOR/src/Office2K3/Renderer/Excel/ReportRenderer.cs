@@ -20,7 +20,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 {
     using Excel = Prirevia.Office.Framework.Excel;
 
-    public class ReportRenderer : Prirevia.DALBENOR.Office2K3.Renderer.AReportRenderer
+    public class ReportRenderer : Prirevia.DALBENOR.Office2K3.AReportRenderer
     {
         /// <summary>
         /// Row and column limits for the older versions checked in GetMaxRows and GetMaxCols;

@@ -320,7 +320,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 								// m_renderBorder is false, then we don't apply any border styles at all
 								// and use a default which is specified at the bottom of ApplyStyle. 
 								// (Draw dahed lines around your cells)
-								AReportRenderer.CellBorderType borderType = m_renderBorder ? AReportRenderer.CellBorderType.BORDER : (AReportRenderer.CellBorderType.IGNORE);
+								AReportRenderer.CellBorderType borderType = m_renderBorder ? AReportRenderer.CellBorderType.INNER : (AReportRenderer.CellBorderType.IGNORE);
 								for (int spans = 0; spans < rowSpan; spans++)
 								{
 									for (int spanCols = 0; spanCols < colSpan; spanCols++)

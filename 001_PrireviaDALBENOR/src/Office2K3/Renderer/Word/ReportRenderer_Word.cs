@@ -130,7 +130,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                 return;
 
             // White counts as no background, so existing shading is left as it is.
-            if (blockStyle.BgndColor != Style.COLOR_WHITE)
+            if (blockStyle.BgndColor != Style.DEFAULT_BGND_COLOR)
                 block.Shading.BackgroundPatternColor = (WdColor)blockStyle.BgndColor;
 
             //top
@@ -451,7 +451,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 
             RenderedStyle renderStyle = GenerateWordStyle(styles, true);
 
-            if (renderStyle.cocStyle.BgndColor != Style.COLOR_WHITE)
+            if (renderStyle.cocStyle.BgndColor != Style.DEFAULT_BGND_COLOR)
                 cell.Shading.BackgroundPatternColor = (WdColor)renderStyle.cocStyle.BgndColor;
             else
                 cell.Shading.BackgroundPatternColorIndex = WdColorIndex.wdWhite;
@@ -657,7 +657,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 
             RenderedStyle renderStyle = GenerateWordStyle(styles, true);
 
-            if (renderStyle.cocStyle.BgndColor != Style.COLOR_WHITE)
+            if (renderStyle.cocStyle.BgndColor != Style.DEFAULT_BGND_COLOR)
                 wordCell.Shading.BackgroundPatternColor = (WdColor)renderStyle.cocStyle.BgndColor;
             else
                 wordCell.Shading.BackgroundPatternColorIndex = WdColorIndex.wdWhite;
@@ -716,7 +716,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
             if(shapeStyle.Width != 0)
                 shape.Width = shapeStyle.Width;
 
-            if (shapeStyle.BgndColor != Style.COLOR_WHITE)
+            if (shapeStyle.BgndColor != Style.DEFAULT_BGND_COLOR)
             {
                 FillFormat fill = shape.Fill;
                 fill.Solid();
@@ -809,7 +809,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                 range.ParagraphFormat.FarEastLineBreakControl = WordTrue;
             }
 
-            if (renderedStyle.cocStyle.BgndColor != Style.COLOR_WHITE)
+            if (renderedStyle.cocStyle.BgndColor != Style.DEFAULT_BGND_COLOR)
                 range.Shading.BackgroundPatternColor = (WdColor)renderedStyle.cocStyle.BgndColor;
 
             //top
