@@ -193,7 +193,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     // The "none" entry goes first, so it is always item 0 in both the report list
                     // and the list box.
                     m_Report.BurstKeys.Add(Resource.getMessage("PROP_BURSTKEY_NONE"));
-                    ReportStore store = ReportStore.Create(Service.Instance.CommManager.GetDatasource(null, m_Report.DataSourceURL));
+                    IReportStore store = ReportStore.Create(Prirevia.Office.Framework.Service.Instance.CommManager.GetDatasource(null, m_Report.DataSourceURL));
 
                     ArrayList paramNames = store.BurstKeys(m_Report.SearchPath, m_Report.VersionName);
                     m_Report.BurstKeys.AddRange(paramNames);

@@ -146,8 +146,8 @@ namespace Prirevia.DALBENOR.CommonUI
 			menuElementRefreshNoFormat.Click  += new EventHandler(menuElementRefreshNoFormat_Click);
 
 			// make sure this is connected to the manage pane's radviews
-			UIManager.Pane.Manage.radViewAll.Click  += new EventHandler(this.radView_Click);
-			UIManager.Pane.Manage.radViewSubset.Click  += new EventHandler(this.radView_Click);
+			Engine.Service.UIManager.Pane.Manage.radViewAll.Click  += new EventHandler(this.radView_Click);
+			Engine.Service.UIManager.Pane.Manage.radViewSubset.Click  += new EventHandler(this.radView_Click);
 
 			menuReportNonImportedReset.Click += new EventHandler(this.menuElementNonImportedReset_Click);
 			menuReportNonImportedImport.Click += new EventHandler(this.menuElementNonImportedImport_Click);
@@ -312,7 +312,7 @@ namespace Prirevia.DALBENOR.CommonUI
 				}
 
 				// In Subset view a page without imported elements is left out entirely.
-				if (UIManager.Pane.Manage.radViewAll.Checked 
+				if (Engine.Service.UIManager.Pane.Manage.radViewAll.Checked 
 					|| page.ImportedElements.Count > 0)
 				{
 
@@ -377,7 +377,7 @@ namespace Prirevia.DALBENOR.CommonUI
 
 			// in "All" view, add folder "name" node and add elements in "elements" to it.
 			// in "Subset view", add elements only if there're any.
-			if (UIManager.Pane.Manage.radViewAll.Checked || imported)
+			if (Engine.Service.UIManager.Pane.Manage.radViewAll.Checked || imported)
 			{
 				// add "name" folder node if name is not null
 				if (name == null)
@@ -511,7 +511,7 @@ namespace Prirevia.DALBENOR.CommonUI
 			string sElement = GetElementImage(ele);
 
 			// in "Subset" view only imported or failed elements are shown
-			if (UIManager.Pane.Manage.radViewAll.Checked || ele.Imported || ele.State == ReportStateType.Failure)
+			if (Engine.Service.UIManager.Pane.Manage.radViewAll.Checked || ele.Imported || ele.State == ReportStateType.Failure)
 			{
 				int eleix = Resource.getImageIndex(sElement);
 				TreeNode eleNode = parent.Nodes.Add(ele.Name);
@@ -771,11 +771,11 @@ namespace Prirevia.DALBENOR.CommonUI
 				{
 					// tell the parent to render if it was a report selected
 					Report report = node.Tag as Report;
-					UIManager.DoSelectReport(report);
+					Engine.Service.UIManager.DoSelectReport(report);
 					// Selecting a parent report also selects each of its child reports.
 					foreach (Report childReport in GetChildReports(report))
 					{
-						UIManager.DoSelectReport(childReport);
+						Engine.Service.UIManager.DoSelectReport(childReport);
 					}
 				}
 				else if (node.Tag is Widget)
@@ -783,7 +783,7 @@ namespace Prirevia.DALBENOR.CommonUI
 					Widget widget = node.Tag as Widget;
 					if (widget.Imported == true)
 					{
-						UIManager.DoSelectReport(GetElemReport(widget));
+						Engine.Service.UIManager.DoSelectReport(GetElemReport(widget));
 					}
 				}
 				else if (node.Tag is BaseReportElement)
@@ -791,12 +791,12 @@ namespace Prirevia.DALBENOR.CommonUI
 					// tell the parent to render if it was a report selected
 					BaseReportElement ele = node.Tag as BaseReportElement;
 					if (ele.Imported)
-						UIManager.DoSelectReport(ele);
+						Engine.Service.UIManager.DoSelectReport(ele);
 				}
 				else if (node.Tag is Page)
 				{
 					Page page = node.Tag as Page;
-					UIManager.DoSelectReport(page.ImportedElements);
+					Engine.Service.UIManager.DoSelectReport(page.ImportedElements);
 				}
 			}
 		}
@@ -831,7 +831,7 @@ namespace Prirevia.DALBENOR.CommonUI
 			if (CUtility.Configuration.ConfigHelper.ConfigBoolLookup("MetadataUpdateOnRefresh", false))
 			{
 				UIManager.UIAction action = UIManager.UIAction.ImportElement;
-				UIManager.DoNextStep = true;
+				Engine.Service.UIManager.DoNextStep = true;
 				DoMetadataUpdate(action);
 				// Pumps the message loop until DoMetadataUpdate_Callback clears
 				// m_metadataUpdating, so the metadata update finishes before the import runs; a
@@ -845,11 +845,11 @@ namespace Prirevia.DALBENOR.CommonUI
 					catch(Exception ex)
 					{
 						this.MetadataUpdating = false;
-						UIManager.DoNextStep = false;
+						Engine.Service.UIManager.DoNextStep = false;
 					}
 				}
 
-				if (UIManager.DoNextStep == true) 
+				if (Engine.Service.UIManager.DoNextStep == true) 
 					DoImportElement(ele);
 			}
 			else
@@ -872,7 +872,7 @@ namespace Prirevia.DALBENOR.CommonUI
 			Report report = node.Tag as Report;
 			if (report != null)
 			{
-				UIManager.DoImportElement(new OperationComplete(DoImportElement_Callback), ele, report);
+				Engine.Service.UIManager.DoImportElement(new OperationComplete(DoImportElement_Callback), ele, report);
 			}
 		}
 
@@ -904,7 +904,7 @@ namespace Prirevia.DALBENOR.CommonUI
 			if (CUtility.Configuration.ConfigHelper.ConfigBoolLookup("MetadataUpdateOnRefresh", false))
 			{
 				UIManager.UIAction action = UIManager.UIAction.RefreshReportData;
-				UIManager.DoNextStep = true;
+				Engine.Service.UIManager.DoNextStep = true;
 				
 				// Page and folder (ArrayList) selections skip the metadata update entirely and go
 				// straight to the refresh.
@@ -944,7 +944,7 @@ namespace Prirevia.DALBENOR.CommonUI
 						catch(Exception ex)
 						{
 							this.MetadataUpdating = false;
-							UIManager.DoNextStep = false;
+							Engine.Service.UIManager.DoNextStep = false;
 						}
 					}
 				}
@@ -954,7 +954,7 @@ namespace Prirevia.DALBENOR.CommonUI
 				// uses it.
 				SelectedNode = node;
 
-				if (UIManager.DoNextStep == true) 
+				if (Engine.Service.UIManager.DoNextStep == true) 
 					DoRefreshReport(bFormat, node);
 			}
 			else
@@ -977,32 +977,32 @@ namespace Prirevia.DALBENOR.CommonUI
 			{
 				if (node.Tag is Report)
 				{
-					UIManager.DoRefreshReport(new OperationComplete(DoRefreshReport_Callback), node.Tag as Report, bFormat);
+					Engine.Service.UIManager.DoRefreshReport(new OperationComplete(DoRefreshReport_Callback), node.Tag as Report, bFormat);
 				}
 				else if (node.Tag is Widget)
 				{ 
-					UIManager.DoRefreshReport(new OperationComplete(DoRefreshReport_Callback), GetElemReport(node.Tag as Widget), bFormat);
+					Engine.Service.UIManager.DoRefreshReport(new OperationComplete(DoRefreshReport_Callback), GetElemReport(node.Tag as Widget), bFormat);
 				}
 				else if (node.Tag is BaseReportElement)
 				{
 					// With UpdateAll set, refreshing one element, page or folder refreshes its
 					// whole report.
-					if (UIManager.UpdateAll)
+					if (Engine.Service.UIManager.UpdateAll)
 					{
 						Report report = GetAncestorNode(node, typeof(Report)).Tag as Report;
-						UIManager.DoRefreshReport(new OperationComplete(DoRefreshReport_Callback), report, bFormat);
+						Engine.Service.UIManager.DoRefreshReport(new OperationComplete(DoRefreshReport_Callback), report, bFormat);
 					}
 					else
 					{
-						UIManager.DoRefreshElement(null, node.Tag as BaseReportElement, bFormat, true, false);
+						Engine.Service.UIManager.DoRefreshElement(null, node.Tag as BaseReportElement, bFormat, true, false);
 					}
 				}
 				else if (node.Tag is Page || node.Tag is ArrayList)
 				{
-					if (UIManager.UpdateAll)
+					if (Engine.Service.UIManager.UpdateAll)
 					{
 						Report report = GetAncestorNode(node, typeof(Report)).Tag as Report;
-						UIManager.DoRefreshReport(new OperationComplete(DoRefreshReport_Callback), report, bFormat);
+						Engine.Service.UIManager.DoRefreshReport(new OperationComplete(DoRefreshReport_Callback), report, bFormat);
 					}
 					else
 					{
@@ -1016,7 +1016,7 @@ namespace Prirevia.DALBENOR.CommonUI
 						{
 							if (ele.Imported)
 							{
-								UIManager.DoRefreshElement(null, ele, bFormat, bViewed, additionalElement);
+								Engine.Service.UIManager.DoRefreshElement(null, ele, bFormat, bViewed, additionalElement);
 								// set all to true after the first pass, because we want to display this
 								// sheet only once when stepping through
 								additionalElement = true;
@@ -1083,7 +1083,7 @@ namespace Prirevia.DALBENOR.CommonUI
 				if (report != null)
 				{
 					RemoveReportMetadata(report);
-					UIManager.Pane.Manage.propertyReport.SelectedObject = null;
+					Engine.Service.UIManager.Pane.Manage.propertyReport.SelectedObject = null;
 					node.Remove();
 				}
 			}
@@ -1144,7 +1144,7 @@ namespace Prirevia.DALBENOR.CommonUI
 
 					if (node.Tag != null)
 					{
-						UIManager.DoMetadataUpdate(new OperationComplete(DoMetadataUpdate_Callback), action, node.Tag as Report);
+						Engine.Service.UIManager.DoMetadataUpdate(new OperationComplete(DoMetadataUpdate_Callback), action, node.Tag as Report);
 					}
 
 					break;
@@ -1160,7 +1160,7 @@ namespace Prirevia.DALBENOR.CommonUI
 					if (node.Tag != null)
 					{
 						Report report = GetAncestorNode(node, typeof(Report)).Tag as Report;
-						UIManager.DoMetadataUpdate(new OperationComplete(DoMetadataUpdate_Callback), action, report, node.Tag as BaseReportElement);
+						Engine.Service.UIManager.DoMetadataUpdate(new OperationComplete(DoMetadataUpdate_Callback), action, report, node.Tag as BaseReportElement);
 					}
 					break;
 				case UIManager.UIAction.RefreshAllData:
@@ -1182,11 +1182,11 @@ namespace Prirevia.DALBENOR.CommonUI
 						if (reports.Count == 1)
 						{
 							action = (action == UIManager.UIAction.RefreshAllFormat?UIManager.UIAction.RefreshReportFormat:UIManager.UIAction.RefreshReportData);
-							UIManager.DoMetadataUpdate(new OperationComplete(DoMetadataUpdate_Callback), action, reports[0]);
+							Engine.Service.UIManager.DoMetadataUpdate(new OperationComplete(DoMetadataUpdate_Callback), action, reports[0]);
 						}
 						else
 						{
-							UIManager.DoMetadataUpdateAll(new OperationComplete(DoMetadataUpdate_Callback), action, reports);
+							Engine.Service.UIManager.DoMetadataUpdateAll(new OperationComplete(DoMetadataUpdate_Callback), action, reports);
 						}
 					}
 					else
@@ -1326,7 +1326,7 @@ namespace Prirevia.DALBENOR.CommonUI
 							}
 						}
 						addnodes.Add(node);
-						UIManager.ReportMgr.Add(report); // Updating Cache
+						Engine.Service.UIManager.ReportMgr.Add(report); // Updating Cache
 					}
 					else if (ele.IsNewElement)
 					{
@@ -1370,7 +1370,7 @@ namespace Prirevia.DALBENOR.CommonUI
 			{
 				ReportRenderer.RemoveReport(childReport);
 			}
-			UIManager.ReportMgr.Remove(report);
+			Engine.Service.UIManager.ReportMgr.Remove(report);
 		}
 
 		///<summary>Runs a metadata update first when MetadataUpdateOnRefresh
@@ -1384,7 +1384,7 @@ namespace Prirevia.DALBENOR.CommonUI
 				if (format)
 					action = UIManager.UIAction.RefreshAllFormat;
 
-				UIManager.DoNextStep = true;
+				Engine.Service.UIManager.DoNextStep = true;
 				DoMetadataUpdate(action);
 				// Blocks with DoEvents until the metadata callback resets the flag; a cancel sets
 				// DoNextStep false so RefreshAllData is not run.
@@ -1396,10 +1396,10 @@ namespace Prirevia.DALBENOR.CommonUI
 					catch(Exception ex)
 					{
 						this.MetadataUpdating = false;
-						UIManager.DoNextStep = false;
+						Engine.Service.UIManager.DoNextStep = false;
 					}
 				}
-				if (UIManager.DoNextStep == true) 
+				if (Engine.Service.UIManager.DoNextStep == true) 
 					RefreshAllData(format);
 			}
 			else
@@ -1424,7 +1424,7 @@ namespace Prirevia.DALBENOR.CommonUI
 
 			if (reports.Count > 0)
 			{
-				UIManager.DoRefreshAllReports(new OperationComplete(DoRefreshReport_Callback), reports, format);
+				Engine.Service.UIManager.DoRefreshAllReports(new OperationComplete(DoRefreshReport_Callback), reports, format);
 			}
 
 			logEntry.Exit();
@@ -1435,7 +1435,7 @@ namespace Prirevia.DALBENOR.CommonUI
 			ILogEntry logEntry = Log.LogEntry(this, MethodInfo.GetCurrentMethod());
 
 			string msg = Resource.getMessage("PROGRESS_REMOVING");
-			UIManager.LoadingForm.ShowLoadingForm(msg);
+			Engine.Service.UIManager.LoadingForm.ShowLoadingForm(msg);
 			try
 			{
 				if (Nodes != null && Nodes.Count > 0)
@@ -1467,7 +1467,7 @@ namespace Prirevia.DALBENOR.CommonUI
 			}
 			finally
 			{
-				UIManager.LoadingForm.HideLoadingForm();
+				Engine.Service.UIManager.LoadingForm.HideLoadingForm();
 				OfficeUtilities.ProtectFSRSheets();
 			}
 
@@ -1482,11 +1482,11 @@ namespace Prirevia.DALBENOR.CommonUI
 				Report report = node.Tag as Report;
 				if (report != null)
 				{
-					UIManager.ReportMgr.Remove(report);
+					Engine.Service.UIManager.ReportMgr.Remove(report);
 				}
 			}
 			
-			UIManager.Pane.Manage.propertyReport.SelectedObject = null;
+			Engine.Service.UIManager.Pane.Manage.propertyReport.SelectedObject = null;
 			Nodes.Clear();
 			AddNoReportsNode();
 			UpdateUI();
@@ -1583,7 +1583,7 @@ namespace Prirevia.DALBENOR.CommonUI
 			{
 				// delete the node entirely, or refresh it because reports cannot say
 				Report report = reportNode.Tag as Report;
-				UIManager.Pane.Manage.propertyReport.SelectedObject = null;
+				Engine.Service.UIManager.Pane.Manage.propertyReport.SelectedObject = null;
 
 				// remove any empty nodes
 				if (parentNode != null && parentNode.Nodes.Count == 0)
@@ -1593,7 +1593,7 @@ namespace Prirevia.DALBENOR.CommonUI
 
 				// check the report if it has any imported elements if "All Views" selected !
 				bool bHasImportedElements = false;
-				if (UIManager.Pane.Manage.radViewAll.Checked == true)
+				if (Engine.Service.UIManager.Pane.Manage.radViewAll.Checked == true)
 				{
 					foreach (Page page in report.Pages)
 					{
@@ -1607,11 +1607,11 @@ namespace Prirevia.DALBENOR.CommonUI
 
 				// Till this points the tree view node objects are getting updated event if the AllView is not enabled ,so if 
 				// "All view" is disabled then removing the TreeNode from the Tree View.
-				if ((UIManager.Pane.Manage.radViewAll.Checked == false && reportNode.Nodes.Count == 0) || 
-					(UIManager.Pane.Manage.radViewAll.Checked == true && bHasImportedElements == false)) // Only in AllView show the report element
+				if ((Engine.Service.UIManager.Pane.Manage.radViewAll.Checked == false && reportNode.Nodes.Count == 0) || 
+					(Engine.Service.UIManager.Pane.Manage.radViewAll.Checked == true && bHasImportedElements == false)) // Only in AllView show the report element
 				{
 					reportNode.Remove();
-					UIManager.ReportMgr.Remove(report);
+					Engine.Service.UIManager.ReportMgr.Remove(report);
 
 					if (Nodes.Count == 0)
 						AddNoReportsNode();
@@ -1638,7 +1638,7 @@ namespace Prirevia.DALBENOR.CommonUI
 			BaseReportElement ele = null;
 			// In Subset view a removed element is no longer shown, so its node goes; in All view
 			// the node stays, greyed out by its recomputed disabled icon.
-			if (UIManager.Pane.Manage.radViewAll.Checked == false)
+			if (Engine.Service.UIManager.Pane.Manage.radViewAll.Checked == false)
 			{
 				// see jira 292 - prevents private methods
 				// on the selected report
@@ -1684,7 +1684,7 @@ namespace Prirevia.DALBENOR.CommonUI
 				thisPage.ResetCachedProperties();
 			}
 
-			UIManager.ReportMgr.WriteReportsToCache();
+			Engine.Service.UIManager.ReportMgr.WriteReportsToCache();
 		}
 
 		private void RemoveFolder(TreeNode node, bool removeData)
@@ -1708,7 +1708,7 @@ namespace Prirevia.DALBENOR.CommonUI
 				page.ResetCachedProperties();
 			}
 
-			UIManager.ReportMgr.WriteReportsToCache();
+			Engine.Service.UIManager.ReportMgr.WriteReportsToCache();
 		}
 
 		private void RemoveBaseElement(TreeNode node, bool removeData)
@@ -1724,7 +1724,7 @@ namespace Prirevia.DALBENOR.CommonUI
 				
 				if (removeData)
 					ReportRenderer.RemoveReport(report);
-				UIManager.ReportMgr.Remove(report);
+				Engine.Service.UIManager.ReportMgr.Remove(report);
 			}
 			else
 			{
@@ -1747,7 +1747,7 @@ namespace Prirevia.DALBENOR.CommonUI
 				page.ResetCachedProperties();
 			}
 
-			UIManager.ReportMgr.WriteReportsToCache();
+			Engine.Service.UIManager.ReportMgr.WriteReportsToCache();
 		}
 
 		#endregion
@@ -1761,12 +1761,12 @@ namespace Prirevia.DALBENOR.CommonUI
 				TreeNode node = SelectedNode;
 				if (node == null || node.Tag == null)
 				{
-					UIManager.Pane.Manage.propertyReport.SelectedObject = null;
+					Engine.Service.UIManager.Pane.Manage.propertyReport.SelectedObject = null;
 				}
 				else if (node.Tag is Report)
 				{
 					Report report = node.Tag as Report;
-					UIManager.Pane.Manage.propertyReport.PropertySort = PropertySort.Categorized;
+					Engine.Service.UIManager.Pane.Manage.propertyReport.PropertySort = PropertySort.Categorized;
 					// For a parent report the prompts of all child reports are merged into the
 					// parent's property grid.
 					CUtility.Property.PropGridClass propgridclass = report.Properties();
@@ -1779,19 +1779,19 @@ namespace Prirevia.DALBENOR.CommonUI
 						}
 					}
 
-					UIManager.Pane.Manage.propertyReport.SelectedObject = propgridclass;
+					Engine.Service.UIManager.Pane.Manage.propertyReport.SelectedObject = propgridclass;
 				}
 				else if (node.Tag is BaseReportElement)
 				{
 					BaseReportElement ele = node.Tag as BaseReportElement;
-					UIManager.Pane.Manage.propertyReport.SelectedObject = ele.Properties();
+					Engine.Service.UIManager.Pane.Manage.propertyReport.SelectedObject = ele.Properties();
 				}
 				else
 				{
-					UIManager.Pane.Manage.propertyReport.SelectedObject = null;
+					Engine.Service.UIManager.Pane.Manage.propertyReport.SelectedObject = null;
 				}
 
-				UIManager.Pane.UpdateUI();
+				Engine.Service.UIManager.Pane.UpdateUI();
 			}
 			catch (System.Exception exc)
 			{
@@ -1883,9 +1883,9 @@ namespace Prirevia.DALBENOR.CommonUI
 			ILogEntry logEntry = Log.LogEntry(this, MethodInfo.GetCurrentMethod());
 
 			if (SelectedNode.Tag is Report)
-				UIManager.DoRunReport(SelectedNode.Tag as Report);
+				Engine.Service.UIManager.DoRunReport(SelectedNode.Tag as Report);
 			else if (SelectedNode.Tag is Widget)
-				UIManager.DoRunReport((SelectedNode.Tag as Widget).Report);
+				Engine.Service.UIManager.DoRunReport((SelectedNode.Tag as Widget).Report);
 
 			logEntry.Exit();
 		}
@@ -1933,7 +1933,7 @@ namespace Prirevia.DALBENOR.CommonUI
 				// grid points at a removed report.
 				SelectedNode = null;
 
-				UIManager.ReportMgr.Remove(report);
+				Engine.Service.UIManager.ReportMgr.Remove(report);
 				selNode.Remove();
 
 				SelectedNode = null;
@@ -2151,7 +2151,7 @@ namespace Prirevia.DALBENOR.CommonUI
 				{
 					// The flag tells UIManager not to answer this programmatic selection as if the
 					// user had picked the node.
-					UIManager.SuppressSelectEvent = true;
+					Engine.Service.UIManager.SuppressSelectEvent = true;
 					this.SelectedNode = treeNode;
 					return true;
 				}

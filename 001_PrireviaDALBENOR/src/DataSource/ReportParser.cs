@@ -16,6 +16,16 @@ namespace Prirevia.DALBENOR.DataSource
     using Prirevia.DALBENOR.DataSource.ReportData;
 
     using CCS = GalnoVex.Communications.CCSv1;
+    using Chart = Prirevia.DALBENOR.DataSource.ReportData.Chart;
+    using Crosstab = Prirevia.DALBENOR.DataSource.ReportData.Crosstab;
+    using HyperLink = Prirevia.DALBENOR.DataSource.ReportData.HyperLink;
+    using Image = Prirevia.DALBENOR.DataSource.ReportData.Image;
+    using List = Prirevia.DALBENOR.DataSource.ReportData.List;
+    using Repeater = Prirevia.DALBENOR.DataSource.ReportData.Repeater;
+    using RepeaterTable = Prirevia.DALBENOR.DataSource.ReportData.RepeaterTable;
+    using RichText = Prirevia.DALBENOR.DataSource.ReportData.RichText;
+    using TextFrame = Prirevia.DALBENOR.DataSource.ReportData.TextFrame;
+    using Widget = Prirevia.DALBENOR.DataSource.ReportData.Widget;
 
     /// <summary>
     /// Converts server report metadata and results into the local report model and back. It also
@@ -45,7 +55,7 @@ namespace Prirevia.DALBENOR.DataSource
 
                             model = new Crosstab(metaData);
 
-                            ((Crosstab)model).Measure = metaData.content.table.measure;
+                            model.Measure = metaData.content.table.measure;
 
                         }
                         else

@@ -98,7 +98,7 @@ namespace Prirevia.DALBENOR.Office2K3
                 // For a remote image the named datasource is looked up on every call; nothing is
                 // cached.
                 Prirevia.Office.Framework.DataSource.IDataSource conDs = Service.Instance.CommManager.GetDatasource(null, ds);
-                ReportStore store = ReportStore.Create(conDs);
+                IReportStore store = ReportStore.Create(conDs);
 			img = store.GetBitmap(url);
             }
             logEntry.Exit();

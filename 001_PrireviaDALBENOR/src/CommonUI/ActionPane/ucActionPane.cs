@@ -449,8 +449,8 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                 // on later tab switches.
                 if (tabActionsPane.TabPages[tabActionsPane.SelectedIndex].Name == tabManage.Name && m_Manage.pnlReports.Controls.Count == 0)
                 {
-                    m_Manage.pnlReports.Controls.Add(UIManager.ReportMgr.ReportViewer);
-                    UIManager.ReportMgr.ReportViewer.Dock = DockStyle.Fill;
+                    m_Manage.pnlReports.Controls.Add(Engine.Service.UIManager.ReportMgr.ReportViewer);
+                    Engine.Service.UIManager.ReportMgr.ReportViewer.Dock = DockStyle.Fill;
                 }
                 // Runs after the viewer is attached, so the enabled states match the newly active
                 // tab.
@@ -496,15 +496,15 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                     nNode = m_Portal.treePortals.SelectedNode;
                     if ((nNode != null) && (nNode.Tag is PortalNode))
                     {
-                        UIManager.DoRunReport(nNode.Tag as PortalNode);
+                        Engine.Service.UIManager.DoRunReport(nNode.Tag as PortalNode);
                     }
                 }
-                else if (strTabName == tabManage.Name && UIManager.ReportMgr.ActiveTree != null)
+                else if (strTabName == tabManage.Name && Engine.Service.UIManager.ReportMgr.ActiveTree != null)
                 {
-                    TreeNode nNode = UIManager.ReportMgr.ActiveTree.SelectedNode;
+                    TreeNode nNode = Engine.Service.UIManager.ReportMgr.ActiveTree.SelectedNode;
                     if ((nNode != null) && (nNode.Tag is Report))
                     {
-                        UIManager.DoRunReport(nNode.Tag as Report);
+                        Engine.Service.UIManager.DoRunReport(nNode.Tag as Report);
                     }
                 }
             }
@@ -585,9 +585,9 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                     strDatasourceURL = pNode.DataSourceURL;
                 }
             }
-            else if (strActiveTabname == tabManage.Name && UIManager.ReportMgr.ActiveTree != null)
+            else if (strActiveTabname == tabManage.Name && Engine.Service.UIManager.ReportMgr.ActiveTree != null)
             {
-                TreeNode nNode = UIManager.ReportMgr.ActiveTree.SelectedNode;
+                TreeNode nNode = Engine.Service.UIManager.ReportMgr.ActiveTree.SelectedNode;
                 if ((nNode != null) && (nNode.Tag is Report))
                 {
                     Report rNode = nNode.Tag as Report;
@@ -632,7 +632,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             try
             {
                 CloseSearchForm();
-                UIManager.DoImportReport(null, pNode, bShowImportWizard);
+                Engine.Service.UIManager.DoImportReport(null, pNode, bShowImportWizard);
             }
             catch (CAMException camx)
             {

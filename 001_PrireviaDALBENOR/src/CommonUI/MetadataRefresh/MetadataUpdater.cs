@@ -1201,7 +1201,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                     // Rendering continues when the finish page returns either Yes or No; only
                     // other results stop it.
                     bool doRender = result == DialogResult.Yes || result == DialogResult.No;
-                    UIManager.DoNextStep = doRender;
+                    Engine.Service.UIManager.DoNextStep = doRender;
                     return true;
 
                 // Declining marks every log canceled. For actions other than a metadata update,
@@ -1217,7 +1217,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                         MetadataUpdateRefreshPage autoRefreshPage = new MetadataUpdateRefreshPage(m_uiAction);
                         result = autoRefreshPage.ShowDialog();
                         doRender = result == DialogResult.Yes;
-                        UIManager.DoNextStep = doRender;
+                        Engine.Service.UIManager.DoNextStep = doRender;
                     }
                     return false;
 
@@ -1226,7 +1226,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                     {
                         log.Result = UpdateResult.CANCELED;
                     }
-                    UIManager.DoNextStep = false;
+                    Engine.Service.UIManager.DoNextStep = false;
                     return false;
             }
 
@@ -1269,7 +1269,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                                         if (element is Prirevia.DALBENOR.Engine.ReportData.Widget)
                                         {
                                             ReportRenderer.RemoveReport((element as Prirevia.DALBENOR.Engine.ReportData.Widget).Report);
-                                            UIManager.ReportMgr.Remove((element as Prirevia.DALBENOR.Engine.ReportData.Widget).Report);
+                                            Engine.Service.UIManager.ReportMgr.Remove((element as Prirevia.DALBENOR.Engine.ReportData.Widget).Report);
                                         }
                                         else
                                         {
@@ -1281,7 +1281,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                                     {
                                         if (element is Prirevia.DALBENOR.Engine.ReportData.Widget)
                                         {
-                                            UIManager.ReportMgr.Remove((element as Prirevia.DALBENOR.Engine.ReportData.Widget).Report);
+                                            Engine.Service.UIManager.ReportMgr.Remove((element as Prirevia.DALBENOR.Engine.ReportData.Widget).Report);
                                         }
                                     }
                                     // Stops at the first matching imported element on this page;
@@ -1342,18 +1342,18 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                     MetadataUpdateFinishPage finishPage = new MetadataUpdateFinishPage(GetAppliedChangesString(log), m_uiAction);
                     result = finishPage.ShowDialog();
                     bool doRender = result == DialogResult.Yes || result == DialogResult.No;
-                    UIManager.DoNextStep = doRender;
+                    Engine.Service.UIManager.DoNextStep = doRender;
                     return true;
 
                 case DialogResult.No:
                     MetadataUpdateRefreshPage autoRefreshPage = new MetadataUpdateRefreshPage(m_uiAction);
                     result = autoRefreshPage.ShowDialog();
                     doRender = result == DialogResult.Yes;
-                    UIManager.DoNextStep = doRender;
+                    Engine.Service.UIManager.DoNextStep = doRender;
                     return false;
 
                 case DialogResult.Cancel:
-                    UIManager.DoNextStep = false;
+                    Engine.Service.UIManager.DoNextStep = false;
                     return false;
             }
 
@@ -1373,7 +1373,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                 {
                     MetadataUpdateErrorPage page = new MetadataUpdateErrorPage(log.Deletes[0].Name, fromRefresh);
                     page.ShowDialog();
-                    UIManager.DoNextStep = false;
+                    Engine.Service.UIManager.DoNextStep = false;
                 }
             }
             return true;

@@ -491,7 +491,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 				}
 				else
 				{
-					nameValid = UIManager.ReportMgr.IsValidReportName(m_Report.Name);
+					nameValid = Engine.Service.UIManager.ReportMgr.IsValidReportName(m_Report.Name);
 				}
 			}
 			picErrorName.Visible = !nameValid;

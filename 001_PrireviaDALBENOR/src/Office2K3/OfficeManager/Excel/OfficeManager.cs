@@ -15,6 +15,7 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Resource = Prirevia.DALBENOR.Utility.Resource;
+using Service = Prirevia.DALBENOR.Engine.Service;
 
 namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 {
@@ -80,7 +81,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 
 		private void Workbook_BeforeRightClick( object obj, Range range,ref bool Cancel )
 		{
-			ContextMenuManager.DocumentBeforeRightClick(range);
+			Service.ContextMenuManager.DocumentBeforeRightClick(range);
 		}
 
 		/// <summary>

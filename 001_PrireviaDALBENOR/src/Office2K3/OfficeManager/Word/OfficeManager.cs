@@ -23,6 +23,7 @@ using Prirevia.DALBENOR.CommonUI;
 using Prirevia.DALBENOR.Utility;
 using Service = Prirevia.DALBENOR.Engine.Service;
 using Shape = Prirevia.Office.Framework.Word.Shape;
+using Page = Prirevia.DALBENOR.Engine.ReportData.Page;
 
 namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
 {
@@ -115,7 +116,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
 
         private void Workbook_BeforeRightClick(Prirevia.Office.Framework.Word.Selection target, ref Boolean Cancel)
         {
-            ContextMenuManager.DocumentBeforeRightClick(target);
+            Service.ContextMenuManager.DocumentBeforeRightClick(target);
         }
 
         private void InitWindowHandler()
@@ -242,6 +243,90 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
         public override IResult PromptImportLocation(String prompt, String title, String initValue)
         {
             throw new System.NotSupportedException("PromptImportLocation");
+        }
+
+        /// <summary>
+        /// The names already used in the document: bookmarks (tables, lists, repeaters, rich
+        /// text), document variables (inline text and hyperlinks) and the alternative text of
+        /// shapes and inline pictures.
+        /// </summary>
+        public override IResult GetNamedRangesList()
+        {
+            UIResult result = new UIResult();
+            ArrayList list = new ArrayList();
+            Document doc = m_app.ActiveDocument;
+            foreach (Bookmark bookmark in doc.Bookmarks)
+            {
+                list.Add(bookmark.Name);
+            }
+            foreach (Variable variable in doc.Variables)
+            {
+                list.Add(variable.Name);
+            }
+            foreach (Shape shape in doc.Shapes)
+            {
+                if (shape.AlternativeText != string.Empty)
+                    list.Add(shape.AlternativeText);
+            }
+            foreach (InlineShape shape in doc.InlineShapes)
+            {
+                if (shape.AlternativeText != string.Empty)
+                    list.Add(shape.AlternativeText);
+            }
+            result.SetObject(list);
+            return result;
+        }
+
+        /// <summary>
+        /// The report with an imported element at the selection (the current one when null): an
+        /// element's bookmark, DOCVARIABLE field or picture within the selection.
+        /// </summary>
+        public override Report GetActiveReport(object selection)
+        {
+            try
+            {
+                Selection sel = selection as Selection;
+                if (sel == null)
+                {
+                    sel = m_app.Selection;
+                }
+
+                // There is a possibility that the user deleted the report element already.
+                if (Service.UIManager.ReportMgr.ActiveReportList == null)
+                    return null;
+
+                ArrayList names = new ArrayList();
+                foreach (Bookmark bookmark in sel.Bookmarks)
+                {
+                    names.Add(bookmark.Name);
+                }
+                foreach (Field field in sel.Fields)
+                {
+                    if (field.Type == WdFieldType.wdFieldDocVariable)
+                        names.Add(field.Code.Text.Replace("DOCVARIABLE", string.Empty).Replace("\"", string.Empty).Trim());
+                }
+                foreach (InlineShape shape in sel.InlineShapes)
+                {
+                    names.Add(shape.AlternativeText);
+                }
+
+                foreach (Report report in Service.UIManager.ReportMgr.ActiveReportList.Values)
+                {
+                    foreach (Page page in report.Pages)
+                    {
+                        foreach (BaseReportElement e in page.ImportedElements)
+                        {
+                            if (names.Contains(e.Name))
+                                return report;
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Log.LogException(ex);
+            }
+            return null;
         }
 
         public override bool DisplayAlerts
@@ -467,6 +552,56 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
             {
                 return m_app.ActiveDocument;
             }
+        }
+
+        /// <summary>
+        /// Hidden properties are document variables; a missing one reads as empty.
+        /// </summary>
+        public override string GetHiddenProperty(string strProp)
+        {
+            ILogEntry logEntry = Log.LogEntry(this, System.Reflection.MethodInfo.GetCurrentMethod());
+            Log.LogParam("property", strProp);
+
+            Document doc = ActiveDocument as Document;
+            string value = string.Empty;
+            if (doc != null && doc.Variables.Contains(strProp))
+            {
+                object name = strProp;
+                value = doc.Variables.get_Item(ref name).Value;
+            }
+            logEntry.Exit();
+            return value;
+        }
+
+        /// <summary>
+        /// A document variable cannot hold an empty value, so setting an empty value removes the
+        /// variable.
+        /// </summary>
+        public override void SetHiddenProperty(string strProp, string strValue)
+        {
+            ILogEntry logEntry = Log.LogEntry(this, System.Reflection.MethodInfo.GetCurrentMethod());
+            Log.LogParam("property", strProp);
+            Log.LogParam("value", strValue);
+
+            Document doc = ActiveDocument as Document;
+            if (doc != null)
+            {
+                object name = strProp;
+                if (doc.Variables.Contains(strProp))
+                {
+                    Variable variable = doc.Variables.get_Item(ref name);
+                    if (String.IsNullOrEmpty(strValue))
+                        variable.Delete();
+                    else
+                        variable.Value = strValue;
+                }
+                else if (!String.IsNullOrEmpty(strValue))
+                {
+                    object value = strValue;
+                    doc.Variables.Add(strProp, ref value);
+                }
+            }
+            logEntry.Exit();
         }
 
         public override void SetScreenUpdating(bool bEnable)
@@ -967,6 +1102,27 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
             {
                 return 0;
             }
+        }
+
+        /// <summary>
+        /// The table of a list or crosstab: the first table in the bookmark named after it, or
+        /// null when the document has no such bookmark or table.
+        /// </summary>
+        public static object FindTable(object wd_app, string name)
+        {
+            Prirevia.Office.Framework.Word.Application app = wd_app as Prirevia.Office.Framework.Word.Application;
+            Bookmarks bookmarks = app.ActiveDocument.Bookmarks;
+            if (!bookmarks.Exists(name))
+            {
+                return null;
+            }
+            object index = name;
+            Prirevia.Office.Framework.Word.Range range = bookmarks.get_Item(ref index).Range;
+            if (range.Tables.Count == 0)
+            {
+                return null;
+            }
+            return range.Tables[1];
         }
 
         // used to call methods with optional parameter
