@@ -167,7 +167,7 @@ namespace Prirevia.DALBENOR.DataSource
 
                 foreach (FilterResult fr in resultSet.filterResult)
                 {
-                    foreach (ReportElement re in fr.reportElement)
+                    foreach (GalnoVex.Communications.rdsv821.ReportElement re in fr.reportElement)
                     {
                         if (re.Item is Latest.Chart && reportElement is Prirevia.DALBENOR.DataSource.ReportData.Chart)
                         {
@@ -386,7 +386,7 @@ namespace Prirevia.DALBENOR.DataSource
                             report.addPage(current, true);
                         }
 
-                        foreach (ReportElement re in fr.reportElement)
+                        foreach (GalnoVex.Communications.rdsv821.ReportElement re in fr.reportElement)
                         {
                             if (re.Item is Latest.Chart)
                             {

@@ -99,9 +99,9 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 			}
 			if (reportLayout.pageGroup != null)
 			{
-				foreach (MPageGroup pageGroup in reportLayout.pageGroup)
+				foreach (GalnoVex.Communications.rdsv85.MPageGroup pageGroup in reportLayout.pageGroup)
 				{
-					foreach (MPage page in pageGroup.page)
+					foreach (GalnoVex.Communications.rdsv85.MPage page in pageGroup.page)
 					{
 						// An id already used by a plain page, or by a page in another group, makes
 						// Add throw.

@@ -1125,6 +1125,59 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
             return range.Tables[1];
         }
 
+        /// <summary>
+        /// The range of the bookmark with the given name, or null when there is none.
+        /// </summary>
+        public static Prirevia.Office.Framework.Word.Range FindBookmarkRange(object wd_app, string name)
+        {
+            Bookmarks bookmarks = (wd_app as Prirevia.Office.Framework.Word.Application).ActiveDocument.Bookmarks;
+            if (!bookmarks.Exists(name))
+            {
+                return null;
+            }
+            object index = name;
+            return bookmarks.get_Item(ref index).Range;
+        }
+
+        public static void RemoveBookmark(object wd_app, string name)
+        {
+            Bookmarks bookmarks = (wd_app as Prirevia.Office.Framework.Word.Application).ActiveDocument.Bookmarks;
+            if (bookmarks.Exists(name))
+            {
+                object index = name;
+                bookmarks.get_Item(ref index).Delete();
+            }
+        }
+
+        /// <summary>
+        /// Sets the document variable shown by an element's DOCVARIABLE fields. A variable cannot
+        /// hold an empty value, so an empty value is stored as a single space.
+        /// </summary>
+        public static void SetVariable(object wd_app, string name, string value)
+        {
+            Variables variables = (wd_app as Prirevia.Office.Framework.Word.Application).ActiveDocument.Variables;
+            object text = String.IsNullOrEmpty(value) ? " " : value;
+            if (variables.Contains(name))
+            {
+                object index = name;
+                variables.get_Item(ref index).Value = (string)text;
+            }
+            else
+            {
+                variables.Add(name, ref text);
+            }
+        }
+
+        public static void RemoveVariable(object wd_app, string name)
+        {
+            Variables variables = (wd_app as Prirevia.Office.Framework.Word.Application).ActiveDocument.Variables;
+            if (variables.Contains(name))
+            {
+                object index = name;
+                variables.get_Item(ref index).Delete();
+            }
+        }
+
         // used to call methods with optional parameter
         public static object Missing
         {

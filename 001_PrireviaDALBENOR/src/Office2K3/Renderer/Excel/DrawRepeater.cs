@@ -9,6 +9,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
     using Prirevia.DALBENOR.Office2K3.OfficeManager.Excel;
     using Prirevia.Office.Framework;
     using Prirevia.Office.Framework.Excel;
+    using TextFrame = Prirevia.DALBENOR.Engine.ReportData.TextFrame;
 
     public class DrawRepeater : ADraw
     {

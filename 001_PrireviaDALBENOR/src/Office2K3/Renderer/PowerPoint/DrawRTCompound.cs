@@ -9,6 +9,10 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 	using Prirevia.Office.Framework;
 	using MsPowerPoint = Prirevia.Office.Framework.PowerPoint;
     using Prirevia.DALBENOR.Engine.ReportData;
+    using RTList = Prirevia.DALBENOR.Engine.ReportData.RTList;
+    using RTText = Prirevia.DALBENOR.Engine.ReportData.RTText;
+    using RTTable = Prirevia.DALBENOR.Engine.ReportData.RTTable;
+    using RTImage = Prirevia.DALBENOR.Engine.ReportData.RTImage;
 
     /// <summary>
     /// Adapts a rich-text list element to the rich-text drawer, so every operation is forwarded to

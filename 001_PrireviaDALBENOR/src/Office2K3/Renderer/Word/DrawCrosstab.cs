@@ -251,6 +251,22 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
             lle.Exit();
         }
 
+        /// <summary>
+        /// Deletes the crosstab's table together with its bookmark.
+        /// </summary>
+        public override void Remove()
+        {
+            ILogEntry lle = Log.LogEntry(this, MethodBase.GetCurrentMethod());
+
+            Table tbl = OfficeUtils.FindTable(m_app, m_crosstab.Name) as Table;
+            if (tbl != null)
+            {
+                tbl.Delete();
+            }
+            OfficeUtils.RemoveBookmark(m_app, m_crosstab.Name);
+            lle.Exit();
+        }
+
 
         /// <summary>
         /// Tracks whether the previous neighbour drew a border and how wide it was, so the next

@@ -2,6 +2,7 @@ using System;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Word;
 using Prirevia.DALBENOR.Engine.ReportData;
+using Prirevia.DALBENOR.Office2K3.OfficeManager.Word;
 
 using Core = Prirevia.Office.Framework.Core;
 
@@ -54,6 +55,94 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
             ///The second paramter indicates if the hyperlink
             ///is to be formatted or not
             RenderHyperlink(!m_Hyperlink.IgnoreFormatting);
+        }
+
+        /// <summary>
+        /// Inline links get the new label into their document variable and fields, and the link
+        /// is set again on each field; text boxes get the label and link again. With format set
+        /// the style is applied again.
+        /// </summary>
+        public override void Refresh(bool format)
+        {
+            object address = m_Hyperlink.Link;
+            object nothing = System.Type.Missing;
+            if (m_Hyperlink.ImportInline)
+            {
+                OfficeUtils.SetVariable(m_App, m_Hyperlink.Name, m_Hyperlink.NoData ? string.Empty : m_Hyperlink.Item.FormattedValue);
+                foreach (Field field in OfficeUtils.FindAllFields(m_App, QuotedName))
+                {
+                    field.Update();
+                    if (!m_Hyperlink.NoData)
+                    {
+                        field.Result.Hyperlinks.Add((object)field.Result, ref address, ref nothing, ref nothing, ref nothing, ref nothing);
+                        if (format && !m_Hyperlink.IgnoreFormatting)
+                        {
+                            m_Renderer.ApplyStyle(field.Result, m_Hyperlink.Style);
+                        }
+                    }
+                }
+            }
+            else
+            {
+                foreach (Shape shape in OfficeUtils.FindAbsoluteShapes(m_App, m_Hyperlink.Name))
+                {
+                    shape.TextFrame.TextRange.Text = string.Empty;
+                    if (!m_Hyperlink.NoData)
+                    {
+                        object linkrange = shape.TextFrame.TextRange;
+                        object linktext = m_Hyperlink.Item.FormattedValue;
+                        shape.TextFrame.TextRange.Hyperlinks.Add(linkrange, ref address, ref nothing, ref nothing, ref linktext, ref nothing);
+                        if (format && !m_Hyperlink.IgnoreFormatting)
+                        {
+                            m_Renderer.ApplyStyle(shape, m_Hyperlink.Style);
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Empties the label; the field or text box stays in place.
+        /// </summary>
+        public override void Clear()
+        {
+            if (m_Hyperlink.ImportInline)
+            {
+                OfficeUtils.SetVariable(m_App, m_Hyperlink.Name, TXT_SPACE);
+                foreach (Field field in OfficeUtils.FindAllFields(m_App, QuotedName))
+                {
+                    field.Update();
+                }
+            }
+            else
+            {
+                foreach (Shape shape in OfficeUtils.FindAbsoluteShapes(m_App, m_Hyperlink.Name))
+                {
+                    shape.TextFrame.TextRange.Text = string.Empty;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deletes the fields and their document variable, or the text boxes.
+        /// </summary>
+        public override void Remove()
+        {
+            if (m_Hyperlink.ImportInline)
+            {
+                foreach (Field field in OfficeUtils.FindAllFields(m_App, QuotedName))
+                {
+                    field.Delete();
+                }
+                OfficeUtils.RemoveVariable(m_App, m_Hyperlink.Name);
+            }
+            else
+            {
+                foreach (Shape shape in OfficeUtils.FindAbsoluteShapes(m_App, m_Hyperlink.Name))
+                {
+                    shape.Delete();
+                }
+            }
         }
         #endregion
 

@@ -12,6 +12,7 @@ using Prirevia.DALBENOR.Utility;
 using Core = Prirevia.Office.Framework.Core;
 using Cell = Prirevia.DALBENOR.Engine.ReportData.Cell;
 using Resource = Prirevia.DALBENOR.Utility.Resource;
+using List = Prirevia.DALBENOR.Engine.ReportData.List;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {
@@ -168,6 +169,54 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
             }
             log.Exit();
             return;
+        }
+
+
+        /// <summary>
+        /// Refreshes the list in its table: the cells are emptied, the table is sized to the new
+        /// data within the same limits as Render, and the cells are filled again.
+        /// </summary>
+        public override void Refresh(bool format)
+        {
+            ILogEntry log = Log.LogEntry(this,
+                System.Reflection.MethodInfo.GetCurrentMethod());
+
+            Table table = OfficeUtils.FindTable(m_app, m_list.Name) as Table;
+            Clear();
+            if (!m_list.NoData)
+            {
+                int tablerows = m_list.Rows;
+                int tablecols = m_list.Columns;
+                if (m_list.LimitRows > 0)
+                {
+                    tablerows = Math.Min(tablerows, m_list.LimitRows);
+                }
+                if (m_list.LimitCols > 0)
+                {
+                    tablecols = Math.Min(tablecols, m_list.LimitCols);
+                }
+                OfficeUtils.ResizeShapeRows(table, tablerows);
+                OfficeUtils.ResizeShapeColumns(table, tablecols);
+                DrawTable(table);
+            }
+            log.Exit();
+        }
+
+        /// <summary>
+        /// Deletes the list's table together with its bookmark.
+        /// </summary>
+        public override void Remove()
+        {
+            ILogEntry log = Log.LogEntry(this,
+                System.Reflection.MethodInfo.GetCurrentMethod());
+
+            Table table = OfficeUtils.FindTable(m_app, m_list.Name) as Table;
+            if (table != null)
+            {
+                table.Delete();
+            }
+            OfficeUtils.RemoveBookmark(m_app, m_list.Name);
+            log.Exit();
         }
 
         #endregion

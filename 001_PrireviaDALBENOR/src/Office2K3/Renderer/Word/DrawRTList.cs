@@ -3,6 +3,7 @@ using Prirevia.DALBENOR.Engine.ReportData;
 using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Word;
+using RTList = Prirevia.DALBENOR.Engine.ReportData.RTList;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {

@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Word;
+using Prirevia.DALBENOR.Office2K3.OfficeManager.Word;
 using Cell = Prirevia.Office.Framework.Word.Cell;
 using Style = Prirevia.Office.Framework.Word.Style;
+using TextFrame = Prirevia.DALBENOR.Engine.ReportData.TextFrame;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {
@@ -114,6 +116,91 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                 Range r = m_App.ActiveDocument.Range(ref start, ref end);
                 m_App.ActiveDocument.Bookmarks.Add(m_Repeat.Name, ref r);
             }
+        }
+
+        private string ElementName
+        {
+            get { return m_IsTable ? m_Table.Name : m_Repeat.Name; }
+        }
+
+        /// <summary>
+        /// The repeater is drawn again in place: a repeater table's Word table, or the bookmarked
+        /// span of a single repeater, is deleted and Render runs at that position.
+        /// </summary>
+        public override void Refresh(bool format)
+        {
+            if (m_IsTable)
+            {
+                Table tbl = OfficeUtils.FindTable(m_App, ElementName) as Table;
+                if (tbl != null)
+                {
+                    tbl.Select();
+                    tbl.Delete();
+                }
+            }
+            else
+            {
+                Range r = OfficeUtils.FindBookmarkRange(m_App, ElementName);
+                if (r != null)
+                {
+                    r.Text = string.Empty;
+                    r.Select();
+                }
+            }
+            Render();
+        }
+
+        /// <summary>
+        /// Empties the repeater's cells or span; the table or bookmark stays in place.
+        /// </summary>
+        public override void Clear()
+        {
+            if (m_IsTable)
+            {
+                Table tbl = OfficeUtils.FindTable(m_App, ElementName) as Table;
+                if (tbl != null)
+                {
+                    for (int i = 1; i <= tbl.Rows.Count; i++)
+                    {
+                        for (int j = 1; j <= tbl.Columns.Count; j++)
+                        {
+                            tbl.Cell(i, j).Range.Text = string.Empty;
+                        }
+                    }
+                }
+            }
+            else
+            {
+                Range r = OfficeUtils.FindBookmarkRange(m_App, ElementName);
+                if (r != null)
+                {
+                    r.Text = string.Empty;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deletes the repeater's table or span together with its bookmark.
+        /// </summary>
+        public override void Remove()
+        {
+            if (m_IsTable)
+            {
+                Table tbl = OfficeUtils.FindTable(m_App, ElementName) as Table;
+                if (tbl != null)
+                {
+                    tbl.Delete();
+                }
+            }
+            else
+            {
+                Range r = OfficeUtils.FindBookmarkRange(m_App, ElementName);
+                if (r != null)
+                {
+                    r.Text = string.Empty;
+                }
+            }
+            OfficeUtils.RemoveBookmark(m_App, ElementName);
         }
 
         private void RenderTable(Table tbl)

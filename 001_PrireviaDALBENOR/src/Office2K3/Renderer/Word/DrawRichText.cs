@@ -2,6 +2,7 @@ using System;
 using Prirevia.Office.Framework.Word;
 using Prirevia.Office.Framework;
 using Prirevia.DALBENOR.Engine.ReportData;
+using Prirevia.DALBENOR.Office2K3.OfficeManager.Word;
 
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
@@ -37,6 +38,41 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
             object end = m_App.Selection.End;
             Range r = m_App.ActiveDocument.Range(ref start, ref end);
             m_App.ActiveDocument.Bookmarks.Add(m_Text.Name, ref r);
+        }
+
+        /// <summary>
+        /// The bookmarked span is emptied and the rich text is written again in its place.
+        /// </summary>
+        public override void Refresh(bool format)
+        {
+            Range r = OfficeUtils.FindBookmarkRange(m_App, m_Text.Name);
+            if (r != null)
+            {
+                r.Text = string.Empty;
+                r.Select();
+            }
+            Render();
+        }
+
+        /// <summary>
+        /// Empties the bookmarked span; the bookmark stays in place.
+        /// </summary>
+        public override void Clear()
+        {
+            Range r = OfficeUtils.FindBookmarkRange(m_App, m_Text.Name);
+            if (r != null)
+            {
+                r.Text = string.Empty;
+            }
+        }
+
+        /// <summary>
+        /// Deletes the rich text together with its bookmark.
+        /// </summary>
+        public override void Remove()
+        {
+            Clear();
+            OfficeUtils.RemoveBookmark(m_App, m_Text.Name);
         }
 
         private void RenderArray(RTItem[] items)

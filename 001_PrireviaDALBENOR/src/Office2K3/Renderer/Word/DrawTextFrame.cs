@@ -4,6 +4,7 @@ using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.Office.Framework.Core;
 using Prirevia.Office.Framework.Word;
 using Prirevia.Office.Framework;
+using Prirevia.DALBENOR.Office2K3.OfficeManager.Word;
 using TextFrame = Prirevia.DALBENOR.Engine.ReportData.TextFrame;
 using Shape = Prirevia.Office.Framework.Word.Shape;
 
@@ -148,6 +149,87 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                 m_app.Options.Pagination = false;
             }         
 
+            iLog.Exit();
+        }
+
+        /// <summary>
+        /// Inline frames get the new value into their document variable and fields; text boxes
+        /// get the new text. With format set the style is applied again.
+        /// </summary>
+        public override void Refresh(bool format)
+        {
+            ILogEntry iLog = Log.LogEntry(this, MethodInfo.GetCurrentMethod());
+            if (m_textFrame.ImportInline)
+            {
+                OfficeUtils.SetVariable(m_app, m_textFrame.Name, m_textFrame.NoData ? string.Empty : m_textFrame.FormattedValue);
+                foreach (Field field in OfficeUtils.FindAllFields(m_app, this.QuotedName))
+                {
+                    field.Update();
+                    if (format && !m_textFrame.IgnoreFormatting && !m_textFrame.NoData)
+                    {
+                        m_renderer.ApplyStyle(field.Result, m_textFrame.Style);
+                    }
+                }
+            }
+            else
+            {
+                foreach (Shape shape in OfficeUtils.FindAbsoluteShapes(m_app, m_textFrame.Name))
+                {
+                    shape.TextFrame.TextRange.Text = m_textFrame.NoData ? string.Empty : m_textFrame.FormattedValue;
+                    if (format && !m_textFrame.IgnoreFormatting)
+                    {
+                        m_renderer.ApplyStyle(shape, m_textFrame.Style);
+                    }
+                }
+            }
+            iLog.Exit();
+        }
+
+        /// <summary>
+        /// Empties the text; the field or text box stays in place.
+        /// </summary>
+        public override void Clear()
+        {
+            ILogEntry iLog = Log.LogEntry(this, MethodInfo.GetCurrentMethod());
+            if (m_textFrame.ImportInline)
+            {
+                OfficeUtils.SetVariable(m_app, m_textFrame.Name, SPACE);
+                foreach (Field field in OfficeUtils.FindAllFields(m_app, this.QuotedName))
+                {
+                    field.Update();
+                }
+            }
+            else
+            {
+                foreach (Shape shape in OfficeUtils.FindAbsoluteShapes(m_app, m_textFrame.Name))
+                {
+                    shape.TextFrame.TextRange.Text = string.Empty;
+                }
+            }
+            iLog.Exit();
+        }
+
+        /// <summary>
+        /// Deletes the fields and their document variable, or the text boxes.
+        /// </summary>
+        public override void Remove()
+        {
+            ILogEntry iLog = Log.LogEntry(this, MethodInfo.GetCurrentMethod());
+            if (m_textFrame.ImportInline)
+            {
+                foreach (Field field in OfficeUtils.FindAllFields(m_app, this.QuotedName))
+                {
+                    field.Delete();
+                }
+                OfficeUtils.RemoveVariable(m_app, m_textFrame.Name);
+            }
+            else
+            {
+                foreach (Shape shape in OfficeUtils.FindAbsoluteShapes(m_app, m_textFrame.Name))
+                {
+                    shape.Delete();
+                }
+            }
             iLog.Exit();
         }
         #endregion
