@@ -79,7 +79,7 @@ namespace Prirevia.DALBENOR.CommonUI
             // Create Step instances
             this.m_steps = new ArrayList();
 
-            IResult nrListresult = OfficeManager.GetNamedRangesList();
+            IResult nrListresult = Engine.Service.OfficeManager.GetNamedRangesList();
             m_namedRangeList = nrListresult.ResultObject as ArrayList;
 
             // Apply the current Preference instance to this form
@@ -263,14 +263,14 @@ namespace Prirevia.DALBENOR.CommonUI
                 trSteps.Nodes.Clear();
                           
                 //start location of loaded object
-                m_report.StartLocation = OfficeManager.GetActiveLocation();
+                m_report.StartLocation = Engine.Service.OfficeManager.GetActiveLocation();
 
                 ///
                 /// Prep the Tree structure
                 ///
                 treeNode = trSteps.Nodes.Add(Resource.getMessage("MSG_PRP_LBL_NODE"));
 
-                switch (OfficeManager.ApplicationType)
+                switch (Engine.Service.OfficeManager.ApplicationType)
                 {
                     case OfficeAppType.Excel:
                         // Only these three application types set s. Any other type leaves s null,
@@ -331,7 +331,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 throw new ApplicationException(message);
             }
 
-            return ShowDialog(OfficeManager.GetOfficeWindow());
+            return ShowDialog(Engine.Service.OfficeManager.GetOfficeWindow());
         }
 
         /// <summary>
@@ -476,7 +476,7 @@ namespace Prirevia.DALBENOR.CommonUI
             if (m_steps[m_StepIndex] is DeferElement)
             {
                 DeferElement oStep = m_steps[m_StepIndex] as DeferElement;
-                switch (OfficeManager.ApplicationType)
+                switch (Engine.Service.OfficeManager.ApplicationType)
                 {
                     case OfficeAppType.Excel:
                         switch (oStep.ReportElement.Type)
@@ -617,13 +617,13 @@ namespace Prirevia.DALBENOR.CommonUI
                         if (m_ActiveStep is StepReportView)
                         {
                             // active PowerPoint Slide as the offsets are relative to the top left corner of the Slide
-                            if (OfficeManager.ApplicationType == OfficeAppType.PowerPoint)
+                            if (Engine.Service.OfficeManager.ApplicationType == OfficeAppType.PowerPoint)
                             {
-                                string activePPTSlide  = OfficeManager.GetActiveLocation();
+                                string activePPTSlide  = Engine.Service.OfficeManager.GetActiveLocation();
                                 oStep.ReportElement.Location = activePPTSlide;
                             }
                         }
-                        else if (OfficeManager.ApplicationType == OfficeAppType.PowerPoint && this.m_StepIndex > 0)
+                        else if (Engine.Service.OfficeManager.ApplicationType == OfficeAppType.PowerPoint && this.m_StepIndex > 0)
                         {
                             // Guarded by m_StepIndex > 0. The cast result is not checked for null,
                             // so every list entry before a report element must implement
@@ -781,7 +781,7 @@ namespace Prirevia.DALBENOR.CommonUI
             catch (Exception except)
             {
                 string message = Resource.getMessage("ERR_IMPWIZ_DIALOG_OPEN_FAIL");
-                Service.Instance.UIManager.DoMessage(message, MessageBoxButtons.OK, OfficeManager.GetIcon(message)); 
+                Service.Instance.UIManager.DoMessage(message, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(message)); 
                 Log.LogException(except);
             }
 
@@ -825,7 +825,7 @@ namespace Prirevia.DALBENOR.CommonUI
             catch (Exception except)
             {
                 string message = Resource.getMessage("ERR_IMPWIZ_DIALOG_LOAD_FAILED");
-                Service.Instance.UIManager.DoMessage(message, MessageBoxButtons.OK, OfficeManager.GetIcon(message)); 
+                Service.Instance.UIManager.DoMessage(message, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(message)); 
                 Log.LogException(except);
             }
         }
@@ -839,7 +839,7 @@ namespace Prirevia.DALBENOR.CommonUI
             Close();
             // The form is closed before pending messages are pumped, so the close is processed
             // right away.
-            Application.DoEvents(); // since we're not kept alive by a form...
+            System.Windows.Forms.Application.DoEvents(); // since we're not kept alive by a form...
 
         }
 
@@ -850,7 +850,7 @@ namespace Prirevia.DALBENOR.CommonUI
             // cleanup any remaining resources, events
             Cleanup();
             Close();
-            Application.DoEvents(); // since we're not kept alive by a form...
+            System.Windows.Forms.Application.DoEvents(); // since we're not kept alive by a form...
         }
 
         private void Cleanup()

@@ -927,7 +927,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 };
                 // The rest of the import runs in DoImportReport_Callback. The arguments travel as
                 // the request tag.
-                ActionManager.GetReportMetaData(DoImportReport_Callback, oTag, reportNode, "");
+                Engine.Service.ActionManager.GetReportMetaData(DoImportReport_Callback, oTag, reportNode, "");
             }
             catch (Exception e)
             {
@@ -1029,14 +1029,14 @@ namespace Prirevia.DALBENOR.CommonUI
                         // turns it back on.
                         if (!currentReport.getDataSource().IsVersionGreaterEqual("8.5"))
                         {
-                            ActionManager.ActionThreadPool.MultiThreadMode = false;
+                            Engine.Service.ActionManager.ActionThreadPool.MultiThreadMode = false;
                         }
                     }
                     catch
                     {
                         // workaround none xts dispatcher for CQM, already handled in doRefreshReport,
                         // we don't want the sync report thread.
-                        ActionManager.ActionThreadPool.MultiThreadMode = false;
+                        Engine.Service.ActionManager.ActionThreadPool.MultiThreadMode = false;
                     }
                     // Reports that do not use standard page breaks are cleared before the refresh.
                     // The bottom is recorded first, except for the create-new-area type.
@@ -1111,7 +1111,7 @@ namespace Prirevia.DALBENOR.CommonUI
             }
             finally
             {
-                ActionManager.ActionThreadPool.MultiThreadMode = true;
+                Engine.Service.ActionManager.ActionThreadPool.MultiThreadMode = true;
             }
 
             entry.Exit();
@@ -2156,7 +2156,7 @@ namespace Prirevia.DALBENOR.CommonUI
             }
 
             Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("MSG_RETRIEVING_REPORT_DATA"));
-            ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
+            Engine.Service.ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
 
             entry.Exit();
         }
@@ -2187,7 +2187,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     Service.UIManager.LoadingForm.ShowLoadingForm(caption);
 
                     reportOperationInfo.Report.Prompts.PromptID = (result.ResultObject as string);
-                    ActionManager.GetReportPromptsAndData(GetReportPromptData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
+                    Engine.Service.ActionManager.GetReportPromptsAndData(GetReportPromptData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
                 }
                 else
                 {
@@ -2282,7 +2282,7 @@ namespace Prirevia.DALBENOR.CommonUI
                         datasource.Logon(LogonType.wdgLogon);
 
                         // need to refresh all reports when credential issue occurs
-                        ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
+                        Engine.Service.ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
                         break;
                     case ResultCodeEnum.PROMPT:
                         Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("PROGRESS_CHECKPROMPTS"));
@@ -2306,11 +2306,11 @@ namespace Prirevia.DALBENOR.CommonUI
                             report.Prompts.PromptURL = prompt.PromptURL;
                             if (reportOperationInfo.Operation == GetDataOperation.RefreshReport)
                             {
-                                ActionManager.SetPrompts(SetReportPrompts_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report.DataSourceURL, reportOperationInfo.Report.Prompts);
+                                Engine.Service.ActionManager.SetPrompts(SetReportPrompts_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report.DataSourceURL, reportOperationInfo.Report.Prompts);
                             }
                             else if (reportOperationInfo.Operation == GetDataOperation.RefreshElement || reportOperationInfo.Operation == GetDataOperation.RenderElement)
                             {
-                                ActionManager.SetPrompts(SetElementPrompts_Callback, reportOperationInfo, reportOperationInfo.Report, report.DataSourceURL, report.Prompts);
+                                Engine.Service.ActionManager.SetPrompts(SetElementPrompts_Callback, reportOperationInfo, reportOperationInfo.Report, report.DataSourceURL, report.Prompts);
                             }
                             else
                             {
@@ -2335,7 +2335,7 @@ namespace Prirevia.DALBENOR.CommonUI
                                 // Gets the answered prompt values for the chosen prompt ID.
                                 // GetReportPrompts_Callback merges them and asks for the data
                                 // again.
-                                ActionManager.GetPrompts(GetReportPrompts_Callback, reportOperationInfo, report.DataSourceURL, promptID);
+                                Engine.Service.ActionManager.GetPrompts(GetReportPrompts_Callback, reportOperationInfo, report.DataSourceURL, promptID);
                                 break;
                             case ResultCodeEnum.CANCEL:
                             case ResultCodeEnum.USERCANCEL:
@@ -2393,7 +2393,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     }
 
                     Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("MSG_RETRIEVING_REPORT_DATA"));
-                    ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
+                    Engine.Service.ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
                 }
             }
             catch (Exception e)
@@ -2536,7 +2536,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 reportOperationInfo.BaseReportElement.Prompts = currentReport.Prompts;
             }
             Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("MSG_RETRIEVING_REPORT_DATA"));
-            ActionManager.GetReportElementData(GetElementData_Callback, reportOperationInfo, reportOperationInfo.BaseReportElement, reportOperationInfo.BaseReportElement);
+            Engine.Service.ActionManager.GetReportElementData(GetElementData_Callback, reportOperationInfo, reportOperationInfo.BaseReportElement, reportOperationInfo.BaseReportElement);
 
             entry.Exit();
         }
@@ -2566,7 +2566,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     element.Prompts = report.Prompts;
                     element.PromptID = promptResult.ResultObject as string;
                     Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("MSG_RETRIEVING_REPORT_DATA"));
-                    ActionManager.GetReportElementPromptsAndData(GetElementData_Callback, reportOperationInfo, element, element);
+                    Engine.Service.ActionManager.GetReportElementPromptsAndData(GetElementData_Callback, reportOperationInfo, element, element);
                 }
             }
             catch (Exception e)
@@ -2639,7 +2639,7 @@ namespace Prirevia.DALBENOR.CommonUI
                         datasource.Logon(LogonType.wdgLogon);
 
                         // need to refresh all reports when credential issue occurs
-                        ActionManager.GetReportElementData(GetElementData_Callback, reportOperationInfo, reportOperationInfo.BaseReportElement, reportOperationInfo.BaseReportElement);
+                        Engine.Service.ActionManager.GetReportElementData(GetElementData_Callback, reportOperationInfo, reportOperationInfo.BaseReportElement, reportOperationInfo.BaseReportElement);
                         break;
                     case ResultCodeEnum.PROMPT:
                         Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("PROGRESS_CHECKPROMPTS"));
@@ -2665,7 +2665,7 @@ namespace Prirevia.DALBENOR.CommonUI
 
                                 reportOperationInfo.PromptID = promptID;
                                 reportOperationInfo.Prompts = prompt;
-                                ActionManager.GetPrompts(GetElementPrompts_Callback, reportOperationInfo, report.DataSourceURL, promptID);
+                                Engine.Service.ActionManager.GetPrompts(GetElementPrompts_Callback, reportOperationInfo, report.DataSourceURL, promptID);
                                 break;
                             case ResultCodeEnum.CANCEL:
                             case ResultCodeEnum.USERCANCEL:
@@ -2707,7 +2707,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     reportOperationInfo.Report.Prompts = prompts;
 
                     Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("MSG_RETRIEVING_REPORT_DATA"));
-                    ActionManager.GetReportElementData(GetElementData_Callback, reportOperationInfo, reportOperationInfo.BaseReportElement, reportOperationInfo.BaseReportElement);
+                    Engine.Service.ActionManager.GetReportElementData(GetElementData_Callback, reportOperationInfo, reportOperationInfo.BaseReportElement, reportOperationInfo.BaseReportElement);
                 }
             }
             catch (Exception e)
@@ -2764,7 +2764,7 @@ namespace Prirevia.DALBENOR.CommonUI
 
             // Cancels all queued and running actions, so no further callbacks render into the
             // document after an error.
-            ActionManager.ActionThreadPool.CancelAll();
+            Engine.Service.ActionManager.ActionThreadPool.CancelAll();
 
             // An ApplicationException carries a message meant for the user and is shown as is.
             // Other errors show the default message. A CancelException is silent and is not
@@ -2857,7 +2857,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     {
                         case ResultCodeEnum.SUCCESS:
                             string promptID = promptResult.ResultObject as String;
-                            ActionManager.GetReportMetaData(DoImportReport_Callback, oTag, reportNode, promptID);
+                            Engine.Service.ActionManager.GetReportMetaData(DoImportReport_Callback, oTag, reportNode, promptID);
                             break;
                         case ResultCodeEnum.CANCEL:
                         case ResultCodeEnum.USERCANCEL:
@@ -2910,12 +2910,12 @@ namespace Prirevia.DALBENOR.CommonUI
             // to SetPrompts through GetReportData_Callback.
             if (WebServiceManager.Instance.GetLDXVersion(ds) >= 2)
             {
-                ActionManager.SetPrompts(dgCallback, reportOperationInfo, reportOperationInfo.Report, dsUrl, reportOperationInfo.Report.Prompts);
+                Engine.Service.ActionManager.SetPrompts(dgCallback, reportOperationInfo, reportOperationInfo.Report, dsUrl, reportOperationInfo.Report.Prompts);
             }
             else
             {
                 reportOperationInfo.checkPromptURL = true;
-                ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report, true);
+                Engine.Service.ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report, true);
             }
         }
 

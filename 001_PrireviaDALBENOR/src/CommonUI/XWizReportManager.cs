@@ -192,11 +192,11 @@ namespace Prirevia.DALBENOR.CommonUI
         }
         private Hashtable ReadReportsFromCache()
         {
-            string dataVer = OfficeManager.GetHiddenProperty(DATA_KEY_VERSION);
+            string dataVer = Engine.Service.OfficeManager.GetHiddenProperty(DATA_KEY_VERSION);
             string data = null;
             if (!string.IsNullOrEmpty(dataVer))
             {
-                data = OfficeManager.GetHiddenProperty(DATA_KEY);
+                data = Engine.Service.OfficeManager.GetHiddenProperty(DATA_KEY);
             }
             return ReadReportsFromCache(dataVer, data);
         }
@@ -269,13 +269,13 @@ namespace Prirevia.DALBENOR.CommonUI
             if (m_ActiveReportList.Count > 0)
             {
                 string blob = Convert.ToBase64String(SerializeReports(m_ActiveReportList));
-                OfficeManager.SetHiddenProperty(DATA_KEY_VERSION, CURRENT_DATA_KEY_VERSION);
-                OfficeManager.SetHiddenProperty(DATA_KEY, blob);
+                Engine.Service.OfficeManager.SetHiddenProperty(DATA_KEY_VERSION, CURRENT_DATA_KEY_VERSION);
+                Engine.Service.OfficeManager.SetHiddenProperty(DATA_KEY, blob);
             }
             else
             {
-                OfficeManager.SetHiddenProperty(DATA_KEY_VERSION, string.Empty);
-                OfficeManager.SetHiddenProperty(DATA_KEY, string.Empty);
+                Engine.Service.OfficeManager.SetHiddenProperty(DATA_KEY_VERSION, string.Empty);
+                Engine.Service.OfficeManager.SetHiddenProperty(DATA_KEY, string.Empty);
             }
             RecordProperties();
 
@@ -289,11 +289,11 @@ namespace Prirevia.DALBENOR.CommonUI
             if (ConfigHelper.ConfigBoolCachedLookup("RecordProperties", false))
             {
                 string file = ConfigHelper.ConfigCachedLookup("RecordPropertiesFile", @"c:/recordProperties.txt");
-                string dataVer = OfficeManager.GetHiddenProperty(DATA_KEY_VERSION);
+                string dataVer = Engine.Service.OfficeManager.GetHiddenProperty(DATA_KEY_VERSION);
                 string data = "";
                 if (!string.IsNullOrEmpty(dataVer))
                 {
-                    data = OfficeManager.GetHiddenProperty(DATA_KEY);
+                    data = Engine.Service.OfficeManager.GetHiddenProperty(DATA_KEY);
                 }
                 Hashtable targetCache = new Hashtable();
                 targetCache.Add("dataVersion", dataVer);
@@ -316,7 +316,7 @@ namespace Prirevia.DALBENOR.CommonUI
         }
         private void ReadNextReportId()
         {
-            string val = OfficeManager.GetHiddenProperty(NEXT_REPORT_ID);
+            string val = Engine.Service.OfficeManager.GetHiddenProperty(NEXT_REPORT_ID);
             if (!string.IsNullOrEmpty(val))
                 m_nextAvailableReportId = int.Parse(val);
             else
@@ -324,7 +324,7 @@ namespace Prirevia.DALBENOR.CommonUI
         }
         private void WriteNextReportId()
         {
-            OfficeManager.SetHiddenProperty(NEXT_REPORT_ID, m_nextAvailableReportId.ToString());
+            Engine.Service.OfficeManager.SetHiddenProperty(NEXT_REPORT_ID, m_nextAvailableReportId.ToString());
         }
         protected byte[] SerializeReports(Hashtable reports)
         {

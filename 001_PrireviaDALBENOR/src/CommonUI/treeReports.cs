@@ -702,7 +702,7 @@ namespace Prirevia.DALBENOR.CommonUI
 				string msg = Resource.getMessage("ERR_MANAGETAB_LOAD_FAILED");
 				if (exc.Message.Length > 0)
 					msg = msg + Environment.NewLine + exc.Message;
-				Prirevia.Office.Framework.Service.Instance.UIManager.DoMessage(msg, MessageBoxButtons.OK, OfficeManager.GetIcon(msg));
+				Prirevia.Office.Framework.Service.Instance.UIManager.DoMessage(msg, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(msg));
 				Log.LogException(exc);
 			}
 			UpdateUI();
@@ -839,7 +839,7 @@ namespace Prirevia.DALBENOR.CommonUI
 				// DoNextStep.
 				while (m_metadataUpdating == true)
 				{
-					Application.DoEvents();
+					System.Windows.Forms.Application.DoEvents();
 					try
 					{CUILoadingForm.CheckCanceled();}
 					catch(Exception ex)
@@ -938,7 +938,7 @@ namespace Prirevia.DALBENOR.CommonUI
 					// refresh.
 					while (m_metadataUpdating == true)
 					{
-						Application.DoEvents();
+						System.Windows.Forms.Application.DoEvents();
 						try
 						{CUILoadingForm.CheckCanceled();}
 						catch(Exception ex)
@@ -1390,7 +1390,7 @@ namespace Prirevia.DALBENOR.CommonUI
 				// DoNextStep false so RefreshAllData is not run.
 				while (m_metadataUpdating == true)
 				{
-					Application.DoEvents();
+					System.Windows.Forms.Application.DoEvents();
 					try
 					{CUILoadingForm.CheckCanceled();}
 					catch(Exception ex)
@@ -1618,7 +1618,7 @@ namespace Prirevia.DALBENOR.CommonUI
 				}
 			}
 
-			OfficeManager.PostRendering();
+			Engine.Service.OfficeManager.PostRendering();
 			UpdateUI();
 
 			logEntry.Exit();
@@ -2048,7 +2048,7 @@ namespace Prirevia.DALBENOR.CommonUI
 					else
 						ReportRenderer.ClearReport(ele, false);
 					
-					OfficeManager.PostRendering();
+					Engine.Service.OfficeManager.PostRendering();
 				}
 			}
 		}

@@ -293,7 +293,7 @@ namespace Prirevia.DALBENOR.DataSource
             gpcParms.reportId = report.SearchPath;
             // Excel and PowerPoint ask for UserXml 4.0. Every other host asks for 3.0. The same
             // switch appears in each data method.
-            switch (OfficeManager.ApplicationType)
+            switch (Engine.Service.OfficeManager.ApplicationType)
             {
                 case OfficeAppType.Excel:
                 case OfficeAppType.PowerPoint:
@@ -364,7 +364,7 @@ namespace Prirevia.DALBENOR.DataSource
             GetPromptsAndContentRequest gpcParms = new GetPromptsAndContentRequest();
             gpcParms.providerId = dataRequest.PortalProviderID;
             gpcParms.reportId = elem.SearchPath;
-            switch (OfficeManager.ApplicationType)
+            switch (Engine.Service.OfficeManager.ApplicationType)
             {
                 case OfficeAppType.Excel:
                 case OfficeAppType.PowerPoint:
@@ -427,7 +427,7 @@ namespace Prirevia.DALBENOR.DataSource
             GetContentRequest gcParms = new GetContentRequest();
             gcParms.providerId = dataRequest.PortalProviderID;
             gcParms.reportId = dataRequest.SearchPath;
-            switch (OfficeManager.ApplicationType)
+            switch (Engine.Service.OfficeManager.ApplicationType)
             {
                 case OfficeAppType.Excel:
                 case OfficeAppType.PowerPoint:
@@ -497,7 +497,7 @@ namespace Prirevia.DALBENOR.DataSource
             GetContentRequest gcParms = new GetContentRequest();
             gcParms.providerId = dataRequest.PortalProviderID;
             gcParms.reportId = dataRequest.SearchPath;
-            switch (OfficeManager.ApplicationType)
+            switch (Engine.Service.OfficeManager.ApplicationType)
             {
                 case OfficeAppType.Excel:
                 case OfficeAppType.PowerPoint:

@@ -47,7 +47,7 @@ namespace Prirevia.DALBENOR.Office2K3
         {
             if (m_activeReport != null)
             {
-                UIManager.DoRunReport(m_activeReport);
+                Engine.Service.UIManager.DoRunReport(m_activeReport);
             }
         }
 
@@ -57,7 +57,7 @@ namespace Prirevia.DALBENOR.Office2K3
             {
                 // Sink_Callback ignores the result, so a refresh started from the menu reports
                 // nothing back here.
-                UIManager.DoRefreshReport(new OperationComplete(Sink_Callback), m_activeReport, false);
+                Engine.Service.UIManager.DoRefreshReport(new OperationComplete(Sink_Callback), m_activeReport, false);
             }
         }
 

@@ -280,7 +280,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_LOGON_FAILED1", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -299,7 +299,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_LOGON_FAILED1", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -323,7 +323,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_LOGON_FAILED1", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -356,7 +356,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_PORTALTREE_LOAD_FAILED", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
             finally
@@ -399,7 +399,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                     e.Cancel = true;
 
                     string strError = Resource.getMessage("ERR_PORTALTREE_LOAD_FAILED", ex.Message);
-                    Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                    Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                     Log.LogException(ex);
                 }
             }
@@ -530,12 +530,12 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             CancelCard();
             try
             {
-                UIManager.DoRunDatasource(GetDatasource(treePortals.SelectedNode).Gateway);
+                Engine.Service.UIManager.DoRunDatasource(GetDatasource(treePortals.SelectedNode).Gateway);
             }
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_PORTALTREE_LOAD_FAILED", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -548,13 +548,13 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                 PortalNode pNode = treePortals.SelectedNode.Tag as PortalNode;
                 if (pNode != null)
                 {
-                    UIManager.DoRunFolder(pNode);                    
+                    Engine.Service.UIManager.DoRunFolder(pNode);                    
                 }
             }
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_PORTALTREE_LOAD_FAILED", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -567,13 +567,13 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                 PortalNode pNode = treePortals.SelectedNode.Tag as PortalNode;
                 if (pNode != null)
                 {
-                    UIManager.DoRunReport(pNode);
+                    Engine.Service.UIManager.DoRunReport(pNode);
                 }
             }
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_PORTALTREE_LOAD_FAILED", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -597,7 +597,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_LOGON_FAILED1", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -625,7 +625,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_LOGON_FAILED1", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -656,7 +656,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_PORTALTREE_LOAD_FAILED", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -761,9 +761,9 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                     // The flag is reset first, so any exception in the host-specific checks below
                     // leaves the drop invalid.
                     m_DropValid = false;
-                    if (OfficeManager.ApplicationType == OfficeAppType.Excel)
+                    if (Engine.Service.OfficeManager.ApplicationType == OfficeAppType.Excel)
                     {
-                        Excel.Application xlApp = OfficeManager.Application as Excel.Application;
+                        Excel.Application xlApp = Engine.Service.OfficeManager.Application as Excel.Application;
                         Excel.Range xlRange = xlApp.ActiveWindow.RangeFromPoint(pntSender.X, pntSender.Y) as Excel.Range;
                         if (xlRange != null)
                         {
@@ -778,10 +778,10 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                             }
                         }
                     }
-                    else if (OfficeManager.ApplicationType == OfficeAppType.PowerPoint)
+                    else if (Engine.Service.OfficeManager.ApplicationType == OfficeAppType.PowerPoint)
                     {
                         Graphics graphics = ctlSender.CreateGraphics();
-                        PowerPoint.Application pptApp = (OfficeManager.Application as PowerPoint.Application);
+                        PowerPoint.Application pptApp = (Engine.Service.OfficeManager.Application as PowerPoint.Application);
                         int x1 = Convert.ToInt32(pptApp.ActiveWindow.PointsToScreenPixelsX(0));
                         int y1 = Convert.ToInt32(pptApp.ActiveWindow.PointsToScreenPixelsY(0));
                         int zoom = pptApp.ActiveWindow.View.Zoom;
@@ -805,9 +805,9 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                         // compared against horizOffset and the horizontal one against vertOffset.
                         m_DropValid = ((l > 0) && (l1 > 0) && (l < horizOffset) && (l1 < vertOffset));
                     }
-                    else if (OfficeManager.ApplicationType == OfficeAppType.Word)
+                    else if (Engine.Service.OfficeManager.ApplicationType == OfficeAppType.Word)
                     {
-                        Word.Application wordApp = OfficeManager.Application as Word.Application;
+                        Word.Application wordApp = Engine.Service.OfficeManager.Application as Word.Application;
                         Word.Range range = wordApp.ActiveWindow.RangeFromPoint(pntSender.X, pntSender.Y);
                         if (range != null)
                         {

@@ -534,7 +534,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                         m_fmSearch.Initialize(this, pNode);
                         // The search window is owned by the office application window, not by this
                         // pane.
-                        m_fmSearch.Show(OfficeManager.GetOfficeWindow());
+                        m_fmSearch.Show(Engine.Service.OfficeManager.GetOfficeWindow());
                     }
                 }
             }
@@ -645,7 +645,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strErrMessage = DALBENOR.Utility.Resource.getMessage("ERR_IMPORT_REPORT_FAILED");
-                Service.Instance.UIManager.DoMessage(strErrMessage, MessageBoxButtons.OK, OfficeManager.GetIcon(strErrMessage));
+                Service.Instance.UIManager.DoMessage(strErrMessage, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strErrMessage));
                 Prirevia.Office.Framework.Log.LogException(ex);
             }
 

@@ -286,7 +286,7 @@ namespace Prirevia.DALBENOR.CommonUI.Excel
 			m_Wizard.Visible = false;
 			// Open the dialog and let the user select a range on their worksheet. The location
 			// is returned as a string and needs to be set back into our reporting elements.
-			IResult result = OfficeManager.PromptImportLocation(
+			IResult result = Engine.Service.OfficeManager.PromptImportLocation(
 				Resource.getMessage( "MSG_IMPWIZ_SEARCH_FOR", m_ReportElement.Name),
 				Resource.getMessage("MSG_IMPWIZ_SELECT_LOCATION"),
 				txtLocation.Text);
@@ -345,7 +345,7 @@ namespace Prirevia.DALBENOR.CommonUI.Excel
 			// An empty location skips the check and passes.
 			if (txtLocation.Enabled && txtLocation.Text.Length>0)
 			{
-				locationPassed = OfficeManager.CheckValidLocation(
+				locationPassed = Engine.Service.OfficeManager.CheckValidLocation(
 					txtLocation.Text).ResultCode == ResultCodeEnum.SUCCESS;
 			}
 			picErrorRange.Visible = !locationPassed;
@@ -354,7 +354,7 @@ namespace Prirevia.DALBENOR.CommonUI.Excel
 			bool namePassed = false;
 			if (txtReport.Text.Length>0)
 			{
-				namePassed = OfficeManager.CheckValidElementName( m_ElementType, txtReport.Text, m_Wizard.UsedNames);
+				namePassed = Engine.Service.OfficeManager.CheckValidElementName( m_ElementType, txtReport.Text, m_Wizard.UsedNames);
 			}
 			picErrorName.Visible = !namePassed;  
 

@@ -1475,7 +1475,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                 {
                     String docType = "";
                     // docType stays empty for any other host application.
-                    switch (OfficeManager.ApplicationType)
+                    switch (Engine.Service.OfficeManager.ApplicationType)
                     {
                         //  using resources where could be more descriptions per client
                         case OfficeAppType.Excel:

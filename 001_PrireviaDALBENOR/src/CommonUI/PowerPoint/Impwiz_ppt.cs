@@ -218,7 +218,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 
 			if (String.Empty == m_ReportElement.Location)
 			{
-				string location = OfficeManager.GetActiveLocation();
+				string location = Engine.Service.OfficeManager.GetActiveLocation();
 				m_ReportElement.Location = location;
 			}
 
@@ -252,7 +252,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 		{
 			ILogEntry log = Log.LogEntry(this, System.Reflection.MethodInfo.GetCurrentMethod());
 
-			OfficeManager.AddNewSlide();
+			Engine.Service.OfficeManager.AddNewSlide();
 			LoadSlideList(); // reload the list
 			// This relies on the new slide being the last entry of the reloaded list.
 			cmbSlides.SelectedIndex = cmbSlides.Items.Count - 1;
@@ -276,7 +276,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 		/// </summary>
 		private void LoadSlideList()
 		{
-			object[] results = OfficeManager.GetSlideList().ResultObject as object[];
+			object[] results = Engine.Service.OfficeManager.GetSlideList().ResultObject as object[];
 			string[] slideList = results[0] as string[];
 			m_SlideNames = results[1] as Hashtable;
 
@@ -315,7 +315,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 			// against the names already used in the wizard.
 			if (txtReport.Text.Length>0)
 			{
-				bElementName = OfficeManager.CheckValidElementName(m_ElementType, txtReport.Text, m_Wizard.UsedNames);
+				bElementName = Engine.Service.OfficeManager.CheckValidElementName(m_ElementType, txtReport.Text, m_Wizard.UsedNames);
 			}
 			picErrorName.Visible = !bElementName;
 		

@@ -162,7 +162,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint {
             base.Initialize(ele);
             // Maximum must be set before Value, because a Value above Maximum throws
             // ArgumentOutOfRangeException. The row limit keeps the designer's maximum of 25.
-            spnLimitCols.Maximum = OfficeManager.GetMaxSupportedCols();
+            spnLimitCols.Maximum = Engine.Service.OfficeManager.GetMaxSupportedCols();
             spnLimitRows.Value = m_ReportElement.LimitRows;
             spnLimitCols.Value = m_ReportElement.LimitCols;
             ckChart.Checked = m_ReportElement.ImportAsChart;
@@ -176,7 +176,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint {
         public override void Initialize(IImport parent, BaseReportElement ele, TreeNode node) {
             m_bLoading = true;
             base.Initialize(parent, ele, node);
-            spnLimitCols.Maximum = OfficeManager.GetMaxSupportedCols();
+            spnLimitCols.Maximum = Engine.Service.OfficeManager.GetMaxSupportedCols();
             spnLimitRows.Value = m_ReportElement.LimitRows;
             spnLimitCols.Value = m_ReportElement.LimitCols;
             ckChart.Checked = m_ReportElement.ImportAsChart;

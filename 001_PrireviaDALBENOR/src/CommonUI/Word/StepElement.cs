@@ -353,7 +353,7 @@ namespace Prirevia.DALBENOR.CommonUI.Word
             // the element type and the names already used in the wizard, so duplicates can fail.
             if (txtReport.Text.Length > 0)
             {
-                bName = OfficeManager.CheckValidElementName(m_ElementType, txtReport.Text, m_Wizard.UsedNames);
+                bName = Engine.Service.OfficeManager.CheckValidElementName(m_ElementType, txtReport.Text, m_Wizard.UsedNames);
             }
 
             picErrorName.Visible = !bName;

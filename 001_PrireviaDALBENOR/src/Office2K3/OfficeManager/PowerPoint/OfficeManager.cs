@@ -52,7 +52,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 
         private void Document_Open(Presentation book)
         {
-            UIManager.Update();
+            Engine.Service.UIManager.Update();
         }
 
         private void Document_Close(Presentation book)
@@ -68,7 +68,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
             {
                 if (m_app.Presentations.Count == 1)
                 {
-                    UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
+                    Engine.Service.UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
                     closing = false;
                 }
             }
@@ -80,7 +80,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 
         private void Document_Activate(Presentation book, DocumentWindow window)
         {
-            UIManager.Update();
+            Engine.Service.UIManager.Update();
             // Activating a window means the close did not finish, so the pending close state is
             // dropped.
             closing = false;
@@ -88,7 +88,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 
         private void Document_BeforeSave(Presentation book, ref bool Cancel)
         {
-            UIManager.DoSaveReport();
+            Engine.Service.UIManager.DoSaveReport();
 
             // A save that happens during a close of the last presentation clears the tree and
             // drops the subclass, because no later close message is needed.
@@ -96,7 +96,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
             {
                 if (m_app.Presentations.Count == 1)
                 {
-                    UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
+                    Engine.Service.UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
                     closing = false;
                     // ReleaseHWND assumes InitWindowHandler has run. If s is null, this throws.
                     ReleaseHWND();
@@ -109,7 +109,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
             string name = OfficeUtils.GetShapeName(target);
 
             if (name != string.Empty)
-                UIManager.DoSyncSelection(name);
+                Engine.Service.UIManager.DoSyncSelection(name);
         }	
         
         private void Workbook_BeforeRightClick(Selection target, ref bool Cancel)
@@ -314,10 +314,10 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
                     return null;
 
 
-                if (UIManager.ReportMgr.ActiveReportList == null) // There is a possibility that the user deleted the report element already.
+                if (Engine.Service.UIManager.ReportMgr.ActiveReportList == null) // There is a possibility that the user deleted the report element already.
                     return null;
 
-                foreach (Report report in UIManager.ReportMgr.ActiveReportList.Values)
+                foreach (Report report in Engine.Service.UIManager.ReportMgr.ActiveReportList.Values)
                 {
                     foreach (Page page in report.Pages)
                     {
@@ -581,7 +581,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 
                 if (document == null)
                 {
-                    UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
+                    Engine.Service.UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
                     officeManager.closing = false;
                     officeManager.ReleaseHWND();
                 }
