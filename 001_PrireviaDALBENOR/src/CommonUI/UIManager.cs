@@ -1494,7 +1494,7 @@ namespace Prirevia.DALBENOR.CommonUI
                         }
                     }
 
-                    UpdateResult last = UpdateResult.NONE;
+                    UpdateResult last = UpdateResult.NOCHANGE;
                     // Sub-reports are processed before the dashboard itself. Components missing on
                     // the server are skipped. The target component is processed with no element
                     // filter; the others are filtered by the target ID.
@@ -1640,7 +1640,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 {
                     Service.UIManager.LoadingForm.HideLoadingForm();
                     MetadataRefreshRequest request = new MetadataRefreshRequest();
-                    UpdateResult result2 = UpdateResult.NONE;
+                    UpdateResult result2 = UpdateResult.NOCHANGE;
                     foreach (Report report in m_originalReportList)
                     {
                         Report updatedReport = m_updatedReports[report.SearchPath];

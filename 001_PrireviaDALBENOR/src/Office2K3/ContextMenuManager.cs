@@ -151,7 +151,7 @@ namespace Prirevia.DALBENOR.Office2K3
             // The empty docId means the lookups below search for tags made of the menu name and
             // suffix alone, not the per-document tags that CommandBarButtonsAdd creates.
             String docId = "";
-            m_activeReport = OfficeManager.GetActiveReport(target);
+            m_activeReport = Engine.Service.OfficeManager.GetActiveReport(target);
             // The buttons are made visible either way. They are only enabled when the click target
             // belongs to a report, and that report is kept for the click handlers.
             bool haveActiveReport = (m_activeReport != null);

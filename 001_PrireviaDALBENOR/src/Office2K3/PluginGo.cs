@@ -115,7 +115,7 @@ namespace Prirevia.DALBENOR.Office2K3
         {
             // Starts the engine service against the host application object. This has to happen
             // before Started is set.
-            Prirevia.DALBENOR.Engine.Service.Service.Initialize(Instance.OfficeManager.Application);
+            Prirevia.DALBENOR.Engine.Service.Initialize(Instance.OfficeManager.Application);
             // must be called to indicate the plugin has initialized
             base.Started = true;
         }
@@ -163,7 +163,7 @@ namespace Prirevia.DALBENOR.Office2K3
         public override void OnUnload()
         {
             // cleanup
-            Prirevia.DALBENOR.Engine.Service.Service.Unload();
+            Prirevia.DALBENOR.Engine.Service.Unload();
         }
 
         /// <summary>

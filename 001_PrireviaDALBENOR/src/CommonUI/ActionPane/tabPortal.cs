@@ -13,7 +13,6 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
     using Prirevia.Office.Framework.UI;
     using Prirevia.Office.Framework.UI.Forms;
     using Prirevia.Office.Framework.UI.WinAPI;
-    using Prirevia.Office.Framework.Word;
     using BrinoVo.Datasource;
     using System;
     using System.Collections.Generic;
@@ -763,7 +762,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                     m_DropValid = false;
                     if (Engine.Service.OfficeManager.ApplicationType == OfficeAppType.Excel)
                     {
-                        Excel.Application xlApp = Engine.Service.OfficeManager.Application as Excel.Application;
+                        Excel.Application xlApp = Engine.Service.Application as Excel.Application;
                         Excel.Range xlRange = xlApp.ActiveWindow.RangeFromPoint(pntSender.X, pntSender.Y) as Excel.Range;
                         if (xlRange != null)
                         {
@@ -781,7 +780,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                     else if (Engine.Service.OfficeManager.ApplicationType == OfficeAppType.PowerPoint)
                     {
                         Graphics graphics = ctlSender.CreateGraphics();
-                        PowerPoint.Application pptApp = (Engine.Service.OfficeManager.Application as PowerPoint.Application);
+                        PowerPoint.Application pptApp = (Engine.Service.Application as PowerPoint.Application);
                         int x1 = Convert.ToInt32(pptApp.ActiveWindow.PointsToScreenPixelsX(0));
                         int y1 = Convert.ToInt32(pptApp.ActiveWindow.PointsToScreenPixelsY(0));
                         int zoom = pptApp.ActiveWindow.View.Zoom;
@@ -807,7 +806,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                     }
                     else if (Engine.Service.OfficeManager.ApplicationType == OfficeAppType.Word)
                     {
-                        Word.Application wordApp = Engine.Service.OfficeManager.Application as Word.Application;
+                        Word.Application wordApp = Engine.Service.Application as Word.Application;
                         Word.Range range = wordApp.ActiveWindow.RangeFromPoint(pntSender.X, pntSender.Y);
                         if (range != null)
                         {

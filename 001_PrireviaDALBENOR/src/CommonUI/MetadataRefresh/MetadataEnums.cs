@@ -10,7 +10,8 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
         /// inserted before them.
         /// </summary>
         CANCEL,
-        ADD
+        ADD,
+        SKIP
     }
 
 
@@ -34,6 +35,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
     public enum MetadataMoveAnswer
     {
         CANCEL,
-        MOVE
+        MOVE,
+        IGNORE
     }
 }

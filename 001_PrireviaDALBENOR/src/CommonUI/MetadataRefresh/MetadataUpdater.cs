@@ -684,7 +684,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
         /// <summary>
         /// The maps are rebuilt on every call. The first pass records deletes only; the second
         /// pass, which records moves and adds, runs only when the first pass changed log.Result
-        /// from NOCHANGES.
+        /// from NOCHANGE.
         /// </summary>
         private UpdateLog CompareReports()
         {
@@ -708,7 +708,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                 // Matched flags set on UpdatedMap entries in the first pass stay set for the
                 // second pass, which rebuilds nothing.
                 CompareReports(log, true, false);
-                if (log.Result != UpdateResult.NOCHANGES)
+                if (log.Result != UpdateResult.NOCHANGE)
                 {
                     CompareReports(log, false, true);
                 }
@@ -992,7 +992,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                 return;
             }
 
-            MetadataDeleteAnswer answer = log.Result == UpdateResult.NOCHANGES ?
+            MetadataDeleteAnswer answer = log.Result == UpdateResult.NOCHANGE ?
                               MetadataDeleteAnswer.MAKESTATIC : MetadataDeleteAnswer.REMOVE;
 
             if (answer != MetadataDeleteAnswer.MAKESTATIC)
@@ -1002,7 +1002,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
         }
 
         /// <summary>
-        /// The answer is SKIP only while log.Result is still NOCHANGES when the add is recorded.
+        /// The answer is SKIP only while log.Result is still NOCHANGE when the add is recorded.
         /// </summary>
         private void AddElement(UpdateLog log, ReportElemEntry elem)
         {
@@ -1011,7 +1011,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                 return;
             }
 
-            MetadataAddAnswer answer = log.Result == UpdateResult.NOCHANGES ?
+            MetadataAddAnswer answer = log.Result == UpdateResult.NOCHANGE ?
                                         MetadataAddAnswer.SKIP : MetadataAddAnswer.ADD;
             if (answer != MetadataAddAnswer.SKIP)
                 answer = MetadataAddAnswer.ADD;
@@ -1026,7 +1026,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                 return;
             }
 
-            MetadataMoveAnswer answer = log.Result == UpdateResult.NOCHANGES ?
+            MetadataMoveAnswer answer = log.Result == UpdateResult.NOCHANGE ?
                                          MetadataMoveAnswer.IGNORE : MetadataMoveAnswer.MOVE;
 
             if (answer != MetadataMoveAnswer.IGNORE)

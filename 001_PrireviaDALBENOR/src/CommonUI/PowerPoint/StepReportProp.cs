@@ -385,7 +385,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 		{
 			// The service result is expected to be a two-element array: the display names first,
 			// then a Hashtable from display name to location.
-			IResult serv = Engine.Service.OfficeManager.GetSlideList();
+			Engine.DataSource.IResult serv = Engine.Service.OfficeManager.GetSlideList();
 			object[] data = serv.ResultObject as object[];
 			string[] SlideList = data[0] as string[];
 			m_SlideNames = data[1] as Hashtable;

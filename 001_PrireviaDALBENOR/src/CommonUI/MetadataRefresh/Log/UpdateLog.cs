@@ -149,13 +149,13 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh.Log
         }
 
         /// <summary>
-        /// CANCELED is sticky: once any CancelAll answer is recorded, later answers never change it
-        /// back. Any other answer moves NOCHANGE to UPDATED. For example, answers Keep, CancelAll,
+        /// CANCELED is sticky: once any CANCEL answer is recorded, later answers never change it
+        /// back. Any other answer moves NOCHANGE to UPDATED. For example, answers Keep, CANCEL,
         /// Keep give CANCELED.
         /// </summary>
         private void UpdateAnswer(MetadataAddAnswer answer)
         {
-            if (answer == MetadataAddAnswer.CancelAll)
+            if (answer == MetadataAddAnswer.CANCEL)
             {
                 Result = UpdateResult.CANCELED;
             }
@@ -173,7 +173,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh.Log
         /// </summary>
         private void UpdateAnswer(MetadataDeleteAnswer answer)
         {
-            if (answer == MetadataDeleteAnswer.CancelAll)
+            if (answer == MetadataDeleteAnswer.CANCEL)
             {
                 Result = UpdateResult.CANCELED;
             }
@@ -188,11 +188,11 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh.Log
 
         /// <summary>
         /// Same rule as for add answers; the order of calls across item kinds does not matter once
-        /// CancelAll is seen.
+        /// CANCEL is seen.
         /// </summary>
         private void UpdateAnswer(MetadataMoveAnswer answer)
         {
-            if (answer == MetadataMoveAnswer.CancelAll)
+            if (answer == MetadataMoveAnswer.CANCEL)
             {
                 Result = UpdateResult.CANCELED;
             }

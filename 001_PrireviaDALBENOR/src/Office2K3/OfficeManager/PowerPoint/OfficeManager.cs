@@ -10,6 +10,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 	using Prirevia.DALBENOR.CommonUI;
 	using Prirevia.DALBENOR.Engine;
 	using Prirevia.DALBENOR.Engine.ReportData;
+	using Prirevia.DALBENOR.Engine.DataSource;
 	using static Prirevia.DALBENOR.Engine.Service;	
 	using Prirevia.DALBENOR.Utility;
 	using Prirevia.Office.Framework;
@@ -196,7 +197,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
                 htbl.Add(strAlias, strOfficeObjName);
             }
 
-			uiResult.SetObject(strAliasArray, htbl);
+			uiResult.SetObject(new object[] { strAliasArray, htbl });
 
 			logEntry.Exit();
 			return uiResult;
