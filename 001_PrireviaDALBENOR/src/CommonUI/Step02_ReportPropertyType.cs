@@ -172,7 +172,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 {
                     m_supportVersionInfoSettingMouseEnabled = false;
                 }
-                Logging.Logging.LogMessage("WizardSupportVersionInfo: init=" + configValue + ":" + m_supportVersionInfoSettingMouseEnabled);
+                Utility.Logging.Logging.LogMessage("WizardSupportVersionInfo: init=" + configValue + ":" + m_supportVersionInfoSettingMouseEnabled);
                 m_supportVersionInfoSettingLoaded = true;
             }
             return m_supportVersionInfoSettingMouseEnabled;

@@ -191,7 +191,7 @@ namespace Prirevia.DALBENOR.CommonUI
 
 		private void RequestThumbnail(AtomFeed report, string partName) {
 			if(partName == null) {
-				string bitmapURL = report.ThumbnailBitmap;
+				string bitmapURL = report.Thumbnail;
 				return;
 			}
 			// A thumbnail is requested only for a known part that has no bitmap yet, so a cached

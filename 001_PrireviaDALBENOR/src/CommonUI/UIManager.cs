@@ -404,7 +404,7 @@ namespace Prirevia.DALBENOR.CommonUI
         {
             if (pv != null)
             {
-                if (pv.Type == PromptValueType.Value || (pv.Type == PromptValueType.Cell && pv.CellReference.Length > 0))
+                if (pv.Type == PromptValueType.Normal || (pv.Type == PromptValueType.Cell && pv.CellReference.Length > 0))
                 {
                     pv.DisplayValue = pv.UseValue;
                 }

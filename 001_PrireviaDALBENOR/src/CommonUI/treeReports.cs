@@ -878,7 +878,7 @@ namespace Prirevia.DALBENOR.CommonUI
 
 		private void DoImportElement_Callback(IResult result) 
 		{
-			if (result.ResultCode == ResultType.Success)
+			if (result.ResultCode == ResultCodeEnum.SUCCESS)
 			{
 				BaseReportElement ele = ((ReportOperationInfo)result.ResultTag).BaseReportElement;
 				// Widgets get no node update here; their tree entry is rebuilt elsewhere, while
@@ -1249,7 +1249,7 @@ namespace Prirevia.DALBENOR.CommonUI
 		{
 			bool found = false;
 			List<TreeNode> addnodes = new List<TreeNode>();
-			if (UIManager == null)
+			if (Engine.Service.UIManager == null)
 				return;
 
 			foreach (TreeNode node in nodes)

@@ -191,7 +191,7 @@ namespace Prirevia.DALBENOR.DataSource
         // The parent report in the active list gets the same prompts, and the fetched values are
         // passed on directly so the element request uses them instead of re-reading them from the
         // element.
-        Report r = ReportMgr.ActiveReportList[rElem.GUID] as Report;
+        Report r = Engine.Service.UIManager.ReportMgr.ActiveReportList[rElem.GUID] as Report;
         r.Prompts = rElem.Prompts;
         result = GetReportElementData(args, pvs);
       }

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using Prirevia.Office.Framework;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Restrictions = Prirevia.DALBENOR.Office2K3.Restrictions;
 using Prirevia.Office.Framework.UI.Forms;
 using Prirevia.DALBENOR.Utility;
 using static Prirevia.DALBENOR.Engine.Service;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Prirevia.DALBENOR.Office2K3;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.Office.Excel;
 using Prirevia.Office.Framework;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Utility.Configuration;

@@ -212,6 +212,39 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
         }
 
 
+        /// <summary>
+        /// A copied worksheet takes sheet-level copies of the workbook names on it. Those copies
+        /// of report element names (a sheet name, "!" and a name already in usedNames) are
+        /// deleted, so each element keeps a single name.
+        /// </summary>
+        public static void removeCopiedCOCNamedRanges(Excel.Worksheet sheet, Excel.Application app, ArrayList usedNames)
+        {
+            ILogEntry l = Log.LogEntry(MethodInfo.GetCurrentMethod());
+            CultureInfo saveCulture = Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = EN_US_Culture;
+            try
+            {
+                for (int i = sheet.Names.Count; i >= 1; i--)
+                {
+                    Excel.Name n = sheet.Names.Item(i, m_missing, m_missing);
+                    int pos = n.Name2.LastIndexOf('!');
+                    if (pos >= 0 && usedNames.Contains(n.Name2.Substring(pos + 1)))
+                    {
+                        n.Delete();
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                Log.LogException(e);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = saveCulture;
+            }
+            l.Exit();
+        }
+
         public static void RemoveNamedRange(Excel.Application app, string name)
         {
             ILogEntry l = Log.LogEntry(MethodInfo.GetCurrentMethod());

@@ -51,7 +51,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 					shape.AlternativeText = m_chart.Name;
 					// Refresh, Clear and Remove find the shape by this tag, so every shape that
 					// replaces it must carry the same tag again.
-					shape.Tags.Add(OfficeUtils.COC_NAME, m_chart.Name);
+					shape.Tags.Add(OfficeUtils.COC_SHAPE_NAME, m_chart.Name);
 				}
 				finally
 				{
@@ -104,7 +104,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 							// The old shape is deleted only after its format has been copied,
 							// because PickUp needs it to still exist.
 							curShape.Delete();
-							newShape.Tags.Add(OfficeUtils.COC_NAME, m_chart.Name);
+							newShape.Tags.Add(OfficeUtils.COC_SHAPE_NAME, m_chart.Name);
 						}
 					}
 					finally
@@ -149,7 +149,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 						newShape.Apply();
 
 						curShape.Delete();
-						newShape.Tags.Add(OfficeUtils.COC_NAME, m_chart.Name);
+						newShape.Tags.Add(OfficeUtils.COC_SHAPE_NAME, m_chart.Name);
 					}
 				}
 				finally

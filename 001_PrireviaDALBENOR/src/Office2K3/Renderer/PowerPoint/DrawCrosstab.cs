@@ -79,7 +79,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
                 }
             }
 
-			shape.Tags.Add(OfficeUtils.COC_NAME, m_crosstab.Name);
+			shape.Tags.Add(OfficeUtils.COC_SHAPE_NAME, m_crosstab.Name);
 
             // A new MSGraph object holds its own sample data, so it is cleared before the crosstab
             // values are written.

@@ -37,7 +37,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 			MsPowerPoint.Shape shape = range[m_Hyperlink.Location].Shapes.AddTextbox(MsoTextOrientation.msoTextOrientationHorizontal, m_Hyperlink.RenderLeft, m_Hyperlink.RenderTop, TXT_WIDTH, TXT_HEIGHT);
 
 			// Clear, Refresh and Remove find the box by this tag.
-			shape.Tags.Add(OfficeUtils.COC_NAME, m_Hyperlink.Name);
+			shape.Tags.Add(OfficeUtils.COC_SHAPE_NAME, m_Hyperlink.Name);
 			shape.TextFrame.AutoSize = MsPowerPoint.PpAutoSize.ppAutoSizeShapeToFitText;
 
 			// With NoData the box is still created, but empty and with no link, so a later Refresh
