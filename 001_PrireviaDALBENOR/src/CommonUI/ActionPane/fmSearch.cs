@@ -74,8 +74,6 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             {
                 foreach (PortalNode node in (r.ResponseObject as List<PortalNode>))
                 {
-                    // The results come from the same server as the folder searched.
-                    node.DataSourceURL = m_Scope.DataSourceURL;
                     ListViewItem item = new ListViewItem(node.DefaultName, node.ImageKey);
                     item.SubItems.Add(node.SearchPath);
                     item.Tag = node;
