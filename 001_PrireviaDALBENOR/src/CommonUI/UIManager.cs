@@ -19,7 +19,7 @@ using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.DALBENOR.CommonUI.MetadataRefresh.Log;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;
-using Prirevia.Office.Framework.Service;
+using static Prirevia.Office.Framework.Service;
 using Prirevia.Office.Framework.Threading;
 using Prirevia.Office.Framework.Xml;
 using BrinoVo.Datasource;
@@ -34,6 +34,9 @@ using Prirevia.Office.Framework.DataSource.Taldevio.UI;
 using Prirevia.DALBENOR.Office2K3.OfficeManager.Excel;
 using Service = Prirevia.DALBENOR.Engine.Service;
 using Framework = Prirevia.Office.Framework;
+using IDataSource = Prirevia.Office.Framework.DataSource.IDataSource;
+using RequestInfo = Prirevia.Office.Framework.Threading.RequestInfo;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 
 namespace Prirevia.DALBENOR.CommonUI
@@ -98,7 +101,8 @@ namespace Prirevia.DALBENOR.CommonUI
             RefreshElementData,
             RefreshElementFormat,
             ImportElement,
-            MetadataUpdate
+            MetadataUpdate,
+            ImportReport
         }
 
         protected static string FORCE_PROMPT = "<prompt>";
@@ -148,7 +152,7 @@ namespace Prirevia.DALBENOR.CommonUI
         {
             // The default office manager has no real document, so a placeholder object is used. It
             // counts as a new document on every call to Update.
-            if (OfficeManager is Prirevia.DALBENOR.Office2K3.DefaultOfficeManager)
+            if (Service.OfficeManager is Prirevia.DALBENOR.Office2K3.DefaultOfficeManager)
             {
                 m_ActiveDocument = new object();
                 m_ReportMgr.Update(m_ActiveDocument);
@@ -158,7 +162,7 @@ namespace Prirevia.DALBENOR.CommonUI
             bool hasActiveDoc = false;
             try
             {
-                hasActiveDoc = OfficeManager.ActiveDocument != null;
+                hasActiveDoc = Service.OfficeManager.ActiveDocument != null;
             }
             catch { }
 
@@ -166,10 +170,10 @@ namespace Prirevia.DALBENOR.CommonUI
             {
                 // The comparison is by reference. Any change of the document object reinitializes
                 // the web service senders and the report manager.
-                if (m_ActiveDocument != OfficeManager.ActiveDocument)
+                if (m_ActiveDocument != Service.OfficeManager.ActiveDocument)
                 {
                     // Active document has changed
-                    m_ActiveDocument = OfficeManager.ActiveDocument;
+                    m_ActiveDocument = Service.OfficeManager.ActiveDocument;
 
                     // Check if the active document changed and has custom properties referring to web service locations
                     // If so reinitialize the web service senders.
@@ -264,7 +268,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 if (!m_RemoveCOCNamedRangeWorkbooks.ContainsKey(activeWorkbook))
                 {
                     //Remove copied COC named ranges
-                    ArrayList names = OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
+                    ArrayList names = Service.OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
                     foreach (Worksheet sheet in xlapp.ActiveWorkbook.Sheets)
                     {
                         OfficeUtils.removeCopiedCOCNamedRanges(sheet, xlapp, names);
@@ -358,11 +362,11 @@ namespace Prirevia.DALBENOR.CommonUI
             if (pv != null && pv.Type == PromptValueType.Cell && pv.CellReference.Length > 0)
             {
                 // Cell references can only be read in the spreadsheet application.
-                if (OfficeManager.ApplicationType != Framework.OfficeAppType.Excel)
+                if (Service.OfficeManager.ApplicationType != Framework.OfficeAppType.Excel)
                 {
                     throw new NotSupportedException("ResolvePromptAnswers(PromptsCollection prompts)");
                 }
-                pv.UseValue = OfficeManager.GetLocationValue(pv.CellReference);
+                pv.UseValue = Service.OfficeManager.GetLocationValue(pv.CellReference);
             }
             else if (pv != null && pv.Type == PromptValueType.Custom && pv.Custom.Length > 0)
             {
@@ -400,7 +404,7 @@ namespace Prirevia.DALBENOR.CommonUI
         {
             if (pv != null)
             {
-                if (pv.Type == PromptValueType.Value || (pv.Type == PromptValueType.Cell && pv.CellReference.Length > 0))
+                if (pv.Type == PromptValueType.Normal || (pv.Type == PromptValueType.Cell && pv.CellReference.Length > 0))
                 {
                     pv.DisplayValue = pv.UseValue;
                 }
@@ -581,7 +585,7 @@ namespace Prirevia.DALBENOR.CommonUI
         
         private void DoRunReport_GetNavInfo_Callback(RequestInfo r)
         {
-            if (r.State == ResponseStateEnum.REQ_SUCCESS)
+            if (r.State == ResponseStateEnum.Success)
             {
                 List<PortalNode> items = r.ResponseObject as List<PortalNode>;
                 if (items.Count == 1)
@@ -612,7 +616,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     return;
                 }
             }
-            else if (r.State == ResponseStateEnum.REQ_ERROR)
+            else if (r.State == ResponseStateEnum.Failure)
             {
                 if (r.Error is CAMException)
                 {
@@ -628,7 +632,7 @@ namespace Prirevia.DALBENOR.CommonUI
 
         private void DoRunReport_ViewReport_Callback(RequestInfo r)
         {
-            if (r.State == ResponseStateEnum.REQ_SUCCESS)
+            if (r.State == ResponseStateEnum.Success)
             {
                 List<PortalNode> items = r.ResponseObject as List<PortalNode>;
                 if (items.Count == 1)
@@ -642,7 +646,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     return;
                 }
             }
-            else if (r.State == ResponseStateEnum.REQ_ERROR)
+            else if (r.State == ResponseStateEnum.Failure)
             {
                 if (r.Error is CAMException)
                 {
@@ -741,7 +745,7 @@ namespace Prirevia.DALBENOR.CommonUI
             using (BIAuthBrowser ucBrowser = GetBrowser(promptURL, reportName, promptId))
             {
                 ucBrowser.ClientSize = new System.Drawing.Size(ucBrowser.ClientSize.Width + 250, ucBrowser.ClientSize.Height + 250);
-                ucBrowser.ShowDialog(OfficeManager.GetOfficeWindow());
+                ucBrowser.ShowDialog(Service.OfficeManager.GetOfficeWindow());
 
                 // Closing the dialog without a prompt ID counts as a cancel, and so does any close
                 // where CollectPrompts is false. Otherwise the new prompt ID, or the default one
@@ -772,7 +776,7 @@ namespace Prirevia.DALBENOR.CommonUI
             // returned to the office window.
             System.Windows.Forms.Application.DoEvents();
             retResult.SetObject(promptId);
-            OfficeManager.SetAppFocus(OfficeManager.GetOfficeWindow());
+            Service.OfficeManager.SetAppFocus(Service.OfficeManager.GetOfficeWindow());
             return retResult;
         }
 
@@ -784,9 +788,9 @@ namespace Prirevia.DALBENOR.CommonUI
 
             // The suppress-save flag is consumed and reset here. The result then depends only on
             // whether the document has active reports.
-            if (OfficeManager.TRUE == OfficeManager.GetHiddenProperty(OfficeManager.SUPPRESS_SAVE))
+            if (Service.OfficeManager.TRUE == Service.OfficeManager.GetHiddenProperty(Service.OfficeManager.SUPPRESS_SAVE))
             {
-                OfficeManager.SetHiddenProperty(OfficeManager.SUPPRESS_SAVE, OfficeManager.FALSE);
+                Service.OfficeManager.SetHiddenProperty(Service.OfficeManager.SUPPRESS_SAVE, Service.OfficeManager.FALSE);
                 retResult.SetObject(false);
             }
             if (ReportMgr.ActiveReportList.Count == 0)
@@ -798,7 +802,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 ReportMgr.WriteReportsToCache();
                 retResult.SetObject(true);
             }
-            OfficeManager.SetAppFocus(OfficeManager.GetOfficeWindow());
+            Service.OfficeManager.SetAppFocus(Service.OfficeManager.GetOfficeWindow());
             entry.Exit();
             return retResult;
         }
@@ -888,7 +892,7 @@ namespace Prirevia.DALBENOR.CommonUI
             try
             {
                 // allow office manager to check if its ok to do import
-                OfficeManager.CanDoImport();
+                Service.OfficeManager.CanDoImport();
                 // An import counts as one operation for OperationFinish.
                 m_RefreshAllCtr = 1;
                 //create Dialog form for progress indicator
@@ -923,7 +927,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 };
                 // The rest of the import runs in DoImportReport_Callback. The arguments travel as
                 // the request tag.
-                ActionManager.GetReportMetaData(DoImportReport_Callback, oTag, reportNode, "");
+                Engine.Service.ActionManager.GetReportMetaData(DoImportReport_Callback, oTag, reportNode, "");
             }
             catch (Exception e)
             {
@@ -943,7 +947,7 @@ namespace Prirevia.DALBENOR.CommonUI
             try
             {
                 // allow office manager to check if its ok to do import
-                OfficeManager.CanDoImport();
+                Service.OfficeManager.CanDoImport();
 
                 if (!DoLogin(report.DataSourceURL))
                 {
@@ -956,11 +960,11 @@ namespace Prirevia.DALBENOR.CommonUI
                 Service.UIManager.LoadingForm.ShowLoadingForm(caption);
 
                 // The same page-break handling as in DoRefreshAllReports.
-                if (report.PageBreakType != ReportPageBreakType.Standard)
+                if (report.PageBreakType != ReportPageBreakType.None)
                 {
                     if (report.PageBreakType != ReportPageBreakType.CreateNewArea)
                     {
-                        report.BottomLocation = OfficeManager.GetReportBottom(report);
+                        report.BottomLocation = Service.OfficeManager.GetReportBottom(report);
                     }
                     ReportRenderer.ClearReport(report, true);
                 }
@@ -970,13 +974,13 @@ namespace Prirevia.DALBENOR.CommonUI
                     {
                         if (parent.AutoSize)
                         {
-                            parent.LimitRows = OfficeManager.GetMaxSupportedRows();
-                            parent.LimitCols = OfficeManager.GetMaxSupportedCols();
+                            parent.LimitRows = Service.OfficeManager.GetMaxSupportedRows();
+                            parent.LimitCols = Service.OfficeManager.GetMaxSupportedCols();
                         }
                         else
                         {
-                            parent.LimitRows = OfficeManager.GetMaxRows(parent.Name);
-                            parent.LimitCols = OfficeManager.GetMaxCols(parent.Name);
+                            parent.LimitRows = Service.OfficeManager.GetMaxRows(parent.Name);
+                            parent.LimitCols = Service.OfficeManager.GetMaxCols(parent.Name);
                         }
                     }
                 }
@@ -1007,7 +1011,7 @@ namespace Prirevia.DALBENOR.CommonUI
             try
             {
                 // allow office manager to check if its ok to do import
-                OfficeManager.CanDoImport();
+                Service.OfficeManager.CanDoImport();
 
                 string caption = Resource.getMessage("PROGRESS_REMOVING");
                 Service.UIManager.LoadingForm.ShowLoadingForm(caption);
@@ -1025,22 +1029,22 @@ namespace Prirevia.DALBENOR.CommonUI
                         // turns it back on.
                         if (!currentReport.getDataSource().IsVersionGreaterEqual("8.5"))
                         {
-                            ActionManager.ActionThreadPool.MultiThreadMode = false;
+                            Engine.Service.ActionManager.ActionThreadPool.MultiThreadMode = false;
                         }
                     }
                     catch
                     {
                         // workaround none xts dispatcher for CQM, already handled in doRefreshReport,
                         // we don't want the sync report thread.
-                        ActionManager.ActionThreadPool.MultiThreadMode = false;
+                        Engine.Service.ActionManager.ActionThreadPool.MultiThreadMode = false;
                     }
                     // Reports that do not use standard page breaks are cleared before the refresh.
                     // The bottom is recorded first, except for the create-new-area type.
-                    if (currentReport.PageBreakType != ReportPageBreakType.Standard)
+                    if (currentReport.PageBreakType != ReportPageBreakType.None)
                     {
                         if (currentReport.PageBreakType != ReportPageBreakType.CreateNewArea)
                         {
-                            currentReport.BottomLocation = OfficeManager.GetReportBottom(currentReport);
+                            currentReport.BottomLocation = Service.OfficeManager.GetReportBottom(currentReport);
                         }
                         ReportRenderer.ClearReport(currentReport, true);
                     }
@@ -1053,13 +1057,13 @@ namespace Prirevia.DALBENOR.CommonUI
                         {
                             if (parent.AutoSize)
                             {
-                                parent.LimitRows = OfficeManager.GetMaxSupportedRows();
-                                parent.LimitCols = OfficeManager.GetMaxSupportedCols();
+                                parent.LimitRows = Service.OfficeManager.GetMaxSupportedRows();
+                                parent.LimitCols = Service.OfficeManager.GetMaxSupportedCols();
                             }
                             else
                             {
-                                parent.LimitRows = OfficeManager.GetMaxRows(parent.Name);
-                                parent.LimitCols = OfficeManager.GetMaxCols(parent.Name);
+                                parent.LimitRows = Service.OfficeManager.GetMaxRows(parent.Name);
+                                parent.LimitCols = Service.OfficeManager.GetMaxCols(parent.Name);
                             }
                         }
                     }
@@ -1107,7 +1111,7 @@ namespace Prirevia.DALBENOR.CommonUI
             }
             finally
             {
-                ActionManager.ActionThreadPool.MultiThreadMode = true;
+                Engine.Service.ActionManager.ActionThreadPool.MultiThreadMode = true;
             }
 
             entry.Exit();
@@ -1126,7 +1130,7 @@ namespace Prirevia.DALBENOR.CommonUI
             try
             {
                 // allow office manager to check if its ok to do import
-                OfficeManager.CanDoImport();
+                Service.OfficeManager.CanDoImport();
 
                 if (!DoLogin(report.DataSourceURL))
                 {
@@ -1148,20 +1152,20 @@ namespace Prirevia.DALBENOR.CommonUI
                     }
                 }
 
-                if (OfficeManager.ApplicationType == Framework.OfficeAppType.PowerPoint)
+                if (Service.OfficeManager.ApplicationType == Framework.OfficeAppType.PowerPoint)
                 {
                     // In the presentation application, an element with a location is placed on the
                     // active slide. The new-slide marker then adds a slide.
                     if (ele.Location != string.Empty)
                     {
-                        ele.Location = OfficeManager.GetActiveLocation();
+                        ele.Location = Service.OfficeManager.GetActiveLocation();
                     }
                     if (ele.Location == Resource.getMessage("MSG_IMPWIZ_NEW_SLIDE"))
                     {
-                        ele.Location = OfficeManager.AddNewSlide();
+                        ele.Location = Service.OfficeManager.AddNewSlide();
                     }
                 }
-                ArrayList list = OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
+                ArrayList list = Service.OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
                 m_nameRangeList = list;
                 string str = ele.Name;
                 // Makes the name a valid named range. A leading digit gets "_" and non-word
@@ -1180,12 +1184,12 @@ namespace Prirevia.DALBENOR.CommonUI
                 ele.AutoSize = ele.LimitRows == 0 && ele.LimitCols == 0;
                 if (ele.LimitRows == 0)
                 {
-                    ele.LimitRows = OfficeManager.GetMaxSupportedRows();
+                    ele.LimitRows = Service.OfficeManager.GetMaxSupportedRows();
                 }
 
                 if (ele.LimitCols == 0)
                 {
-                    ele.LimitCols = OfficeManager.GetMaxSupportedCols();
+                    ele.LimitCols = Service.OfficeManager.GetMaxSupportedCols();
                 }
 
                 string caption = Resource.getMessage("MSG_RETRIEVING_REPORT_METADATA");
@@ -1233,7 +1237,7 @@ namespace Prirevia.DALBENOR.CommonUI
             try
             {
                 // allow office manager to check if its ok to do import
-                OfficeManager.CanDoImport();
+                Service.OfficeManager.CanDoImport();
                 if (!DoLogin(reportElement.DataSourceURL))
                 {
                     entry.Exit();
@@ -1249,13 +1253,13 @@ namespace Prirevia.DALBENOR.CommonUI
 
                 if (reportElement.AutoSize)
                 {
-                    reportElement.LimitRows = OfficeManager.GetMaxSupportedRows();
-                    reportElement.LimitCols = OfficeManager.GetMaxSupportedCols();
+                    reportElement.LimitRows = Service.OfficeManager.GetMaxSupportedRows();
+                    reportElement.LimitCols = Service.OfficeManager.GetMaxSupportedCols();
                 }
                 else
                 {
-                    reportElement.LimitRows = OfficeManager.GetMaxRows(reportElement.Name);
-                    reportElement.LimitCols = OfficeManager.GetMaxCols(reportElement.Name);
+                    reportElement.LimitRows = Service.OfficeManager.GetMaxRows(reportElement.Name);
+                    reportElement.LimitCols = Service.OfficeManager.GetMaxCols(reportElement.Name);
                 }
                 
                 ReportOperationInfo reportOperationInfo = GetOperationInfo();
@@ -1341,7 +1345,7 @@ namespace Prirevia.DALBENOR.CommonUI
         {
             // Releases the wait loop in DoMetadataUpdateAll, which dispatches the next report.
             m_BusyPortalTreeAsync = false;
-            if (r.State == ResponseStateEnum.REQ_SUCCESS)
+            if (r.State == ResponseStateEnum.Success)
             {
                 List<PortalNode> items = r.ResponseObject as List<PortalNode>;
                 try
@@ -1389,7 +1393,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     DoNextStep = false;
                 }
             }
-            else if (r.State == ResponseStateEnum.REQ_ERROR)
+            else if (r.State == ResponseStateEnum.Failure)
             {
                 if (r.Error is CAMException)
                 {
@@ -1438,7 +1442,7 @@ namespace Prirevia.DALBENOR.CommonUI
             {
                 string msg = Resource.getMessage("ERR_METADATA_REFRESHING") + e.Message;
 
-                Framework.Service.Instance.UIManager.DoMessage(msg, MessageBoxButtons.OK, OfficeManager.GetIcon(msg));
+                Framework.Service.Instance.UIManager.DoMessage(msg, MessageBoxButtons.OK, Service.OfficeManager.GetIcon(msg));
                 ReportMgr.ActiveTree.MetadataUpdating = false;
             }
         }
@@ -1490,7 +1494,7 @@ namespace Prirevia.DALBENOR.CommonUI
                         }
                     }
 
-                    UpdateResult last = UpdateResult.NONE;
+                    UpdateResult last = UpdateResult.NOCHANGE;
                     // Sub-reports are processed before the dashboard itself. Components missing on
                     // the server are skipped. The target component is processed with no element
                     // filter; the others are filtered by the target ID.
@@ -1536,7 +1540,7 @@ namespace Prirevia.DALBENOR.CommonUI
             {
                 string msg = Resource.getMessage("ERR_METADATA_REFRESHING") + e.Message;
 
-                Framework.Service.Instance.UIManager.DoMessage(msg, MessageBoxButtons.OK, OfficeManager.GetIcon(msg));
+                Framework.Service.Instance.UIManager.DoMessage(msg, MessageBoxButtons.OK, Service.OfficeManager.GetIcon(msg));
                 ReportMgr.ActiveTree.MetadataUpdating = false;
             }
         }
@@ -1636,7 +1640,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 {
                     Service.UIManager.LoadingForm.HideLoadingForm();
                     MetadataRefreshRequest request = new MetadataRefreshRequest();
-                    UpdateResult result2 = UpdateResult.NONE;
+                    UpdateResult result2 = UpdateResult.NOCHANGE;
                     foreach (Report report in m_originalReportList)
                     {
                         Report updatedReport = m_updatedReports[report.SearchPath];
@@ -1674,7 +1678,7 @@ namespace Prirevia.DALBENOR.CommonUI
             catch (Exception e)
             {
                 string msg = Resource.getMessage("ERR_METADATA_REFRESHING") + e.Message;
-                Framework.Service.Instance.UIManager.DoMessage(msg, MessageBoxButtons.OK, OfficeManager.GetIcon(msg));
+                Framework.Service.Instance.UIManager.DoMessage(msg, MessageBoxButtons.OK, Service.OfficeManager.GetIcon(msg));
                 ReportMgr.ActiveTree.MetadataUpdating = false;
             }
             finally
@@ -1813,7 +1817,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     {
                         Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("PROGRESS_VALIDATING"));
 
-                        ArrayList nameRangeList = OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
+                        ArrayList nameRangeList = Service.OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
                         m_nameRangeList = nameRangeList;
                         UpdateReportSettings(report, nameRangeList);
 
@@ -1898,11 +1902,11 @@ namespace Prirevia.DALBENOR.CommonUI
                         // previous element's location, or else the active slide. A
                         // standard-page-break report expands the new-slide marker into a real
                         // slide.
-                        if (OfficeManager.ApplicationType == Framework.OfficeAppType.PowerPoint)
+                        if (Service.OfficeManager.ApplicationType == Framework.OfficeAppType.PowerPoint)
                         {
                             if (location == string.Empty)
                             {
-                                location = OfficeManager.GetActiveLocation();
+                                location = Service.OfficeManager.GetActiveLocation();
                             }
                             if (element.Location != string.Empty)
                             {
@@ -1912,9 +1916,9 @@ namespace Prirevia.DALBENOR.CommonUI
                             {
                                 element.Location = location;
                             }
-                            if (report.PageBreakType == ReportPageBreakType.Standard && element.Location == Resource.getMessage("MSG_IMPWIZ_NEW_SLIDE"))
+                            if (report.PageBreakType == ReportPageBreakType.None && element.Location == Resource.getMessage("MSG_IMPWIZ_NEW_SLIDE"))
                             {
-                                element.Location = OfficeManager.AddNewSlide();
+                                element.Location = Service.OfficeManager.AddNewSlide();
                             }
                             if (element is Widget)
                             {
@@ -1948,12 +1952,12 @@ namespace Prirevia.DALBENOR.CommonUI
             elem.AutoSize = elem.LimitRows == 0 && elem.LimitCols == 0;
             if (elem.LimitRows == 0)
             {
-                elem.LimitRows = OfficeManager.GetMaxSupportedRows();
+                elem.LimitRows = Service.OfficeManager.GetMaxSupportedRows();
             }
 
             if (elem.LimitCols == 0)
             {
-                elem.LimitCols = OfficeManager.GetMaxSupportedCols();
+                elem.LimitCols = Service.OfficeManager.GetMaxSupportedCols();
             }
         }
 
@@ -2088,7 +2092,7 @@ namespace Prirevia.DALBENOR.CommonUI
 
         private void UpdateElems(Report report, bool reId)
         {
-            ArrayList list = OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
+            ArrayList list = Service.OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
             foreach (Page page in report.Pages)
             {
                 foreach (BaseReportElement be in page.AllElements)
@@ -2152,7 +2156,7 @@ namespace Prirevia.DALBENOR.CommonUI
             }
 
             Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("MSG_RETRIEVING_REPORT_DATA"));
-            ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
+            Engine.Service.ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
 
             entry.Exit();
         }
@@ -2183,7 +2187,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     Service.UIManager.LoadingForm.ShowLoadingForm(caption);
 
                     reportOperationInfo.Report.Prompts.PromptID = (result.ResultObject as string);
-                    ActionManager.GetReportPromptsAndData(GetReportPromptData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
+                    Engine.Service.ActionManager.GetReportPromptsAndData(GetReportPromptData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
                 }
                 else
                 {
@@ -2278,7 +2282,7 @@ namespace Prirevia.DALBENOR.CommonUI
                         datasource.Logon(LogonType.wdgLogon);
 
                         // need to refresh all reports when credential issue occurs
-                        ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
+                        Engine.Service.ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
                         break;
                     case ResultCodeEnum.PROMPT:
                         Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("PROGRESS_CHECKPROMPTS"));
@@ -2302,11 +2306,11 @@ namespace Prirevia.DALBENOR.CommonUI
                             report.Prompts.PromptURL = prompt.PromptURL;
                             if (reportOperationInfo.Operation == GetDataOperation.RefreshReport)
                             {
-                                ActionManager.SetPrompts(SetReportPrompts_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report.DataSourceURL, reportOperationInfo.Report.Prompts);
+                                Engine.Service.ActionManager.SetPrompts(SetReportPrompts_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report.DataSourceURL, reportOperationInfo.Report.Prompts);
                             }
                             else if (reportOperationInfo.Operation == GetDataOperation.RefreshElement || reportOperationInfo.Operation == GetDataOperation.RenderElement)
                             {
-                                ActionManager.SetPrompts(SetElementPrompts_Callback, reportOperationInfo, reportOperationInfo.Report, report.DataSourceURL, report.Prompts);
+                                Engine.Service.ActionManager.SetPrompts(SetElementPrompts_Callback, reportOperationInfo, reportOperationInfo.Report, report.DataSourceURL, report.Prompts);
                             }
                             else
                             {
@@ -2331,7 +2335,7 @@ namespace Prirevia.DALBENOR.CommonUI
                                 // Gets the answered prompt values for the chosen prompt ID.
                                 // GetReportPrompts_Callback merges them and asks for the data
                                 // again.
-                                ActionManager.GetPrompts(GetReportPrompts_Callback, reportOperationInfo, report.DataSourceURL, promptID);
+                                Engine.Service.ActionManager.GetPrompts(GetReportPrompts_Callback, reportOperationInfo, report.DataSourceURL, promptID);
                                 break;
                             case ResultCodeEnum.CANCEL:
                             case ResultCodeEnum.USERCANCEL:
@@ -2389,7 +2393,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     }
 
                     Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("MSG_RETRIEVING_REPORT_DATA"));
-                    ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
+                    Engine.Service.ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report);
                 }
             }
             catch (Exception e)
@@ -2532,7 +2536,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 reportOperationInfo.BaseReportElement.Prompts = currentReport.Prompts;
             }
             Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("MSG_RETRIEVING_REPORT_DATA"));
-            ActionManager.GetReportElementData(GetElementData_Callback, reportOperationInfo, reportOperationInfo.BaseReportElement, reportOperationInfo.BaseReportElement);
+            Engine.Service.ActionManager.GetReportElementData(GetElementData_Callback, reportOperationInfo, reportOperationInfo.BaseReportElement, reportOperationInfo.BaseReportElement);
 
             entry.Exit();
         }
@@ -2562,7 +2566,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     element.Prompts = report.Prompts;
                     element.PromptID = promptResult.ResultObject as string;
                     Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("MSG_RETRIEVING_REPORT_DATA"));
-                    ActionManager.GetReportElementPromptsAndData(GetElementData_Callback, reportOperationInfo, element, element);
+                    Engine.Service.ActionManager.GetReportElementPromptsAndData(GetElementData_Callback, reportOperationInfo, element, element);
                 }
             }
             catch (Exception e)
@@ -2635,7 +2639,7 @@ namespace Prirevia.DALBENOR.CommonUI
                         datasource.Logon(LogonType.wdgLogon);
 
                         // need to refresh all reports when credential issue occurs
-                        ActionManager.GetReportElementData(GetElementData_Callback, reportOperationInfo, reportOperationInfo.BaseReportElement, reportOperationInfo.BaseReportElement);
+                        Engine.Service.ActionManager.GetReportElementData(GetElementData_Callback, reportOperationInfo, reportOperationInfo.BaseReportElement, reportOperationInfo.BaseReportElement);
                         break;
                     case ResultCodeEnum.PROMPT:
                         Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("PROGRESS_CHECKPROMPTS"));
@@ -2661,7 +2665,7 @@ namespace Prirevia.DALBENOR.CommonUI
 
                                 reportOperationInfo.PromptID = promptID;
                                 reportOperationInfo.Prompts = prompt;
-                                ActionManager.GetPrompts(GetElementPrompts_Callback, reportOperationInfo, report.DataSourceURL, promptID);
+                                Engine.Service.ActionManager.GetPrompts(GetElementPrompts_Callback, reportOperationInfo, report.DataSourceURL, promptID);
                                 break;
                             case ResultCodeEnum.CANCEL:
                             case ResultCodeEnum.USERCANCEL:
@@ -2703,7 +2707,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     reportOperationInfo.Report.Prompts = prompts;
 
                     Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("MSG_RETRIEVING_REPORT_DATA"));
-                    ActionManager.GetReportElementData(GetElementData_Callback, reportOperationInfo, reportOperationInfo.BaseReportElement, reportOperationInfo.BaseReportElement);
+                    Engine.Service.ActionManager.GetReportElementData(GetElementData_Callback, reportOperationInfo, reportOperationInfo.BaseReportElement, reportOperationInfo.BaseReportElement);
                 }
             }
             catch (Exception e)
@@ -2760,19 +2764,19 @@ namespace Prirevia.DALBENOR.CommonUI
 
             // Cancels all queued and running actions, so no further callbacks render into the
             // document after an error.
-            ActionManager.ActionThreadPool.CancelAll();
+            Engine.Service.ActionManager.ActionThreadPool.CancelAll();
 
             // An ApplicationException carries a message meant for the user and is shown as is.
             // Other errors show the default message. A CancelException is silent and is not
             // logged.
             if (ex is ApplicationException)
             {
-                Framework.Service.Instance.UIManager.DoMessage(ex.Message, MessageBoxButtons.OK, OfficeManager.GetIcon(ex.Message));
+                Framework.Service.Instance.UIManager.DoMessage(ex.Message, MessageBoxButtons.OK, Service.OfficeManager.GetIcon(ex.Message));
                 Log.LogException(ex);
             }
             else if (!(ex is CancelException))
             {
-                Framework.Service.Instance.UIManager.DoMessage(defaultErrorMessage, MessageBoxButtons.OK, OfficeManager.GetIcon(defaultErrorMessage));
+                Framework.Service.Instance.UIManager.DoMessage(defaultErrorMessage, MessageBoxButtons.OK, Service.OfficeManager.GetIcon(defaultErrorMessage));
                 Log.LogException(ex);
             }
         }
@@ -2853,7 +2857,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     {
                         case ResultCodeEnum.SUCCESS:
                             string promptID = promptResult.ResultObject as String;
-                            ActionManager.GetReportMetaData(DoImportReport_Callback, oTag, reportNode, promptID);
+                            Engine.Service.ActionManager.GetReportMetaData(DoImportReport_Callback, oTag, reportNode, promptID);
                             break;
                         case ResultCodeEnum.CANCEL:
                         case ResultCodeEnum.USERCANCEL:
@@ -2906,12 +2910,12 @@ namespace Prirevia.DALBENOR.CommonUI
             // to SetPrompts through GetReportData_Callback.
             if (WebServiceManager.Instance.GetLDXVersion(ds) >= 2)
             {
-                ActionManager.SetPrompts(dgCallback, reportOperationInfo, reportOperationInfo.Report, dsUrl, reportOperationInfo.Report.Prompts);
+                Engine.Service.ActionManager.SetPrompts(dgCallback, reportOperationInfo, reportOperationInfo.Report, dsUrl, reportOperationInfo.Report.Prompts);
             }
             else
             {
                 reportOperationInfo.checkPromptURL = true;
-                ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report, true);
+                Engine.Service.ActionManager.GetReportData(GetReportData_Callback, reportOperationInfo, reportOperationInfo.Report, reportOperationInfo.Report, true);
             }
         }
 

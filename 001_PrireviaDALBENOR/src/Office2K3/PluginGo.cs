@@ -1,8 +1,7 @@
-using Prirevia.DALBENOR.Engine.Service;
-using Prirevia.DALBENOR.Office2K3.UI;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.Office.Framework.Plugins;
-using Prirevia.Office.Framework.Service;
+using static Prirevia.Office.Framework.Service;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
@@ -116,7 +115,7 @@ namespace Prirevia.DALBENOR.Office2K3
         {
             // Starts the engine service against the host application object. This has to happen
             // before Started is set.
-            Prirevia.DALBENOR.Engine.Service.Service.Initialize(Instance.OfficeManager.Application);
+            Prirevia.DALBENOR.Engine.Service.Initialize(Instance.OfficeManager.Application);
             // must be called to indicate the plugin has initialized
             base.Started = true;
         }
@@ -164,7 +163,7 @@ namespace Prirevia.DALBENOR.Office2K3
         public override void OnUnload()
         {
             // cleanup
-            Prirevia.DALBENOR.Engine.Service.Service.Unload();
+            Prirevia.DALBENOR.Engine.Service.Unload();
         }
 
         /// <summary>

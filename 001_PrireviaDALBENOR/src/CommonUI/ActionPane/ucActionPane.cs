@@ -8,7 +8,7 @@ using Prirevia.Office.Framework.UI.Forms;
 using Prirevia.Office.Framework.DataSource;
 using Prirevia.Office.Framework.DataSource.Taldevio;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Utility;
 
 namespace Prirevia.DALBENOR.CommonUI.ActionPane
@@ -449,8 +449,8 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                 // on later tab switches.
                 if (tabActionsPane.TabPages[tabActionsPane.SelectedIndex].Name == tabManage.Name && m_Manage.pnlReports.Controls.Count == 0)
                 {
-                    m_Manage.pnlReports.Controls.Add(UIManager.ReportMgr.ReportViewer);
-                    UIManager.ReportMgr.ReportViewer.Dock = DockStyle.Fill;
+                    m_Manage.pnlReports.Controls.Add(Engine.Service.UIManager.ReportMgr.ReportViewer);
+                    Engine.Service.UIManager.ReportMgr.ReportViewer.Dock = DockStyle.Fill;
                 }
                 // Runs after the viewer is attached, so the enabled states match the newly active
                 // tab.
@@ -496,15 +496,15 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                     nNode = m_Portal.treePortals.SelectedNode;
                     if ((nNode != null) && (nNode.Tag is PortalNode))
                     {
-                        UIManager.DoRunReport(nNode.Tag as PortalNode);
+                        Engine.Service.UIManager.DoRunReport(nNode.Tag as PortalNode);
                     }
                 }
-                else if (strTabName == tabManage.Name && UIManager.ReportMgr.ActiveTree != null)
+                else if (strTabName == tabManage.Name && Engine.Service.UIManager.ReportMgr.ActiveTree != null)
                 {
-                    TreeNode nNode = UIManager.ReportMgr.ActiveTree.SelectedNode;
+                    TreeNode nNode = Engine.Service.UIManager.ReportMgr.ActiveTree.SelectedNode;
                     if ((nNode != null) && (nNode.Tag is Report))
                     {
-                        UIManager.DoRunReport(nNode.Tag as Report);
+                        Engine.Service.UIManager.DoRunReport(nNode.Tag as Report);
                     }
                 }
             }
@@ -534,7 +534,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                         m_fmSearch.Initialize(this, pNode);
                         // The search window is owned by the office application window, not by this
                         // pane.
-                        m_fmSearch.Show(OfficeManager.GetOfficeWindow());
+                        m_fmSearch.Show(Engine.Service.OfficeManager.GetOfficeWindow());
                     }
                 }
             }
@@ -585,9 +585,9 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                     strDatasourceURL = pNode.DataSourceURL;
                 }
             }
-            else if (strActiveTabname == tabManage.Name && UIManager.ReportMgr.ActiveTree != null)
+            else if (strActiveTabname == tabManage.Name && Engine.Service.UIManager.ReportMgr.ActiveTree != null)
             {
-                TreeNode nNode = UIManager.ReportMgr.ActiveTree.SelectedNode;
+                TreeNode nNode = Engine.Service.UIManager.ReportMgr.ActiveTree.SelectedNode;
                 if ((nNode != null) && (nNode.Tag is Report))
                 {
                     Report rNode = nNode.Tag as Report;
@@ -632,7 +632,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             try
             {
                 CloseSearchForm();
-                UIManager.DoImportReport(null, pNode, bShowImportWizard);
+                Engine.Service.UIManager.DoImportReport(null, pNode, bShowImportWizard);
             }
             catch (CAMException camx)
             {
@@ -645,7 +645,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strErrMessage = DALBENOR.Utility.Resource.getMessage("ERR_IMPORT_REPORT_FAILED");
-                Service.Instance.UIManager.DoMessage(strErrMessage, MessageBoxButtons.OK, OfficeManager.GetIcon(strErrMessage));
+                Service.Instance.UIManager.DoMessage(strErrMessage, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strErrMessage));
                 Prirevia.Office.Framework.Log.LogException(ex);
             }
 

@@ -8,7 +8,6 @@ using Prirevia.DALBENOR.Engine.ReportData;
 using System.Reflection;
 using Prirevia.DALBENOR.Utility;
 
-using Prirevia.DALBENOR.Common;
 
 using Prirevia.Office.Framework;
 
@@ -17,7 +16,7 @@ namespace Prirevia.DALBENOR.CommonUI.Excel
 	/// <summary>
 	/// Summary description for StepTextFrame.
 	/// </summary>
-	public class StepTextFrame : Prirevia.DALBENOR.CommonUI.StepElement
+	public class StepTextFrame : StepElement
 	{
 		//
 		// Required designer variable.

@@ -3,15 +3,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Prirevia.Office.Framework;
-using Prirevia.DALBENOR.Engine.Manager;
 
 using Prirevia.DALBENOR.Utility;
 using Prirevia.Office.Framework.UI.Forms;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Office2K3;
-using Prirevia.DALBENOR.Engine.Utility;
-using Prirevia.DALBENOR.Engine.ReportManager;
 using Prirevia.DALBENOR.Engine.ReportData;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.CommonUI.PowerPoint {
     /// <summary>
@@ -164,7 +162,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint {
             base.Initialize(ele);
             // Maximum must be set before Value, because a Value above Maximum throws
             // ArgumentOutOfRangeException. The row limit keeps the designer's maximum of 25.
-            spnLimitCols.Maximum = OfficeManager.GetMaxSupportedCols();
+            spnLimitCols.Maximum = Engine.Service.OfficeManager.GetMaxSupportedCols();
             spnLimitRows.Value = m_ReportElement.LimitRows;
             spnLimitCols.Value = m_ReportElement.LimitCols;
             ckChart.Checked = m_ReportElement.ImportAsChart;
@@ -178,7 +176,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint {
         public override void Initialize(IImport parent, BaseReportElement ele, TreeNode node) {
             m_bLoading = true;
             base.Initialize(parent, ele, node);
-            spnLimitCols.Maximum = OfficeManager.GetMaxSupportedCols();
+            spnLimitCols.Maximum = Engine.Service.OfficeManager.GetMaxSupportedCols();
             spnLimitRows.Value = m_ReportElement.LimitRows;
             spnLimitCols.Value = m_ReportElement.LimitCols;
             ckChart.Checked = m_ReportElement.ImportAsChart;

@@ -5,9 +5,10 @@ using System.Windows.Forms;
 using System.Collections;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.UI.Forms;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 {
@@ -384,7 +385,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 		{
 			// The service result is expected to be a two-element array: the display names first,
 			// then a Hashtable from display name to location.
-			IServiceRequest serv = OfficeManager.GetSlideList();
+			Engine.DataSource.IResult serv = Engine.Service.OfficeManager.GetSlideList();
 			object[] data = serv.ResultObject as object[];
 			string[] SlideList = data[0] as string[];
 			m_SlideNames = data[1] as Hashtable;
@@ -490,7 +491,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 				}
 				else
 				{
-					nameValid = UIManager.ReportMgr.IsValidReportName(m_Report.Name);
+					nameValid = Engine.Service.UIManager.ReportMgr.IsValidReportName(m_Report.Name);
 				}
 			}
 			picErrorName.Visible = !nameValid;

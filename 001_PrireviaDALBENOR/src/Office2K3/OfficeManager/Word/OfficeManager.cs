@@ -9,29 +9,21 @@ using System.Diagnostics;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Core;
 using Prirevia.Office.Framework.Word;
-using Prirevia.Office.Framework.Provider.Taldevio;
 using Prirevia.Office.Framework.UI;
 using Prirevia.Office.Framework.UI.WinAPI;
 
 using Prirevia.DALBENOR;
 using Prirevia.DALBENOR.Engine;
-using Prirevia.DALBENOR.Engine.Data;
 using Prirevia.DALBENOR.Engine.DataSource;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.ReportCache;
-using Prirevia.DALBENOR.Engine.Service;
-using Prirevia.DALBENOR.Engine.Common;
+using static Prirevia.DALBENOR.Engine.Service;
 
-using Prirevia.DALBENOR.Script;
-using Prirevia.DALBENOR.Script.Formatting;
-using Prirevia.DALBENOR.Script.Control;
-using Prirevia.DALBENOR.Script.Control.Enumeration;
-using Prirevia.DALBENOR.Script.Control.Xml;
-using Prirevia.DALBENOR.Script.Extensions;
 
 using Prirevia.DALBENOR.CommonUI;
-using Prirevia.DALBENOR.CommonUI.Interfaces;
 using Prirevia.DALBENOR.Utility;
+using Service = Prirevia.DALBENOR.Engine.Service;
+using Shape = Prirevia.Office.Framework.Word.Shape;
+using Page = Prirevia.DALBENOR.Engine.ReportData.Page;
 
 namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
 {
@@ -62,7 +54,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
 
         private void Document_Open(Prirevia.Office.Framework.Word.Document doc)
         {
-            UIManager.Update();
+            Service.UIManager.Update();
 
             // The process is read again on each open so that InitWindowHandler uses the current
             // main window handle.
@@ -74,7 +66,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
             // Activating a document means any earlier close did not complete, so the pending-close
             // flag is reset.
             closing = false;
-            UIManager.Update();
+            Service.UIManager.Update();
         }
 
         /// <summary>
@@ -89,7 +81,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
             {
                 if (m_app.Documents.Count == 1)
                 {
-                    UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
+                    Service.UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
                     closing = false; // avoid infinite loop of repeat event firing
                 }
             }
@@ -104,19 +96,19 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
 
         private void Document_Change()
         {
-            UIManager.Update();
+            Service.UIManager.Update();
         }
 
         private void Document_BeforeSave(Prirevia.Office.Framework.Word.Document doc, ref System.Boolean SaveAsUI, ref System.Boolean Cancel)
         {
             // The report is saved before the last-document clean-up runs, while the tree still
             // holds its nodes.
-            UIManager.DoSaveReport();
+            Service.UIManager.DoSaveReport();
             // This only applies when the save is part of a pending close of the last open
             // document. It releases the subclass that was set up in Document_BeforeClose.
             if (closing && m_app.Documents.Count == 1)
             {
-                UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
+                Service.UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
                 closing = false; // avoid infinite loop of repeat event firing
                 ReleaseHWND();
             }
@@ -124,7 +116,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
 
         private void Workbook_BeforeRightClick(Prirevia.Office.Framework.Word.Selection target, ref Boolean Cancel)
         {
-            ContextMenuManager.DocumentBeforeRightClick(target);
+            Service.ContextMenuManager.DocumentBeforeRightClick(target);
         }
 
         private void InitWindowHandler()
@@ -202,10 +194,10 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
         /// be at most 40 characters. Other types may be up to 215 characters, and an empty name
         /// passes for them.
         /// </summary>
-        public override bool CheckValidElementName(DALBENORElementTypes elementType, string elementName, ArrayList usedNames)
+        public override bool CheckValidElementName(COCElementTypes elementType, string elementName, ArrayList usedNames)
         {
             // Crosstab and list maps to LIST_COLUMN_TITLE_n bookmarks and must start with a letter
-            if (elementType == DALBENORElementTypes.Crosstab || elementType == DALBENORElementTypes.List)
+            if (elementType == COCElementTypes.Crosstab || elementType == COCElementTypes.List)
             {
                 if (elementName.Length > 40)
                 {
@@ -251,6 +243,90 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
         public override IResult PromptImportLocation(String prompt, String title, String initValue)
         {
             throw new System.NotSupportedException("PromptImportLocation");
+        }
+
+        /// <summary>
+        /// The names already used in the document: bookmarks (tables, lists, repeaters, rich
+        /// text), document variables (inline text and hyperlinks) and the alternative text of
+        /// shapes and inline pictures.
+        /// </summary>
+        public override IResult GetNamedRangesList()
+        {
+            UIResult result = new UIResult();
+            ArrayList list = new ArrayList();
+            Document doc = m_app.ActiveDocument;
+            foreach (Bookmark bookmark in doc.Bookmarks)
+            {
+                list.Add(bookmark.Name);
+            }
+            foreach (Variable variable in doc.Variables)
+            {
+                list.Add(variable.Name);
+            }
+            foreach (Shape shape in doc.Shapes)
+            {
+                if (shape.AlternativeText != string.Empty)
+                    list.Add(shape.AlternativeText);
+            }
+            foreach (InlineShape shape in doc.InlineShapes)
+            {
+                if (shape.AlternativeText != string.Empty)
+                    list.Add(shape.AlternativeText);
+            }
+            result.SetObject(list);
+            return result;
+        }
+
+        /// <summary>
+        /// The report with an imported element at the selection (the current one when null): an
+        /// element's bookmark, DOCVARIABLE field or picture within the selection.
+        /// </summary>
+        public override Report GetActiveReport(object selection)
+        {
+            try
+            {
+                Selection sel = selection as Selection;
+                if (sel == null)
+                {
+                    sel = m_app.Selection;
+                }
+
+                // There is a possibility that the user deleted the report element already.
+                if (Service.UIManager.ReportMgr.ActiveReportList == null)
+                    return null;
+
+                ArrayList names = new ArrayList();
+                foreach (Bookmark bookmark in sel.Bookmarks)
+                {
+                    names.Add(bookmark.Name);
+                }
+                foreach (Field field in sel.Fields)
+                {
+                    if (field.Type == WdFieldType.wdFieldDocVariable)
+                        names.Add(field.Code.Text.Replace("DOCVARIABLE", string.Empty).Replace("\"", string.Empty).Trim());
+                }
+                foreach (InlineShape shape in sel.InlineShapes)
+                {
+                    names.Add(shape.AlternativeText);
+                }
+
+                foreach (Report report in Service.UIManager.ReportMgr.ActiveReportList.Values)
+                {
+                    foreach (Page page in report.Pages)
+                    {
+                        foreach (BaseReportElement e in page.ImportedElements)
+                        {
+                            if (names.Contains(e.Name))
+                                return report;
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Log.LogException(ex);
+            }
+            return null;
         }
 
         public override bool DisplayAlerts
@@ -478,6 +554,56 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
             }
         }
 
+        /// <summary>
+        /// Hidden properties are document variables; a missing one reads as empty.
+        /// </summary>
+        public override string GetHiddenProperty(string strProp)
+        {
+            ILogEntry logEntry = Log.LogEntry(this, System.Reflection.MethodInfo.GetCurrentMethod());
+            Log.LogParam("property", strProp);
+
+            Document doc = ActiveDocument as Document;
+            string value = string.Empty;
+            if (doc != null && doc.Variables.Contains(strProp))
+            {
+                object name = strProp;
+                value = doc.Variables.get_Item(ref name).Value;
+            }
+            logEntry.Exit();
+            return value;
+        }
+
+        /// <summary>
+        /// A document variable cannot hold an empty value, so setting an empty value removes the
+        /// variable.
+        /// </summary>
+        public override void SetHiddenProperty(string strProp, string strValue)
+        {
+            ILogEntry logEntry = Log.LogEntry(this, System.Reflection.MethodInfo.GetCurrentMethod());
+            Log.LogParam("property", strProp);
+            Log.LogParam("value", strValue);
+
+            Document doc = ActiveDocument as Document;
+            if (doc != null)
+            {
+                object name = strProp;
+                if (doc.Variables.Contains(strProp))
+                {
+                    Variable variable = doc.Variables.get_Item(ref name);
+                    if (String.IsNullOrEmpty(strValue))
+                        variable.Delete();
+                    else
+                        variable.Value = strValue;
+                }
+                else if (!String.IsNullOrEmpty(strValue))
+                {
+                    object value = strValue;
+                    doc.Variables.Add(strProp, ref value);
+                }
+            }
+            logEntry.Exit();
+        }
+
         public override void SetScreenUpdating(bool bEnable)
         {
             m_app.ScreenUpdating = bEnable;
@@ -539,7 +665,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
 
                 if (doc == null)
                 {
-                    UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
+                    Service.UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
                     officeManager.closing = false; // avoid infinite loop of repeat event firing
                     officeManager.ReleaseHWND();
                 }
@@ -975,6 +1101,80 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
             catch
             {
                 return 0;
+            }
+        }
+
+        /// <summary>
+        /// The table of a list or crosstab: the first table in the bookmark named after it, or
+        /// null when the document has no such bookmark or table.
+        /// </summary>
+        public static object FindTable(object wd_app, string name)
+        {
+            Prirevia.Office.Framework.Word.Application app = wd_app as Prirevia.Office.Framework.Word.Application;
+            Bookmarks bookmarks = app.ActiveDocument.Bookmarks;
+            if (!bookmarks.Exists(name))
+            {
+                return null;
+            }
+            object index = name;
+            Prirevia.Office.Framework.Word.Range range = bookmarks.get_Item(ref index).Range;
+            if (range.Tables.Count == 0)
+            {
+                return null;
+            }
+            return range.Tables[1];
+        }
+
+        /// <summary>
+        /// The range of the bookmark with the given name, or null when there is none.
+        /// </summary>
+        public static Prirevia.Office.Framework.Word.Range FindBookmarkRange(object wd_app, string name)
+        {
+            Bookmarks bookmarks = (wd_app as Prirevia.Office.Framework.Word.Application).ActiveDocument.Bookmarks;
+            if (!bookmarks.Exists(name))
+            {
+                return null;
+            }
+            object index = name;
+            return bookmarks.get_Item(ref index).Range;
+        }
+
+        public static void RemoveBookmark(object wd_app, string name)
+        {
+            Bookmarks bookmarks = (wd_app as Prirevia.Office.Framework.Word.Application).ActiveDocument.Bookmarks;
+            if (bookmarks.Exists(name))
+            {
+                object index = name;
+                bookmarks.get_Item(ref index).Delete();
+            }
+        }
+
+        /// <summary>
+        /// Sets the document variable shown by an element's DOCVARIABLE fields. A variable cannot
+        /// hold an empty value, so an empty value is stored as a single space.
+        /// </summary>
+        public static void SetVariable(object wd_app, string name, string value)
+        {
+            Variables variables = (wd_app as Prirevia.Office.Framework.Word.Application).ActiveDocument.Variables;
+            object text = String.IsNullOrEmpty(value) ? " " : value;
+            if (variables.Contains(name))
+            {
+                object index = name;
+                variables.get_Item(ref index).Value = (string)text;
+            }
+            else
+            {
+                variables.Add(name, ref text);
+            }
+        }
+
+        public static void RemoveVariable(object wd_app, string name)
+        {
+            Variables variables = (wd_app as Prirevia.Office.Framework.Word.Application).ActiveDocument.Variables;
+            if (variables.Contains(name))
+            {
+                object index = name;
+                variables.get_Item(ref index).Delete();
             }
         }
 

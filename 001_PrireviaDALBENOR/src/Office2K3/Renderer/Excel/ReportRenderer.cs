@@ -10,8 +10,7 @@ using Prirevia.DALBENOR.CommonUI;
 using Prirevia.DALBENOR.Engine;
 using Prirevia.DALBENOR.Engine.DataSource;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.ReportData.Style;
-using Prirevia.DALBENOR.Engine.ReportData.Style.Constant;
+using static Prirevia.DALBENOR.Engine.ReportData.Style;
 using Prirevia.DALBENOR.Office2K3.OfficeManager.Excel;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.Office.Framework;
@@ -21,7 +20,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 {
     using Excel = Prirevia.Office.Framework.Excel;
 
-    public class ReportRenderer : Prirevia.DALBENOR.Office2K3.Renderer.AReportRenderer
+    public class ReportRenderer : Prirevia.DALBENOR.Office2K3.AReportRenderer
     {
         /// <summary>
         /// Row and column limits for the older versions checked in GetMaxRows and GetMaxCols;
@@ -482,7 +481,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
             {
                 Log.LogException(e);
                 string message = Utility.Resource.getMessage("ERR_WORKSHEET_PROTECTED", new string[] { });
-                Service.Instance.UIManager.DoMessage(message, MessageBoxButtons.OK, Prirevia.DALBENOR.Engine.Service.OfficeManager.GetIcon(message));
+                Prirevia.Office.Framework.Service.Instance.UIManager.DoMessage(message, MessageBoxButtons.OK, Prirevia.DALBENOR.Engine.Service.OfficeManager.GetIcon(message));
                 throw e;
 
             }
@@ -1078,7 +1077,7 @@ private void OverrideBorderStyle(Prirevia.DALBENOR.Engine.ReportData.Style.Borde
                         Utility.Logging.Logging.LogMessage("COCLog.log", "Crosstab report " + repPage.ID + " processing starts> " + DateTime.Now.ToString("hh:mm:ss.FFF"));
                         IResult renderResult = RenderPage(mReport, repPage, pageBreakLocation, ref bottomLocation);
                         Utility.Logging.Logging.LogMessage("COCLog.log", "Crosstab report " + repPage.ID + " processing ends> " + DateTime.Now.ToString("hh:mm:ss.FFF"));
-                        if (renderResult.ResultCode != CResult.RESULT_SUCCESS)
+                        if (renderResult.ResultCode != ResultCodeEnum.SUCCESS)
                         {
                             return renderResult;
                         }
@@ -1379,7 +1378,7 @@ private void OverrideBorderStyle(Prirevia.DALBENOR.Engine.ReportData.Style.Borde
                             }
                         }
                         IResult retResult = RenderReport(elem);
-                        if (retResult.ResultCode == CResult.RESULT_SUCCESS)
+                        if (retResult.ResultCode == ResultCodeEnum.SUCCESS)
                         {
                             OffsetRange = ((RangePos)retResult.ResultObject).nextY;
                         }
@@ -1480,7 +1479,7 @@ private void OverrideBorderStyle(Prirevia.DALBENOR.Engine.ReportData.Style.Borde
                     if(mReport.Styles != null)
                     {
                         IResult styleResult = RenderStyles(mReport.Styles);
-                        if(styleResult.ResultCode != CResult.RESULT_SUCCESS){
+                        if(styleResult.ResultCode != ResultCodeEnum.SUCCESS){
                             return styleResult;
                         }
                     }
