@@ -19,6 +19,8 @@ namespace Prirevia.Office.Framework
         private const string kCSV = "CSV";
         private const string kLogs = "Logs";
         private const string kStyles = "Styles";
+        private const string kMetrics = "Metrics";
+        private const string kOutputData = "OutputData";
 
         /// <summary>
         /// base segments of the Office Connection data folder under the local application data folder
@@ -44,6 +46,10 @@ namespace Prirevia.Office.Framework
                     return GetPath(kLogs);
                 case PathType.Styles:
                     return GetPath(kStyles);
+                case PathType.Metrics:
+                    return GetPath(kMetrics);
+                case PathType.OutputData:
+                    return GetPath(kSessionData, kOutputData);
                 case PathType.Base:
                 default:
                     return GetPath();

@@ -13,5 +13,7 @@ namespace Prirevia.Office.Framework
         Log = 5,
         Styles = 6,
         CommitErr = 7,
+        Metrics = 8,
+        OutputData = 9,
     }
 }

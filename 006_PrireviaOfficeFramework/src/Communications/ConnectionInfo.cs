@@ -1,10 +1,8 @@
 using System;
 using System.Text;
 using Prirevia.Office.Framework.Communications;
-using Prirevia.Office.Core;
 using Prirevia.Office.Framework.DataSource;
 using Prirevia.Office.Framework.Xml;
-using Prirevia.Office.UI;
 using Prirevia.Office.Framework.Properties;
 
 namespace Prirevia.Office.Framework.Communications

@@ -1,4 +1,3 @@
-using Prirevia.Office.Framework.Diagnostics;
 
 namespace Prirevia.Office.Framework.DataSource
 {

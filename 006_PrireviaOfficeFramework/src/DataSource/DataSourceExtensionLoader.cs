@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Prirevia.IModelInterface;
-using Prirevia.PPES;
 
 namespace Prirevia.Office.Framework.DataSource
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using Prirevia.Office.Framework.Domains;
-using Prirevia.IModelInterface;
-using Prirevia.Office.Framework.Extensions;
 using Prirevia.Office.Framework.Threading;
 
 namespace Prirevia.Office.Framework.DataSource

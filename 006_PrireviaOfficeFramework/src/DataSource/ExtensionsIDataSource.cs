@@ -1,5 +1,4 @@
 using System;
-using Prirevia.IModelInterface;
 
 namespace Prirevia.Office.Framework.DataSource
 {

@@ -123,6 +123,11 @@ namespace Prirevia.Office.Framework.DataSource
       throw new Exception("The method or operation is not implemented.");
     }
 
+    List<IPortalNode> IContentStore.PortalTree(string searchPath)
+    {
+      throw new Exception("The method or operation is not implemented.");
+    }
+
     public List<IPortalNode> GetPortalRoots()
     {
       throw new Exception("The method or operation is not implemented.");

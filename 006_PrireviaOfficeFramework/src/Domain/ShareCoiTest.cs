@@ -1,8 +1,5 @@
 using System;
-using Prirevia.Office.Framework.Icm.HighLevel.FlightPlan;
-using Prirevia.Xslt;
 using Prirevia.Office.Framework.Domains;
-using Prirevia.IModelInterface;
 
 namespace Prirevia.Office.Framework.Domain
 {

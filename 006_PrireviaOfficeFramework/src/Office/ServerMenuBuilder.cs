@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Prirevia.Office.Framework.DataSource;
 using System.Xml;
-using Prirevia.Office.Framework.XML;
 using Prirevia.Office.Framework.Threading;
 
 namespace Prirevia.Office.Framework.Office

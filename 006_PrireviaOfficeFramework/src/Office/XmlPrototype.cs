@@ -1,8 +1,5 @@
 using System.Xml;
-using Prirevia.IModelInterface;
 using Prirevia.Office.Framework.Office;
-using Prirevia.Office.Framework.BI;
-using Prirevia.Office.Framework.XML;
 
 namespace Prirevia.Office.Framework.Office
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using Prirevia.Office.Framework.Diagnostics;
 using Prirevia.Office.Framework.Threading.Delegates;
 
 namespace Prirevia.Office.Framework.Threading.Tasks
