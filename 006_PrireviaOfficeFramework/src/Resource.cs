@@ -31,6 +31,14 @@ namespace Prirevia.Office.Framework
 
         public const string helvetica_neue_medium = "helvetica_neue_medium";
 
+        /// <summary>
+        /// Message ids passed to getMessage.
+        /// </summary>
+        public static class SID
+        {
+            public const string ERR_ENABLE_VBA_PROJECT = "ERR_ENABLE_VBA_PROJECT";
+        }
+
         private static readonly string m_ResourcesDirectory = @"\Resources";
         private static readonly string m_ResourcesBaseName = "coimsgs";
         private static readonly string m_ResourcesAssemblyBaseName = "Prirevia.Office.Framework.Resources.msgs.coimsgs";

@@ -102,7 +102,7 @@ namespace Prirevia.Office.Framework
         {
             return application.GetType().InvokeMember(
                 "Name",
-                BindingFlags.Public | BindingFlags.GetProperty,
+                BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty,
                 null,
                 application,
                 null
