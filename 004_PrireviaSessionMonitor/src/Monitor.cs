@@ -60,6 +60,9 @@ namespace PrireviaSessionMonitor
                     // Blocks with no timeout until the host exits; the manager stays initialized
                     // the whole time.
                     process.WaitForExit();
+                    // Mono returns at once from WaitForExit for a process that is not its own
+                    // child, so there the exit is polled for.
+                    while (!process.HasExited) System.Threading.Thread.Sleep(250);
                     log.LogValue("Exited", GetTimeStamp());
 
                     log.LogValue("DataSources", mgr.Reload());

@@ -28,7 +28,7 @@ namespace Prirevia.Office.Framework.Communications
       {
         // An existing mapping with this name is opened first; a new one is created only if none
         // exists yet. The return value tells the caller which case happened.
-        Handle = Win32.OpenFileMapping(FileMapAccess.Read, 0, name);
+        Handle = Win32.OpenFileMapping(FileMapAccess.Read | FileMapAccess.Write, 0, name);
         if (Handle == IntPtr.Zero)
         {
           // uint.MaxValue is INVALID_HANDLE_VALUE, so the mapping lives in the paging file and is
@@ -40,7 +40,7 @@ namespace Prirevia.Office.Framework.Communications
           }
           created = true;
         }
-        Pointer = Win32.MapViewOfFile(Handle, FileMapAccess.Read, 0, 0, 0);
+        Pointer = Win32.MapViewOfFile(Handle, FileMapAccess.Read | FileMapAccess.Write, 0, 0, 0);
         if (Pointer == IntPtr.Zero)
         {
           throw new MMFException(name, MMFException.Action.Create, Marshal.GetLastWin32Error());

@@ -126,8 +126,7 @@ namespace Prirevia.Office.Framework.Logging
                 }
             }
             Stack<LogInfo> open = Open;
-            open.Push(info);
-            info.Depth = open.Count;
+            info.Depth = open.Count + 1;
             Interlocked.Increment(ref m_Entries);
 
             if (info.Includes(TraceLevel, TraceLocation.Entry))
@@ -138,6 +137,7 @@ namespace Prirevia.Office.Framework.Logging
                     info.LogState(info.Level, TraceLocation.Entry);
                 }
             }
+            open.Push(info);
             return info;
         }
 
