@@ -10,7 +10,8 @@ namespace Prirevia.Office.Framework.Office
 {
     /// <summary>
     /// Handles the shared COI ribbon (Prirevia.Office.Framework.XML.COIRibbon.xml), whose ids end
-    /// in "COI": the group COApplications with the plug-ins' start buttons, the logon menu
+    /// in "COI": the tab tabCOI, the group COApplications with the plug-ins' start buttons, the
+    /// groups grpServer, grpData, grpDocument and grpSettings, the logon menu
     /// mnuLogon (built by ServerMenuBuilder: btnNewConnection, btnScanConnections, dataSource and
     /// serverButton entries, btnLogoff) and the buttons btnRefreshAll, btnClearAll, btnUnlinkAll,
     /// btnPublish, btnOpen, btnOptions and btnAbout.
@@ -213,6 +214,10 @@ namespace Prirevia.Office.Framework.Office
             {
                 case "tabCOI": return "MSG_BOO_TAB";
                 case "COApplications": return "MSG_BOO_APPLICATIONS";
+                case "grpServer": return "MSG_BOO_SERVER";
+                case "grpData": return "MSG_BOO_DATA";
+                case "grpDocument": return "MSG_BOO_DOCUMENT";
+                case "grpSettings": return "MSG_BOO_SETTINGS";
                 case kLogonMenu: return "MSG_BOO_LOGON";
                 case "btnNewConnection": return "MSG_BOO_NEW_CONNECTION";
                 case "btnScanConnections": return "MSG_BOO_SCAN_CONNECTIONS";
