@@ -19,13 +19,6 @@ namespace Prirevia.Tests
     {
         const string Tricky = "a<&>\"'b";
 
-        // The runner shadow-copies each assembly to a folder of its own, so the provider is loaded
-        // from the output folder, where DynamicLoader finds it beside the framework.
-        static ProviderTests()
-        {
-            System.Reflection.Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Framework.Provider.BIServer.dll"));
-        }
-
         [Fact]
         public void LoaderListsBIServerAndManagerCreatesIt()
         {
