@@ -1,0 +1,9 @@
+namespace Prirevia.Office.Framework.Core
+{
+    public enum MsoModeType
+    {
+        msoModeModal = 0,
+        msoModeAutoDown = 1,
+        msoModeModeless = 2
+    }
+}

@@ -1,0 +1,9 @@
+namespace Prirevia.Office.Framework.Core
+{
+    public enum MsoSharedWorkspaceTaskPriority
+    {
+        msoSharedWorkspaceTaskPriorityHigh = 1,
+        msoSharedWorkspaceTaskPriorityNormal = 2,
+        msoSharedWorkspaceTaskPriorityLow = 3
+    }
+}

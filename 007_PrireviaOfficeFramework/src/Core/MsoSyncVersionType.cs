@@ -1,0 +1,8 @@
+namespace Prirevia.Office.Framework.Core
+{
+    public enum MsoSyncVersionType
+    {
+        msoSyncVersionLastViewed = 0,
+        msoSyncVersionServer = 1
+    }
+}

@@ -1,0 +1,9 @@
+namespace Prirevia.Office.Framework.Excel
+{
+    public enum XlCellInsertionMode
+    {
+        xlInsertDeleteCells = 1,
+        xlInsertEntireRows = 2,
+        xlOverwriteCells = 0
+    }
+}

@@ -1,0 +1,9 @@
+namespace Prirevia.Office.Framework.Excel
+{
+    public enum XlCommandUnderlines
+    {
+        xlCommandUnderlinesAutomatic = -4105,
+        xlCommandUnderlinesOff = -4146,
+        xlCommandUnderlinesOn = 1
+    }
+}

@@ -1,0 +1,8 @@
+namespace Prirevia.Office.Framework.Excel
+{
+    public enum XlCutCopyMode
+    {
+        xlCopy = 1,
+        xlCut = 2
+    }
+}

@@ -1,0 +1,9 @@
+namespace Prirevia.Office.Framework.Excel
+{
+    public enum XlDisplayBlanksAs
+    {
+        xlInterpolated = 3,
+        xlNotPlotted = 1,
+        xlZero = 2
+    }
+}

@@ -1,0 +1,9 @@
+namespace Prirevia.Office.Framework.Word
+{
+    public enum WdFindWrap
+    {
+        wdFindStop = 0,
+        wdFindContinue = 1,
+        wdFindAsk = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace Prirevia.Office.Framework.Word
+{
+    public enum WdFlowDirection
+    {
+        wdFlowLtr = 0,
+        wdFlowRtl = 1
+    }
+}

@@ -1,0 +1,11 @@
+namespace Prirevia.Office.Framework.Word
+{
+    public enum WdSeparatorType
+    {
+        wdSeparatorHyphen = 0,
+        wdSeparatorPeriod = 1,
+        wdSeparatorColon = 2,
+        wdSeparatorEmDash = 3,
+        wdSeparatorEnDash = 4
+    }
+}

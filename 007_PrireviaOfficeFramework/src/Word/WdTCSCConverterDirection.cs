@@ -1,0 +1,9 @@
+namespace Prirevia.Office.Framework.Word
+{
+    public enum WdTCSCConverterDirection
+    {
+        wdTCSCConverterDirectionSCTC = 0,
+        wdTCSCConverterDirectionTCSC = 1,
+        wdTCSCConverterDirectionAuto = 2
+    }
+}
