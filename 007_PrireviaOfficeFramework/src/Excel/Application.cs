@@ -4,68 +4,6 @@ using Prirevia.Office.Framework.Core;
 
 namespace Prirevia.Office.Framework.Excel
 {
-  /// <summary>
-  /// Sheet handlers get the sheet as object, so a handler must cast Sh itself before using sheet
-  /// members.
-  /// </summary>
-  public delegate void AppEvents_SheetActivateEventHandler(object Sh);
-  /// <summary>
-  /// Target and Cancel are passed by ref so a handler's assignment reaches the caller; setting
-  /// Cancel to true is how a handler stops the default double-click action.
-  /// </summary>
-  public delegate void AppEvents_SheetBeforeDoubleClickEventHandler(object Sh, ref object Target, ref bool Cancel);
-  /// <summary>
-  /// Same shape as the double-click handler: assigning Cancel inside the handler is the only way to
-  /// stop the default right-click action.
-  /// </summary>
-  public delegate void AppEvents_SheetBeforeRightClickEventHandler(object Sh, ref object Target, ref bool Cancel);
-  public delegate void AppEvents_SheetCalculateEventHandler(object Sh);
-  /// <summary>
-  /// Target is by ref, so replacing it inside a handler changes what the caller sees after the
-  /// event returns.
-  /// </summary>
-  public delegate void AppEvents_SheetChangeEventHandler(object Sh, ref object Target);
-  public delegate void AppEvents_SheetDeactivateEventHandler(object Sh);
-  public delegate void AppEvents_SheetFollowHyperlinkEventHandler(object Sh, object Target);
-  public delegate void AppEvents_SheetPivotTableUpdateEventHandler(object Sh, object Target);
-  public delegate void AppEvents_SheetSelectionChangeEventHandler(object Sh, ref object Target);
-  public delegate void AppEvents_WindowActivateEventHandler(object Wb, object Wn);
-  public delegate void AppEvents_WindowDeactivateEventHandler(object Wb, object Wn);
-  public delegate void AppEvents_WindowResizeEventHandler(object Wb, object Wn);
-  /// <summary>
-  /// Takes no arguments, so a handler has no sheet or workbook to inspect and must query the
-  /// application for current state.
-  /// </summary>
-  public delegate void AppEvents_AfterCalculateEventHandler();
-  public delegate void AppEvents_WorkbookActivateEventHandler(object Wb);
-  public delegate void AppEvents_WorkbookAddinInstallEventHandler(object Wb);
-  public delegate void AppEvents_WorkbookAddinUninstallEventHandler(object Wb);
-  /// <summary>
-  /// Success arrives as object, not bool, so a handler has to unbox or convert it before testing
-  /// it.
-  /// </summary>
-  public delegate void AppEvents_WorkbookAfterSaveEventHandler(object Wb, object Success);
-  public delegate void AppEvents_WorkbookAfterXmlExportEventHandler(object Wb, object Map, object Url, object Result);
-  public delegate void AppEvents_WorkbookAfterXmlImportEventHandler(object Wb, object Map, object IsRefresh, object Result);
-  /// <summary>
-  /// Cancel is a ref object here rather than ref bool, so a handler must assign a boxed bool to it.
-  /// </summary>
-  public delegate void AppEvents_WorkbookBeforeCloseEventHandler(object Wb, ref object Cancel);
-  public delegate void AppEvents_WorkbookBeforePrintEventHandler(object Wb, ref object Cancel);
-  /// <summary>
-  /// SaveAsUI is passed by value and is for reading only; Cancel is the one argument a handler can
-  /// send back.
-  /// </summary>
-  public delegate void AppEvents_WorkbookBeforeSaveEventHandler(object Wb, object SaveAsUI, ref object Cancel);
-  public delegate void AppEvents_WorkbookBeforeXmlExportEventHandler(object Wb, object Map, object Url, ref object Cancel);
-  public delegate void AppEvents_WorkbookBeforeXmlImportEventHandler(object Wb, object Map, object Url, object IsRefresh, ref object Cancel);
-  public delegate void AppEvents_WorkbookDeactivateEventHandler(object Wb);
-  public delegate void AppEvents_WorkbookNewSheetEventHandler(object Wb, object Sh);
-  public delegate void AppEvents_WorkbookOpenEventHandler(object Wb);
-  public delegate void AppEvents_WorkbookPivotTableCloseConnectionEventHandler(object Wb, object Target);
-  public delegate void AppEvents_WorkbookPivotTableOpenConnectionEventHandler(object Wb, object Target);
-  public delegate void AppEvents_ProtectedViewWindowBeforeEditEventHandler(object pViewWindow, object Cancel);
-  public delegate void AppEvents_WorkbookSyncEventHandler(object Wb, object SyncEventType);
 
   #region Wrapper Interface
 

@@ -1,5 +1,5 @@
 namespace Prirevia.Office.Framework.Word {
-    using System;
+    using global::System;
 
     /// <summary>
     /// A word-processor add-in. Installed is the only writable member. Autoload and Compiled use

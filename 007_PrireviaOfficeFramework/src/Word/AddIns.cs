@@ -1,5 +1,5 @@
 namespace Prirevia.Office.Framework.Word {
-    using System;
+    using global::System;
 
     /// <summary>
     /// Add-ins loaded in the word processor. Add and get_Item take their object arguments by ref,
@@ -25,7 +25,7 @@ namespace Prirevia.Office.Framework.Word {
         bool Equals(object x);
         
         // Source: Word.AddIns.GetEnumerator(): IEnumerator
-        System.Collections.IEnumerator GetEnumerator();
+        global::System.Collections.IEnumerator GetEnumerator();
         
         /// <summary>
         /// Must stay consistent with Equals.

@@ -1,5 +1,5 @@
 namespace Prirevia.Office.Framework.Word {
-    using System;
+    using global::System;
 
     /// <summary>
     /// Adjustment values of a word-processor shape. They are read and written as floats through an

@@ -1,6 +1,6 @@
 namespace Prirevia.Office.Framework.Word
 {
-    using System;
+    using global::System;
 
     /// <summary>
     /// The MailMergeField interface.

@@ -1,7 +1,7 @@
 namespace Prirevia.Office.Framework.Word
 {
-    using System;
-    using System.Collections;
+    using global::System;
+    using global::System.Collections;
 
     /// <summary>
     /// The Pages interface.

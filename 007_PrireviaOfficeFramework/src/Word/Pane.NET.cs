@@ -119,7 +119,7 @@ namespace Prirevia.Office.Framework.Word
         /// Exposes the non-generic IEnumerator, so foreach over this collection yields Object
         /// items. Callers must cast each item to Pane.
         /// </summary>
-        System.Collections.IEnumerator GetEnumerator();
+        global::System.Collections.IEnumerator GetEnumerator();
 
         Int32 GetHashCode();
 
@@ -467,7 +467,7 @@ namespace Prirevia.Office.Framework.Word
         /// <summary>
         /// Non-generic enumerator; items arrive as Object and need a cast to Paragraph.
         /// </summary>
-        System.Collections.IEnumerator GetEnumerator();
+        global::System.Collections.IEnumerator GetEnumerator();
 
         Int32 GetHashCode();
 
@@ -624,7 +624,7 @@ namespace Prirevia.Office.Framework.Word
 
         Boolean Equals(Object x);
 
-        System.Collections.IEnumerator GetEnumerator();
+        global::System.Collections.IEnumerator GetEnumerator();
 
         Int32 GetHashCode();
 
@@ -1070,7 +1070,7 @@ namespace Prirevia.Office.Framework.Word
 
         Boolean Equals(Object x);
 
-        System.Collections.IEnumerator GetEnumerator();
+        global::System.Collections.IEnumerator GetEnumerator();
 
         Int32 GetHashCode();
 
@@ -1130,7 +1130,7 @@ namespace Prirevia.Office.Framework.Word
 
         Boolean Equals(Object x);
 
-        System.Collections.IEnumerator GetEnumerator();
+        global::System.Collections.IEnumerator GetEnumerator();
 
         Int32 GetHashCode();
 
@@ -1188,7 +1188,7 @@ namespace Prirevia.Office.Framework.Word
 
         Boolean Equals(Object x);
 
-        System.Collections.IEnumerator GetEnumerator();
+        global::System.Collections.IEnumerator GetEnumerator();
 
         Int32 GetHashCode();
 
@@ -1277,7 +1277,7 @@ namespace Prirevia.Office.Framework.Word
 
         Boolean Equals(Object x);
 
-        System.Collections.IEnumerator GetEnumerator();
+        global::System.Collections.IEnumerator GetEnumerator();
 
         Int32 GetHashCode();
 
@@ -1340,7 +1340,7 @@ namespace Prirevia.Office.Framework.Word
 
         Boolean Equals(Object x);
 
-        System.Collections.IEnumerator GetEnumerator();
+        global::System.Collections.IEnumerator GetEnumerator();
 
         Int32 GetHashCode();
 

@@ -1,6 +1,6 @@
 namespace Prirevia.Office.Framework.Word
 {
-	using System;
+	using global::System;
 	using Prirevia.Office.Framework.Core;
 	/// <summary>
 	/// This is a typed view over a COM collection. UnderlyingCOMObject exposes the raw object for
@@ -27,7 +27,7 @@ namespace Prirevia.Office.Framework.Word
 		/// </summary>
 		bool Equals(object x);
 		Column First {get;}
-		System.Collections.IEnumerator GetEnumerator();
+		global::System.Collections.IEnumerator GetEnumerator();
 		int GetHashCode();
 		Column Last {get;}
 		int NestingLevel {get;}
@@ -86,7 +86,7 @@ namespace Prirevia.Office.Framework.Word
 		int Count {get;}
 		int Creator {get;}
 		bool Equals(object x);
-		System.Collections.IEnumerator GetEnumerator();
+		global::System.Collections.IEnumerator GetEnumerator();
 		int GetHashCode();
 		Object Parent {get;}
 		string ShowBy {get; set;}
@@ -180,7 +180,7 @@ namespace Prirevia.Office.Framework.Word
 		/// </summary>
 		CustomLabel get_Item(
 			ref object Index);
-		System.Collections.IEnumerator GetEnumerator();
+		global::System.Collections.IEnumerator GetEnumerator();
 		int GetHashCode();
 		Object Parent {get;}
 		object UnderlyingCOMObject {get;}
@@ -203,7 +203,7 @@ namespace Prirevia.Office.Framework.Word
 		/// </summary>
 		CustomProperty get_Item(
 			ref object Index);
-		System.Collections.IEnumerator GetEnumerator();
+		global::System.Collections.IEnumerator GetEnumerator();
 		int GetHashCode();
 		Object Parent {get;}
 		object UnderlyingCOMObject {get;}
@@ -329,7 +329,7 @@ namespace Prirevia.Office.Framework.Word
 		DiagramNode FirstChild {get;}
 		DiagramNode get_Item(
 			ref object Index);
-		System.Collections.IEnumerator GetEnumerator();
+		global::System.Collections.IEnumerator GetEnumerator();
 		int GetHashCode();
 		DiagramNode LastChild {get;}
 		Object Parent {get;}
@@ -344,7 +344,7 @@ namespace Prirevia.Office.Framework.Word
 		bool Equals(object x);
 		DiagramNode get_Item(
 			ref object Index);
-		System.Collections.IEnumerator GetEnumerator();
+		global::System.Collections.IEnumerator GetEnumerator();
 		int GetHashCode();
 		Object Parent {get;}
 		void SelectAll();
@@ -378,7 +378,7 @@ namespace Prirevia.Office.Framework.Word
 		int Count {get;}
 		int Creator {get;}
 		bool Equals(object x);
-		System.Collections.IEnumerator GetEnumerator();
+		global::System.Collections.IEnumerator GetEnumerator();
 		int GetHashCode();
 		Object Parent {get;}
 		/// <summary>
@@ -400,7 +400,7 @@ namespace Prirevia.Office.Framework.Word
 		bool Equals(object x);
 		Dictionary get_Item(
 			ref object Index);
-		System.Collections.IEnumerator GetEnumerator();
+		global::System.Collections.IEnumerator GetEnumerator();
 		int GetHashCode();
 		/// <summary>
 		/// This is a read-only limit. Count can be compared with it before calling Add.
