@@ -27,7 +27,7 @@ namespace Prirevia.Office.Framework.Excel
     {
       get;
     }
-    object UnderlyingCOMObjectect
+    object Object
     {
       get;
     }

@@ -148,7 +148,7 @@ namespace Prirevia.Office.Framework.Excel
     {
       get;
     }
-    object UnderlyingCOMObjectect
+    object Object
     {
       get;
     }

@@ -1,5 +1,4 @@
 using System;
-using Prirevia.Office.Framework.ExceptionMessaging;
 using Excel = Prirevia.Office.Framework.Excel;
 using PPT = Prirevia.Office.Framework.PowerPoint;
 using Office = Prirevia.Office.Framework.Core;

@@ -1,9 +1,6 @@
 using System;
 using Excel = Prirevia.Office.Framework.Excel;
-using Prirevia.Office.Framework.ExceptionMessaging;
-using Prirevia.Office.Framework.Real;
 using Prirevia.Office.Framework.UI.WinAPI;
-using Office = Prirevia.Office.Framework.Core;
 using System.Globalization;
 using Prirevia.Office.Framework.UI;
 using Prirevia.Office.Framework.Office.SubClass;
@@ -11,6 +8,8 @@ using Prirevia.Office.Framework.DataSource;
 
 namespace Prirevia.Office.Framework.Office.Managers
 {
+    // Inside the namespace, so that it wins over the namespace Prirevia.Office.Framework.Office.
+    using Office = Prirevia.Office.Framework.Core;
     /// <summary>
     /// Excel manager; the main handle is captured at construction and edit mode is tracked by
     /// subclassing Excel's edit windows.

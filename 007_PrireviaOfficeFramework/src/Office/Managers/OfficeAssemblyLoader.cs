@@ -41,8 +41,8 @@ namespace Prirevia.Office.Framework.Office.Managers
             // under another locale.
             using (USCultureSwitcher cs = new USCultureSwitcher())
             {
-                sName = app.GetType().InvokeMember("Name", BindingFlags.Public | BindingFlags.GetProperty, null, app, null).ToString();
-                sVersion = app.GetType().InvokeMember("Version", BindingFlags.Public | BindingFlags.GetProperty, null, app, null).ToString();
+                sName = app.GetType().InvokeMember("Name", BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty, null, app, null).ToString();
+                sVersion = app.GetType().InvokeMember("Version", BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty, null, app, null).ToString();
             }
 
             // Must run before product lookup only for ordering of exceptions; both set properties

@@ -1,15 +1,13 @@
 using System;
-using Prirevia.Office.Framework.ExceptionMessaging;
-using Prirevia.Office.Framework.Real;
 using Prirevia.Office.Framework.UI.WinAPI;
 using PPT = Prirevia.Office.Framework.PowerPoint;
-using Office = Prirevia.Office.Framework.Core;
 using System.Globalization;
 using Prirevia.Office.Framework.DataSource;
-using Prirevia.Office.Framework.Plugin;
 
 namespace Prirevia.Office.Framework.Office.Managers
 {
+    // Inside the namespace, so that it wins over the namespace Prirevia.Office.Framework.Office.
+    using Office = Prirevia.Office.Framework.Core;
     /// <summary>
     /// PowerPoint manager; embedding is detected by finding the frame window with the expected
     /// class and caption.
