@@ -6,10 +6,10 @@ namespace stdole
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only COM interface; TypeIdentifier lets it match other assemblies' embedded copies
-    /// by GUID.
+    /// Dispatch-only COM interface. This is the one copy the parts share by reference, so it is not
+    /// marked TypeIdentifier: an embedded type cannot be used from another assembly.
     /// </summary>
-    [ComImport, DefaultMember("Handle"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("7BF80981-BF32-101A-8BBB-00AA00300CAB"), TypeIdentifier]
+    [ComImport, DefaultMember("Handle"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("7BF80981-BF32-101A-8BBB-00AA00300CAB")]
     public interface IPictureDisp
     {
         /// <summary>
