@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.Office.Framework.UI.Forms;
-using Prirevia.Office.Framework.Service;
+using static Prirevia.Office.Framework.Service;
 using Prirevia.DALBENOR.Engine.ReportData;
 using BrinoVo.Datasource;
 
@@ -180,7 +180,7 @@ namespace Prirevia.DALBENOR.CommonUI
             // never carries over.
             m_Report.BurstKey = string.Empty;
             // The latest version has no burst keys to offer, so the step is skipped.
-            if (m_Report.VersionType == Prirevia.DALBENOR.Engine.ReportFormat.VersionType.latest)
+            if (m_Report.VersionType == Prirevia.DALBENOR.Engine.ReportData.ReportVersionType.Latest)
             {
                 m_showItem = false;
             }
@@ -193,7 +193,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     // The "none" entry goes first, so it is always item 0 in both the report list
                     // and the list box.
                     m_Report.BurstKeys.Add(Resource.getMessage("PROP_BURSTKEY_NONE"));
-                    ReportStore store = ReportStore.Create(Service.Instance.CommManager.GetDatasource(null, m_Report.DataSourceURL));
+                    IReportStore store = ReportStore.Create(Prirevia.Office.Framework.Service.Instance.CommManager.GetDatasource(null, m_Report.DataSourceURL));
 
                     ArrayList paramNames = store.BurstKeys(m_Report.SearchPath, m_Report.VersionName);
                     m_Report.BurstKeys.AddRange(paramNames);

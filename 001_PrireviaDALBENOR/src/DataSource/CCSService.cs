@@ -3,12 +3,13 @@ using System.Reflection;
 using Prirevia.DALBENOR.Engine.DataSource;
 using Prirevia.DALBENOR.Engine.ActionHandler;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;
 
 using GalnoVex.Communications.CCSv1;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.DataSource
 {
@@ -292,7 +293,7 @@ namespace Prirevia.DALBENOR.DataSource
             gpcParms.reportId = report.SearchPath;
             // Excel and PowerPoint ask for UserXml 4.0. Every other host asks for 3.0. The same
             // switch appears in each data method.
-            switch (OfficeManager.ApplicationType)
+            switch (Engine.Service.OfficeManager.ApplicationType)
             {
                 case OfficeAppType.Excel:
                 case OfficeAppType.PowerPoint:
@@ -363,7 +364,7 @@ namespace Prirevia.DALBENOR.DataSource
             GetPromptsAndContentRequest gpcParms = new GetPromptsAndContentRequest();
             gpcParms.providerId = dataRequest.PortalProviderID;
             gpcParms.reportId = elem.SearchPath;
-            switch (OfficeManager.ApplicationType)
+            switch (Engine.Service.OfficeManager.ApplicationType)
             {
                 case OfficeAppType.Excel:
                 case OfficeAppType.PowerPoint:
@@ -426,7 +427,7 @@ namespace Prirevia.DALBENOR.DataSource
             GetContentRequest gcParms = new GetContentRequest();
             gcParms.providerId = dataRequest.PortalProviderID;
             gcParms.reportId = dataRequest.SearchPath;
-            switch (OfficeManager.ApplicationType)
+            switch (Engine.Service.OfficeManager.ApplicationType)
             {
                 case OfficeAppType.Excel:
                 case OfficeAppType.PowerPoint:
@@ -496,7 +497,7 @@ namespace Prirevia.DALBENOR.DataSource
             GetContentRequest gcParms = new GetContentRequest();
             gcParms.providerId = dataRequest.PortalProviderID;
             gcParms.reportId = dataRequest.SearchPath;
-            switch (OfficeManager.ApplicationType)
+            switch (Engine.Service.OfficeManager.ApplicationType)
             {
                 case OfficeAppType.Excel:
                 case OfficeAppType.PowerPoint:

@@ -5,9 +5,7 @@ using System.Xml;
 using Prirevia.DALBENOR.CommonUI;
 using Prirevia.DALBENOR.Engine.ActionHandler;
 using Prirevia.DALBENOR.Engine.DataSource;
-using Prirevia.DALBENOR.Engine.Java_ServerInterface;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service.UIManager;
 using Prirevia.DALBENOR.Utility.Logging;
 using Prirevia.DALBENOR.WebServices;
 using Prirevia.Office.Framework;
@@ -15,6 +13,7 @@ using Prirevia.Office.Framework.DataSource;
 using GalnoVex.Communications.rdsv85;
 
 using PromptValue = GalnoVex.Communications.rdsv85.PromptValue;
+using IDataSource = Prirevia.DALBENOR.Engine.DataSource.IDataSource;
 
 namespace Prirevia.DALBENOR.DataSource
 {
@@ -192,7 +191,7 @@ namespace Prirevia.DALBENOR.DataSource
         // The parent report in the active list gets the same prompts, and the fetched values are
         // passed on directly so the element request uses them instead of re-reading them from the
         // element.
-        Report r = ReportMgr.ActiveReportList[rElem.GUID] as Report;
+        Report r = Engine.Service.UIManager.ReportMgr.ActiveReportList[rElem.GUID] as Report;
         r.Prompts = rElem.Prompts;
         result = GetReportElementData(args, pvs);
       }

@@ -7,8 +7,6 @@ using GalnoVex.Communications.rdsv821;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;
 using Prirevia.DALBENOR.Utility;
-using Prirevia.DALBENOR.Utility.DataSource.ReportData;
-using ListColumn = Prirevia.DALBENOR.Engine.ReportData.ListColumn;
 using Crosstab = Prirevia.DALBENOR.Engine.ReportData.Crosstab;
 using PromptValue = Prirevia.DALBENOR.Engine.ReportData.PromptValue;
 using Latest = GalnoVex.Communications.rdsv821;
@@ -169,7 +167,7 @@ namespace Prirevia.DALBENOR.DataSource
 
                 foreach (FilterResult fr in resultSet.filterResult)
                 {
-                    foreach (ReportElement re in fr.reportElement)
+                    foreach (GalnoVex.Communications.rdsv821.ReportElement re in fr.reportElement)
                     {
                         if (re.Item is Latest.Chart && reportElement is Prirevia.DALBENOR.DataSource.ReportData.Chart)
                         {
@@ -388,7 +386,7 @@ namespace Prirevia.DALBENOR.DataSource
                             report.addPage(current, true);
                         }
 
-                        foreach (ReportElement re in fr.reportElement)
+                        foreach (GalnoVex.Communications.rdsv821.ReportElement re in fr.reportElement)
                         {
                             if (re.Item is Latest.Chart)
                             {

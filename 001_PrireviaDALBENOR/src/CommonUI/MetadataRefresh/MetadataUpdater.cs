@@ -8,20 +8,15 @@ using System.Xml;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Automation;
-using Prirevia.Office.Framework.UserPrompts;
-using Prirevia.Office.Framework.UserStorage;
-using Framework.UI;
 
 using Prirevia.DALBENOR.Utility.Logging;
-using Prirevia.DALBENOR.Utility.Template;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.CommonUI.MetadataRefresh.Log;
 using Prirevia.DALBENOR.CommonUI.MetadataRefresh.Dialog;
 using Prirevia.DALBENOR.DataSource;
-using Prirevia.DALBENOR.Dashboard;
-using Prirevia.DALBENOR.Dashboard.Utilities;
 using Prirevia.DALBENOR.Utility;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
 {
@@ -689,7 +684,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
         /// <summary>
         /// The maps are rebuilt on every call. The first pass records deletes only; the second
         /// pass, which records moves and adds, runs only when the first pass changed log.Result
-        /// from NOCHANGES.
+        /// from NOCHANGE.
         /// </summary>
         private UpdateLog CompareReports()
         {
@@ -713,7 +708,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                 // Matched flags set on UpdatedMap entries in the first pass stay set for the
                 // second pass, which rebuilds nothing.
                 CompareReports(log, true, false);
-                if (log.Result != UpdateResult.NOCHANGES)
+                if (log.Result != UpdateResult.NOCHANGE)
                 {
                     CompareReports(log, false, true);
                 }
@@ -997,7 +992,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                 return;
             }
 
-            MetadataDeleteAnswer answer = log.Result == UpdateResult.NOCHANGES ?
+            MetadataDeleteAnswer answer = log.Result == UpdateResult.NOCHANGE ?
                               MetadataDeleteAnswer.MAKESTATIC : MetadataDeleteAnswer.REMOVE;
 
             if (answer != MetadataDeleteAnswer.MAKESTATIC)
@@ -1007,7 +1002,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
         }
 
         /// <summary>
-        /// The answer is SKIP only while log.Result is still NOCHANGES when the add is recorded.
+        /// The answer is SKIP only while log.Result is still NOCHANGE when the add is recorded.
         /// </summary>
         private void AddElement(UpdateLog log, ReportElemEntry elem)
         {
@@ -1016,7 +1011,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                 return;
             }
 
-            MetadataAddAnswer answer = log.Result == UpdateResult.NOCHANGES ?
+            MetadataAddAnswer answer = log.Result == UpdateResult.NOCHANGE ?
                                         MetadataAddAnswer.SKIP : MetadataAddAnswer.ADD;
             if (answer != MetadataAddAnswer.SKIP)
                 answer = MetadataAddAnswer.ADD;
@@ -1031,7 +1026,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                 return;
             }
 
-            MetadataMoveAnswer answer = log.Result == UpdateResult.NOCHANGES ?
+            MetadataMoveAnswer answer = log.Result == UpdateResult.NOCHANGE ?
                                          MetadataMoveAnswer.IGNORE : MetadataMoveAnswer.MOVE;
 
             if (answer != MetadataMoveAnswer.IGNORE)
@@ -1206,7 +1201,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                     // Rendering continues when the finish page returns either Yes or No; only
                     // other results stop it.
                     bool doRender = result == DialogResult.Yes || result == DialogResult.No;
-                    UIManager.DoNextStep = doRender;
+                    Engine.Service.UIManager.DoNextStep = doRender;
                     return true;
 
                 // Declining marks every log canceled. For actions other than a metadata update,
@@ -1222,7 +1217,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                         MetadataUpdateRefreshPage autoRefreshPage = new MetadataUpdateRefreshPage(m_uiAction);
                         result = autoRefreshPage.ShowDialog();
                         doRender = result == DialogResult.Yes;
-                        UIManager.DoNextStep = doRender;
+                        Engine.Service.UIManager.DoNextStep = doRender;
                     }
                     return false;
 
@@ -1231,7 +1226,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                     {
                         log.Result = UpdateResult.CANCELED;
                     }
-                    UIManager.DoNextStep = false;
+                    Engine.Service.UIManager.DoNextStep = false;
                     return false;
             }
 
@@ -1274,7 +1269,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                                         if (element is Prirevia.DALBENOR.Engine.ReportData.Widget)
                                         {
                                             ReportRenderer.RemoveReport((element as Prirevia.DALBENOR.Engine.ReportData.Widget).Report);
-                                            UIManager.ReportMgr.Remove((element as Prirevia.DALBENOR.Engine.ReportData.Widget).Report);
+                                            Engine.Service.UIManager.ReportMgr.Remove((element as Prirevia.DALBENOR.Engine.ReportData.Widget).Report);
                                         }
                                         else
                                         {
@@ -1286,7 +1281,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                                     {
                                         if (element is Prirevia.DALBENOR.Engine.ReportData.Widget)
                                         {
-                                            UIManager.ReportMgr.Remove((element as Prirevia.DALBENOR.Engine.ReportData.Widget).Report);
+                                            Engine.Service.UIManager.ReportMgr.Remove((element as Prirevia.DALBENOR.Engine.ReportData.Widget).Report);
                                         }
                                     }
                                     // Stops at the first matching imported element on this page;
@@ -1347,18 +1342,18 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                     MetadataUpdateFinishPage finishPage = new MetadataUpdateFinishPage(GetAppliedChangesString(log), m_uiAction);
                     result = finishPage.ShowDialog();
                     bool doRender = result == DialogResult.Yes || result == DialogResult.No;
-                    UIManager.DoNextStep = doRender;
+                    Engine.Service.UIManager.DoNextStep = doRender;
                     return true;
 
                 case DialogResult.No:
                     MetadataUpdateRefreshPage autoRefreshPage = new MetadataUpdateRefreshPage(m_uiAction);
                     result = autoRefreshPage.ShowDialog();
                     doRender = result == DialogResult.Yes;
-                    UIManager.DoNextStep = doRender;
+                    Engine.Service.UIManager.DoNextStep = doRender;
                     return false;
 
                 case DialogResult.Cancel:
-                    UIManager.DoNextStep = false;
+                    Engine.Service.UIManager.DoNextStep = false;
                     return false;
             }
 
@@ -1378,7 +1373,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                 {
                     MetadataUpdateErrorPage page = new MetadataUpdateErrorPage(log.Deletes[0].Name, fromRefresh);
                     page.ShowDialog();
-                    UIManager.DoNextStep = false;
+                    Engine.Service.UIManager.DoNextStep = false;
                 }
             }
             return true;
@@ -1480,7 +1475,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                 {
                     String docType = "";
                     // docType stays empty for any other host application.
-                    switch (OfficeManager.ApplicationType)
+                    switch (Engine.Service.OfficeManager.ApplicationType)
                     {
                         //  using resources where could be more descriptions per client
                         case OfficeAppType.Excel:

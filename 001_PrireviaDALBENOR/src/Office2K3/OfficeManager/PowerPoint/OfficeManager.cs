@@ -9,19 +9,21 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 	using System.Windows.Forms;
 	using Prirevia.DALBENOR.CommonUI;
 	using Prirevia.DALBENOR.Engine;
-	using Prirevia.DALBENOR.Engine.Diagnostics;
 	using Prirevia.DALBENOR.Engine.ReportData;
-	using Prirevia.DALBENOR.Engine.Service;	
+	using Prirevia.DALBENOR.Engine.DataSource;
+	using static Prirevia.DALBENOR.Engine.Service;	
 	using Prirevia.DALBENOR.Utility;
 	using Prirevia.Office.Framework;
 	using Prirevia.Office.Framework.Office;
 	using Prirevia.Office.Framework.PowerPoint;
 	using Prirevia.Office.Framework.UI.WinAPI;
     using Prirevia.DALBENOR.Office2K3.Renderer;
-    using Prirevia.DALBENOR.Engine.ReportData.Element;
     using MsoTriState = Prirevia.Office.Framework.Core.MsoTriState;
+    using Application = Prirevia.Office.Framework.PowerPoint.Application;
+    using Resource = Prirevia.DALBENOR.Utility.Resource;
+    using Cell = Prirevia.Office.Framework.PowerPoint.Cell;
 
-	public class OfficeManager : AOfficeManager
+	public class OfficeManager : Office2K3.AOfficeManager
 	{
         protected Application m_app;
 	    protected Win32Window m_OfficeWindow;
@@ -51,7 +53,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 
         private void Document_Open(Presentation book)
         {
-            UIManager.Update();
+            Engine.Service.UIManager.Update();
         }
 
         private void Document_Close(Presentation book)
@@ -67,7 +69,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
             {
                 if (m_app.Presentations.Count == 1)
                 {
-                    UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
+                    Engine.Service.UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
                     closing = false;
                 }
             }
@@ -79,7 +81,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 
         private void Document_Activate(Presentation book, DocumentWindow window)
         {
-            UIManager.Update();
+            Engine.Service.UIManager.Update();
             // Activating a window means the close did not finish, so the pending close state is
             // dropped.
             closing = false;
@@ -87,7 +89,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 
         private void Document_BeforeSave(Presentation book, ref bool Cancel)
         {
-            UIManager.DoSaveReport();
+            Engine.Service.UIManager.DoSaveReport();
 
             // A save that happens during a close of the last presentation clears the tree and
             // drops the subclass, because no later close message is needed.
@@ -95,7 +97,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
             {
                 if (m_app.Presentations.Count == 1)
                 {
-                    UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
+                    Engine.Service.UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
                     closing = false;
                     // ReleaseHWND assumes InitWindowHandler has run. If s is null, this throws.
                     ReleaseHWND();
@@ -108,7 +110,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
             string name = OfficeUtils.GetShapeName(target);
 
             if (name != string.Empty)
-                UIManager.DoSyncSelection(name);
+                Engine.Service.UIManager.DoSyncSelection(name);
         }	
         
         private void Workbook_BeforeRightClick(Selection target, ref bool Cancel)
@@ -195,7 +197,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
                 htbl.Add(strAlias, strOfficeObjName);
             }
 
-			uiResult.SetObject(strAliasArray, htbl);
+			uiResult.SetObject(new object[] { strAliasArray, htbl });
 
 			logEntry.Exit();
 			return uiResult;
@@ -233,7 +235,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
             catch (Exception e)
             {
                 String message = Prirevia.DALBENOR.Utility.Resource.getMessage("MSG_IPB_CREATENEWSLIDEFAILED", e.Message);
-                Service.Instance.UIManager.DoMessage(message, MessageBoxButtons.OK, Prirevia.DALBENOR.Engine.Service.OfficeManager.GetIcon(message));
+                Prirevia.Office.Framework.Service.Instance.UIManager.DoMessage(message, MessageBoxButtons.OK, Prirevia.DALBENOR.Engine.Service.OfficeManager.GetIcon(message));
             }
 
             logEntry.Exit();
@@ -313,10 +315,10 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
                     return null;
 
 
-                if (UIManager.ReportMgr.ActiveReportList == null) // There is a possibility that the user deleted the report element already.
+                if (Engine.Service.UIManager.ReportMgr.ActiveReportList == null) // There is a possibility that the user deleted the report element already.
                     return null;
 
-                foreach (Report report in UIManager.ReportMgr.ActiveReportList.Values)
+                foreach (Report report in Engine.Service.UIManager.ReportMgr.ActiveReportList.Values)
                 {
                     foreach (Page page in report.Pages)
                     {
@@ -580,7 +582,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 
                 if (document == null)
                 {
-                    UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
+                    Engine.Service.UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
                     officeManager.closing = false;
                     officeManager.ReleaseHWND();
                 }
@@ -938,7 +940,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 				
 					try
 					{
-						curImage = COC.Engine.ReportData.Image.GenerateImage(data.url);
+						curImage = Prirevia.DALBENOR.Engine.ReportData.Image.GenerateImage(data.url);
 
 						if (curImage == null)
 						{
@@ -949,7 +951,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 								// passed to UpdateImage.
 								string[] imageurl = data.url.Split(new string[] { "&ccs_color=" }, StringSplitOptions.RemoveEmptyEntries);
 								curImage = renderer.GetBitmap(element.DataSourceURL, imageurl[0]);
-								curImage = COC.Engine.ReportData.Image.UpdateImage(curImage, imageurl[1]);
+								curImage = Prirevia.DALBENOR.Engine.ReportData.Image.UpdateImage(curImage, imageurl[1]);
 							}
 							else
 							{

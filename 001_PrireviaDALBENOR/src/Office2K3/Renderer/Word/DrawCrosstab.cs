@@ -4,15 +4,13 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
-using Prirevia.DALBENOR.ApplicationTier.Office.Extensions;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.ReportData.Style;
+using static Prirevia.DALBENOR.Engine.ReportData.Style;
 using Prirevia.DALBENOR.Office2K3.OfficeManager.Word;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Utility.Configuration;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Word;
-using CsTable = Prirevia.DALBENOR.Engine.ReportData.Table;
 using CsCell = Prirevia.DALBENOR.Engine.ReportData.Cell;
 using Application = Prirevia.Office.Framework.Word.Application;
 using Bookmark = Prirevia.Office.Framework.Word.Bookmark;
@@ -20,6 +18,7 @@ using Border = Prirevia.DALBENOR.Engine.ReportData.Style.Border;
 using Cell = Prirevia.Office.Framework.Word.Cell;
 using Range = Prirevia.Office.Framework.Word.Range;
 using Table = Prirevia.Office.Framework.Word.Table;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {
@@ -249,6 +248,22 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                     }
                 }
             }
+            lle.Exit();
+        }
+
+        /// <summary>
+        /// Deletes the crosstab's table together with its bookmark.
+        /// </summary>
+        public override void Remove()
+        {
+            ILogEntry lle = Log.LogEntry(this, MethodBase.GetCurrentMethod());
+
+            Table tbl = OfficeUtils.FindTable(m_app, m_crosstab.Name) as Table;
+            if (tbl != null)
+            {
+                tbl.Delete();
+            }
+            OfficeUtils.RemoveBookmark(m_app, m_crosstab.Name);
             lle.Exit();
         }
 
