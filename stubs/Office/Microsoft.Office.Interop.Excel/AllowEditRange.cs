@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface AllowEditRange
+    {
+        global::Microsoft.Office.Interop.Excel.Range Range { get; set; }
+        string Title { get; set; }
+        global::Microsoft.Office.Interop.Excel.UserAccessList Users { get; }
+        void ChangePassword(string Password);
+        void Delete();
+        void Unprotect(object Password);
+    }
+}

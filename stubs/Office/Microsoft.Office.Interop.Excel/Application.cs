@@ -1,0 +1,250 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface Application
+    {
+        global::Microsoft.Office.Interop.Excel.Range ActiveCell { get; }
+        global::Microsoft.Office.Interop.Excel.Chart ActiveChart { get; }
+        global::Microsoft.Office.Interop.Excel.DialogSheet ActiveDialog { get; }
+        global::Microsoft.Office.Interop.Excel.MenuBar ActiveMenuBar { get; }
+        string ActivePrinter { get; set; }
+        global::Microsoft.Office.Interop.Excel.Window ActiveWindow { get; }
+        global::Microsoft.Office.Interop.Excel.Workbook ActiveWorkbook { get; }
+        global::Microsoft.Office.Interop.Excel.AddIns AddIns { get; }
+        bool AlertBeforeOverwriting { get; set; }
+        string AltStartupPath { get; set; }
+        global::Microsoft.Office.Core.AnswerWizard AnswerWizard { get; }
+        dynamic ArbitraryXMLSupportAvailable { get; }
+        bool AskToUpdateLinks { get; set; }
+        global::Microsoft.Office.Core.Assistant Assistant { get; }
+        global::Microsoft.Office.Interop.Excel.AutoCorrect AutoCorrect { get; }
+        bool AutoFormatAsYouTypeReplaceHyperlinks { get; set; }
+        global::Microsoft.Office.Core.MsoAutomationSecurity AutomationSecurity { get; set; }
+        bool AutoPercentEntry { get; set; }
+        global::Microsoft.Office.Interop.Excel.AutoRecover AutoRecover { get; }
+        dynamic Build { get; }
+        bool CalculateBeforeSave { get; set; }
+        dynamic Calculation { get; set; }
+        dynamic CalculationInterruptKey { get; set; }
+        object CalculationState { get; }
+        dynamic CalculationVersion { get; }
+        dynamic CanPlaySounds { get; }
+        dynamic CanRecordSounds { get; }
+        string Caption { get; set; }
+        bool CellDragAndDrop { get; set; }
+        global::Microsoft.Office.Interop.Excel.Range Cells { get; }
+        global::Microsoft.Office.Interop.Excel.Sheets Charts { get; }
+        bool ColorButtons { get; set; }
+        global::Microsoft.Office.Interop.Excel.Range Columns { get; }
+        global::Microsoft.Office.Core.COMAddIns COMAddIns { get; }
+        global::Microsoft.Office.Core.CommandBars CommandBars { get; }
+        dynamic CommandUnderlines { get; set; }
+        bool ConstrainNumeric { get; set; }
+        bool ControlCharacters { get; set; }
+        bool CopyObjectsWithCells { get; set; }
+        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlMousePointer Cursor { get; set; }
+        int CursorMovement { get; set; }
+        dynamic CustomListCount { get; }
+        dynamic CutCopyMode { get; set; }
+        int DataEntryMode { get; set; }
+        dynamic DDEAppReturnCode { get; }
+        string DecimalSeparator { get; set; }
+        string DefaultFilePath { get; set; }
+        dynamic DefaultSaveFormat { get; set; }
+        int DefaultSheetDirection { get; set; }
+        global::Microsoft.Office.Interop.Excel.DefaultWebOptions DefaultWebOptions { get; }
+        global::Microsoft.Office.Interop.Excel.Dialogs Dialogs { get; }
+        global::Microsoft.Office.Interop.Excel.Sheets DialogSheets { get; }
+        bool DisplayAlerts { get; set; }
+        bool DisplayClipboardWindow { get; set; }
+        dynamic DisplayCommentIndicator { get; set; }
+        bool DisplayDocumentActionTaskPane { get; set; }
+        bool DisplayExcel4Menus { get; set; }
+        bool DisplayFormulaBar { get; set; }
+        bool DisplayFullScreen { get; set; }
+        bool DisplayFunctionToolTips { get; set; }
+        bool DisplayInfoWindow { get; set; }
+        bool DisplayInsertOptions { get; set; }
+        bool DisplayNoteIndicator { get; set; }
+        bool DisplayPasteOptions { get; set; }
+        bool DisplayRecentFiles { get; set; }
+        bool DisplayScrollBars { get; set; }
+        bool DisplayStatusBar { get; set; }
+        bool EditDirectlyInCell { get; set; }
+        bool EnableAnimations { get; set; }
+        bool EnableAutoComplete { get; set; }
+        dynamic EnableCancelKey { get; set; }
+        bool EnableEvents { get; set; }
+        bool EnableSound { get; set; }
+        bool EnableTipWizard { get; set; }
+        global::Microsoft.Office.Interop.Excel.ErrorCheckingOptions ErrorCheckingOptions { get; }
+        global::Microsoft.Office.Interop.Excel.Sheets Excel4IntlMacroSheets { get; }
+        global::Microsoft.Office.Interop.Excel.Sheets Excel4MacroSheets { get; }
+        bool ExtendList { get; set; }
+        global::Microsoft.Office.Core.MsoFeatureInstall FeatureInstall { get; set; }
+        global::Microsoft.Office.Core.IFind FileFind { get; }
+        global::Microsoft.Office.Core.FileSearch FileSearch { get; }
+        global::Microsoft.Office.Interop.Excel.CellFormat FindFormat { get; set; }
+        bool FixedDecimal { get; set; }
+        int FixedDecimalPlaces { get; set; }
+        bool GenerateGetPivotData { get; set; }
+        double Height { get; set; }
+        dynamic Hinstance { get; }
+        dynamic Hwnd { get; }
+        bool IgnoreRemoteRequests { get; set; }
+        bool Interactive { get; set; }
+        bool Iteration { get; set; }
+        global::Microsoft.Office.Core.LanguageSettings LanguageSettings { get; }
+        bool LargeButtons { get; set; }
+        double Left { get; set; }
+        dynamic LibraryPath { get; }
+        object MailSession { get; }
+        global::Microsoft.Office.Interop.Excel.XlMailSystem MailSystem { get; }
+        bool MapPaperSize { get; set; }
+        dynamic MathCoprocessorAvailable { get; }
+        double MaxChange { get; set; }
+        int MaxIterations { get; set; }
+        dynamic MemoryFree { get; }
+        dynamic MemoryTotal { get; }
+        dynamic MemoryUsed { get; }
+        global::Microsoft.Office.Interop.Excel.MenuBars MenuBars { get; }
+        global::Microsoft.Office.Interop.Excel.Modules Modules { get; }
+        dynamic MouseAvailable { get; }
+        bool MoveAfterReturn { get; set; }
+        dynamic MoveAfterReturnDirection { get; set; }
+        dynamic Name { get; }
+        global::Microsoft.Office.Interop.Excel.Names Names { get; }
+        dynamic NetworkTemplatesPath { get; }
+        global::Microsoft.Office.Interop.Excel.ODBCErrors ODBCErrors { get; }
+        int ODBCTimeout { get; set; }
+        global::Microsoft.Office.Interop.Excel.OLEDBErrors OLEDBErrors { get; }
+        string OnCalculate { get; set; }
+        string OnData { get; set; }
+        string OnDoubleClick { get; set; }
+        string OnEntry { get; set; }
+        string OnSheetActivate { get; set; }
+        string OnSheetDeactivate { get; set; }
+        string OnWindow { get; set; }
+        dynamic OperatingSystem { get; }
+        dynamic OrganizationName { get; }
+        global::Microsoft.Office.Interop.Excel.Application Parent { get; }
+        dynamic Path { get; }
+        dynamic PathSeparator { get; }
+        bool PivotTableSelection { get; set; }
+        dynamic ProductCode { get; }
+        bool PromptForSummaryInfo { get; set; }
+        global::Microsoft.Office.Interop.Excel.ProtectedViewWindows ProtectedViewWindows { get; }
+        dynamic Ready { get; }
+        global::Microsoft.Office.Interop.Excel.RecentFiles RecentFiles { get; }
+        dynamic RecordRelative { get; }
+        global::Microsoft.Office.Interop.Excel.XlReferenceStyle ReferenceStyle { get; set; }
+        global::Microsoft.Office.Interop.Excel.CellFormat ReplaceFormat { get; set; }
+        bool RollZoom { get; set; }
+        global::Microsoft.Office.Interop.Excel.Range Rows { get; }
+        global::Microsoft.Office.Interop.Excel.RTD RTD { get; }
+        bool ScreenUpdating { get; set; }
+        dynamic Selection { get; }
+        global::Microsoft.Office.Interop.Excel.Sheets Sheets { get; }
+        int SheetsInNewWorkbook { get; set; }
+        bool ShowChartTipNames { get; set; }
+        bool ShowChartTipValues { get; set; }
+        bool ShowStartupDialog { get; set; }
+        bool ShowToolTips { get; set; }
+        bool ShowWindowsInTaskbar { get; set; }
+        global::Microsoft.Office.Interop.Excel.SmartTagRecognizers SmartTagRecognizers { get; }
+        global::Microsoft.Office.Interop.Excel.Speech Speech { get; }
+        global::Microsoft.Office.Interop.Excel.SpellingOptions SpellingOptions { get; }
+        string StandardFont { get; set; }
+        double StandardFontSize { get; set; }
+        dynamic StartupPath { get; }
+        object StatusBar { get; set; }
+        dynamic TemplatesPath { get; }
+        global::Microsoft.Office.Interop.Excel.Range ThisCell { get; }
+        global::Microsoft.Office.Interop.Excel.Workbook ThisWorkbook { get; }
+        string ThousandsSeparator { get; set; }
+        global::Microsoft.Office.Interop.Excel.Toolbars Toolbars { get; }
+        double Top { get; set; }
+        string TransitionMenuKey { get; set; }
+        int TransitionMenuKeyAction { get; set; }
+        bool TransitionNavigKeys { get; set; }
+        int UILanguage { get; set; }
+        dynamic UsableHeight { get; }
+        dynamic UsableWidth { get; }
+        global::Microsoft.Office.Interop.Excel.UsedObjects UsedObjects { get; }
+        bool UserControl { get; set; }
+        dynamic UserLibraryPath { get; }
+        string UserName { get; set; }
+        bool UseSystemSeparators { get; set; }
+        dynamic Value { get; }
+        dynamic Version { get; }
+        bool Visible { get; set; }
+        global::Microsoft.Office.Interop.Excel.Watches Watches { get; }
+        double Width { get; set; }
+        global::Microsoft.Office.Interop.Excel.Windows Windows { get; }
+        dynamic WindowsForPens { get; }
+        global::Microsoft.Office.Interop.Excel.XlWindowState WindowState { get; set; }
+        global::Microsoft.Office.Interop.Excel.Workbooks Workbooks { get; }
+        object WorksheetFunction { get; }
+        global::Microsoft.Office.Interop.Excel.Sheets Worksheets { get; }
+        void ActivateMicrosoftApp(global::Microsoft.Office.Interop.Excel.XlMSApplication p1);
+        void AddChartAutoFormat(object Chart, string Name, object Description);
+        void AddCustomList(object ListArray, object ByRow);
+        void Calculate();
+        void CalculateFull();
+        void CalculateFullRebuild();
+        void CentimetersToPoints(double Centimeters);
+        void CheckAbort(object KeepAbort);
+        void CheckSpelling(string p1, object CustomDictionary, object IgnoreUppercase);
+        void ConvertFormula(object Formula, global::Microsoft.Office.Interop.Excel.XlReferenceStyle p2, object ToReferenceStyle, object ToAbsolute, object RelativeTo);
+        void DDEExecute(int p1, string p2);
+        void DDEInitiate(string p1, string p2);
+        void DDEPoke(int p1, object Item, object Data);
+        object DDERequest(int p1, string p2);
+        void DDETerminate(int p1);
+        void DeleteChartAutoFormat(string p1);
+        void DeleteCustomList(int p1);
+        void DisplayXMLSourcePane(object XmlMap);
+        void DoubleClick();
+        void Evaluate(object p1);
+        void ExecuteExcel4Macro(string p1);
+        void FindFile();
+        global::Microsoft.Office.Core.FileDialog get_FileDialog(global::Microsoft.Office.Core.MsoFileDialogType p1);
+        global::Microsoft.Office.Interop.Excel.Menu get_ShortcutMenus(int Index);
+        object GetCustomListContents(int p1);
+        void GetCustomListNum(object ListArray);
+        void GetOpenFilename(object FileFilter, object FilterIndex, object Title, object ButtonText, object MultiSelect);
+        void GetPhonetic(object p1);
+        void GetSaveAsFilename(object InitialFilename, object FileFilter, object FilterIndex, object Title, object ButtonText);
+        void GetType();
+        void Goto(object Reference, object Scroll);
+        void Help(object HelpFile, object HelpContextID);
+        void InchesToPoints(double Inches);
+        object InputBox(string Prompt, object Title, object Default, object Left, object Top, object HelpFile, object HelpContextID, object Type);
+        global::Microsoft.Office.Interop.Excel.Range Intersect(global::Microsoft.Office.Interop.Excel.Range p1, global::Microsoft.Office.Interop.Excel.Range p2, object Arg3, object Arg4, object Arg5, object Arg6, object Arg7, object Arg8, object Arg9, object Arg10, object Arg11, object Arg12, object Arg13, object Arg14, object Arg15, object Arg16, object Arg17, object Arg18, object Arg19, object Arg20, object Arg21, object Arg22, object Arg23, object Arg24, object Arg25, object Arg26, object Arg27, object Arg28, object Arg29, object Arg30);
+        void MacroOptions(object Macro, object Description, object HasMenu, object MenuText, object HasShortcutKey, object ShortcutKey, object Category, object StatusBar, object HelpContextID, object HelpFile);
+        void MailLogoff();
+        void MailLogon(object Name, object Password, object DownloadNewMail);
+        global::Microsoft.Office.Interop.Excel.Workbook NextLetter();
+        void OnKey(string p1, object Procedure);
+        void OnRepeat(string p1, string p2);
+        void OnTime(object EarliestTime, string p2, object LatestTime, object Schedule);
+        void OnUndo(string p1, string p2);
+        void Quit();
+        void RecordMacro(object BasicCode, object XlmCode);
+        void RegisterXLL(string p1);
+        void Repeat();
+        void ResetTipWizard();
+        void Run(object Macro, object Arg1, object Arg2, object Arg3, object Arg4, object Arg5, object Arg6, object Arg7, object Arg8, object Arg9, object Arg10, object Arg11, object Arg12, object Arg13, object Arg14, object Arg15, object Arg16, object Arg17, object Arg18, object Arg19, object Arg20, object Arg21, object Arg22, object Arg23, object Arg24, object Arg25, object Arg26, object Arg27, object Arg28, object Arg29, object Arg30);
+        void Save(object Filename);
+        void SaveWorkspace(object Filename);
+        void SendKeys(object Keys, object Wait);
+        void SetDefaultChart(object FormatName, object Gallery);
+        void Support(object Object, int p2, object arg);
+        void Undo();
+        global::Microsoft.Office.Interop.Excel.Range Union(global::Microsoft.Office.Interop.Excel.Range p1, global::Microsoft.Office.Interop.Excel.Range p2, object Arg3, object Arg4, object Arg5, object Arg6, object Arg7, object Arg8, object Arg9, object Arg10, object Arg11, object Arg12, object Arg13, object Arg14, object Arg15, object Arg16, object Arg17, object Arg18, object Arg19, object Arg20, object Arg21, object Arg22, object Arg23, object Arg24, object Arg25, object Arg26, object Arg27, object Arg28, object Arg29, object Arg30);
+        void Volatile(object Volatile);
+        void Wait(object Time);
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface Borders : global::System.Collections.IEnumerable
+    {
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        object Color { get; set; }
+        object ColorIndex { get; set; }
+        int Count { get; }
+        object Creator { get; }
+        object LineStyle { get; set; }
+        object Value { get; set; }
+        object Weight { get; set; }
+        global::Microsoft.Office.Interop.Excel.Border this[object Index] { get; set; }
+    }
+}

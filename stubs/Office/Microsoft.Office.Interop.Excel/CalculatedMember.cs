@@ -1,0 +1,18 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface CalculatedMember
+    {
+        string _Default { get; }
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        object Creator { get; }
+        string Formula { get; }
+        bool IsValid { get; }
+        string Name { get; }
+        int SolveOrder { get; }
+        string SourceName { get; }
+        object Type { get; }
+        void Delete();
+    }
+}

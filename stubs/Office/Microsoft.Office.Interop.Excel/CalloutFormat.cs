@@ -1,0 +1,24 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface CalloutFormat
+    {
+        global::Microsoft.Office.Core.MsoTriState Accent { get; set; }
+        global::Microsoft.Office.Core.MsoCalloutAngleType Angle { get; set; }
+        object Application { get; }
+        global::Microsoft.Office.Core.MsoTriState AutoAttach { get; set; }
+        global::Microsoft.Office.Core.MsoTriState AutoLength { get; }
+        global::Microsoft.Office.Core.MsoTriState Border { get; set; }
+        int Creator { get; }
+        float Drop { get; }
+        global::Microsoft.Office.Core.MsoCalloutDropType DropType { get; }
+        float Gap { get; set; }
+        float Length { get; }
+        global::Microsoft.Office.Core.MsoCalloutType Type { get; set; }
+        void AutomaticLength();
+        void CustomDrop(float Drop);
+        void CustomLength(float Length);
+        void PresetDrop(global::Microsoft.Office.Core.MsoCalloutDropType p1);
+    }
+}

@@ -1,0 +1,29 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface ChartFillFormat
+    {
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        global::Microsoft.Office.Interop.Excel.ChartColorFormat BackColor { get; }
+        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.ChartColorFormat ForeColor { get; }
+        object GradientColorType { get; }
+        float GradientDegree { get; }
+        object GradientStyle { get; }
+        int GradientVariant { get; }
+        object Pattern { get; }
+        object PresetGradientType { get; }
+        string TextureName { get; }
+        global::Microsoft.Office.Core.MsoTextureType TextureType { get; }
+        global::Microsoft.Office.Core.MsoFillType Type { get; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
+        void OneColorGradient(object p1, int Variant, float Degree);
+        void Patterned(object p1);
+        void PresetGradient(object p1, int Variant, object p3);
+        void Solid();
+        void TwoColorGradient(object p1, int Variant);
+        void UserPicture(object PictureFile, object PictureFormat, object PictureStackUnit, object PicturePlacement);
+        void UserTextured(string TextureFile);
+    }
+}

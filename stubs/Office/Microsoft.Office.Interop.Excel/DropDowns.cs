@@ -1,0 +1,58 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface DropDowns : global::System.Collections.IEnumerable
+    {
+        int _Default { get; set; }
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        string Caption { get; set; }
+        int Count { get; }
+        object Creator { get; }
+        bool Display3DShading { get; set; }
+        int DropDownLines { get; set; }
+        bool Enabled { get; set; }
+        double Height { get; set; }
+        double Left { get; set; }
+        string LinkedCell { get; set; }
+        string ListFillRange { get; set; }
+        int ListIndex { get; set; }
+        bool Locked { get; set; }
+        string OnAction { get; set; }
+        object Placement { get; set; }
+        bool PrintObject { get; set; }
+        global::Microsoft.Office.Interop.Excel.ShapeRange ShapeRange { get; }
+        string Text { get; set; }
+        double Top { get; set; }
+        int Value { get; set; }
+        bool Visible { get; set; }
+        double Width { get; set; }
+        int ZOrder { get; }
+        void _Dummy12();
+        void _Dummy15();
+        void _Dummy22();
+        void _Dummy3();
+        void _Dummy31();
+        void _Dummy33();
+        void _Dummy36();
+        global::Microsoft.Office.Interop.Excel.DropDown Add(double Left, double Top, double Width, double Height, object Editable);
+        object AddItem(object Text, object Index);
+        object BringToFront();
+        object Copy();
+        object CopyPicture(object Appearance, object Format);
+        object Cut();
+        object Delete();
+        object Duplicate();
+        global::Microsoft.Office.Interop.Excel.Characters get_Characters(object Start, object Length);
+        object get_Selected(object Index);
+        global::Microsoft.Office.Interop.Excel.GroupObject Group();
+        object Item(object Index);
+        object RemoveAllItems();
+        object RemoveItem(int Index, object Count);
+        object Select(object Replace);
+        object SendToBack();
+        void set_Selected(object Index, object pRHS);
+        [global::System.Runtime.CompilerServices.IndexerName("_Indexer")]
+        object this[object Index] { get; set; }
+    }
+}

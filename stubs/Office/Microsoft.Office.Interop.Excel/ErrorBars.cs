@@ -1,0 +1,16 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface ErrorBars
+    {
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        global::Microsoft.Office.Interop.Excel.Border Border { get; }
+        object Creator { get; }
+        object EndStyle { get; set; }
+        string Name { get; }
+        object ClearFormats();
+        object Delete();
+        object Select();
+    }
+}

@@ -1,0 +1,45 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface GroupBoxes : global::System.Collections.IEnumerable
+    {
+        object Accelerator { get; set; }
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        string Caption { get; set; }
+        int Count { get; }
+        object Creator { get; }
+        bool Display3DShading { get; set; }
+        bool Enabled { get; set; }
+        double Height { get; set; }
+        double Left { get; set; }
+        bool Locked { get; set; }
+        bool LockedText { get; set; }
+        string OnAction { get; set; }
+        object PhoneticAccelerator { get; set; }
+        object Placement { get; set; }
+        bool PrintObject { get; set; }
+        global::Microsoft.Office.Interop.Excel.ShapeRange ShapeRange { get; }
+        string Text { get; set; }
+        double Top { get; set; }
+        bool Visible { get; set; }
+        double Width { get; set; }
+        int ZOrder { get; }
+        void _Dummy12();
+        void _Dummy15();
+        void _Dummy22();
+        void _Dummy3();
+        global::Microsoft.Office.Interop.Excel.GroupBox Add(double Left, double Top, double Width, double Height);
+        object BringToFront();
+        object CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang);
+        object Copy();
+        object CopyPicture(object Appearance, object Format);
+        object Cut();
+        object Delete();
+        object Duplicate();
+        global::Microsoft.Office.Interop.Excel.GroupObject Group();
+        object Item(object Index);
+        object Select(object Replace);
+        object SendToBack();
+    }
+}

@@ -1,0 +1,41 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface Label
+    {
+        object Accelerator { get; set; }
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
+        string Caption { get; set; }
+        object Creator { get; }
+        bool Enabled { get; set; }
+        double Height { get; set; }
+        int Index { get; }
+        double Left { get; set; }
+        bool Locked { get; set; }
+        bool LockedText { get; set; }
+        string Name { get; set; }
+        string OnAction { get; set; }
+        object PhoneticAccelerator { get; set; }
+        object Placement { get; set; }
+        bool PrintObject { get; set; }
+        global::Microsoft.Office.Interop.Excel.ShapeRange ShapeRange { get; }
+        string Text { get; set; }
+        double Top { get; set; }
+        global::Microsoft.Office.Interop.Excel.Range TopLeftCell { get; }
+        bool Visible { get; set; }
+        double Width { get; set; }
+        int ZOrder { get; }
+        void _Dummy33();
+        object BringToFront();
+        object CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang);
+        object Copy();
+        object CopyPicture(object Appearance, object Format);
+        object Cut();
+        object Delete();
+        object Duplicate();
+        object Select(object Replace);
+        object SendToBack();
+    }
+}

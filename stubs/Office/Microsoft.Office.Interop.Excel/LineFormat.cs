@@ -1,0 +1,24 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface LineFormat
+    {
+        object Application { get; }
+        global::Microsoft.Office.Interop.Excel.ColorFormat BackColor { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadLength BeginArrowheadLength { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadStyle BeginArrowheadStyle { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadWidth BeginArrowheadWidth { get; set; }
+        int Creator { get; }
+        dynamic DashStyle { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadLength EndArrowheadLength { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadStyle EndArrowheadStyle { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadWidth EndArrowheadWidth { get; set; }
+        global::Microsoft.Office.Interop.Excel.ColorFormat ForeColor { get; set; }
+        dynamic Pattern { get; set; }
+        dynamic Style { get; set; }
+        float Transparency { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
+        float Weight { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface MenuItems : global::System.Collections.IEnumerable
+    {
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        int Count { get; }
+        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.MenuItem Add(string Caption, object OnAction, object ShortcutKey, object Before, object Restore, object StatusBar, object HelpFile, object HelpContextID);
+        global::Microsoft.Office.Interop.Excel.Menu AddMenu(string Caption, object Before, object Restore);
+        object this[object Index] { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface OLEFormat
+    {
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        object Creator { get; }
+        object Object { get; }
+        string progID { get; }
+        void Activate();
+        void Verb(object Verb);
+    }
+}

@@ -1,0 +1,50 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface Oval
+    {
+        bool AddIndent { get; set; }
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        object AutoScaleFont { get; set; }
+        bool AutoSize { get; set; }
+        global::Microsoft.Office.Interop.Excel.Border Border { get; }
+        global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
+        string Caption { get; set; }
+        object Creator { get; }
+        bool Enabled { get; set; }
+        global::Microsoft.Office.Interop.Excel.Font Font { get; }
+        string Formula { get; set; }
+        double Height { get; set; }
+        object HorizontalAlignment { get; set; }
+        int Index { get; }
+        global::Microsoft.Office.Interop.Excel.Interior Interior { get; }
+        double Left { get; set; }
+        bool Locked { get; set; }
+        bool LockedText { get; set; }
+        string Name { get; set; }
+        string OnAction { get; set; }
+        object Orientation { get; set; }
+        object Placement { get; set; }
+        bool PrintObject { get; set; }
+        int ReadingOrder { get; set; }
+        bool Shadow { get; set; }
+        global::Microsoft.Office.Interop.Excel.ShapeRange ShapeRange { get; }
+        string Text { get; set; }
+        double Top { get; set; }
+        global::Microsoft.Office.Interop.Excel.Range TopLeftCell { get; }
+        object VerticalAlignment { get; set; }
+        bool Visible { get; set; }
+        double Width { get; set; }
+        int ZOrder { get; }
+        object BringToFront();
+        object CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang);
+        object Copy();
+        object CopyPicture(global::Microsoft.Office.Interop.Excel.XlPictureAppearance p1, global::Microsoft.Office.Interop.Excel.XlCopyPictureFormat p2);
+        object Cut();
+        object Delete();
+        object Duplicate();
+        object Select(object Replace);
+        object SendToBack();
+    }
+}

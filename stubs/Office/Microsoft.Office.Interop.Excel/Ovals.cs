@@ -1,0 +1,54 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface Ovals : global::System.Collections.IEnumerable
+    {
+        bool AddIndent { get; set; }
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        object AutoScaleFont { get; set; }
+        bool AutoSize { get; set; }
+        global::Microsoft.Office.Interop.Excel.Border Border { get; }
+        string Caption { get; set; }
+        int Count { get; }
+        object Creator { get; }
+        bool Enabled { get; set; }
+        global::Microsoft.Office.Interop.Excel.Font Font { get; }
+        string Formula { get; set; }
+        double Height { get; set; }
+        object HorizontalAlignment { get; set; }
+        global::Microsoft.Office.Interop.Excel.Interior Interior { get; }
+        double Left { get; set; }
+        bool Locked { get; set; }
+        bool LockedText { get; set; }
+        string OnAction { get; set; }
+        object Orientation { get; set; }
+        object Placement { get; set; }
+        bool PrintObject { get; set; }
+        int ReadingOrder { get; set; }
+        bool Shadow { get; set; }
+        global::Microsoft.Office.Interop.Excel.ShapeRange ShapeRange { get; }
+        string Text { get; set; }
+        double Top { get; set; }
+        object VerticalAlignment { get; set; }
+        bool Visible { get; set; }
+        double Width { get; set; }
+        int ZOrder { get; }
+        void _Dummy12();
+        void _Dummy15();
+        void _Dummy22();
+        void _Dummy3();
+        global::Microsoft.Office.Interop.Excel.Oval Add(double Left, double Top, double Width, double Height);
+        object BringToFront();
+        object CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang);
+        object Copy();
+        object CopyPicture(global::Microsoft.Office.Interop.Excel.XlPictureAppearance p1, global::Microsoft.Office.Interop.Excel.XlCopyPictureFormat p2);
+        object Cut();
+        object Delete();
+        object Duplicate();
+        global::Microsoft.Office.Interop.Excel.GroupObject Group();
+        object Item(object Index);
+        object Select(object Replace);
+        object SendToBack();
+    }
+}

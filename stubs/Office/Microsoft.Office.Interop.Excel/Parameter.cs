@@ -1,0 +1,18 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface Parameter
+    {
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        object Creator { get; }
+        object DataType { get; set; }
+        string Name { get; set; }
+        string PromptString { get; }
+        bool RefreshOnChange { get; set; }
+        global::Microsoft.Office.Interop.Excel.Range SourceRange { get; }
+        dynamic Type { get; }
+        object Value { get; }
+        void SetParam(object Type, object Value);
+    }
+}

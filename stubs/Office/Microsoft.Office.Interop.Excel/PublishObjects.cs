@@ -1,0 +1,15 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface PublishObjects : global::System.Collections.IEnumerable
+    {
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        int Count { get; }
+        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.PublishObject Add(object SourceType, string Filename, object Sheet, object Source, object HtmlType, object DivID, object Title);
+        void Delete();
+        void Publish();
+        global::Microsoft.Office.Interop.Excel.PublishObject this[object Index] { get; set; }
+    }
+}

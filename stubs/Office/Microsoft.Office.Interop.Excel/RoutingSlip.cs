@@ -1,0 +1,17 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface RoutingSlip
+    {
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        object Creator { get; }
+        dynamic Delivery { get; set; }
+        object Message { get; set; }
+        bool ReturnWhenDone { get; set; }
+        dynamic Status { get; }
+        object Subject { get; set; }
+        bool TrackStatus { get; set; }
+        object Reset();
+    }
+}

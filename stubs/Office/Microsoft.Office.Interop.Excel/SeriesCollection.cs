@@ -1,0 +1,16 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface SeriesCollection : global::System.Collections.IEnumerable
+    {
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        int Count { get; }
+        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.Series Add(object Source, object Rowcol, object SeriesLabels, object CategoryLabels, object Replace);
+        object Extend(object Source, object Rowcol, object CategoryLabels);
+        global::Microsoft.Office.Interop.Excel.Series Item(object Index);
+        global::Microsoft.Office.Interop.Excel.Series NewSeries();
+        object Paste(object Rowcol, object SeriesLabels, object CategoryLabels, object Replace, object NewSeries);
+    }
+}

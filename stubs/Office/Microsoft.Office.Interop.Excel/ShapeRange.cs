@@ -1,0 +1,74 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface ShapeRange : global::System.Collections.IEnumerable
+    {
+        global::Microsoft.Office.Interop.Excel.Adjustments Adjustments { get; }
+        string AlternativeText { get; set; }
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        object AutoShapeType { get; set; }
+        object BlackWhiteMode { get; set; }
+        global::Microsoft.Office.Interop.Excel.CalloutFormat Callout { get; }
+        global::Microsoft.Office.Core.CanvasShapes CanvasItems { get; }
+        dynamic Child { get; }
+        int ConnectionSiteCount { get; }
+        dynamic Connector { get; }
+        global::Microsoft.Office.Interop.Excel.ConnectorFormat ConnectorFormat { get; }
+        int Count { get; }
+        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.Diagram Diagram { get; }
+        global::Microsoft.Office.Interop.Excel.DiagramNode DiagramNode { get; }
+        global::Microsoft.Office.Interop.Excel.FillFormat Fill { get; }
+        global::Microsoft.Office.Interop.Excel.GroupShapes GroupItems { get; }
+        dynamic HasDiagram { get; }
+        dynamic HasDiagramNode { get; }
+        float Height { get; set; }
+        dynamic HorizontalFlip { get; }
+        int ID { get; }
+        float Left { get; set; }
+        global::Microsoft.Office.Interop.Excel.LineFormat Line { get; }
+        dynamic LockAspectRatio { get; set; }
+        string Name { get; set; }
+        global::Microsoft.Office.Interop.Excel.ShapeNodes Nodes { get; }
+        global::Microsoft.Office.Interop.Excel.Shape ParentGroup { get; }
+        global::Microsoft.Office.Interop.Excel.PictureFormat PictureFormat { get; }
+        float Rotation { get; set; }
+        global::Microsoft.Office.Interop.Excel.ShadowFormat Shadow { get; }
+        global::Microsoft.Office.Interop.Excel.TextEffectFormat TextEffect { get; }
+        global::Microsoft.Office.Interop.Excel.TextFrame TextFrame { get; }
+        global::Microsoft.Office.Interop.Excel.ThreeDFormat ThreeD { get; }
+        float Top { get; set; }
+        object Type { get; }
+        dynamic VerticalFlip { get; }
+        object Vertices { get; }
+        dynamic Visible { get; set; }
+        float Width { get; set; }
+        int ZOrderPosition { get; }
+        global::Microsoft.Office.Interop.Excel.Shape _Default(object Index);
+        void Align(object AlignCmd, object RelativeTo);
+        void Apply();
+        void CanvasCropBottom(float Increment);
+        void CanvasCropLeft(float Increment);
+        void CanvasCropRight(float Increment);
+        void CanvasCropTop(float Increment);
+        void Delete();
+        void Distribute(object DistributeCmd, object RelativeTo);
+        global::Microsoft.Office.Interop.Excel.ShapeRange Duplicate();
+        void Flip(object FlipCmd);
+        global::Microsoft.Office.Interop.Excel.Shape Group();
+        void IncrementLeft(float Increment);
+        void IncrementRotation(float Increment);
+        void IncrementTop(float Increment);
+        global::Microsoft.Office.Interop.Excel.Shape Item(object Index);
+        void PickUp();
+        global::Microsoft.Office.Interop.Excel.Shape Regroup();
+        void RerouteConnections();
+        void ScaleHeight(float Factor, object RelativeToOriginalSize, object Scale);
+        void ScaleWidth(float Factor, object RelativeToOriginalSize, object Scale);
+        void Select(object Replace);
+        void SetShapesDefaultProperties();
+        global::Microsoft.Office.Interop.Excel.ShapeRange Ungroup();
+        void ZOrder(object ZOrderCmd);
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface UserAccessList : global::System.Collections.IEnumerable
+    {
+        int Count { get; }
+        global::Microsoft.Office.Interop.Excel.UserAccess Add(string Name, bool AllowEdit);
+        void DeleteAll();
+        global::Microsoft.Office.Interop.Excel.UserAccess this[object Index] { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface VPageBreaks : global::System.Collections.IEnumerable
+    {
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        int Count { get; }
+        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.VPageBreak Add(object Before);
+        global::Microsoft.Office.Interop.Excel.VPageBreak this[int Index] { get; set; }
+    }
+}

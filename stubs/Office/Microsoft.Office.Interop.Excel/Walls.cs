@@ -1,0 +1,19 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface Walls
+    {
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        global::Microsoft.Office.Interop.Excel.Border Border { get; }
+        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.ChartFillFormat Fill { get; }
+        global::Microsoft.Office.Interop.Excel.Interior Interior { get; }
+        string Name { get; }
+        object PictureType { get; set; }
+        object PictureUnit { get; set; }
+        object ClearFormats();
+        void Paste();
+        object Select();
+    }
+}

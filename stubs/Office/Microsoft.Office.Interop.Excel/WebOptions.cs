@@ -1,0 +1,23 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface WebOptions
+    {
+        bool AllowPNG { get; set; }
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        object Creator { get; }
+        bool DownloadComponents { get; set; }
+        object Encoding { get; set; }
+        string FolderSuffix { get; }
+        string LocationOfComponents { get; set; }
+        bool OrganizeInFolder { get; set; }
+        int PixelsPerInch { get; set; }
+        bool RelyOnCSS { get; set; }
+        bool RelyOnVML { get; set; }
+        object ScreenSize { get; set; }
+        dynamic TargetBrowser { get; set; }
+        bool UseLongFileNames { get; set; }
+        void UseDefaultFolderSuffix();
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public enum XlVAlign
+    {
+        xlVAlignTop = -4160,
+        xlVAlignJustify = -4130,
+        xlVAlignDistributed = -4117,
+        xlVAlignCenter = -4108,
+        xlVAlignBottom = -4107,
+    }
+}

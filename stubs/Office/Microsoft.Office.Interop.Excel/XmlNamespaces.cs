@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface XmlNamespaces : global::System.Collections.IEnumerable
+    {
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        int Count { get; }
+        object Creator { get; }
+        string Value { get; }
+        void InstallManifest(string Path, object InstallForAllUsers);
+        global::Microsoft.Office.Interop.Excel.XmlNamespace this[object Index] { get; set; }
+    }
+}

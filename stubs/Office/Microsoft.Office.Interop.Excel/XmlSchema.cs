@@ -1,0 +1,13 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface XmlSchema
+    {
+        global::Microsoft.Office.Interop.Excel.Application Application { get; }
+        object Creator { get; }
+        string Name { get; }
+        global::Microsoft.Office.Interop.Excel.XmlNamespace Namespace { get; }
+        string XML { get; }
+    }
+}

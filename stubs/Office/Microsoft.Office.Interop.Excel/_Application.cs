@@ -1,0 +1,15 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public interface _Application
+    {
+        object get_Caller(object Index);
+        void get_ClipboardFormats(object Index);
+        void get_FileConverters(object Index1, object Index2);
+        void get_International(object Index);
+        void get_PreviousSelections(object Index);
+        global::Microsoft.Office.Interop.Excel.Range get_Range(object Cell1, object Cell2);
+        void get_RegisteredFunctions(object Index1, object Index2);
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public interface AnimationSettings
+    {
+        float AdvanceTime { get; set; }
+        int AnimationOrder { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
+        global::Microsoft.Office.Interop.PowerPoint.ColorFormat DimColor { get; }
+        object Parent { get; }
+        global::Microsoft.Office.Interop.PowerPoint.PlaySettings PlaySettings { get; }
+        global::Microsoft.Office.Interop.PowerPoint.SoundEffect SoundEffect { get; }
+        void GetType();
+    }
+}

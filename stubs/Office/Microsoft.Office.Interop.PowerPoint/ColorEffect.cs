@@ -1,0 +1,13 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public interface ColorEffect
+    {
+        global::Microsoft.Office.Interop.PowerPoint.Application @Application { get; }
+        global::Microsoft.Office.Interop.PowerPoint.ColorFormat @By { get; }
+        global::Microsoft.Office.Interop.PowerPoint.ColorFormat @From { get; }
+        object @Parent { get; }
+        global::Microsoft.Office.Interop.PowerPoint.ColorFormat @To { get; }
+    }
+}

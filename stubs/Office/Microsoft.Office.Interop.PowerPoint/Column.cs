@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public interface Column
+    {
+        global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
+        global::Microsoft.Office.Interop.PowerPoint.CellRange Cells { get; }
+        object Parent { get; }
+        float Width { get; set; }
+        void Delete();
+        void Select();
+    }
+}

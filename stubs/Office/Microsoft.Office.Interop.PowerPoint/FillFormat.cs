@@ -1,0 +1,34 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public interface FillFormat
+    {
+        object Application { get; }
+        global::Microsoft.Office.Interop.PowerPoint.ColorFormat BackColor { get; set; }
+        int Creator { get; }
+        global::Microsoft.Office.Interop.PowerPoint.ColorFormat ForeColor { get; set; }
+        object GradientColorType { get; }
+        float GradientDegree { get; }
+        object GradientStyle { get; }
+        int GradientVariant { get; }
+        object Parent { get; }
+        object Pattern { get; }
+        object PresetGradientType { get; }
+        object PresetTexture { get; }
+        string TextureName { get; }
+        dynamic TextureType { get; }
+        float Transparency { get; set; }
+        dynamic Type { get; }
+        dynamic Visible { get; set; }
+        void Background();
+        void OneColorGradient(object Style, int Variant, float Degree);
+        void Patterned(object Pattern);
+        void PresetGradient(object Style, int Variant, object PresetGradientType);
+        void PresetTextured(object PresetTexture);
+        void Solid();
+        void TwoColorGradient(object Style, int Variant);
+        void UserPicture(string PictureFile);
+        void UserTextured(string TextureFile);
+    }
+}

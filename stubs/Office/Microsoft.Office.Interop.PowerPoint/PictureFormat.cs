@@ -1,0 +1,22 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public interface PictureFormat
+    {
+        object Application { get; }
+        float Brightness { get; set; }
+        object ColorType { get; set; }
+        float Contrast { get; set; }
+        int Creator { get; }
+        float CropBottom { get; set; }
+        float CropLeft { get; set; }
+        float CropRight { get; set; }
+        float CropTop { get; set; }
+        object Parent { get; }
+        int TransparencyColor { get; set; }
+        dynamic TransparentBackground { get; set; }
+        void IncrementBrightness(float Increment);
+        void IncrementContrast(float Increment);
+    }
+}

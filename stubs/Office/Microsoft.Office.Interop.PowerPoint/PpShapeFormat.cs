@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public enum PpShapeFormat
+    {
+        ppShapeFormatGIF = 0,
+        ppShapeFormatJPG = 1,
+        ppShapeFormatPNG = 2,
+        ppShapeFormatBMP = 3,
+        ppShapeFormatWMF = 4,
+        ppShapeFormatEMF = 5,
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public interface PrintRange
+    {
+        global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
+        int End { get; }
+        object Parent { get; }
+        int Start { get; }
+        void Delete();
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public interface PrintRanges : global::System.Collections.IEnumerable
+    {
+        global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
+        int Count { get; }
+        object Parent { get; }
+        global::Microsoft.Office.Interop.PowerPoint.PrintRange Add(int Start, int End);
+        void ClearAll();
+        global::Microsoft.Office.Interop.PowerPoint.PrintRange this[int Index] { get; set; }
+    }
+}

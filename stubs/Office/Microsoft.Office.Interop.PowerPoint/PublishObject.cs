@@ -1,0 +1,18 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public interface PublishObject
+    {
+        global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
+        string FileName { get; set; }
+        dynamic HTMLVersion { get; set; }
+        object Parent { get; }
+        int RangeEnd { get; set; }
+        int RangeStart { get; set; }
+        string SlideShowName { get; set; }
+        dynamic SourceType { get; set; }
+        dynamic SpeakerNotes { get; set; }
+        void Publish();
+    }
+}

@@ -1,0 +1,21 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public interface Sequence : global::System.Collections.IEnumerable
+    {
+        global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
+        int Count { get; }
+        object Parent { get; }
+        global::Microsoft.Office.Interop.PowerPoint.Effect AddEffect(global::Microsoft.Office.Interop.PowerPoint.Shape p1, object effectId, object Level, object trigger, int Index);
+        global::Microsoft.Office.Interop.PowerPoint.Effect Clone(global::Microsoft.Office.Interop.PowerPoint.Effect p1, int Index);
+        global::Microsoft.Office.Interop.PowerPoint.Effect ConvertToAfterEffect(global::Microsoft.Office.Interop.PowerPoint.Effect p1, object After, int DimColor, object DimSchemeColor);
+        global::Microsoft.Office.Interop.PowerPoint.Effect ConvertToAnimateBackground(global::Microsoft.Office.Interop.PowerPoint.Effect p1, object AnimateBackground);
+        global::Microsoft.Office.Interop.PowerPoint.Effect ConvertToAnimateInReverse(global::Microsoft.Office.Interop.PowerPoint.Effect p1, object animateInReverse);
+        global::Microsoft.Office.Interop.PowerPoint.Effect ConvertToBuildLevel(global::Microsoft.Office.Interop.PowerPoint.Effect p1, object Level);
+        global::Microsoft.Office.Interop.PowerPoint.Effect ConvertToTextUnitEffect(global::Microsoft.Office.Interop.PowerPoint.Effect p1, object unitEffect);
+        global::Microsoft.Office.Interop.PowerPoint.Effect FindFirstAnimationFor(global::Microsoft.Office.Interop.PowerPoint.Shape p1);
+        global::Microsoft.Office.Interop.PowerPoint.Effect FindFirstAnimationForClick(int click);
+        global::Microsoft.Office.Interop.PowerPoint.Effect this[int Index] { get; set; }
+    }
+}

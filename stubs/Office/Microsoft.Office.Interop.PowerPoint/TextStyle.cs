@@ -1,0 +1,13 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public interface TextStyle
+    {
+        global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
+        global::Microsoft.Office.Interop.PowerPoint.TextStyleLevels Levels { get; }
+        object Parent { get; }
+        global::Microsoft.Office.Interop.PowerPoint.Ruler Ruler { get; }
+        global::Microsoft.Office.Interop.PowerPoint.TextFrame TextFrame { get; }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public interface _Slide
+    {
+        void Export(string FileName, string FilterName, int ScaleWidth, int ScaleHeight);
+    }
+}

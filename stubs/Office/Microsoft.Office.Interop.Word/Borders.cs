@@ -1,0 +1,37 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface Borders : global::System.Collections.IEnumerable
+    {
+        bool AlwaysInFront { get; set; }
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        int Count { get; }
+        int Creator { get; }
+        dynamic DistanceFrom { get; set; }
+        int DistanceFromBottom { get; set; }
+        int DistanceFromLeft { get; set; }
+        int DistanceFromRight { get; set; }
+        int DistanceFromTop { get; set; }
+        int Enable { get; set; }
+        bool EnableFirstPageInSection { get; set; }
+        bool EnableOtherPagesInSection { get; set; }
+        bool HasHorizontal { get; }
+        bool HasVertical { get; }
+        object InsideColor { get; set; }
+        dynamic InsideColorIndex { get; set; }
+        object InsideLineStyle { get; set; }
+        object InsideLineWidth { get; set; }
+        bool JoinBorders { get; set; }
+        object OutsideColor { get; set; }
+        dynamic OutsideColorIndex { get; set; }
+        object OutsideLineStyle { get; set; }
+        object OutsideLineWidth { get; set; }
+        object Parent { get; }
+        bool Shadow { get; set; }
+        bool SurroundFooter { get; set; }
+        bool SurroundHeader { get; set; }
+        void ApplyPageBordersToAllSections();
+        global::Microsoft.Office.Interop.Word.Border this[object Index] { get; set; }
+    }
+}

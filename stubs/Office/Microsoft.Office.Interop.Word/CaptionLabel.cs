@@ -1,0 +1,20 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface CaptionLabel
+    {
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        bool BuiltIn { get; }
+        int ChapterStyleLevel { get; set; }
+        int Creator { get; }
+        dynamic ID { get; }
+        bool IncludeChapterNumber { get; set; }
+        string Name { get; }
+        object NumberStyle { get; set; }
+        object Parent { get; }
+        dynamic Position { get; set; }
+        object Separator { get; set; }
+        void Delete();
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface Dictionary
+    {
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        int Creator { get; }
+        dynamic LanguageID { get; set; }
+        bool LanguageSpecific { get; set; }
+        string Name { get; }
+        object Parent { get; }
+        string Path { get; }
+        bool ReadOnly { get; }
+        global::Microsoft.Office.Interop.Word.WdDictionaryType Type { get; }
+        void Delete();
+    }
+}

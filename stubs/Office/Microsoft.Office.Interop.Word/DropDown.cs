@@ -1,0 +1,15 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface DropDown
+    {
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        int Creator { get; }
+        int Default { get; set; }
+        global::Microsoft.Office.Interop.Word.ListEntries ListEntries { get; }
+        object Parent { get; }
+        bool Valid { get; }
+        int Value { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface Editor
+    {
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        int Creator { get; }
+        string ID { get; }
+        string Name { get; }
+        global::Microsoft.Office.Interop.Word.Range NextRange { get; }
+        object Parent { get; }
+        global::Microsoft.Office.Interop.Word.Range Range { get; }
+        void Delete();
+        void DeleteAll();
+        void SelectAll();
+    }
+}

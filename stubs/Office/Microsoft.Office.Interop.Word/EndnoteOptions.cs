@@ -1,0 +1,15 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface EndnoteOptions
+    {
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        int Creator { get; }
+        global::Microsoft.Office.Interop.Word.WdEndnoteLocation Location { get; set; }
+        dynamic NumberingRule { get; set; }
+        dynamic NumberStyle { get; set; }
+        object Parent { get; }
+        int StartingNumber { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface Footnotes : global::System.Collections.IEnumerable
+    {
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        global::Microsoft.Office.Interop.Word.Range ContinuationNotice { get; }
+        global::Microsoft.Office.Interop.Word.Range ContinuationSeparator { get; }
+        int Count { get; }
+        int Creator { get; }
+        dynamic Location { get; set; }
+        dynamic NumberingRule { get; set; }
+        dynamic NumberStyle { get; set; }
+        object Parent { get; }
+        global::Microsoft.Office.Interop.Word.Range Separator { get; }
+        int StartingNumber { get; set; }
+        global::Microsoft.Office.Interop.Word.Footnote Add(global::Microsoft.Office.Interop.Word.Range p1, ref object Reference, ref object Text);
+        void Convert();
+        void ResetContinuationNotice();
+        void ResetContinuationSeparator();
+        void ResetSeparator();
+        void SwapWithEndnotes();
+        global::Microsoft.Office.Interop.Word.Footnote this[int Index] { get; set; }
+    }
+}

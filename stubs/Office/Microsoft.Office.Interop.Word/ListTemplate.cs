@@ -1,0 +1,15 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface ListTemplate
+    {
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        int Creator { get; }
+        global::Microsoft.Office.Interop.Word.ListLevels ListLevels { get; }
+        string Name { get; set; }
+        bool OutlineNumbered { get; set; }
+        object Parent { get; }
+        global::Microsoft.Office.Interop.Word.ListTemplate Convert(ref object Level);
+    }
+}

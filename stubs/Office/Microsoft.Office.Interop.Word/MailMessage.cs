@@ -1,0 +1,22 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface MailMessage
+    {
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        int Creator { get; }
+        object Parent { get; }
+        void CheckName();
+        void Delete();
+        void DisplayMoveDialog();
+        void DisplayProperties();
+        void DisplaySelectNamesDialog();
+        void Forward();
+        void GoToNext();
+        void GoToPrevious();
+        void Reply();
+        void ReplyAll();
+        void ToggleHeader();
+    }
+}

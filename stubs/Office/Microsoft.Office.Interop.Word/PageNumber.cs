@@ -1,0 +1,17 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface PageNumber
+    {
+        dynamic Alignment { get; set; }
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        int Creator { get; }
+        int Index { get; }
+        object Parent { get; }
+        void Copy();
+        void Cut();
+        void Delete();
+        void Select();
+    }
+}

@@ -1,0 +1,60 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface ParagraphFormat
+    {
+        int AddSpaceBetweenFarEastAndAlpha { get; set; }
+        int AddSpaceBetweenFarEastAndDigit { get; set; }
+        dynamic Alignment { get; set; }
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        int AutoAdjustRightIndent { get; set; }
+        global::Microsoft.Office.Interop.Word.WdBaselineAlignment BaseLineAlignment { get; set; }
+        global::Microsoft.Office.Interop.Word.Borders Borders { get; set; }
+        float CharacterUnitFirstLineIndent { get; set; }
+        float CharacterUnitLeftIndent { get; set; }
+        float CharacterUnitRightIndent { get; set; }
+        int Creator { get; }
+        int DisableLineHeightGrid { get; set; }
+        global::Microsoft.Office.Interop.Word.ParagraphFormat Duplicate { get; }
+        int FarEastLineBreakControl { get; set; }
+        float FirstLineIndent { get; set; }
+        int HalfWidthPunctuationOnTopOfLine { get; set; }
+        int HangingPunctuation { get; set; }
+        int Hyphenation { get; set; }
+        int KeepTogether { get; set; }
+        int KeepWithNext { get; set; }
+        float LeftIndent { get; set; }
+        float LineSpacing { get; set; }
+        dynamic LineSpacingRule { get; set; }
+        float LineUnitAfter { get; set; }
+        float LineUnitBefore { get; set; }
+        int NoLineNumber { get; set; }
+        dynamic OutlineLevel { get; set; }
+        int PageBreakBefore { get; set; }
+        object Parent { get; }
+        dynamic ReadingOrder { get; set; }
+        float RightIndent { get; set; }
+        global::Microsoft.Office.Interop.Word.Shading Shading { get; }
+        float SpaceAfter { get; set; }
+        int SpaceAfterAuto { get; set; }
+        float SpaceBefore { get; set; }
+        int SpaceBeforeAuto { get; set; }
+        global::Microsoft.Office.Interop.Word.TabStops TabStops { get; set; }
+        int WidowControl { get; set; }
+        int WordWrap { get; set; }
+        void CloseUp();
+        object get_Style();
+        void IndentCharWidth(short Count);
+        void IndentFirstLineCharWidth(short Count);
+        void OpenOrCloseUp();
+        void OpenUp();
+        void Reset();
+        void set_Style(ref object prop);
+        void Space1();
+        void Space15();
+        void Space2();
+        void TabHangingIndent(short Count);
+        void TabIndent(short Count);
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface ShadowFormat
+    {
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        int Creator { get; }
+        global::Microsoft.Office.Interop.Word.ColorFormat ForeColor { get; }
+        dynamic Obscured { get; set; }
+        float OffsetX { get; set; }
+        float OffsetY { get; set; }
+        object Parent { get; }
+        float Transparency { get; set; }
+        object Type { get; set; }
+        dynamic Visible { get; set; }
+        void IncrementOffsetX(float Increment);
+        void IncrementOffsetY(float Increment);
+    }
+}

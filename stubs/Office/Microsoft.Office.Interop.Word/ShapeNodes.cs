@@ -1,0 +1,17 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface ShapeNodes : global::System.Collections.IEnumerable
+    {
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        int Count { get; }
+        int Creator { get; }
+        object Parent { get; }
+        void Delete(int Index);
+        void Insert(int Index, object SegmentType, object EditingType, float X1, float Y1, float X2, float Y2, float X3, float Y3);
+        void SetEditingType(int Index, object EditingType);
+        void SetPosition(int Index, float X1, float Y1);
+        void SetSegmentType(int Index, object SegmentType);
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface Versions : global::System.Collections.IEnumerable
+    {
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        dynamic AutoVersion { get; set; }
+        int Count { get; }
+        int Creator { get; }
+        object Parent { get; }
+        void Save(ref object Comment);
+        global::Microsoft.Office.Interop.Word.Version this[int Index] { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public enum WdBaselineAlignment
+    {
+        wdBaselineAlignTop = 0,
+        wdBaselineAlignCenter = 1,
+        wdBaselineAlignBaseline = 2,
+        wdBaselineAlignFarEast50 = 3,
+        wdBaselineAlignAuto = 4,
+    }
+}

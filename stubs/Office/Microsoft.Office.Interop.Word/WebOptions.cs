@@ -1,0 +1,24 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface WebOptions
+    {
+        bool AllowPNG { get; set; }
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        dynamic BrowserLevel { get; set; }
+        int Creator { get; }
+        object Encoding { get; set; }
+        string FolderSuffix { get; }
+        bool OptimizeForBrowser { get; set; }
+        bool OrganizeInFolder { get; set; }
+        object Parent { get; }
+        int PixelsPerInch { get; set; }
+        bool RelyOnCSS { get; set; }
+        bool RelyOnVML { get; set; }
+        object ScreenSize { get; set; }
+        dynamic TargetBrowser { get; set; }
+        bool UseLongFileNames { get; set; }
+        void UseDefaultFolderSuffix();
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Vbe.Interop), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Vbe.Interop
+{
+    public interface CodePane
+    {
+        int CountOfVisibleLines { get; }
+        int TopLine { get; set; }
+        global::Microsoft.Vbe.Interop.VBE VBE { get; }
+        object Window { get; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Vbe.Interop), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Vbe.Interop
+{
+    public enum vbext_ProcKind
+    {
+        vbext_pk_Proc = 0,
+        vbext_pk_Let = 1,
+        vbext_pk_Set = 2,
+        vbext_pk_Get = 3,
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (office), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Core
+{
+    public interface BalloonCheckboxes : global::System.Collections.IEnumerable
+    {
+        object Application { get; }
+        int Count { get; set; }
+        int Creator { get; }
+        string Name { get; }
+        object Parent { get; }
+        object this[int Index] { get; set; }
+    }
+}

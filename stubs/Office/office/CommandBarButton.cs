@@ -1,0 +1,60 @@
+// Stand-in of Microsoft Office's interop library (office), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Core
+{
+    public interface CommandBarButton
+    {
+        int accChildCount { get; }
+        object accFocus { get; }
+        object accParent { get; }
+        object accSelection { get; }
+        object Application { get; }
+        bool BeginGroup { get; set; }
+        bool BuiltIn { get; }
+        bool BuiltInFace { get; set; }
+        string Caption { get; set; }
+        object Control { get; }
+        int Creator { get; }
+        string DescriptionText { get; set; }
+        bool Enabled { get; set; }
+        int FaceId { get; set; }
+        int Height { get; set; }
+        int HelpContextId { get; set; }
+        string HelpFile { get; set; }
+        dynamic HyperlinkType { get; set; }
+        int Id { get; }
+        int Index { get; }
+        int InstanceId { get; }
+        bool IsPriorityDropped { get; }
+        int Left { get; }
+        object Mask { get; set; }
+        dynamic OLEUsage { get; set; }
+        string OnAction { get; set; }
+        string Parameter { get; set; }
+        global::Microsoft.Office.Core.CommandBar Parent { get; }
+        object Picture { get; set; }
+        int Priority { get; set; }
+        string ShortcutText { get; set; }
+        dynamic State { get; set; }
+        object Style { get; set; }
+        string Tag { get; set; }
+        string TooltipText { get; set; }
+        int Top { get; }
+        object Type { get; }
+        bool Visible { get; set; }
+        int Width { get; set; }
+        object accHitTest(int xLeft, int yTop);
+        void CopyFace();
+        void Execute();
+        void PasteFace();
+        void Reserved1();
+        void Reserved2();
+        void Reserved3();
+        void Reserved4();
+        void Reserved5();
+        void Reserved6();
+        void Reserved7();
+        void Reset();
+        void SetFocus();
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (office), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Core
+{
+    public interface CommandBarControls : global::System.Collections.IEnumerable
+    {
+        object Application { get; }
+        int Count { get; }
+        int Creator { get; }
+        global::Microsoft.Office.Core.CommandBar Parent { get; }
+        global::Microsoft.Office.Core.CommandBarControl Add(object Type, object Id, object Parameter, object Before, object Temporary);
+        global::Microsoft.Office.Core.CommandBarControl this[object Index] { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in of Microsoft Office's interop library (office), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Core
+{
+    public interface HTMLProjectItem
+    {
+        object Application { get; }
+        int Creator { get; }
+        bool IsOpen { get; }
+        string Name { get; }
+        object Parent { get; }
+        string Text { get; set; }
+        void LoadFromFile(string FileName);
+        void Open(object OpenKind);
+        void SaveCopyAs(string FileName);
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (office), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Core
+{
+    public enum MsoCalloutAngleType
+    {
+        msoCalloutAngleAutomatic = 1,
+        msoCalloutAngle30 = 2,
+        msoCalloutAngle45 = 3,
+        msoCalloutAngle60 = 4,
+        msoCalloutAngle90 = 5,
+        msoCalloutAngleMixed = -2,
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (office), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Core
+{
+    public interface MsoDebugOptions
+    {
+        object Application { get; }
+        int Creator { get; }
+        int FeatureReports { get; set; }
+        bool OutputToDebugger { get; set; }
+        bool OutputToFile { get; set; }
+        bool OutputToMessageBox { get; set; }
+    }
+}

@@ -1,0 +1,76 @@
+// Stand-in of Microsoft Office's interop library (office), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Core
+{
+    public interface ShapeRange : global::System.Collections.IEnumerable
+    {
+        global::Microsoft.Office.Core.Adjustments Adjustments { get; }
+        string AlternativeText { get; set; }
+        object Application { get; }
+        object AutoShapeType { get; set; }
+        object BlackWhiteMode { get; set; }
+        global::Microsoft.Office.Core.CalloutFormat Callout { get; }
+        global::Microsoft.Office.Core.CanvasShapes CanvasItems { get; }
+        dynamic Child { get; }
+        int ConnectionSiteCount { get; }
+        dynamic Connector { get; }
+        global::Microsoft.Office.Core.ConnectorFormat ConnectorFormat { get; }
+        int Count { get; }
+        int Creator { get; }
+        global::Microsoft.Office.Core.IMsoDiagram Diagram { get; }
+        global::Microsoft.Office.Core.DiagramNode DiagramNode { get; }
+        global::Microsoft.Office.Core.FillFormat Fill { get; }
+        global::Microsoft.Office.Core.GroupShapes GroupItems { get; }
+        dynamic HasDiagram { get; }
+        dynamic HasDiagramNode { get; }
+        float Height { get; set; }
+        dynamic HorizontalFlip { get; }
+        int Id { get; }
+        float Left { get; set; }
+        global::Microsoft.Office.Core.LineFormat Line { get; }
+        dynamic LockAspectRatio { get; set; }
+        string Name { get; set; }
+        global::Microsoft.Office.Core.ShapeNodes Nodes { get; }
+        object Parent { get; }
+        global::Microsoft.Office.Core.Shape ParentGroup { get; }
+        global::Microsoft.Office.Core.PictureFormat PictureFormat { get; }
+        float Rotation { get; set; }
+        string RTF { set; }
+        global::Microsoft.Office.Core.Script Script { get; }
+        global::Microsoft.Office.Core.ShadowFormat Shadow { get; }
+        global::Microsoft.Office.Core.TextEffectFormat TextEffect { get; }
+        global::Microsoft.Office.Core.TextFrame TextFrame { get; }
+        global::Microsoft.Office.Core.ThreeDFormat ThreeD { get; }
+        float Top { get; set; }
+        object Type { get; }
+        dynamic VerticalFlip { get; }
+        object Vertices { get; }
+        dynamic Visible { get; set; }
+        float Width { get; set; }
+        int ZOrderPosition { get; }
+        void Align(object AlignCmd, object RelativeTo);
+        void Apply();
+        void CanvasCropBottom(float Increment);
+        void CanvasCropLeft(float Increment);
+        void CanvasCropRight(float Increment);
+        void CanvasCropTop(float Increment);
+        void Delete();
+        void Distribute(object DistributeCmd, object RelativeTo);
+        global::Microsoft.Office.Core.ShapeRange Duplicate();
+        void Flip(object FlipCmd);
+        global::Microsoft.Office.Core.Shape Group();
+        void IncrementLeft(float Increment);
+        void IncrementRotation(float Increment);
+        void IncrementTop(float Increment);
+        global::Microsoft.Office.Core.Shape Item(object Index);
+        void PickUp();
+        global::Microsoft.Office.Core.Shape Regroup();
+        void RerouteConnections();
+        void ScaleHeight(float Factor, object RelativeToOriginalSize, object fScale);
+        void ScaleWidth(float Factor, object RelativeToOriginalSize, object fScale);
+        void Select(object Replace);
+        void SetShapesDefaultProperties();
+        global::Microsoft.Office.Core.ShapeRange Ungroup();
+        void ZOrder(object ZOrderCmd);
+    }
+}

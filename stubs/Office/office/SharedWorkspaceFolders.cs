@@ -1,0 +1,15 @@
+// Stand-in of Microsoft Office's interop library (office), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Core
+{
+    public interface SharedWorkspaceFolders : global::System.Collections.IEnumerable
+    {
+        object Application { get; }
+        int Count { get; }
+        int Creator { get; }
+        bool ItemCountExceeded { get; }
+        object Parent { get; }
+        global::Microsoft.Office.Core.SharedWorkspaceFolder Add(string FolderName, object ParentFolder);
+        global::Microsoft.Office.Core.SharedWorkspaceFolder this[int Index] { get; set; }
+    }
+}

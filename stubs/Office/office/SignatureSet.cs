@@ -1,0 +1,15 @@
+// Stand-in of Microsoft Office's interop library (office), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Core
+{
+    public interface SignatureSet : global::System.Collections.IEnumerable
+    {
+        object Application { get; }
+        int Count { get; }
+        int Creator { get; }
+        object Parent { get; }
+        global::Microsoft.Office.Core.Signature Add();
+        void Commit();
+        global::Microsoft.Office.Core.Signature this[int Index] { get; set; }
+    }
+}

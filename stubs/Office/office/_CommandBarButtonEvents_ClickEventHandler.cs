@@ -1,0 +1,6 @@
+// Stand-in of Microsoft Office's interop library (office), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Core
+{
+    public delegate void _CommandBarButtonEvents_ClickEventHandler(global::Microsoft.Office.Core.CommandBarButton Ctrl, ref bool CancelDefault);
+}
