@@ -2,5 +2,8 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public delegate void WorkbookEvents_AfterXmlExportEventHandler();
+    public delegate void WorkbookEvents_AfterXmlExportEventHandler(
+       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] XmlMap Map, 
+       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Url, 
+       [System.Runtime.InteropServices.In] XlXmlExportResult Result);
 }

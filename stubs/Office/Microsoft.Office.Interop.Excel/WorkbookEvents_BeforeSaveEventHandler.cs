@@ -2,5 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public delegate void WorkbookEvents_BeforeSaveEventHandler();
+    public delegate void WorkbookEvents_BeforeSaveEventHandler(
+       [System.Runtime.InteropServices.In] bool SaveAsUI, 
+       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool Cancel);
 }

@@ -2,5 +2,9 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public delegate void WorkbookEvents_BeforeXmlImportEventHandler();
+    public delegate void WorkbookEvents_BeforeXmlImportEventHandler(
+       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] XmlMap Map, 
+       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Url, 
+       [System.Runtime.InteropServices.In] bool IsRefresh, 
+       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool Cancel);
 }

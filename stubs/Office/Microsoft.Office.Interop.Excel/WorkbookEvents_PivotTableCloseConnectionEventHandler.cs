@@ -2,5 +2,6 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public delegate void WorkbookEvents_PivotTableCloseConnectionEventHandler();
+    public delegate void WorkbookEvents_PivotTableCloseConnectionEventHandler(
+       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PivotTable Target);
 }

@@ -2,5 +2,8 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public delegate void WorkbookEvents_SheetBeforeDoubleClickEventHandler();
+    public delegate void WorkbookEvents_SheetBeforeDoubleClickEventHandler(
+       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Sh, 
+       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Range Target, 
+       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool Cancel);
 }

@@ -4,9 +4,9 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlArabicModes
     {
-        xlArabicNone,
-        xlArabicStrictAlefHamza,
-        xlArabicStrictFinalYaa,
-        xlArabicBothStrict,
+        xlArabicNone = 0,
+        xlArabicStrictAlefHamza = 1,
+        xlArabicStrictFinalYaa = 2,
+        xlArabicBothStrict = 3,
     }
 }

@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface OCXEvents_Event
     {
+        event global::Microsoft.Office.Interop.Word.OCXEvents_GotFocusEventHandler GotFocus;
+        event global::Microsoft.Office.Interop.Word.OCXEvents_LostFocusEventHandler LostFocus;
     }
 }

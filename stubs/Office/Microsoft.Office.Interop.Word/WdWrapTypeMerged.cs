@@ -4,12 +4,12 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdWrapTypeMerged
     {
-        wdWrapMergeInline,
-        wdWrapMergeSquare,
-        wdWrapMergeTight,
-        wdWrapMergeBehind,
-        wdWrapMergeFront,
-        wdWrapMergeThrough,
-        wdWrapMergeTopBottom,
+        wdWrapMergeInline = 0,
+        wdWrapMergeSquare = 1,
+        wdWrapMergeTight = 2,
+        wdWrapMergeBehind = 3,
+        wdWrapMergeFront = 4,
+        wdWrapMergeThrough = 5,
+        wdWrapMergeTopBottom = 6,
     }
 }

@@ -7,6 +7,7 @@ namespace Microsoft.Office.Core
         object Application { get; }
         int Creator { get; }
         object Parent { get; }
+        int get_LanguageID(global::Microsoft.Office.Core.MsoAppLanguageID p1);
         bool get_LanguagePreferredForEditing(global::Microsoft.Office.Core.MsoLanguageID p1);
     }
 }

@@ -4,12 +4,12 @@ namespace Microsoft.Office.Core
 {
     public enum MsoAlertButtonType
     {
-        msoAlertButtonOK,
-        msoAlertButtonOKCancel,
-        msoAlertButtonAbortRetryIgnore,
-        msoAlertButtonYesNoCancel,
-        msoAlertButtonYesNo,
-        msoAlertButtonRetryCancel,
-        msoAlertButtonYesAllNoCancel,
+        msoAlertButtonOK = 0,
+        msoAlertButtonOKCancel = 1,
+        msoAlertButtonAbortRetryIgnore = 2,
+        msoAlertButtonYesNoCancel = 3,
+        msoAlertButtonYesNo = 4,
+        msoAlertButtonRetryCancel = 5,
+        msoAlertButtonYesAllNoCancel = 6,
     }
 }

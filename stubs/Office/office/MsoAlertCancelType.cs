@@ -4,11 +4,11 @@ namespace Microsoft.Office.Core
 {
     public enum MsoAlertCancelType
     {
-        msoAlertCancelFirst,
-        msoAlertCancelSecond,
-        msoAlertCancelThird,
-        msoAlertCancelFourth,
-        msoAlertCancelFifth,
+        msoAlertCancelFirst = 0,
+        msoAlertCancelSecond = 1,
+        msoAlertCancelThird = 2,
+        msoAlertCancelFourth = 3,
+        msoAlertCancelFifth = 4,
         msoAlertCancelDefault = -1,
     }
 }

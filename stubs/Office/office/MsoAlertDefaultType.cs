@@ -4,10 +4,10 @@ namespace Microsoft.Office.Core
 {
     public enum MsoAlertDefaultType
     {
-        msoAlertDefaultFirst,
-        msoAlertDefaultSecond,
-        msoAlertDefaultThird,
-        msoAlertDefaultFourth,
-        msoAlertDefaultFifth,
+        msoAlertDefaultFirst = 0,
+        msoAlertDefaultSecond = 1,
+        msoAlertDefaultThird = 2,
+        msoAlertDefaultFourth = 3,
+        msoAlertDefaultFifth = 4,
     }
 }

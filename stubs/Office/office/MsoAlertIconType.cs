@@ -4,10 +4,10 @@ namespace Microsoft.Office.Core
 {
     public enum MsoAlertIconType
     {
-        msoAlertIconNoIcon,
-        msoAlertIconCritical,
-        msoAlertIconQuery,
-        msoAlertIconWarning,
-        msoAlertIconInfo,
+        msoAlertIconNoIcon = 0,
+        msoAlertIconCritical = 1,
+        msoAlertIconQuery = 2,
+        msoAlertIconWarning = 3,
+        msoAlertIconInfo = 4,
     }
 }

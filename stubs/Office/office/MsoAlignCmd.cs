@@ -4,11 +4,11 @@ namespace Microsoft.Office.Core
 {
     public enum MsoAlignCmd
     {
-        msoAlignLefts,
-        msoAlignCenters,
-        msoAlignRights,
-        msoAlignTops,
-        msoAlignMiddles,
-        msoAlignBottoms,
+        msoAlignLefts = 0,
+        msoAlignCenters = 1,
+        msoAlignRights = 2,
+        msoAlignTops = 3,
+        msoAlignMiddles = 4,
+        msoAlignBottoms = 5,
     }
 }

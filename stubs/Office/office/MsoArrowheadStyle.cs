@@ -5,11 +5,11 @@ namespace Microsoft.Office.Core
     public enum MsoArrowheadStyle
     {
         msoArrowheadNone = 1,
-        msoArrowheadTriangle,
-        msoArrowheadOpen,
-        msoArrowheadStealth,
-        msoArrowheadDiamond,
-        msoArrowheadOval,
+        msoArrowheadTriangle = 2,
+        msoArrowheadOpen = 3,
+        msoArrowheadStealth = 4,
+        msoArrowheadDiamond = 5,
+        msoArrowheadOval = 6,
         msoArrowheadStyleMixed = -2,
     }
 }

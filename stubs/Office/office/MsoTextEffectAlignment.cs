@@ -10,6 +10,6 @@ namespace Microsoft.Office.Core
         msoTextEffectAlignmentLetterJustify = 4,
         msoTextEffectAlignmentWordJustify = 5,
         msoTextEffectAlignmentStretchJustify = 6,
-        msoTextEffectAlignmentMixed = (-2),
+        msoTextEffectAlignmentMixed = -2,
     }
 }

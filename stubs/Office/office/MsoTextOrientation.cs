@@ -10,6 +10,6 @@ namespace Microsoft.Office.Core
         msoTextOrientationVerticalFarEast = 4,
         msoTextOrientationVertical = 5,
         msoTextOrientationHorizontalRotatedFarEast = 6,
-        msoTextOrientationMixed = (-2),
+        msoTextOrientationMixed = -2,
     }
 }

@@ -6,6 +6,6 @@ namespace Microsoft.Office.Core
     {
         msoTexturePreset = 1,
         msoTextureUserDefined = 2,
-        msoTextureTypeMixed = (-2),
+        msoTextureTypeMixed = -2,
     }
 }

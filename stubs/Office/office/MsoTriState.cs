@@ -6,8 +6,8 @@ namespace Microsoft.Office.Core
     {
         msoFalse = 0,
         msoCTrue = 1,
-        msoTriStateToggle = (-3),
-        msoTriStateMixed = (-2),
-        msoTrue = (-1),
+        msoTriStateToggle = -3,
+        msoTriStateMixed = -2,
+        msoTrue = -1,
     }
 }

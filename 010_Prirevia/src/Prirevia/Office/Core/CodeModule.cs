@@ -103,7 +103,7 @@ namespace Prirevia.Office.Core
         /// it through out before it is copied to the caller.
         /// </summary>
         public string get_ProcOfLine(int Line, out Office.Framework.Core.vbext_ProcKind procKind) { Microsoft.Vbe.Interop.vbext_ProcKind _procKind = Microsoft.Vbe.Interop.vbext_ProcKind.vbext_pk_Get;
-                                                                                                    string returnvalue = m_obj.get_ProcOfLine(Line, out _procKind); procKind = _procKind; return returnvalue; }
+                                                                                                    string returnvalue = m_obj.get_ProcOfLine(Line, out _procKind); procKind = (Office.Framework.Core.vbext_ProcKind)_procKind; return returnvalue; }
         public int get_ProcStartLine(string ProcName, Office.Framework.Core.vbext_ProcKind ProcKind) { return m_obj.get_ProcStartLine(ProcName, ProcKind); }
         // --------------------------------------------------------------------
         // CodeModule Extensions

@@ -115,6 +115,11 @@ namespace Prirevia.Office.Core
 		/// Returns True if the language corresponding to the given Language ID is
 		/// preferred for editing.
 		/// </summary>
+		public int get_LanguageID(Prirevia.Office.Framework.Core.MsoAppLanguageID Id)
+		{
+			return m_obj.get_LanguageID(((Microsoft.Office.Core.MsoAppLanguageID)(Id)));
+		}	
+		
 		public bool get_LanguagePreferredForEditing(Prirevia.Office.Framework.Core.MsoLanguageID lid)
 		{
 			return m_obj.get_LanguagePreferredForEditing(((Microsoft.Office.Core.MsoLanguageID)(lid)));

@@ -2,12 +2,12 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Core
 {
-    public enum MsoCalloutType
+    public enum MsoAppLanguageID
     {
-        msoCalloutOne = 1,
-        msoCalloutTwo = 2,
-        msoCalloutThree = 3,
-        msoCalloutFour = 4,
-        msoCalloutMixed = -2,
+        msoLanguageIDInstall = 1,
+        msoLanguageIDUI = 2,
+        msoLanguageIDHelp = 3,
+        msoLanguageIDExeMode = 4,
+        msoLanguageIDUIPrevious = 5,
     }
 }
