@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         string Author { get; }
         string CLSID { get; }
         string Comments { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         string FullName { get; }
         bool Installed { get; set; }
         string Keywords { get; }

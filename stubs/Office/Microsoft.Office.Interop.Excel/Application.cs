@@ -25,9 +25,9 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.AutoRecover AutoRecover { get; }
         dynamic Build { get; }
         bool CalculateBeforeSave { get; set; }
-        dynamic Calculation { get; set; }
-        dynamic CalculationInterruptKey { get; set; }
-        object CalculationState { get; }
+        global::Microsoft.Office.Interop.Excel.XlCalculation Calculation { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlCalculationInterruptKey CalculationInterruptKey { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlCalculationState CalculationState { get; }
         dynamic CalculationVersion { get; }
         dynamic CanPlaySounds { get; }
         dynamic CanRecordSounds { get; }
@@ -39,27 +39,27 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Range Columns { get; }
         global::Microsoft.Office.Core.COMAddIns COMAddIns { get; }
         global::Microsoft.Office.Core.CommandBars CommandBars { get; }
-        dynamic CommandUnderlines { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlCommandUnderlines CommandUnderlines { get; set; }
         bool ConstrainNumeric { get; set; }
         bool ControlCharacters { get; set; }
         bool CopyObjectsWithCells { get; set; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.XlMousePointer Cursor { get; set; }
         int CursorMovement { get; set; }
         dynamic CustomListCount { get; }
-        dynamic CutCopyMode { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlCutCopyMode CutCopyMode { get; set; }
         int DataEntryMode { get; set; }
         dynamic DDEAppReturnCode { get; }
         string DecimalSeparator { get; set; }
         string DefaultFilePath { get; set; }
-        dynamic DefaultSaveFormat { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlFileFormat DefaultSaveFormat { get; set; }
         int DefaultSheetDirection { get; set; }
         global::Microsoft.Office.Interop.Excel.DefaultWebOptions DefaultWebOptions { get; }
         global::Microsoft.Office.Interop.Excel.Dialogs Dialogs { get; }
         global::Microsoft.Office.Interop.Excel.Sheets DialogSheets { get; }
         bool DisplayAlerts { get; set; }
         bool DisplayClipboardWindow { get; set; }
-        dynamic DisplayCommentIndicator { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlCommentDisplayMode DisplayCommentIndicator { get; set; }
         bool DisplayDocumentActionTaskPane { get; set; }
         bool DisplayExcel4Menus { get; set; }
         bool DisplayFormulaBar { get; set; }
@@ -75,7 +75,7 @@ namespace Microsoft.Office.Interop.Excel
         bool EditDirectlyInCell { get; set; }
         bool EnableAnimations { get; set; }
         bool EnableAutoComplete { get; set; }
-        dynamic EnableCancelKey { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlEnableCancelKey EnableCancelKey { get; set; }
         bool EnableEvents { get; set; }
         bool EnableSound { get; set; }
         bool EnableTipWizard { get; set; }
@@ -113,7 +113,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Modules Modules { get; }
         dynamic MouseAvailable { get; }
         bool MoveAfterReturn { get; set; }
-        dynamic MoveAfterReturnDirection { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlDirection MoveAfterReturnDirection { get; set; }
         dynamic Name { get; }
         global::Microsoft.Office.Interop.Excel.Names Names { get; }
         dynamic NetworkTemplatesPath { get; }

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface AutoFilter
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Filters Filters { get; }
         global::Microsoft.Office.Interop.Excel.Range Range { get; }
     }

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface AutoRecover
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Enabled { get; set; }
         string Path { get; set; }
         int Time { get; set; }

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Axis Item(global::Microsoft.Office.Interop.Excel.XlAxisType p1, global::Microsoft.Office.Interop.Excel.XlAxisGroup p2);
     }
 }

@@ -6,17 +6,17 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool AxisBetweenCategories { get; set; }
-        object AxisGroup { get; }
+        dynamic AxisGroup { get; }
         global::Microsoft.Office.Interop.Excel.AxisTitle AxisTitle { get; }
         dynamic BaseUnit { get; set; }
         bool BaseUnitIsAuto { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         object CategoryNames { get; set; }
-        object CategoryType { get; set; }
-        object Creator { get; }
-        object Crosses { get; set; }
+        dynamic CategoryType { get; set; }
+        dynamic Creator { get; }
+        dynamic Crosses { get; set; }
         double CrossesAt { get; set; }
-        object DisplayUnit { get; set; }
+        dynamic DisplayUnit { get; set; }
         double DisplayUnitCustom { get; set; }
         global::Microsoft.Office.Interop.Excel.DisplayUnitLabel DisplayUnitLabel { get; }
         bool HasDisplayUnitLabel { get; set; }
@@ -46,7 +46,7 @@ namespace Microsoft.Office.Interop.Excel
         int TickLabelSpacing { get; set; }
         int TickMarkSpacing { get; set; }
         double Top { get; }
-        object Type { get; set; }
+        dynamic Type { get; set; }
         double Width { get; }
         object Delete();
         object Select();

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         object AutoScaleFont { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         string Caption { get; set; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.ChartFillFormat Fill { get; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         object HorizontalAlignment { get; set; }

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         object Color { get; set; }
         object ColorIndex { get; set; }
         int Count { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         object LineStyle { get; set; }
         object Value { get; set; }
         object Weight { get; set; }

@@ -12,7 +12,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
         bool CancelButton { get; set; }
         string Caption { get; set; }
-        object Creator { get; }
+        dynamic Creator { get; }
         bool DefaultButton { get; set; }
         bool DismissButton { get; set; }
         bool Enabled { get; set; }

@@ -12,7 +12,7 @@ namespace Microsoft.Office.Interop.Excel
         bool CancelButton { get; set; }
         string Caption { get; set; }
         int Count { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool DefaultButton { get; set; }
         bool DismissButton { get; set; }
         bool Enabled { get; set; }

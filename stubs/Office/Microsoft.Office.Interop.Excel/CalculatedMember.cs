@@ -6,13 +6,13 @@ namespace Microsoft.Office.Interop.Excel
     {
         string _Default { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         string Formula { get; }
         bool IsValid { get; }
         string Name { get; }
         int SolveOrder { get; }
         string SourceName { get; }
-        object Type { get; }
+        global::Microsoft.Office.Interop.Excel.XlCalculatedMemberType Type { get; }
         void Delete();
     }
 }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         object AddIndent { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         global::Microsoft.Office.Interop.Excel.Borders Borders { get; set; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; set; }
         object FormulaHidden { get; set; }
         object HorizontalAlignment { get; set; }

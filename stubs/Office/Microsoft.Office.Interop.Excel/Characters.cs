@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         string Caption { get; set; }
         int Count { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         string PhoneticCharacters { get; set; }
         string Text { get; set; }

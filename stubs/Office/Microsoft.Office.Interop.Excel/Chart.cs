@@ -9,17 +9,17 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.ChartGroup Area3DGroup { get; }
         bool AutoScaling { get; set; }
         global::Microsoft.Office.Interop.Excel.ChartGroup Bar3DGroup { get; }
-        object BarShape { get; set; }
+        dynamic BarShape { get; set; }
         global::Microsoft.Office.Interop.Excel.ChartArea ChartArea { get; }
         global::Microsoft.Office.Interop.Excel.ChartTitle ChartTitle { get; }
-        object ChartType { get; set; }
+        dynamic ChartType { get; set; }
         string CodeName { get; }
         global::Microsoft.Office.Interop.Excel.ChartGroup Column3DGroup { get; }
         global::Microsoft.Office.Interop.Excel.Corners Corners { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.DataTable DataTable { get; }
         int DepthPercent { get; set; }
-        object DisplayBlanksAs { get; set; }
+        dynamic DisplayBlanksAs { get; set; }
         int Elevation { get; set; }
         global::Microsoft.Office.Interop.Excel.Floor Floor { get; }
         int GapDepth { get; set; }

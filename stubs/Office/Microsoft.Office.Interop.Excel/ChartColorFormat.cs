@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         int _Default { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         int RGB { get; }
         int SchemeColor { get; set; }
         int Type { get; }

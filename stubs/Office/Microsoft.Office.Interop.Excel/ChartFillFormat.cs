@@ -6,14 +6,14 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         global::Microsoft.Office.Interop.Excel.ChartColorFormat BackColor { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.ChartColorFormat ForeColor { get; }
-        object GradientColorType { get; }
+        global::Microsoft.Office.Core.MsoGradientColorType GradientColorType { get; }
         float GradientDegree { get; }
-        object GradientStyle { get; }
+        global::Microsoft.Office.Core.MsoGradientStyle GradientStyle { get; }
         int GradientVariant { get; }
-        object Pattern { get; }
-        object PresetGradientType { get; }
+        global::Microsoft.Office.Core.MsoPatternType Pattern { get; }
+        global::Microsoft.Office.Core.MsoPresetGradientType PresetGradientType { get; }
         string TextureName { get; }
         global::Microsoft.Office.Core.MsoTextureType TextureType { get; }
         global::Microsoft.Office.Core.MsoFillType Type { get; }

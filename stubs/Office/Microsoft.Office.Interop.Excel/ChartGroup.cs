@@ -5,9 +5,9 @@ namespace Microsoft.Office.Interop.Excel
     public interface ChartGroup
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic AxisGroup { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlAxisGroup AxisGroup { get; set; }
         int BubbleScale { get; set; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         int DoughnutHoleSize { get; set; }
         global::Microsoft.Office.Interop.Excel.DownBars DownBars { get; }
         global::Microsoft.Office.Interop.Excel.DropLines DropLines { get; }
@@ -27,7 +27,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.SeriesLines SeriesLines { get; }
         bool ShowNegativeBubbles { get; set; }
         global::Microsoft.Office.Interop.Excel.XlSizeRepresents SizeRepresents { get; set; }
-        dynamic SplitType { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlChartSplitType SplitType { get; set; }
         object SplitValue { get; set; }
         int SubType { get; set; }
         int Type { get; set; }

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
         global::Microsoft.Office.Interop.Excel.Chart Chart { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Enabled { get; set; }
         double Height { get; set; }
         int Index { get; }

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Core.MsoTriState BeginConnected { get; }
         global::Microsoft.Office.Interop.Excel.Shape BeginConnectedShape { get; }
         int BeginConnectionSite { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Core.MsoTriState EndConnected { get; }
         global::Microsoft.Office.Interop.Excel.Shape EndConnectedShape { get; }
         int EndConnectionSite { get; }

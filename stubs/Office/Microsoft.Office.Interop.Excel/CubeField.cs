@@ -6,8 +6,8 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         string Caption { get; }
-        object Creator { get; }
-        object CubeFieldType { get; }
+        dynamic Creator { get; }
+        dynamic CubeFieldType { get; }
         bool DragToColumn { get; set; }
         bool DragToData { get; set; }
         bool DragToHide { get; set; }

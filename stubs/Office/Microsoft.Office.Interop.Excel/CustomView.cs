@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface CustomView
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         string Name { get; }
         bool PrintSettings { get; }
         bool RowColSettings { get; }

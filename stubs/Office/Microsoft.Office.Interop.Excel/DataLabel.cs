@@ -9,7 +9,7 @@ namespace Microsoft.Office.Interop.Excel
         bool AutoText { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         string Caption { get; set; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.ChartFillFormat Fill { get; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         object HorizontalAlignment { get; set; }
@@ -20,7 +20,7 @@ namespace Microsoft.Office.Interop.Excel
         bool NumberFormatLinked { get; set; }
         object NumberFormatLocal { get; set; }
         object Orientation { get; set; }
-        object Position { get; set; }
+        dynamic Position { get; set; }
         int ReadingOrder { get; set; }
         object Separator { get; set; }
         bool Shadow { get; set; }

@@ -8,9 +8,9 @@ namespace Microsoft.Office.Interop.Excel
         bool AlwaysSaveInDefaultEncoding { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool CheckIfOfficeIsHTMLEditor { get; set; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool DownloadComponents { get; set; }
-        dynamic Encoding { get; set; }
+        global::Microsoft.Office.Core.MsoEncoding Encoding { get; set; }
         string FolderSuffix { get; }
         global::Microsoft.Office.Core.WebPageFonts Fonts { get; }
         bool LoadPictures { get; set; }
@@ -21,7 +21,7 @@ namespace Microsoft.Office.Interop.Excel
         bool RelyOnVML { get; set; }
         bool SaveHiddenData { get; set; }
         bool SaveNewWebPagesAsWebArchives { get; set; }
-        dynamic ScreenSize { get; set; }
+        global::Microsoft.Office.Core.MsoScreenSize ScreenSize { get; set; }
         global::Microsoft.Office.Core.MsoTargetBrowser TargetBrowser { get; set; }
         bool UpdateLinksOnSave { get; set; }
         bool UseLongFileNames { get; set; }

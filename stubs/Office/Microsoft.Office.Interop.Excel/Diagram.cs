@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         global::Microsoft.Office.Core.MsoTriState AutoFormat { get; set; }
         global::Microsoft.Office.Core.MsoTriState AutoLayout { get; set; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.DiagramNodes Nodes { get; }
         global::Microsoft.Office.Core.MsoTriState Reverse { get; set; }
         global::Microsoft.Office.Core.MsoDiagramType Type { get; }

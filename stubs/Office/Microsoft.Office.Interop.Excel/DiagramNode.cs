@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.DiagramNodeChildren Children { get; }
         int Creator { get; }
         global::Microsoft.Office.Core.IMsoDiagram Diagram { get; }
-        dynamic Layout { get; set; }
+        global::Microsoft.Office.Core.MsoOrgChartLayoutType Layout { get; set; }
         global::Microsoft.Office.Interop.Excel.DiagramNode Root { get; }
         global::Microsoft.Office.Interop.Excel.Shape Shape { get; }
         global::Microsoft.Office.Interop.Excel.Shape TextShape { get; }

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         string Caption { get; set; }
-        object Creator { get; }
+        dynamic Creator { get; }
         double Height { get; set; }
         double Left { get; set; }
         bool Locked { get; set; }

@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.AutoFilter AutoFilter { get; }
         string CodeName { get; }
         global::Microsoft.Office.Interop.Excel.Comments Comments { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.CustomProperties CustomProperties { get; }
         object DefaultButton { get; set; }
         global::Microsoft.Office.Interop.Excel.DialogFrame DialogFrame { get; }
@@ -21,7 +21,7 @@ namespace Microsoft.Office.Interop.Excel
         bool EnableCalculation { get; set; }
         bool EnableOutlining { get; set; }
         bool EnablePivotTable { get; set; }
-        object EnableSelection { get; set; }
+        dynamic EnableSelection { get; set; }
         object Focus { get; set; }
         global::Microsoft.Office.Interop.Excel.HPageBreaks HPageBreaks { get; }
         global::Microsoft.Office.Interop.Excel.Hyperlinks Hyperlinks { get; }

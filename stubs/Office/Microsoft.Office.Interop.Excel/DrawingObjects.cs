@@ -16,7 +16,7 @@ namespace Microsoft.Office.Interop.Excel
         bool CancelButton { get; set; }
         string Caption { get; set; }
         int Count { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         bool DefaultButton { get; set; }
         bool DismissButton { get; set; }
         bool Display3DShading { get; set; }

@@ -11,7 +11,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         string Caption { get; set; }
         int Count { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         bool Enabled { get; set; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         string Formula { get; set; }

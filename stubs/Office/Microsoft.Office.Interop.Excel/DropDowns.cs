@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         string Caption { get; set; }
         int Count { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         bool Display3DShading { get; set; }
         int DropDownLines { get; set; }
         bool Enabled { get; set; }

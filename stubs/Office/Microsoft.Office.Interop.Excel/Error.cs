@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface Error
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         bool Ignore { get; set; }
         bool Value { get; }
     }

@@ -8,12 +8,12 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.ColorFormat BackColor { get; set; }
         int Creator { get; }
         global::Microsoft.Office.Interop.Excel.ColorFormat ForeColor { get; set; }
-        object GradientColorType { get; }
+        dynamic GradientColorType { get; }
         float GradientDegree { get; }
-        object GradientStyle { get; }
+        dynamic GradientStyle { get; }
         int GradientVariant { get; }
-        object Pattern { get; }
-        object PresetGradientType { get; }
+        dynamic Pattern { get; }
+        dynamic PresetGradientType { get; }
         string TextureName { get; }
         dynamic TextureType { get; }
         float Transparency { get; set; }

@@ -5,10 +5,10 @@ namespace Microsoft.Office.Interop.Excel
     public interface Filter
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         object Criteria1 { get; }
         object Criteria2 { get; }
         bool On { get; }
-        object Operator { get; }
+        dynamic Operator { get; }
     }
 }

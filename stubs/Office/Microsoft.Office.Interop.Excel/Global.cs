@@ -19,7 +19,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Sheets Charts { get; }
         global::Microsoft.Office.Interop.Excel.Range Columns { get; }
         global::Microsoft.Office.Core.CommandBars CommandBars { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         int DDEAppReturnCode { get; }
         global::Microsoft.Office.Interop.Excel.Sheets DialogSheets { get; }
         global::Microsoft.Office.Interop.Excel.Sheets Excel4IntlMacroSheets { get; }

@@ -6,9 +6,9 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         float Brightness { get; set; }
-        object ColorType { get; set; }
+        dynamic ColorType { get; set; }
         float Contrast { get; set; }
-        object Creator { get; }
+        dynamic Creator { get; }
         float CropBottom { get; set; }
         float CropLeft { get; set; }
         float CropRight { get; set; }

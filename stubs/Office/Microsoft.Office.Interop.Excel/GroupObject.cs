@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.Excel
         bool AutoSize { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         bool Enabled { get; set; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         double Height { get; set; }

@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.Excel
         bool AutoSize { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         int Count { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Enabled { get; set; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         double Height { get; set; }

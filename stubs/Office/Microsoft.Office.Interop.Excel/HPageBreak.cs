@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface HPageBreak
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.XlPageBreakExtent Extent { get; }
         global::Microsoft.Office.Interop.Excel.Range Location { get; set; }
         global::Microsoft.Office.Interop.Excel.Worksheet Parent { get; }

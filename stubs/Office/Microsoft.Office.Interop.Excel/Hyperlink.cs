@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         string Address { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         string EmailSubject { get; set; }
         string Name { get; }
         global::Microsoft.Office.Interop.Excel.Range Range { get; }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         object Color { get; set; }
         object ColorIndex { get; set; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         object InvertIfNegative { get; set; }
         object Pattern { get; set; }
         object PatternColor { get; set; }

@@ -6,16 +6,16 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.ChartFillFormat Fill { get; }
         double Height { get; }
         global::Microsoft.Office.Interop.Excel.Interior Interior { get; }
         bool InvertIfNegative { get; set; }
         double Left { get; }
         int MarkerBackgroundColor { get; set; }
-        object MarkerBackgroundColorIndex { get; set; }
+        dynamic MarkerBackgroundColorIndex { get; set; }
         int MarkerForegroundColor { get; set; }
-        object MarkerForegroundColorIndex { get; set; }
+        dynamic MarkerForegroundColorIndex { get; set; }
         int MarkerSize { get; set; }
         dynamic MarkerStyle { get; set; }
         int PictureType { get; set; }

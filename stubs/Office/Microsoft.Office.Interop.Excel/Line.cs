@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.Excel
         object ArrowHeadWidth { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Enabled { get; set; }
         double Height { get; set; }
         int Index { get; }

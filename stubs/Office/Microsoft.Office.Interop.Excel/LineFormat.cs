@@ -10,13 +10,13 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Core.MsoArrowheadStyle BeginArrowheadStyle { get; set; }
         global::Microsoft.Office.Core.MsoArrowheadWidth BeginArrowheadWidth { get; set; }
         int Creator { get; }
-        dynamic DashStyle { get; set; }
+        global::Microsoft.Office.Core.MsoLineDashStyle DashStyle { get; set; }
         global::Microsoft.Office.Core.MsoArrowheadLength EndArrowheadLength { get; set; }
         global::Microsoft.Office.Core.MsoArrowheadStyle EndArrowheadStyle { get; set; }
         global::Microsoft.Office.Core.MsoArrowheadWidth EndArrowheadWidth { get; set; }
         global::Microsoft.Office.Interop.Excel.ColorFormat ForeColor { get; set; }
-        dynamic Pattern { get; set; }
-        dynamic Style { get; set; }
+        global::Microsoft.Office.Core.MsoPatternType Pattern { get; set; }
+        global::Microsoft.Office.Core.MsoLineStyle Style { get; set; }
         float Transparency { get; set; }
         global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         float Weight { get; set; }

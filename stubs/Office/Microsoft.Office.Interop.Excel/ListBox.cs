@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         int _Default { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Display3DShading { get; set; }
         bool Enabled { get; set; }
         double Height { get; set; }

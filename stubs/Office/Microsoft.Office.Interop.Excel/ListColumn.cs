@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         string _Default { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         int Index { get; }
         global::Microsoft.Office.Interop.Excel.ListDataFormat ListDataFormat { get; }
         string Name { get; set; }

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         bool AllowFillIn { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         object Choices { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         int DecimalPlaces { get; }
         object DefaultValue { get; }
         bool IsPercent { get; }

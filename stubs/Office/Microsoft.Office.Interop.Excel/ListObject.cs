@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         string _Default { get; }
         bool Active { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.Range DataBodyRange { get; }
         bool DisplayRightToLeft { get; }
         global::Microsoft.Office.Interop.Excel.Range HeaderRowRange { get; }

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.ListObject Add(object SourceType, object p2, object p3, object XlListObjectHasHeaders, object p5);
         global::Microsoft.Office.Interop.Excel.ListObject this[object Index] { get; set; }
     }

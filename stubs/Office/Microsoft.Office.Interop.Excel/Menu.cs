@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         string Caption { get; set; }
-        object Creator { get; }
+        dynamic Creator { get; }
         bool Enabled { get; set; }
         int Index { get; }
         global::Microsoft.Office.Interop.Excel.MenuItems MenuItems { get; }

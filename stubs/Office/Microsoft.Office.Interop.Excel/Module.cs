@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         string _CodeName { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         string CodeName { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         int Index { get; }
         string Name { get; set; }
         object Next { get; }

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         string Category { get; set; }
         string CategoryLocal { get; set; }
-        object Creator { get; }
+        dynamic Creator { get; }
         int Index { get; }
         dynamic MacroType { get; set; }
         string Name { get; set; }

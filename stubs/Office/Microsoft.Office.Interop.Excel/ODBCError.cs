@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface ODBCError
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         string ErrorString { get; }
         string SqlState { get; }
     }

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface OLEFormat
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         object Object { get; }
         string progID { get; }
         void Activate();

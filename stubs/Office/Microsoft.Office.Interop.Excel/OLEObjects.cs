@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         bool AutoLoad { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         int Count { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         bool Enabled { get; set; }
         double Height { get; set; }
         global::Microsoft.Office.Interop.Excel.Interior Interior { get; }

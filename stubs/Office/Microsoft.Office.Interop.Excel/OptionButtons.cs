@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         string Caption { get; set; }
         int Count { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Display3DShading { get; set; }
         bool Enabled { get; set; }
         global::Microsoft.Office.Interop.Excel.GroupBox GroupBox { get; }

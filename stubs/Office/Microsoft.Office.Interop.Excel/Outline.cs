@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool AutomaticStyles { get; set; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.XlSummaryColumn SummaryColumn { get; set; }
         global::Microsoft.Office.Interop.Excel.XlSummaryRow SummaryRow { get; set; }
         object ShowLevels(object RowLevels, object ColumnLevels);

@@ -11,7 +11,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
         string Caption { get; set; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Enabled { get; set; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         string Formula { get; set; }

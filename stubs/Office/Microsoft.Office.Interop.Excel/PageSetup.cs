@@ -14,7 +14,7 @@ namespace Microsoft.Office.Interop.Excel
         bool CenterHorizontally { get; set; }
         bool CenterVertically { get; set; }
         global::Microsoft.Office.Interop.Excel.XlObjectSize ChartSize { get; set; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Draft { get; set; }
         int FirstPageNumber { get; set; }
         object FitToPagesTall { get; set; }
@@ -28,7 +28,7 @@ namespace Microsoft.Office.Interop.Excel
         double LeftMargin { get; set; }
         global::Microsoft.Office.Interop.Excel.XlOrder Order { get; set; }
         global::Microsoft.Office.Interop.Excel.XlPageOrientation Orientation { get; set; }
-        dynamic PaperSize { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlPaperSize PaperSize { get; set; }
         string PrintArea { get; set; }
         global::Microsoft.Office.Interop.Excel.XlPrintLocation PrintComments { get; set; }
         global::Microsoft.Office.Interop.Excel.XlPrintErrors PrintErrors { get; set; }

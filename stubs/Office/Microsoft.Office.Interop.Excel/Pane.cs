@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface Pane
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         int Index { get; }
         int ScrollColumn { get; set; }
         int ScrollRow { get; set; }

@@ -5,8 +5,8 @@ namespace Microsoft.Office.Interop.Excel
     public interface Parameter
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
-        object DataType { get; set; }
+        dynamic Creator { get; }
+        dynamic DataType { get; set; }
         string Name { get; set; }
         string PromptString { get; }
         bool RefreshOnChange { get; set; }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         bool Enabled { get; set; }
         string Formula { get; set; }
         double Height { get; set; }

@@ -8,9 +8,9 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool BackgroundQuery { get; set; }
         object CommandText { get; set; }
-        object CommandType { get; set; }
+        dynamic CommandType { get; set; }
         object Connection { get; set; }
-        object Creator { get; }
+        dynamic Creator { get; }
         bool EnableRefresh { get; set; }
         int Index { get; }
         bool IsConnected { get; }

@@ -6,8 +6,8 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         global::Microsoft.Office.Interop.Excel.PivotItemList ColumnItems { get; }
-        object Creator { get; }
-        object CustomSubtotalFunction { get; }
+        dynamic Creator { get; }
+        dynamic CustomSubtotalFunction { get; }
         global::Microsoft.Office.Interop.Excel.PivotField DataField { get; }
         string Dummy18 { get; }
         dynamic PivotCellType { get; }

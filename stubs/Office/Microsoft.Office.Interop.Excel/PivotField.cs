@@ -17,7 +17,7 @@ namespace Microsoft.Office.Interop.Excel
         dynamic Calculation { get; set; }
         string Caption { get; set; }
         global::Microsoft.Office.Interop.Excel.PivotField ChildField { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.CubeField CubeField { get; }
         object CurrentPage { get; set; }
         object CurrentPageList { get; set; }
@@ -33,7 +33,7 @@ namespace Microsoft.Office.Interop.Excel
         bool DrilledDown { get; set; }
         bool EnableItemSelection { get; set; }
         string Formula { get; set; }
-        object Function { get; set; }
+        dynamic Function { get; set; }
         object GroupLevel { get; }
         object HiddenItemsList { get; set; }
         bool IsCalculated { get; }

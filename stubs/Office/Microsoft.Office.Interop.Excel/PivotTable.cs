@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.CalculatedMembers CalculatedMembers { get; }
         bool ColumnGrand { get; set; }
         global::Microsoft.Office.Interop.Excel.Range ColumnRange { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.CubeFields CubeFields { get; }
         global::Microsoft.Office.Interop.Excel.Range DataBodyRange { get; }
         global::Microsoft.Office.Interop.Excel.Range DataLabelRange { get; }
@@ -50,7 +50,7 @@ namespace Microsoft.Office.Interop.Excel
         bool RowGrand { get; set; }
         global::Microsoft.Office.Interop.Excel.Range RowRange { get; }
         bool SaveData { get; set; }
-        object SelectionMode { get; set; }
+        dynamic SelectionMode { get; set; }
         bool ShowCellBackgroundFromOLAP { get; set; }
         bool ShowPageMultipleItemLabel { get; set; }
         bool SmallGrid { get; set; }

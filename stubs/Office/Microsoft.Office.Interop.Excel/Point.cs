@@ -9,7 +9,7 @@ namespace Microsoft.Office.Interop.Excel
         bool ApplyPictToFront { get; set; }
         bool ApplyPictToSides { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.DataLabel DataLabel { get; }
         int Explosion { get; set; }
         global::Microsoft.Office.Interop.Excel.ChartFillFormat Fill { get; }
@@ -17,12 +17,12 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Interior Interior { get; }
         bool InvertIfNegative { get; set; }
         int MarkerBackgroundColor { get; set; }
-        object MarkerBackgroundColorIndex { get; set; }
+        dynamic MarkerBackgroundColorIndex { get; set; }
         int MarkerForegroundColor { get; set; }
-        object MarkerForegroundColorIndex { get; set; }
+        dynamic MarkerForegroundColorIndex { get; set; }
         int MarkerSize { get; set; }
         dynamic MarkerStyle { get; set; }
-        object PictureType { get; set; }
+        dynamic PictureType { get; set; }
         int PictureUnit { get; set; }
         bool SecondaryPlot { get; set; }
         bool Shadow { get; set; }

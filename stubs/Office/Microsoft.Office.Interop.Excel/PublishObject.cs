@@ -6,10 +6,10 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool AutoRepublish { get; set; }
-        object Creator { get; }
+        dynamic Creator { get; }
         string DivID { get; }
         string Filename { get; set; }
-        object HtmlType { get; set; }
+        dynamic HtmlType { get; set; }
         string Sheet { get; }
         string Source { get; }
         dynamic SourceType { get; }

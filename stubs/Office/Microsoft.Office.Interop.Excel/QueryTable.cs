@@ -8,9 +8,9 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool BackgroundQuery { get; set; }
         object CommandText { get; set; }
-        object CommandType { get; set; }
+        dynamic CommandType { get; set; }
         object Connection { get; set; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.Range Destination { get; }
         object EditWebPage { get; set; }
         bool EnableEditing { get; set; }
@@ -31,7 +31,7 @@ namespace Microsoft.Office.Interop.Excel
         bool Refreshing { get; }
         bool RefreshOnFileOpen { get; set; }
         int RefreshPeriod { get; set; }
-        object RefreshStyle { get; set; }
+        dynamic RefreshStyle { get; set; }
         global::Microsoft.Office.Interop.Excel.Range ResultRange { get; }
         dynamic RobustConnect { get; set; }
         bool RowNumbers { get; set; }

@@ -15,7 +15,7 @@ namespace Microsoft.Office.Interop.Excel
         dynamic ColumnWidth { get; set; }
         global::Microsoft.Office.Interop.Excel.Comment Comment { get; }
         int Count { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Range CurrentArray { get; }
         global::Microsoft.Office.Interop.Excel.Range CurrentRegion { get; }
         global::Microsoft.Office.Interop.Excel.Range Dependents { get; }
@@ -29,7 +29,7 @@ namespace Microsoft.Office.Interop.Excel
         object Formula { get; set; }
         object FormulaArray { get; set; }
         object FormulaHidden { get; set; }
-        dynamic FormulaLabel { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlFormulaLabel FormulaLabel { get; set; }
         object FormulaLocal { get; set; }
         object FormulaR1C1 { get; set; }
         object FormulaR1C1Local { get; set; }

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface RecentFile
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         int Index { get; }
         string Name { get; }
         string Path { get; }

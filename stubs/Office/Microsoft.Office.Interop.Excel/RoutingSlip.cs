@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface RoutingSlip
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         dynamic Delivery { get; set; }
         object Message { get; set; }
         bool ReturnWhenDone { get; set; }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         global::Microsoft.Office.Interop.Excel.Range ChangingCells { get; }
         string Comment { get; set; }
-        object Creator { get; }
+        dynamic Creator { get; }
         bool Hidden { get; set; }
         int Index { get; }
         bool Locked { get; set; }

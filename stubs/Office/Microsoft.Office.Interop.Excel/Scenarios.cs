@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.Scenario Add(string Name, object ChangingCells, object Values, object Comment, object Locked, object Hidden);
         object CreateSummary(object ReportType, object ResultCells);
         global::Microsoft.Office.Interop.Excel.Scenario Item(object Index);

@@ -8,12 +8,12 @@ namespace Microsoft.Office.Interop.Excel
         bool ApplyPictToEnd { get; set; }
         bool ApplyPictToFront { get; set; }
         bool ApplyPictToSides { get; set; }
-        object AxisGroup { get; set; }
-        object BarShape { get; set; }
+        dynamic AxisGroup { get; set; }
+        dynamic BarShape { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         object BubbleSizes { get; set; }
-        object ChartType { get; set; }
-        object Creator { get; }
+        dynamic ChartType { get; set; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.ErrorBars ErrorBars { get; }
         int Explosion { get; set; }
         global::Microsoft.Office.Interop.Excel.ChartFillFormat Fill { get; }
@@ -29,13 +29,13 @@ namespace Microsoft.Office.Interop.Excel
         bool InvertIfNegative { get; set; }
         global::Microsoft.Office.Interop.Excel.LeaderLines LeaderLines { get; }
         int MarkerBackgroundColor { get; set; }
-        object MarkerBackgroundColorIndex { get; set; }
+        dynamic MarkerBackgroundColorIndex { get; set; }
         int MarkerForegroundColor { get; set; }
-        object MarkerForegroundColorIndex { get; set; }
+        dynamic MarkerForegroundColorIndex { get; set; }
         int MarkerSize { get; set; }
         dynamic MarkerStyle { get; set; }
         string Name { get; set; }
-        object PictureType { get; set; }
+        dynamic PictureType { get; set; }
         int PictureUnit { get; set; }
         int PlotOrder { get; set; }
         bool Shadow { get; set; }

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.Series Add(object Source, object Rowcol, object SeriesLabels, object CategoryLabels, object Replace);
         object Extend(object Source, object Rowcol, object CategoryLabels);
         global::Microsoft.Office.Interop.Excel.Series Item(object Index);

@@ -11,7 +11,7 @@ namespace Microsoft.Office.Interop.Excel
         float OffsetX { get; set; }
         float OffsetY { get; set; }
         float Transparency { get; set; }
-        object Type { get; set; }
+        dynamic Type { get; set; }
         dynamic Visible { get; set; }
         void IncrementOffsetX(float Increment);
         void IncrementOffsetY(float Increment);

@@ -7,8 +7,8 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Adjustments Adjustments { get; }
         string AlternativeText { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object AutoShapeType { get; set; }
-        object BlackWhiteMode { get; set; }
+        dynamic AutoShapeType { get; set; }
+        dynamic BlackWhiteMode { get; set; }
         global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
         global::Microsoft.Office.Interop.Excel.CalloutFormat Callout { get; }
         global::Microsoft.Office.Core.CanvasShapes CanvasItems { get; }
@@ -17,12 +17,12 @@ namespace Microsoft.Office.Interop.Excel
         dynamic Connector { get; }
         global::Microsoft.Office.Interop.Excel.ConnectorFormat ConnectorFormat { get; }
         global::Microsoft.Office.Interop.Excel.ControlFormat ControlFormat { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.Diagram Diagram { get; }
         global::Microsoft.Office.Interop.Excel.DiagramNode DiagramNode { get; }
         object DrawingObject { get; }
         global::Microsoft.Office.Interop.Excel.FillFormat Fill { get; }
-        object FormControlType { get; }
+        dynamic FormControlType { get; }
         global::Microsoft.Office.Interop.Excel.GroupShapes GroupItems { get; }
         dynamic HasDiagram { get; }
         dynamic HasDiagramNode { get; }
@@ -50,7 +50,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.ThreeDFormat ThreeD { get; }
         float Top { get; set; }
         global::Microsoft.Office.Interop.Excel.Range TopLeftCell { get; }
-        object Type { get; }
+        dynamic Type { get; }
         dynamic VerticalFlip { get; }
         object Vertices { get; }
         dynamic Visible { get; set; }

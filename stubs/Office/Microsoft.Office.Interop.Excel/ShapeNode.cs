@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Creator { get; }
         dynamic EditingType { get; }
         object Points { get; }
-        object SegmentType { get; }
+        dynamic SegmentType { get; }
     }
 }

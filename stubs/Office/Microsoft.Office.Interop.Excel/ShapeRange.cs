@@ -7,8 +7,8 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Adjustments Adjustments { get; }
         string AlternativeText { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object AutoShapeType { get; set; }
-        object BlackWhiteMode { get; set; }
+        dynamic AutoShapeType { get; set; }
+        dynamic BlackWhiteMode { get; set; }
         global::Microsoft.Office.Interop.Excel.CalloutFormat Callout { get; }
         global::Microsoft.Office.Core.CanvasShapes CanvasItems { get; }
         dynamic Child { get; }
@@ -16,7 +16,7 @@ namespace Microsoft.Office.Interop.Excel
         dynamic Connector { get; }
         global::Microsoft.Office.Interop.Excel.ConnectorFormat ConnectorFormat { get; }
         int Count { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.Diagram Diagram { get; }
         global::Microsoft.Office.Interop.Excel.DiagramNode DiagramNode { get; }
         global::Microsoft.Office.Interop.Excel.FillFormat Fill { get; }
@@ -39,7 +39,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.TextFrame TextFrame { get; }
         global::Microsoft.Office.Interop.Excel.ThreeDFormat ThreeD { get; }
         float Top { get; set; }
-        object Type { get; }
+        dynamic Type { get; }
         dynamic VerticalFlip { get; }
         object Vertices { get; }
         dynamic Visible { get; set; }

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Shape _Default(object Index);
         global::Microsoft.Office.Interop.Excel.Shape AddCallout(global::Microsoft.Office.Core.MsoCalloutType p1, float Left, float Top, float Width, float Height);
         global::Microsoft.Office.Interop.Excel.Shape AddCanvas(float Left, float Top, float Width, float Height);

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         string _Default { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         string DownloadURL { get; }
         string Name { get; }
         global::Microsoft.Office.Interop.Excel.CustomProperties Properties { get; }

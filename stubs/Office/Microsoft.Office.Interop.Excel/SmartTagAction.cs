@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         object ActiveXControl { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool CheckboxState { get; set; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool ExpandHelp { get; set; }
         int ListSelection { get; set; }
         string Name { get; }

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface SmartTagOptions
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.XlSmartTagDisplayMode DisplaySmartTags { get; set; }
         bool EmbedSmartTags { get; set; }
     }

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         string _Default { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Enabled { get; set; }
         string FullName { get; }
         string progID { get; }

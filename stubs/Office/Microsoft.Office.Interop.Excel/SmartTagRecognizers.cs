@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Recognize { get; set; }
         global::Microsoft.Office.Interop.Excel.SmartTagRecognizer this[object Index] { get; set; }
     }

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface SoundNote
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         object Delete();
         object Import(string Filename);
         object Play();

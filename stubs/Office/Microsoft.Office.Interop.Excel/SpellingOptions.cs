@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.XlArabicModes ArabicModes { get; set; }
         int DictLang { get; set; }
         bool GermanPostReform { get; set; }
-        object HebrewModes { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlHebrewModes HebrewModes { get; set; }
         bool IgnoreCaps { get; set; }
         bool IgnoreFileNames { get; set; }
         bool IgnoreMixedDigits { get; set; }

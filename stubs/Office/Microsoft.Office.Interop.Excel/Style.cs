@@ -9,10 +9,10 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         global::Microsoft.Office.Interop.Excel.Borders Borders { get; }
         bool BuiltIn { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         bool FormulaHidden { get; set; }
-        dynamic HorizontalAlignment { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlHAlign HorizontalAlignment { get; set; }
         bool IncludeAlignment { get; set; }
         bool IncludeBorder { get; set; }
         bool IncludeFont { get; set; }

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         object Color { get; set; }
-        dynamic ColorIndex { get; set; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlColorIndex ColorIndex { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
     }
 }

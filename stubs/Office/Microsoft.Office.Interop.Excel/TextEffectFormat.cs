@@ -13,8 +13,8 @@ namespace Microsoft.Office.Interop.Excel
         float FontSize { get; set; }
         global::Microsoft.Office.Core.MsoTriState KernedPairs { get; set; }
         global::Microsoft.Office.Core.MsoTriState NormalizedHeight { get; set; }
-        dynamic PresetShape { get; set; }
-        dynamic PresetTextEffect { get; set; }
+        global::Microsoft.Office.Core.MsoPresetTextEffectShape PresetShape { get; set; }
+        global::Microsoft.Office.Core.MsoPresetTextEffect PresetTextEffect { get; set; }
         global::Microsoft.Office.Core.MsoTriState RotatedChars { get; set; }
         string Text { get; set; }
         float Tracking { get; set; }

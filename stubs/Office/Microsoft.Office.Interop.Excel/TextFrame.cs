@@ -7,8 +7,8 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool AutoMargins { get; set; }
         bool AutoSize { get; set; }
-        object Creator { get; }
-        object HorizontalAlignment { get; set; }
+        dynamic Creator { get; }
+        dynamic HorizontalAlignment { get; set; }
         float MarginBottom { get; set; }
         float MarginLeft { get; set; }
         float MarginRight { get; set; }

@@ -10,10 +10,10 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.ColorFormat ExtrusionColor { get; }
         dynamic ExtrusionColorType { get; set; }
         dynamic Perspective { get; set; }
-        object PresetExtrusionDirection { get; }
-        object PresetLightingSoftness { get; set; }
-        object PresetMaterial { get; set; }
-        object PresetThreeDFormat { get; }
+        dynamic PresetExtrusionDirection { get; }
+        dynamic PresetLightingSoftness { get; set; }
+        dynamic PresetMaterial { get; set; }
+        dynamic PresetThreeDFormat { get; }
         float RotationX { get; set; }
         float RotationY { get; set; }
         dynamic Visible { get; set; }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         int Alignment { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         object AutoScaleFont { get; set; }
-        object Creator { get; }
+        dynamic Creator { get; }
         int Depth { get; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         string Name { get; }

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool BuiltIn { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         int Height { get; set; }
         int Left { get; set; }
         string Name { get; }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Backward { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.DataLabel DataLabel { get; }
         bool DisplayEquation { get; set; }
         bool DisplayRSquared { get; set; }

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.Trendline Add(object Type, object Order, object Period, object Forward, object Backward, object Intercept, object DisplayEquation, object DisplayRSquared, object Name);
         global::Microsoft.Office.Interop.Excel.Trendline Item(object Index);
     }

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface VPageBreak
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         dynamic Extent { get; }
         global::Microsoft.Office.Interop.Excel.Range Location { get; set; }
         global::Microsoft.Office.Interop.Excel.Worksheet Parent { get; }

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         int AlertStyle { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         string ErrorMessage { get; set; }
         string ErrorTitle { get; set; }
         string Formula1 { get; }

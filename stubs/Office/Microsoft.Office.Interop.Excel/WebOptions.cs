@@ -6,16 +6,16 @@ namespace Microsoft.Office.Interop.Excel
     {
         bool AllowPNG { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         bool DownloadComponents { get; set; }
-        object Encoding { get; set; }
+        dynamic Encoding { get; set; }
         string FolderSuffix { get; }
         string LocationOfComponents { get; set; }
         bool OrganizeInFolder { get; set; }
         int PixelsPerInch { get; set; }
         bool RelyOnCSS { get; set; }
         bool RelyOnVML { get; set; }
-        object ScreenSize { get; set; }
+        dynamic ScreenSize { get; set; }
         dynamic TargetBrowser { get; set; }
         bool UseLongFileNames { get; set; }
         void UseDefaultFolderSuffix();

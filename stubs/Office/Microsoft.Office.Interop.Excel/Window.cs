@@ -11,7 +11,7 @@ namespace Microsoft.Office.Interop.Excel
         object ActiveSheet { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         object Caption { get; set; }
-        object Creator { get; }
+        dynamic Creator { get; }
         bool DisplayFormulas { get; set; }
         bool DisplayGridlines { get; set; }
         bool DisplayHeadings { get; set; }
@@ -24,7 +24,7 @@ namespace Microsoft.Office.Interop.Excel
         bool EnableResize { get; set; }
         bool FreezePanes { get; set; }
         int GridlineColor { get; set; }
-        object GridlineColorIndex { get; set; }
+        dynamic GridlineColorIndex { get; set; }
         double Height { get; set; }
         int Index { get; }
         double Left { get; set; }

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         bool SyncScrollingSideBySide { get; set; }
         object Arrange(object ArrangeStyle, object ActiveWorkbook, object SyncHorizontal, object SyncVertical);
         bool BreakSideBySide();

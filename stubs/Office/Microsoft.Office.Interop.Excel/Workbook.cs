@@ -23,19 +23,19 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.XlSaveConflictResolution ConflictResolution { get; set; }
         dynamic Container { get; }
         bool CreateBackup { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Core.DocumentProperties CustomDocumentProperties { get; }
         global::Microsoft.Office.Interop.Excel.CustomViews CustomViews { get; }
         bool Date1904 { get; set; }
         global::Microsoft.Office.Interop.Excel.Sheets DialogSheets { get; }
-        dynamic DisplayDrawingObjects { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlDisplayDrawingObjects DisplayDrawingObjects { get; set; }
         bool DisplayInkComments { get; set; }
         global::Microsoft.Office.Core.DocumentLibraryVersions DocumentLibraryVersions { get; }
         bool EnableAutoRecover { get; set; }
         bool EnvelopeVisible { get; set; }
         global::Microsoft.Office.Interop.Excel.Sheets Excel4IntlMacroSheets { get; }
         global::Microsoft.Office.Interop.Excel.Sheets Excel4MacroSheets { get; }
-        object FileFormat { get; }
+        global::Microsoft.Office.Interop.Excel.XlFileFormat FileFormat { get; }
         string FullName { get; }
         string FullNameURLEncoded { get; }
         bool HasMailer { get; set; }

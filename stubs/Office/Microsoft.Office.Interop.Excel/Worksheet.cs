@@ -14,10 +14,10 @@ namespace Microsoft.Office.Interop.Excel
         string CodeName { get; }
         global::Microsoft.Office.Interop.Excel.Range Columns { get; }
         global::Microsoft.Office.Interop.Excel.Comments Comments { get; }
-        object ConsolidationFunction { get; }
+        global::Microsoft.Office.Interop.Excel.XlConsolidationFunction ConsolidationFunction { get; }
         object ConsolidationOptions { get; }
         object ConsolidationSources { get; }
-        object Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.CustomProperties CustomProperties { get; }
         bool DisplayAutomaticPageBreaks { get; set; }
         bool DisplayPageBreaks { get; set; }
@@ -26,7 +26,7 @@ namespace Microsoft.Office.Interop.Excel
         bool EnableCalculation { get; set; }
         bool EnableOutlining { get; set; }
         bool EnablePivotTable { get; set; }
-        dynamic EnableSelection { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlEnableSelection EnableSelection { get; set; }
         bool FilterMode { get; }
         global::Microsoft.Office.Interop.Excel.HPageBreaks HPageBreaks { get; }
         global::Microsoft.Office.Interop.Excel.Hyperlinks Hyperlinks { get; }

@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlAxisGroup
     {
+        xlPrimary = 1,
+        xlSecondary = 2,
     }
 }

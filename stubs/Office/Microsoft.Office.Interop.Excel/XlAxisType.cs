@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlAxisType
     {
+        xlCategory = 1,
+        xlSeriesAxis = 3,
+        xlValue = 2,
     }
 }

@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlBorderWeight
     {
+        xlHairline = 1,
+        xlMedium = -4138,
+        xlThick = 4,
+        xlThin = 2,
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlCalculation
     {
+        xlCalculationAutomatic = -4105,
+        xlCalculationManual = -4135,
+        xlCalculationSemiautomatic = 2,
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlCalculationInterruptKey
     {
+        xlAnyKey = 2,
+        xlEscKey = 1,
+        xlNoKey = 0,
     }
 }

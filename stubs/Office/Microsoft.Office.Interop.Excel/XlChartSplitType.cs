@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlChartSplitType
     {
+        xlSplitByPosition = 1,
+        xlSplitByValue = 2,
+        xlSplitByPercentValue = 3,
+        xlSplitByCustomSplit = 4,
     }
 }

@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlColorIndex
     {
+        xlColorIndexAutomatic = -4105,
+        xlColorIndexNone = -4142,
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlCommandUnderlines
     {
+        xlCommandUnderlinesAutomatic = -4105,
+        xlCommandUnderlinesOff = -4146,
+        xlCommandUnderlinesOn = 1,
     }
 }

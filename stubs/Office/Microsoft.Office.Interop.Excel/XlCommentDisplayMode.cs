@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlCommentDisplayMode
     {
+        xlCommentAndIndicator = 1,
+        xlCommentIndicatorOnly = -1,
+        xlNoIndicator = 0,
     }
 }

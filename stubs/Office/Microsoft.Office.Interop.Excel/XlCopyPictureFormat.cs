@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlCopyPictureFormat
     {
+        xlBitmap = 2,
+        xlPicture = -4147,
     }
 }

@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlCutCopyMode
     {
+        xlCopy = 1,
+        xlCut = 2,
     }
 }

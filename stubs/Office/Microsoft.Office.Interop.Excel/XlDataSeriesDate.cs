@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlDataSeriesDate
     {
+        xlDay = 1,
+        xlWeekday = 2,
+        xlMonth = 3,
+        xlYear = 4,
     }
 }

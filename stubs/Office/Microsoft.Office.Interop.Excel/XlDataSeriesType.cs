@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlDataSeriesType
     {
+        xlDataSeriesLinear = -4132,
+        xlGrowth = 2,
+        xlChronological = 3,
+        xlAutoFill = 4,
     }
 }

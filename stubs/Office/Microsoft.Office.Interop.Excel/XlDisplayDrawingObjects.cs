@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlDisplayDrawingObjects
     {
+        xlDisplayShapes = -4104,
+        xlHide = 3,
+        xlPlaceholders = 2,
     }
 }

@@ -4,5 +4,13 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlEditionOptionsOption
     {
+        xlAutomaticUpdate = 4,
+        xlCancel = 1,
+        xlChangeAttributes = 6,
+        xlManualUpdate = 5,
+        xlOpenSource = 3,
+        xlSelect = 3,
+        xlSendPublisher = 2,
+        xlUpdateSubscriber = 2,
     }
 }

@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlEditionType
     {
+        xlPublisher = 1,
+        xlSubscriber = 2,
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlEnableCancelKey
     {
+        xlDisabled = 0,
+        xlErrorHandler = 2,
+        xlInterrupt = 1,
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlEnableSelection
     {
+        xlNoRestrictions = 0,
+        xlNoSelection = -4142,
+        xlUnlockedCells = 1,
     }
 }

@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlFileAccess
     {
+        xlReadOnly = 3,
+        xlReadWrite = 2,
     }
 }

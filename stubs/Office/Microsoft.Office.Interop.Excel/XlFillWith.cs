@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlFillWith
     {
+        xlFillWithAll = -4104,
+        xlFillWithContents = 2,
+        xlFillWithFormats = -4122,
     }
 }

@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlFilterAction
     {
+        xlFilterCopy = 2,
+        xlFilterInPlace = 1,
     }
 }

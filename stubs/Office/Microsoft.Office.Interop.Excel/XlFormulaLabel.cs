@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlFormulaLabel
     {
+        xlColumnLabels = 2,
+        xlMixedLabels = 3,
+        xlNoLabels = -4142,
+        xlRowLabels = 1,
     }
 }

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         bool AdjustColumnWidth { get; set; }
         bool AppendOnImport { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.XmlDataBinding DataBinding { get; }
         bool IsExportable { get; }
         string Name { get; set; }

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        object Creator { get; }
+        dynamic Creator { get; }
         string Value { get; }
         void InstallManifest(string Path, object InstallForAllUsers);
         global::Microsoft.Office.Interop.Excel.XmlNamespace this[object Index] { get; set; }

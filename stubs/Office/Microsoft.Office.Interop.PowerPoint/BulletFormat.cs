@@ -11,7 +11,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         object @Parent { get; }
         float @RelativeSize { get; set; }
         int @StartValue { get; set; }
-        dynamic @Style { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpNumberedBulletStyle @Style { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.PpBulletType @Type { get; set; }
         global::Microsoft.Office.Core.MsoTriState @UseTextColor { get; set; }
         global::Microsoft.Office.Core.MsoTriState @UseTextFont { get; set; }

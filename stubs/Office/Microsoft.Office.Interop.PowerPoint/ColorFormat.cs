@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         int @Creator { get; }
         object @Parent { get; }
         int @RGB { get; set; }
-        dynamic @SchemeColor { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpColorSchemeIndex @SchemeColor { get; set; }
         float @TintAndShade { get; set; }
         global::Microsoft.Office.Core.MsoColorType @Type { get; }
     }

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.DiagramNodeChildren Children { get; }
         int Creator { get; }
         global::Microsoft.Office.Interop.PowerPoint.Diagram Diagram { get; }
-        dynamic Layout { get; set; }
+        global::Microsoft.Office.Core.MsoOrgChartLayoutType Layout { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.DiagramNode Root { get; }
         global::Microsoft.Office.Interop.PowerPoint.Shape Shape { get; }

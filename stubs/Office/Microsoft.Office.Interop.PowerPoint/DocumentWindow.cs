@@ -20,7 +20,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         int SplitVertical { get; set; }
         float Top { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.View View { get; }
-        object ViewType { get; set; }
+        dynamic ViewType { get; set; }
         float Width { get; set; }
         dynamic WindowState { get; set; }
         void Activate();

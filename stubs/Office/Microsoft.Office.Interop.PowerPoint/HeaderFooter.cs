@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.PowerPoint
     public interface HeaderFooter
     {
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
-        object Format { get; set; }
+        dynamic Format { get; set; }
         object Parent { get; }
         string Text { get; set; }
         dynamic UseFormat { get; set; }

@@ -12,7 +12,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Core.MsoTriState ShowAndReturn { get; set; }
         string SubAddress { get; set; }
         string TextToDisplay { get; set; }
-        object Type { get; }
+        global::Microsoft.Office.Core.MsoHyperlinkType Type { get; }
         void AddToFavorites();
         void CreateNewDocument(string FileName, global::Microsoft.Office.Core.MsoTriState p2, global::Microsoft.Office.Core.MsoTriState p3);
         void Delete();

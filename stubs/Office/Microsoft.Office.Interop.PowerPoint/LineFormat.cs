@@ -10,15 +10,15 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Core.MsoArrowheadStyle BeginArrowheadStyle { get; set; }
         global::Microsoft.Office.Core.MsoArrowheadWidth BeginArrowheadWidth { get; set; }
         int Creator { get; }
-        dynamic DashStyle { get; set; }
+        global::Microsoft.Office.Core.MsoLineDashStyle DashStyle { get; set; }
         global::Microsoft.Office.Core.MsoArrowheadLength EndArrowheadLength { get; set; }
         global::Microsoft.Office.Core.MsoArrowheadStyle EndArrowheadStyle { get; set; }
         global::Microsoft.Office.Core.MsoArrowheadWidth EndArrowheadWidth { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.ColorFormat ForeColor { get; set; }
         global::Microsoft.Office.Core.MsoTriState InsetPen { get; set; }
         object Parent { get; }
-        dynamic Pattern { get; set; }
-        dynamic Style { get; set; }
+        global::Microsoft.Office.Core.MsoPatternType Pattern { get; set; }
+        global::Microsoft.Office.Core.MsoLineStyle Style { get; set; }
         float Transparency { get; set; }
         global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         float Weight { get; set; }

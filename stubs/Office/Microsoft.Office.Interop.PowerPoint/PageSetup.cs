@@ -6,10 +6,10 @@ namespace Microsoft.Office.Interop.PowerPoint
     {
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         int FirstSlideNumber { get; set; }
-        object NotesOrientation { get; set; }
+        dynamic NotesOrientation { get; set; }
         object Parent { get; }
         float SlideHeight { get; set; }
-        object SlideOrientation { get; set; }
+        dynamic SlideOrientation { get; set; }
         dynamic SlideSize { get; set; }
         float SlideWidth { get; set; }
     }

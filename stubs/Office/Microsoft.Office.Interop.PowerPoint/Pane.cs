@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         dynamic Active { get; }
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         object Parent { get; }
-        object ViewType { get; }
+        dynamic ViewType { get; }
         void Activate();
     }
 }

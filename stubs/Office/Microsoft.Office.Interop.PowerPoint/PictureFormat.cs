@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.PowerPoint
     {
         object Application { get; }
         float Brightness { get; set; }
-        object ColorType { get; set; }
+        dynamic ColorType { get; set; }
         float Contrast { get; set; }
         int Creator { get; }
         float CropBottom { get; set; }

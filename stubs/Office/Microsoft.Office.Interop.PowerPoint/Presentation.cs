@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Core.CommandBars CommandBars { get; }
         object Container { get; }
         global::Microsoft.Office.Core.DocumentProperties CustomDocumentProperties { get; }
-        dynamic DefaultLanguageID { get; set; }
+        global::Microsoft.Office.Core.MsoLanguageID DefaultLanguageID { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.Shape DefaultShape { get; }
         global::Microsoft.Office.Interop.PowerPoint.Designs Designs { get; }
         global::Microsoft.Office.Core.MsoTriState DisplayComments { get; set; }

@@ -9,8 +9,8 @@ namespace Microsoft.Office.Interop.PowerPoint
         string AlternativeText { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.AnimationSettings AnimationSettings { get; }
         object Application { get; }
-        object AutoShapeType { get; set; }
-        object BlackWhiteMode { get; set; }
+        dynamic AutoShapeType { get; set; }
+        dynamic BlackWhiteMode { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.CalloutFormat Callout { get; }
         global::Microsoft.Office.Interop.PowerPoint.CanvasShapes CanvasItems { get; }
         dynamic Child { get; }
@@ -52,7 +52,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.TextFrame TextFrame { get; }
         global::Microsoft.Office.Interop.PowerPoint.ThreeDFormat ThreeD { get; }
         float Top { get; set; }
-        object Type { get; }
+        dynamic Type { get; }
         dynamic VerticalFlip { get; }
         object Vertices { get; }
         dynamic Visible { get; set; }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Core.MsoEditingType EditingType { get; }
         object Parent { get; }
         object Points { get; }
-        object SegmentType { get; }
+        global::Microsoft.Office.Core.MsoSegmentType SegmentType { get; }
     }
 }

@@ -9,8 +9,8 @@ namespace Microsoft.Office.Interop.PowerPoint
         string AlternativeText { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.AnimationSettings AnimationSettings { get; }
         object Application { get; }
-        dynamic AutoShapeType { get; set; }
-        dynamic BlackWhiteMode { get; set; }
+        global::Microsoft.Office.Core.MsoAutoShapeType AutoShapeType { get; set; }
+        global::Microsoft.Office.Core.MsoBlackWhiteMode BlackWhiteMode { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.CalloutFormat Callout { get; }
         global::Microsoft.Office.Interop.PowerPoint.CanvasShapes CanvasItems { get; }
         global::Microsoft.Office.Core.MsoTriState Child { get; }
@@ -53,7 +53,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.TextFrame TextFrame { get; }
         global::Microsoft.Office.Interop.PowerPoint.ThreeDFormat ThreeD { get; }
         float Top { get; set; }
-        object Type { get; }
+        global::Microsoft.Office.Core.MsoShapeType Type { get; }
         global::Microsoft.Office.Core.MsoTriState VerticalFlip { get; }
         object Vertices { get; }
         global::Microsoft.Office.Core.MsoTriState Visible { get; set; }

@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         dynamic FollowMasterBackground { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.HeadersFooters HeadersFooters { get; }
         global::Microsoft.Office.Interop.PowerPoint.Hyperlinks Hyperlinks { get; }
-        object Layout { get; set; }
+        dynamic Layout { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.Master Master { get; }
         string Name { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.SlideRange NotesPage { get; }

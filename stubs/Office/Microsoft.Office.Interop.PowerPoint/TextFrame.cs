@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         dynamic AutoSize { get; set; }
         int Creator { get; }
         dynamic HasText { get; }
-        object HorizontalAnchor { get; set; }
+        dynamic HorizontalAnchor { get; set; }
         float MarginBottom { get; set; }
         float MarginLeft { get; set; }
         float MarginRight { get; set; }

@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Count { get; }
         global::Microsoft.Office.Interop.PowerPoint.Font Font { get; }
         int IndentLevel { get; set; }
-        object LanguageID { get; set; }
+        dynamic LanguageID { get; set; }
         int Length { get; }
         global::Microsoft.Office.Interop.PowerPoint.ParagraphFormat ParagraphFormat { get; }
         object Parent { get; }

@@ -11,11 +11,11 @@ namespace Microsoft.Office.Interop.PowerPoint
         dynamic ExtrusionColorType { get; set; }
         object Parent { get; }
         dynamic Perspective { get; set; }
-        object PresetExtrusionDirection { get; }
-        object PresetLightingDirection { get; set; }
-        object PresetLightingSoftness { get; set; }
-        object PresetMaterial { get; set; }
-        object PresetThreeDFormat { get; }
+        dynamic PresetExtrusionDirection { get; }
+        dynamic PresetLightingDirection { get; set; }
+        dynamic PresetLightingSoftness { get; set; }
+        dynamic PresetMaterial { get; set; }
+        dynamic PresetThreeDFormat { get; }
         float RotationX { get; set; }
         float RotationY { get; set; }
         dynamic Visible { get; set; }

@@ -9,7 +9,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.PrintOptions PrintOptions { get; }
         object Slide { get; set; }
-        object Type { get; }
+        global::Microsoft.Office.Interop.PowerPoint.PpViewType Type { get; }
         int Zoom { get; set; }
         global::Microsoft.Office.Core.MsoTriState ZoomToFit { get; set; }
         void GotoSlide(int Index);

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.PowerPoint
     public interface WebOptions
     {
         global::Microsoft.Office.Core.MsoTriState AllowPNG { get; set; }
-        dynamic Encoding { get; set; }
+        global::Microsoft.Office.Core.MsoEncoding Encoding { get; set; }
         string FolderSuffix { get; }
         global::Microsoft.Office.Interop.PowerPoint.PpFrameColors FrameColors { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.PpHTMLVersion HTMLVersion { get; set; }
@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Core.MsoTriState OrganizeInFolder { get; set; }
         global::Microsoft.Office.Core.MsoTriState RelyOnVML { get; set; }
         global::Microsoft.Office.Core.MsoTriState ResizeGraphics { get; set; }
-        dynamic ScreenSize { get; set; }
+        global::Microsoft.Office.Core.MsoScreenSize ScreenSize { get; set; }
         global::Microsoft.Office.Core.MsoTriState ShowSlideAnimation { get; set; }
         global::Microsoft.Office.Core.MsoTargetBrowser TargetBrowser { get; set; }
         global::Microsoft.Office.Core.MsoTriState UseLongFileNames { get; set; }

@@ -53,7 +53,7 @@ namespace Microsoft.Office.Interop.Word
         int Height { get; set; }
         global::Microsoft.Office.Interop.Word.KeyBindings KeyBindings { get; }
         global::Microsoft.Office.Interop.Word.FontNames LandscapeFontNames { get; }
-        object Language { get; }
+        global::Microsoft.Office.Core.MsoLanguageID Language { get; }
         global::Microsoft.Office.Interop.Word.Languages Languages { get; }
         global::Microsoft.Office.Core.LanguageSettings LanguageSettings { get; }
         int Left { get; set; }
@@ -61,7 +61,7 @@ namespace Microsoft.Office.Interop.Word
         object MacroContainer { get; }
         global::Microsoft.Office.Interop.Word.MailingLabel MailingLabel { get; }
         global::Microsoft.Office.Interop.Word.MailMessage MailMessage { get; }
-        object MailSystem { get; }
+        global::Microsoft.Office.Interop.Word.WdMailSystem MailSystem { get; }
         bool MAPIAvailable { get; }
         bool MathCoprocessorAvailable { get; }
         bool MouseAvailable { get; }
@@ -100,7 +100,7 @@ namespace Microsoft.Office.Interop.Word
         bool Visible { get; set; }
         int Width { get; set; }
         global::Microsoft.Office.Interop.Word.Windows Windows { get; }
-        dynamic WindowState { get; set; }
+        global::Microsoft.Office.Interop.Word.WdWindowState WindowState { get; set; }
         object WordBasic { get; }
         global::Microsoft.Office.Interop.Word.XMLNamespaces XMLNamespaces { get; }
         void Activate();

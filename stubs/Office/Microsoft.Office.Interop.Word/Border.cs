@@ -5,14 +5,14 @@ namespace Microsoft.Office.Interop.Word
     public interface Border
     {
         global::Microsoft.Office.Interop.Word.Application Application { get; }
-        object ArtStyle { get; set; }
+        dynamic ArtStyle { get; set; }
         int ArtWidth { get; set; }
-        object Color { get; set; }
+        dynamic Color { get; set; }
         dynamic ColorIndex { get; set; }
         int Creator { get; }
         bool Inside { get; }
-        object LineStyle { get; set; }
-        object LineWidth { get; set; }
+        dynamic LineStyle { get; set; }
+        dynamic LineWidth { get; set; }
         object Parent { get; }
         bool Visible { get; set; }
     }

@@ -18,15 +18,15 @@ namespace Microsoft.Office.Interop.Word
         bool EnableOtherPagesInSection { get; set; }
         bool HasHorizontal { get; }
         bool HasVertical { get; }
-        object InsideColor { get; set; }
+        dynamic InsideColor { get; set; }
         dynamic InsideColorIndex { get; set; }
-        object InsideLineStyle { get; set; }
-        object InsideLineWidth { get; set; }
+        dynamic InsideLineStyle { get; set; }
+        dynamic InsideLineWidth { get; set; }
         bool JoinBorders { get; set; }
-        object OutsideColor { get; set; }
+        dynamic OutsideColor { get; set; }
         dynamic OutsideColorIndex { get; set; }
-        object OutsideLineStyle { get; set; }
-        object OutsideLineWidth { get; set; }
+        dynamic OutsideLineStyle { get; set; }
+        dynamic OutsideLineWidth { get; set; }
         object Parent { get; }
         bool Shadow { get; set; }
         bool SurroundFooter { get; set; }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
         object Parent { get; }
-        object Target { get; set; }
+        dynamic Target { get; set; }
         void Next();
         void Previous();
     }

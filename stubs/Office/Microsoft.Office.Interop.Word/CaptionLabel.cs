@@ -11,10 +11,10 @@ namespace Microsoft.Office.Interop.Word
         dynamic ID { get; }
         bool IncludeChapterNumber { get; set; }
         string Name { get; }
-        object NumberStyle { get; set; }
+        dynamic NumberStyle { get; set; }
         object Parent { get; }
         dynamic Position { get; set; }
-        object Separator { get; set; }
+        dynamic Separator { get; set; }
         void Delete();
     }
 }

@@ -12,14 +12,14 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         bool FitText { get; set; }
         float Height { get; set; }
-        object HeightRule { get; set; }
+        dynamic HeightRule { get; set; }
         string ID { get; set; }
         float LeftPadding { get; set; }
         int NestingLevel { get; }
         global::Microsoft.Office.Interop.Word.Cell Next { get; }
         object Parent { get; }
         float PreferredWidth { get; set; }
-        object PreferredWidthType { get; set; }
+        dynamic PreferredWidthType { get; set; }
         global::Microsoft.Office.Interop.Word.Cell Previous { get; }
         global::Microsoft.Office.Interop.Word.Range Range { get; }
         float RightPadding { get; set; }

@@ -9,11 +9,11 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         float Height { get; set; }
-        object HeightRule { get; set; }
+        dynamic HeightRule { get; set; }
         int NestingLevel { get; }
         object Parent { get; }
         float PreferredWidth { get; set; }
-        object PreferredWidthType { get; set; }
+        dynamic PreferredWidthType { get; set; }
         global::Microsoft.Office.Interop.Word.Shading Shading { get; }
         dynamic VerticalAlignment { get; set; }
         float Width { get; set; }

@@ -15,7 +15,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Column Next { get; }
         object Parent { get; }
         float PreferredWidth { get; set; }
-        object PreferredWidthType { get; set; }
+        dynamic PreferredWidthType { get; set; }
         global::Microsoft.Office.Interop.Word.Column Previous { get; }
         global::Microsoft.Office.Interop.Word.Shading Shading { get; }
         float Width { get; set; }

@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.Word
         int NestingLevel { get; }
         object Parent { get; }
         float PreferredWidth { get; set; }
-        object PreferredWidthType { get; set; }
+        dynamic PreferredWidthType { get; set; }
         global::Microsoft.Office.Interop.Word.Shading Shading { get; }
         float Width { get; set; }
         global::Microsoft.Office.Interop.Word.Column Add(ref object BeforeColumn);

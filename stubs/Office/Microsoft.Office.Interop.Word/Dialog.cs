@@ -9,7 +9,7 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         global::Microsoft.Office.Interop.Word.WdWordDialogTab DefaultTab { get; set; }
         object Parent { get; }
-        object Type { get; }
+        global::Microsoft.Office.Interop.Word.WdWordDialog Type { get; }
         int Display(ref object TimeOut);
         void Execute();
         int Show(ref object TimeOut);

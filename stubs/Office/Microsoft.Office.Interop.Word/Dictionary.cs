@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Word
     {
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
-        dynamic LanguageID { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLanguageID LanguageID { get; set; }
         bool LanguageSpecific { get; set; }
         string Name { get; }
         object Parent { get; }

@@ -43,7 +43,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Fields Fields { get; }
         global::Microsoft.Office.Interop.Word.Footnotes Footnotes { get; }
         bool FormattingShowClear { get; set; }
-        dynamic FormattingShowFilter { get; set; }
+        global::Microsoft.Office.Interop.Word.WdShowFilter FormattingShowFilter { get; set; }
         bool FormattingShowFont { get; set; }
         bool FormattingShowNumbering { get; set; }
         bool FormattingShowParagraph { get; set; }
@@ -73,7 +73,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.InlineShapes InlineShapes { get; }
         bool IsMasterDocument { get; }
         bool IsSubdocument { get; }
-        dynamic JustificationMode { get; set; }
+        global::Microsoft.Office.Interop.Word.WdJustificationMode JustificationMode { get; set; }
         bool KerningByAlgorithm { get; set; }
         global::Microsoft.Office.Interop.Word.WdDocumentKind Kind { get; set; }
         bool LanguageDetected { get; set; }
@@ -85,7 +85,7 @@ namespace Microsoft.Office.Interop.Word
         string Name { get; }
         string NoLineBreakAfter { get; set; }
         string NoLineBreakBefore { get; set; }
-        object OpenEncoding { get; }
+        global::Microsoft.Office.Core.MsoEncoding OpenEncoding { get; }
         bool OptimizeForWord97 { get; set; }
         global::Microsoft.Office.Interop.Word.PageSetup PageSetup { get; set; }
         global::Microsoft.Office.Interop.Word.Paragraphs Paragraphs { get; }
@@ -101,7 +101,7 @@ namespace Microsoft.Office.Interop.Word
         bool PrintFractionalWidths { get; set; }
         bool PrintPostScriptOverText { get; set; }
         bool PrintRevisions { get; set; }
-        object ProtectionType { get; }
+        global::Microsoft.Office.Interop.Word.WdProtectionType ProtectionType { get; }
         global::Microsoft.Office.Interop.Word.ReadabilityStatistics ReadabilityStatistics { get; }
         int ReadingLayoutSizeX { get; set; }
         int ReadingLayoutSizeY { get; set; }
@@ -114,7 +114,7 @@ namespace Microsoft.Office.Interop.Word
         bool Routed { get; }
         global::Microsoft.Office.Interop.Word.RoutingSlip RoutingSlip { get; }
         bool Saved { get; set; }
-        dynamic SaveEncoding { get; set; }
+        global::Microsoft.Office.Core.MsoEncoding SaveEncoding { get; set; }
         int SaveFormat { get; }
         bool SaveFormsData { get; set; }
         bool SaveSubsetFonts { get; set; }
@@ -140,14 +140,14 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.StyleSheets StyleSheets { get; }
         global::Microsoft.Office.Interop.Word.Subdocuments Subdocuments { get; }
         int SummaryLength { get; set; }
-        dynamic SummaryViewMode { get; set; }
+        global::Microsoft.Office.Interop.Word.WdSummaryMode SummaryViewMode { get; set; }
         global::Microsoft.Office.Interop.Word.Tables Tables { get; }
         global::Microsoft.Office.Interop.Word.TablesOfAuthorities TablesOfAuthorities { get; }
         global::Microsoft.Office.Interop.Word.TablesOfAuthoritiesCategories TablesOfAuthoritiesCategories { get; }
         global::Microsoft.Office.Interop.Word.TablesOfContents TablesOfContents { get; }
         global::Microsoft.Office.Interop.Word.TablesOfFigures TablesOfFigures { get; }
-        dynamic TextEncoding { get; set; }
-        dynamic TextLineEnding { get; set; }
+        global::Microsoft.Office.Core.MsoEncoding TextEncoding { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLineEndingType TextLineEnding { get; set; }
         bool TrackRevisions { get; set; }
         global::Microsoft.Office.Interop.Word.WdDocumentType Type { get; }
         bool UpdateStylesOnOpen { get; set; }

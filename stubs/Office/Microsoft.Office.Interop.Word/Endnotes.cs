@@ -10,8 +10,8 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         global::Microsoft.Office.Interop.Word.WdEndnoteLocation Location { get; set; }
-        dynamic NumberingRule { get; set; }
-        dynamic NumberStyle { get; set; }
+        global::Microsoft.Office.Interop.Word.WdNumberingRule NumberingRule { get; set; }
+        global::Microsoft.Office.Interop.Word.WdNoteNumberStyle NumberStyle { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Range Separator { get; }
         int StartingNumber { get; set; }

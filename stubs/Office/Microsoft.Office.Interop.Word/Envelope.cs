@@ -18,7 +18,7 @@ namespace Microsoft.Office.Interop.Word
         bool DefaultPrintFIMA { get; set; }
         string DefaultSize { get; set; }
         float DefaultWidth { get; set; }
-        dynamic FeedSource { get; set; }
+        global::Microsoft.Office.Interop.Word.WdPaperTray FeedSource { get; set; }
         object Parent { get; }
         float RecipientNamefromLeft { get; set; }
         float RecipientNamefromTop { get; set; }

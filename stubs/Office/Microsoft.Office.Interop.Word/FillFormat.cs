@@ -8,14 +8,14 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.ColorFormat BackColor { get; }
         int Creator { get; }
         global::Microsoft.Office.Interop.Word.ColorFormat ForeColor { get; }
-        object GradientColorType { get; }
+        dynamic GradientColorType { get; }
         float GradientDegree { get; }
-        object GradientStyle { get; }
+        dynamic GradientStyle { get; }
         int GradientVariant { get; }
         object Parent { get; }
-        object Pattern { get; }
-        object PresetGradientType { get; }
-        object PresetTexture { get; }
+        dynamic Pattern { get; }
+        dynamic PresetGradientType { get; }
+        dynamic PresetTexture { get; }
         string TextureName { get; }
         dynamic TextureType { get; }
         float Transparency { get; set; }

@@ -10,11 +10,11 @@ namespace Microsoft.Office.Interop.Word
         int Bold { get; set; }
         int BoldBi { get; set; }
         global::Microsoft.Office.Interop.Word.Borders Borders { get; set; }
-        dynamic Color { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColor Color { get; set; }
         global::Microsoft.Office.Interop.Word.WdColorIndex ColorIndex { get; set; }
         global::Microsoft.Office.Interop.Word.WdColorIndex ColorIndexBi { get; set; }
         int Creator { get; }
-        dynamic DiacriticColor { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColor DiacriticColor { get; set; }
         bool DisableCharacterSpaceGrid { get; set; }
         int DoubleStrikeThrough { get; set; }
         global::Microsoft.Office.Interop.Word.Font Duplicate { get; }
@@ -43,8 +43,8 @@ namespace Microsoft.Office.Interop.Word
         int StrikeThrough { get; set; }
         int Subscript { get; set; }
         int Superscript { get; set; }
-        dynamic Underline { get; set; }
-        dynamic UnderlineColor { get; set; }
+        global::Microsoft.Office.Interop.Word.WdUnderline Underline { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColor UnderlineColor { get; set; }
         void Grow();
         void Reset();
         void SetAsTemplateDefault();

@@ -9,9 +9,9 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Range ContinuationSeparator { get; }
         int Count { get; }
         int Creator { get; }
-        dynamic Location { get; set; }
-        dynamic NumberingRule { get; set; }
-        dynamic NumberStyle { get; set; }
+        global::Microsoft.Office.Interop.Word.WdFootnoteLocation Location { get; set; }
+        global::Microsoft.Office.Interop.Word.WdNumberingRule NumberingRule { get; set; }
+        global::Microsoft.Office.Interop.Word.WdNoteNumberStyle NumberStyle { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Range Separator { get; }
         int StartingNumber { get; set; }

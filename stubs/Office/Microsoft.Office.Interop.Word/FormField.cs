@@ -23,7 +23,7 @@ namespace Microsoft.Office.Interop.Word
         string Result { get; set; }
         string StatusText { get; set; }
         global::Microsoft.Office.Interop.Word.TextInput TextInput { get; }
-        object Type { get; }
+        global::Microsoft.Office.Interop.Word.WdFieldType Type { get; }
         void Copy();
         void Cut();
         void Delete();

@@ -8,20 +8,20 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Borders Borders { get; set; }
         int Creator { get; }
         float Height { get; set; }
-        dynamic HeightRule { get; set; }
+        global::Microsoft.Office.Interop.Word.WdFrameSizeRule HeightRule { get; set; }
         float HorizontalDistanceFromText { get; set; }
         float HorizontalPosition { get; set; }
         bool LockAnchor { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Range Range { get; }
-        dynamic RelativeHorizontalPosition { get; set; }
-        dynamic RelativeVerticalPosition { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRelativeHorizontalPosition RelativeHorizontalPosition { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRelativeVerticalPosition RelativeVerticalPosition { get; set; }
         global::Microsoft.Office.Interop.Word.Shading Shading { get; }
         bool TextWrap { get; set; }
         float VerticalDistanceFromText { get; set; }
         float VerticalPosition { get; set; }
         float Width { get; set; }
-        dynamic WidthRule { get; set; }
+        global::Microsoft.Office.Interop.Word.WdFrameSizeRule WidthRule { get; set; }
         void Copy();
         void Cut();
         void Delete();

@@ -12,16 +12,16 @@ namespace Microsoft.Office.Interop.Word
         bool FrameLinkToFile { get; set; }
         string FrameName { get; set; }
         bool FrameResizable { get; set; }
-        dynamic FrameScrollbarType { get; set; }
-        dynamic FramesetBorderColor { get; set; }
+        global::Microsoft.Office.Interop.Word.WdScrollbarType FrameScrollbarType { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColor FramesetBorderColor { get; set; }
         float FramesetBorderWidth { get; set; }
         int Height { get; set; }
-        dynamic HeightType { get; set; }
+        global::Microsoft.Office.Interop.Word.WdFramesetSizeType HeightType { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Frameset ParentFrameset { get; }
-        object Type { get; }
+        global::Microsoft.Office.Interop.Word.WdFramesetType Type { get; }
         int Width { get; set; }
-        dynamic WidthType { get; set; }
+        global::Microsoft.Office.Interop.Word.WdFramesetSizeType WidthType { get; set; }
         global::Microsoft.Office.Interop.Word.Frameset AddNewFrame(global::Microsoft.Office.Interop.Word.WdFramesetNewFrameLocation p1);
         void Delete();
         global::Microsoft.Office.Interop.Word.Frameset get_ChildFramesetItem(int Index);

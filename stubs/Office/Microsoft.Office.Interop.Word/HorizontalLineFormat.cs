@@ -4,12 +4,12 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface HorizontalLineFormat
     {
-        object Alignment { get; set; }
+        dynamic Alignment { get; set; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
         bool NoShade { get; set; }
         object Parent { get; }
         float PercentWidth { get; set; }
-        object WidthType { get; set; }
+        dynamic WidthType { get; set; }
     }
 }

@@ -7,16 +7,16 @@ namespace Microsoft.Office.Interop.Word
         bool AccentedLetters { get; set; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
-        object Filter { get; set; }
-        object HeadingSeparator { get; set; }
-        object IndexLanguage { get; set; }
+        dynamic Filter { get; set; }
+        dynamic HeadingSeparator { get; set; }
+        dynamic IndexLanguage { get; set; }
         int NumberOfColumns { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Range Range { get; }
         bool RightAlignPageNumbers { get; set; }
-        object SortBy { get; set; }
-        object TabLeader { get; set; }
-        object Type { get; set; }
+        dynamic SortBy { get; set; }
+        dynamic TabLeader { get; set; }
+        dynamic Type { get; set; }
         void Delete();
         void Update();
     }

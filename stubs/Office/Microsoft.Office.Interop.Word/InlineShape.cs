@@ -26,7 +26,7 @@ namespace Microsoft.Office.Interop.Word
         float ScaleWidth { get; set; }
         global::Microsoft.Office.Core.Script Script { get; }
         global::Microsoft.Office.Interop.Word.TextEffectFormat TextEffect { get; set; }
-        object Type { get; }
+        dynamic Type { get; }
         float Width { get; set; }
         void Activate();
         global::Microsoft.Office.Interop.Word.Shape ConvertToShape();

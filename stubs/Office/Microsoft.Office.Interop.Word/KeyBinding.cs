@@ -9,7 +9,7 @@ namespace Microsoft.Office.Interop.Word
         string CommandParameter { get; }
         object Context { get; }
         int Creator { get; }
-        object KeyCategory { get; }
+        dynamic KeyCategory { get; }
         int KeyCode { get; }
         int KeyCode2 { get; }
         string KeyString { get; }

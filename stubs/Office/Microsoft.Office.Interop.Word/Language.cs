@@ -11,7 +11,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
         string DefaultWritingStyle { get; set; }
-        object ID { get; }
+        dynamic ID { get; }
         string Name { get; }
         string NameLocal { get; }
         object Parent { get; }

@@ -10,15 +10,15 @@ namespace Microsoft.Office.Interop.Word
         dynamic BeginArrowheadStyle { get; set; }
         dynamic BeginArrowheadWidth { get; set; }
         int Creator { get; }
-        object DashStyle { get; set; }
+        dynamic DashStyle { get; set; }
         dynamic EndArrowheadLength { get; set; }
         dynamic EndArrowheadStyle { get; set; }
         dynamic EndArrowheadWidth { get; set; }
         global::Microsoft.Office.Interop.Word.ColorFormat ForeColor { get; }
         dynamic InsetPen { get; set; }
         object Parent { get; }
-        object Pattern { get; set; }
-        object Style { get; set; }
+        dynamic Pattern { get; set; }
+        dynamic Style { get; set; }
         float Transparency { get; set; }
         dynamic Visible { get; set; }
         float Weight { get; set; }

@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         float DistanceFromText { get; set; }
         object Parent { get; }
-        object RestartMode { get; set; }
+        dynamic RestartMode { get; set; }
         int StartingNumber { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.Word
         string SourceFullName { get; set; }
         string SourceName { get; }
         string SourcePath { get; }
-        object Type { get; }
+        dynamic Type { get; }
         void BreakLink();
         void Update();
     }

@@ -11,7 +11,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.InlineShape ListPictureBullet { get; }
         string ListString { get; }
         global::Microsoft.Office.Interop.Word.ListTemplate ListTemplate { get; }
-        object ListType { get; }
+        global::Microsoft.Office.Interop.Word.WdListType ListType { get; }
         int ListValue { get; }
         object Parent { get; }
         bool SingleList { get; }

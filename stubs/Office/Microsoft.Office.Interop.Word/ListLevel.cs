@@ -4,7 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface ListLevel
     {
-        dynamic Alignment { get; set; }
+        global::Microsoft.Office.Interop.Word.WdListLevelAlignment Alignment { get; set; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
         global::Microsoft.Office.Interop.Word.Font Font { get; set; }
@@ -12,7 +12,7 @@ namespace Microsoft.Office.Interop.Word
         string LinkedStyle { get; set; }
         string NumberFormat { get; set; }
         float NumberPosition { get; set; }
-        dynamic NumberStyle { get; set; }
+        global::Microsoft.Office.Interop.Word.WdListNumberStyle NumberStyle { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.InlineShape PictureBullet { get; }
         int ResetOnHigher { get; set; }
@@ -20,7 +20,7 @@ namespace Microsoft.Office.Interop.Word
         int StartAt { get; set; }
         float TabPosition { get; set; }
         float TextPosition { get; set; }
-        dynamic TrailingCharacter { get; set; }
+        global::Microsoft.Office.Interop.Word.WdTrailingCharacter TrailingCharacter { get; set; }
         global::Microsoft.Office.Interop.Word.InlineShape ApplyPictureBullet(string FileName);
     }
 }

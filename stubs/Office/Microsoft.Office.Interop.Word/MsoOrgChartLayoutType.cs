@@ -4,5 +4,11 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum MsoOrgChartLayoutType
     {
+        msoOrgChartLayoutMixed = -2,
+        msoOrgChartLayoutStandard = 1,
+        msoOrgChartLayoutBothHanging = 2,
+        msoOrgChartLayoutLeftHanging = 3,
+        msoOrgChartLayoutRightHanging = 4,
+        msoOrgChartLayoutDefault = 5,
     }
 }

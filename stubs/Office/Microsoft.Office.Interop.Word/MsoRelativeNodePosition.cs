@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum MsoRelativeNodePosition
     {
+        msoBeforeNode = 1,
+        msoAfterNode = 2,
+        msoBeforeFirstSibling = 3,
+        msoAfterLastSibling = 4,
     }
 }

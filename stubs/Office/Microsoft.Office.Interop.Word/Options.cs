@@ -76,19 +76,19 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         bool CtrlClickHyperlinkToOpen { get; set; }
         global::Microsoft.Office.Interop.Word.WdCursorMovement CursorMovement { get; set; }
-        dynamic DefaultBorderColor { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColor DefaultBorderColor { get; set; }
         global::Microsoft.Office.Interop.Word.WdColorIndex DefaultBorderColorIndex { get; set; }
-        dynamic DefaultBorderLineStyle { get; set; }
-        dynamic DefaultBorderLineWidth { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLineStyle DefaultBorderLineStyle { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLineWidth DefaultBorderLineWidth { get; set; }
         string DefaultEPostageApp { get; set; }
         global::Microsoft.Office.Interop.Word.WdColorIndex DefaultHighlightColorIndex { get; set; }
-        dynamic DefaultOpenFormat { get; set; }
-        dynamic DefaultTextEncoding { get; set; }
+        global::Microsoft.Office.Interop.Word.WdOpenFormat DefaultOpenFormat { get; set; }
+        global::Microsoft.Office.Core.MsoEncoding DefaultTextEncoding { get; set; }
         string DefaultTray { get; set; }
         int DefaultTrayID { get; set; }
         global::Microsoft.Office.Interop.Word.WdColorIndex DeletedTextColor { get; set; }
         global::Microsoft.Office.Interop.Word.WdDeletedTextMark DeletedTextMark { get; set; }
-        dynamic DiacriticColorVal { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColor DiacriticColorVal { get; set; }
         bool DisableFeaturesbyDefault { get; set; }
         global::Microsoft.Office.Interop.Word.WdDisableFeaturesIntroducedAfter DisableFeaturesIntroducedAfterbyDefault { get; set; }
         bool DisplayGridLines { get; set; }
@@ -105,16 +105,16 @@ namespace Microsoft.Office.Interop.Word
         float GridOriginHorizontal { get; set; }
         float GridOriginVertical { get; set; }
         bool HangulHanjaFastConversion { get; set; }
-        dynamic HebrewMode { get; set; }
+        global::Microsoft.Office.Interop.Word.WdHebSpellStart HebrewMode { get; set; }
         bool IgnoreInternetAndFileAddresses { get; set; }
         bool IgnoreMixedDigits { get; set; }
         bool IgnoreUppercase { get; set; }
         bool IMEAutomaticControl { get; set; }
         bool InlineConversion { get; set; }
         global::Microsoft.Office.Interop.Word.WdColorIndex InsertedTextColor { get; set; }
-        dynamic InsertedTextMark { get; set; }
+        global::Microsoft.Office.Interop.Word.WdInsertedTextMark InsertedTextMark { get; set; }
         bool INSKeyForPaste { get; set; }
-        dynamic InterpretHighAnsi { get; set; }
+        global::Microsoft.Office.Interop.Word.WdHighAnsiText InterpretHighAnsi { get; set; }
         bool LabelSmartTags { get; set; }
         bool LocalNetworkFile { get; set; }
         bool MapPaperSize { get; set; }
@@ -136,9 +136,9 @@ namespace Microsoft.Office.Interop.Word
         bool MatchFuzzySpace { get; set; }
         bool MatchFuzzyTC { get; set; }
         bool MatchFuzzyZJ { get; set; }
-        dynamic MeasurementUnit { get; set; }
-        dynamic MonthNames { get; set; }
-        dynamic MultipleWordConversionsMode { get; set; }
+        global::Microsoft.Office.Interop.Word.WdMeasurementUnits MeasurementUnit { get; set; }
+        global::Microsoft.Office.Interop.Word.WdMonthNames MonthNames { get; set; }
+        global::Microsoft.Office.Interop.Word.WdMultipleWordConversionsMode MultipleWordConversionsMode { get; set; }
         bool OptimizeForWord97byDefault { get; set; }
         bool Overtype { get; set; }
         bool Pagination { get; set; }
@@ -168,10 +168,10 @@ namespace Microsoft.Office.Interop.Word
         bool PromptUpdateStyle { get; set; }
         bool ReplaceSelection { get; set; }
         global::Microsoft.Office.Interop.Word.WdColorIndex RevisedLinesColor { get; set; }
-        dynamic RevisedLinesMark { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRevisedLinesMark RevisedLinesMark { get; set; }
         global::Microsoft.Office.Interop.Word.WdColorIndex RevisedPropertiesColor { get; set; }
-        dynamic RevisedPropertiesMark { get; set; }
-        dynamic RevisionsBalloonPrintOrientation { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRevisedPropertiesMark RevisedPropertiesMark { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRevisionsBalloonPrintOrientation RevisionsBalloonPrintOrientation { get; set; }
         bool RTFInClipboard { get; set; }
         int SaveInterval { get; set; }
         bool SaveNormalPrompt { get; set; }
@@ -203,7 +203,7 @@ namespace Microsoft.Office.Interop.Word
         bool UseDiffDiacColor { get; set; }
         bool UseGermanSpellingReform { get; set; }
         bool VirusProtection { get; set; }
-        dynamic VisualSelection { get; set; }
+        global::Microsoft.Office.Interop.Word.WdVisualSelection VisualSelection { get; set; }
         bool WarnBeforeSavingPrintingSendingMarkup { get; set; }
         bool WPDocNavKeys { get; set; }
         bool WPHelp { get; set; }

@@ -4,7 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface PageNumber
     {
-        dynamic Alignment { get; set; }
+        global::Microsoft.Office.Interop.Word.WdPageNumberAlignment Alignment { get; set; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
         int Index { get; }

@@ -5,13 +5,13 @@ namespace Microsoft.Office.Interop.Word
     public interface PageNumbers : global::System.Collections.IEnumerable
     {
         global::Microsoft.Office.Interop.Word.Application Application { get; }
-        dynamic ChapterPageSeparator { get; set; }
+        global::Microsoft.Office.Interop.Word.WdSeparatorType ChapterPageSeparator { get; set; }
         int Count { get; }
         int Creator { get; }
         bool DoubleQuote { get; set; }
         int HeadingLevelForChapter { get; set; }
         bool IncludeChapterNumber { get; set; }
-        dynamic NumberStyle { get; set; }
+        global::Microsoft.Office.Interop.Word.WdPageNumberStyle NumberStyle { get; set; }
         object Parent { get; }
         bool RestartNumberingAtSection { get; set; }
         bool ShowFirstPageNumber { get; set; }

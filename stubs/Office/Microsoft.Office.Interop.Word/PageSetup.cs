@@ -12,34 +12,34 @@ namespace Microsoft.Office.Interop.Word
         float CharsLine { get; set; }
         int Creator { get; }
         int DifferentFirstPageHeaderFooter { get; set; }
-        dynamic FirstPageTray { get; set; }
+        global::Microsoft.Office.Interop.Word.WdPaperTray FirstPageTray { get; set; }
         float FooterDistance { get; set; }
         float Gutter { get; set; }
         bool GutterOnTop { get; set; }
-        dynamic GutterPos { get; set; }
-        dynamic GutterStyle { get; set; }
+        global::Microsoft.Office.Interop.Word.WdGutterStyle GutterPos { get; set; }
+        global::Microsoft.Office.Interop.Word.WdGutterStyleOld GutterStyle { get; set; }
         float HeaderDistance { get; set; }
-        dynamic LayoutMode { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLayoutMode LayoutMode { get; set; }
         float LeftMargin { get; set; }
         global::Microsoft.Office.Interop.Word.LineNumbering LineNumbering { get; set; }
         float LinesPage { get; set; }
         int MirrorMargins { get; set; }
         int OddAndEvenPagesHeaderFooter { get; set; }
-        dynamic Orientation { get; set; }
-        dynamic OtherPagesTray { get; set; }
+        global::Microsoft.Office.Interop.Word.WdOrientation Orientation { get; set; }
+        global::Microsoft.Office.Interop.Word.WdPaperTray OtherPagesTray { get; set; }
         float PageHeight { get; set; }
         float PageWidth { get; set; }
-        dynamic PaperSize { get; set; }
+        global::Microsoft.Office.Interop.Word.WdPaperSize PaperSize { get; set; }
         object Parent { get; }
         float RightMargin { get; set; }
-        dynamic SectionDirection { get; set; }
-        dynamic SectionStart { get; set; }
+        global::Microsoft.Office.Interop.Word.WdSectionDirection SectionDirection { get; set; }
+        global::Microsoft.Office.Interop.Word.WdSectionStart SectionStart { get; set; }
         bool ShowGrid { get; set; }
         int SuppressEndnotes { get; set; }
         global::Microsoft.Office.Interop.Word.TextColumns TextColumns { get; set; }
         float TopMargin { get; set; }
         bool TwoPagesOnOne { get; set; }
-        dynamic VerticalAlignment { get; set; }
+        global::Microsoft.Office.Interop.Word.WdVerticalAlignment VerticalAlignment { get; set; }
         void SetAsTemplateDefault();
         void TogglePortrait();
     }

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Word
     {
         int AddSpaceBetweenFarEastAndAlpha { get; set; }
         int AddSpaceBetweenFarEastAndDigit { get; set; }
-        dynamic Alignment { get; set; }
+        global::Microsoft.Office.Interop.Word.WdParagraphAlignment Alignment { get; set; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int AutoAdjustRightIndent { get; set; }
         global::Microsoft.Office.Interop.Word.WdBaselineAlignment BaseLineAlignment { get; set; }
@@ -29,15 +29,15 @@ namespace Microsoft.Office.Interop.Word
         int KeepWithNext { get; set; }
         float LeftIndent { get; set; }
         float LineSpacing { get; set; }
-        dynamic LineSpacingRule { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLineSpacing LineSpacingRule { get; set; }
         float LineUnitAfter { get; set; }
         float LineUnitBefore { get; set; }
         int NoLineNumber { get; set; }
-        dynamic OutlineLevel { get; set; }
+        global::Microsoft.Office.Interop.Word.WdOutlineLevel OutlineLevel { get; set; }
         int PageBreakBefore { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Range Range { get; }
-        dynamic ReadingOrder { get; set; }
+        global::Microsoft.Office.Interop.Word.WdReadingOrder ReadingOrder { get; set; }
         float RightIndent { get; set; }
         global::Microsoft.Office.Interop.Word.Shading Shading { get; }
         float SpaceAfter { get; set; }

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         object Parent { get; }
-        object Type { get; }
+        global::Microsoft.Office.Interop.Word.WdProofreadingErrorType Type { get; }
         global::Microsoft.Office.Interop.Word.Range this[int p1] { get; set; }
     }
 }

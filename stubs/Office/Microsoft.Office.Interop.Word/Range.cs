@@ -12,7 +12,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Borders Borders { get; set; }
         int CanEdit { get; }
         int CanPaste { get; }
-        object Case { get; set; }
+        dynamic Case { get; set; }
         global::Microsoft.Office.Interop.Word.Cells Cells { get; }
         global::Microsoft.Office.Interop.Word.Characters Characters { get; }
         dynamic CharacterWidth { get; set; }
@@ -41,7 +41,7 @@ namespace Microsoft.Office.Interop.Word
         bool GrammarChecked { get; set; }
         global::Microsoft.Office.Interop.Word.ProofreadingErrors GrammaticalErrors { get; }
         dynamic HighlightColorIndex { get; set; }
-        object HorizontalInVertical { get; set; }
+        dynamic HorizontalInVertical { get; set; }
         global::Microsoft.Office.Interop.Word.HTMLDivisions HTMLDivisions { get; }
         global::Microsoft.Office.Interop.Word.Hyperlinks Hyperlinks { get; }
         string ID { get; set; }
@@ -49,16 +49,16 @@ namespace Microsoft.Office.Interop.Word
         bool IsEndOfRowMark { get; }
         int Italic { get; set; }
         int ItalicBi { get; set; }
-        object Kana { get; set; }
+        dynamic Kana { get; set; }
         bool LanguageDetected { get; set; }
-        object LanguageID { get; set; }
-        object LanguageIDFarEast { get; set; }
-        object LanguageIDOther { get; set; }
+        dynamic LanguageID { get; set; }
+        dynamic LanguageIDFarEast { get; set; }
+        dynamic LanguageIDOther { get; set; }
         global::Microsoft.Office.Interop.Word.ListFormat ListFormat { get; }
         global::Microsoft.Office.Interop.Word.ListParagraphs ListParagraphs { get; }
         global::Microsoft.Office.Interop.Word.Range NextStoryRange { get; }
         int NoProofing { get; set; }
-        object Orientation { get; set; }
+        dynamic Orientation { get; set; }
         global::Microsoft.Office.Interop.Word.PageSetup PageSetup { get; set; }
         global::Microsoft.Office.Interop.Word.ParagraphFormat ParagraphFormat { get; set; }
         global::Microsoft.Office.Interop.Word.Paragraphs Paragraphs { get; }
@@ -78,15 +78,15 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.ProofreadingErrors SpellingErrors { get; }
         int Start { get; set; }
         int StoryLength { get; }
-        object StoryType { get; }
+        dynamic StoryType { get; }
         global::Microsoft.Office.Interop.Word.Subdocuments Subdocuments { get; }
         global::Microsoft.Office.Interop.Word.SynonymInfo SynonymInfo { get; }
         global::Microsoft.Office.Interop.Word.Tables Tables { get; }
         string Text { get; set; }
         global::Microsoft.Office.Interop.Word.TextRetrievalMode TextRetrievalMode { get; set; }
         global::Microsoft.Office.Interop.Word.Tables TopLevelTables { get; }
-        object TwoLinesInOne { get; set; }
-        object Underline { get; set; }
+        dynamic TwoLinesInOne { get; set; }
+        dynamic Underline { get; set; }
         global::Microsoft.Office.Interop.Word.Words Words { get; }
         global::Microsoft.Office.Interop.Word.XMLNodes XMLNodes { get; }
         global::Microsoft.Office.Interop.Word.XMLNode XMLParentNode { get; }

@@ -6,12 +6,12 @@ namespace Microsoft.Office.Interop.Word
     {
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
-        object Delivery { get; set; }
+        dynamic Delivery { get; set; }
         string Message { get; set; }
         object Parent { get; }
-        object Protect { get; set; }
+        dynamic Protect { get; set; }
         bool ReturnWhenDone { get; set; }
-        object Status { get; }
+        dynamic Status { get; }
         string Subject { get; set; }
         bool TrackStatus { get; set; }
         void AddRecipient(string Recipient);

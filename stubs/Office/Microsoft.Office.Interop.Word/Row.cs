@@ -4,7 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface Row
     {
-        object Alignment { get; set; }
+        dynamic Alignment { get; set; }
         int AllowBreakAcrossPages { get; set; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         global::Microsoft.Office.Interop.Word.Borders Borders { get; set; }
@@ -12,7 +12,7 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         int HeadingFormat { get; set; }
         float Height { get; set; }
-        object HeightRule { get; set; }
+        dynamic HeightRule { get; set; }
         string ID { get; set; }
         int Index { get; }
         bool IsFirst { get; }

@@ -4,7 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface Rows : global::System.Collections.IEnumerable
     {
-        object Alignment { get; set; }
+        dynamic Alignment { get; set; }
         int AllowBreakAcrossPages { get; set; }
         int AllowOverlap { get; set; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
@@ -18,17 +18,17 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Row First { get; }
         int HeadingFormat { get; set; }
         float Height { get; set; }
-        object HeightRule { get; set; }
+        dynamic HeightRule { get; set; }
         float HorizontalPosition { get; set; }
         global::Microsoft.Office.Interop.Word.Row Last { get; }
         float LeftIndent { get; set; }
         int NestingLevel { get; }
         object Parent { get; }
-        object RelativeHorizontalPosition { get; set; }
-        object RelativeVerticalPosition { get; set; }
+        dynamic RelativeHorizontalPosition { get; set; }
+        dynamic RelativeVerticalPosition { get; set; }
         global::Microsoft.Office.Interop.Word.Shading Shading { get; }
         float SpaceBetweenColumns { get; set; }
-        object TableDirection { get; set; }
+        dynamic TableDirection { get; set; }
         float VerticalPosition { get; set; }
         int WrapAroundText { get; set; }
         global::Microsoft.Office.Interop.Word.Row Add(ref object p1);

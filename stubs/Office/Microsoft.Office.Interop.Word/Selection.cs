@@ -26,7 +26,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Fields Fields { get; }
         global::Microsoft.Office.Interop.Word.Find Find { get; }
         float FitTextWidth { get; set; }
-        object Flags { get; set; }
+        dynamic Flags { get; set; }
         global::Microsoft.Office.Interop.Word.Font Font { get; set; }
         global::Microsoft.Office.Interop.Word.FootnoteOptions FootnoteOptions { get; }
         global::Microsoft.Office.Interop.Word.Footnotes Footnotes { get; }
@@ -41,11 +41,11 @@ namespace Microsoft.Office.Interop.Word
         bool IPAtEndOfLine { get; }
         bool IsEndOfRowMark { get; }
         bool LanguageDetected { get; set; }
-        object LanguageID { get; set; }
-        object LanguageIDFarEast { get; set; }
-        object LanguageIDOther { get; set; }
+        dynamic LanguageID { get; set; }
+        dynamic LanguageIDFarEast { get; set; }
+        dynamic LanguageIDOther { get; set; }
         int NoProofing { get; set; }
-        object Orientation { get; set; }
+        dynamic Orientation { get; set; }
         global::Microsoft.Office.Interop.Word.PageSetup PageSetup { get; set; }
         global::Microsoft.Office.Interop.Word.ParagraphFormat ParagraphFormat { get; set; }
         global::Microsoft.Office.Interop.Word.Paragraphs Paragraphs { get; }
@@ -61,11 +61,11 @@ namespace Microsoft.Office.Interop.Word
         int Start { get; set; }
         bool StartIsActive { get; set; }
         int StoryLength { get; }
-        object StoryType { get; }
+        dynamic StoryType { get; }
         global::Microsoft.Office.Interop.Word.Tables Tables { get; }
         string Text { get; set; }
         global::Microsoft.Office.Interop.Word.Tables TopLevelTables { get; }
-        object Type { get; }
+        dynamic Type { get; }
         global::Microsoft.Office.Interop.Word.Words Words { get; }
         global::Microsoft.Office.Interop.Word.XMLNodes XMLNodes { get; }
         global::Microsoft.Office.Interop.Word.XMLNode XMLParentNode { get; }

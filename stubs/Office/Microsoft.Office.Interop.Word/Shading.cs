@@ -5,12 +5,12 @@ namespace Microsoft.Office.Interop.Word
     public interface Shading
     {
         global::Microsoft.Office.Interop.Word.Application Application { get; }
-        object BackgroundPatternColor { get; set; }
+        dynamic BackgroundPatternColor { get; set; }
         dynamic BackgroundPatternColorIndex { get; set; }
         int Creator { get; }
-        object ForegroundPatternColor { get; set; }
+        dynamic ForegroundPatternColor { get; set; }
         dynamic ForegroundPatternColorIndex { get; set; }
         object Parent { get; }
-        object Texture { get; set; }
+        dynamic Texture { get; set; }
     }
 }

@@ -12,7 +12,7 @@ namespace Microsoft.Office.Interop.Word
         float OffsetY { get; set; }
         object Parent { get; }
         float Transparency { get; set; }
-        object Type { get; set; }
+        dynamic Type { get; set; }
         dynamic Visible { get; set; }
         void IncrementOffsetX(float Increment);
         void IncrementOffsetY(float Increment);

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Word
         string AlternativeText { get; set; }
         global::Microsoft.Office.Interop.Word.Range Anchor { get; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
-        object AutoShapeType { get; set; }
+        dynamic AutoShapeType { get; set; }
         global::Microsoft.Office.Interop.Word.CalloutFormat Callout { get; }
         global::Microsoft.Office.Interop.Word.CanvasShapes CanvasItems { get; }
         dynamic Child { get; }
@@ -38,8 +38,8 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Shape ParentGroup { get; }
         global::Microsoft.Office.Interop.Word.PictureFormat PictureFormat { get; }
-        object RelativeHorizontalPosition { get; set; }
-        object RelativeVerticalPosition { get; set; }
+        dynamic RelativeHorizontalPosition { get; set; }
+        dynamic RelativeVerticalPosition { get; set; }
         float Rotation { get; set; }
         string RTF { set; }
         global::Microsoft.Office.Core.Script Script { get; }
@@ -48,7 +48,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.TextFrame TextFrame { get; }
         global::Microsoft.Office.Interop.Word.ThreeDFormat ThreeD { get; }
         float Top { get; set; }
-        object Type { get; }
+        dynamic Type { get; }
         dynamic VerticalFlip { get; }
         object Vertices { get; }
         dynamic Visible { get; set; }

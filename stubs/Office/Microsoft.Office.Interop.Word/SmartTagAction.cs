@@ -16,7 +16,7 @@ namespace Microsoft.Office.Interop.Word
         bool PresentInPane { get; }
         int RadioGroupSelection { get; set; }
         string TextboxText { get; set; }
-        object Type { get; }
+        dynamic Type { get; }
         void Execute();
     }
 }

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         object Parent { get; }
-        object SpellingErrorType { get; }
+        dynamic SpellingErrorType { get; }
         global::Microsoft.Office.Interop.Word.SpellingSuggestion this[int Index] { get; set; }
     }
 }

@@ -12,7 +12,7 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         string Path { get; }
         string Title { get; set; }
-        object Type { get; set; }
+        dynamic Type { get; set; }
         void Delete();
         void Move(object Precedence);
     }

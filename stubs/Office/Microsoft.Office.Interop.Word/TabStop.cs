@@ -4,11 +4,11 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface TabStop
     {
-        dynamic Alignment { get; set; }
+        global::Microsoft.Office.Interop.Word.WdTabAlignment Alignment { get; set; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
         bool CustomTab { get; }
-        dynamic Leader { get; set; }
+        global::Microsoft.Office.Interop.Word.WdTabLeader Leader { get; set; }
         global::Microsoft.Office.Interop.Word.TabStop Next { get; }
         object Parent { get; }
         float Position { get; set; }

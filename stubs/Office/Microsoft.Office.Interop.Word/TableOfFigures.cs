@@ -15,7 +15,7 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Range Range { get; }
         bool RightAlignPageNumbers { get; set; }
-        dynamic TabLeader { get; set; }
+        global::Microsoft.Office.Interop.Word.WdTabLeader TabLeader { get; set; }
         string TableID { get; set; }
         int UpperHeadingLevel { get; set; }
         bool UseFields { get; set; }

@@ -4,7 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface TableStyle
     {
-        dynamic Alignment { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRowAlignment Alignment { get; set; }
         int AllowBreakAcrossPage { get; set; }
         bool AllowPageBreaks { get; set; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
@@ -19,7 +19,7 @@ namespace Microsoft.Office.Interop.Word
         int RowStripe { get; set; }
         global::Microsoft.Office.Interop.Word.Shading Shading { get; }
         float Spacing { get; set; }
-        dynamic TableDirection { get; set; }
+        global::Microsoft.Office.Interop.Word.WdTableDirection TableDirection { get; set; }
         float TopPadding { get; set; }
         global::Microsoft.Office.Interop.Word.ConditionalStyle Condition(global::Microsoft.Office.Interop.Word.WdConditionCode p1);
     }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Count { get; }
         int Creator { get; }
-        dynamic Format { get; set; }
+        global::Microsoft.Office.Interop.Word.WdToaFormat Format { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.TableOfAuthorities Add(global::Microsoft.Office.Interop.Word.Range p1, ref object Category, ref object Bookmark, ref object Passim, ref object KeepEntryFormatting, ref object Separator, ref object IncludeSequenceName, ref object EntrySeparator, ref object PageRangeSeparator, ref object IncludeCategoryHeader, ref object PageNumberSeparator);
         void MarkAllCitations(string ShortCitation, ref object LongCitation, ref object LongCitationAutoText, ref object Category);

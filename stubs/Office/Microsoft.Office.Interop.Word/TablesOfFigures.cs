@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Count { get; }
         int Creator { get; }
-        dynamic Format { get; set; }
+        global::Microsoft.Office.Interop.Word.WdTofFormat Format { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.TableOfFigures Add(global::Microsoft.Office.Interop.Word.Range p1, ref object Caption, ref object IncludeLabel, ref object UseHeadingStyles, ref object UpperHeadingLevel, ref object LowerHeadingLevel, ref object UseFields, ref object TableID, ref object RightAlignPageNumbers, ref object IncludePageNumbers, ref object AddedStyles, ref object UseHyperlinks, ref object HidePageNumbersInWeb);
         global::Microsoft.Office.Interop.Word.TableOfFigures AddOld(global::Microsoft.Office.Interop.Word.Range p1, ref object Caption, ref object IncludeLabel, ref object UseHeadingStyles, ref object UpperHeadingLevel, ref object LowerHeadingLevel, ref object UseFields, ref object TableID, ref object RightAlignPageNumbers, ref object IncludePageNumbers, ref object AddedStyles);

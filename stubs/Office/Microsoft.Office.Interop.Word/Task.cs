@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.Word
         int Top { get; set; }
         bool Visible { get; set; }
         int Width { get; set; }
-        dynamic WindowState { get; set; }
+        global::Microsoft.Office.Interop.Word.WdWindowState WindowState { get; set; }
         void Activate(ref object Wait);
         void Close();
         void Move(int Left, int Top);

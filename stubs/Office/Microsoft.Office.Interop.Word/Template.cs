@@ -12,10 +12,10 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.WdFarEastLineBreakLanguageID FarEastLineBreakLanguage { get; set; }
         global::Microsoft.Office.Interop.Word.WdFarEastLineBreakLevel FarEastLineBreakLevel { get; set; }
         string FullName { get; }
-        dynamic JustificationMode { get; set; }
+        global::Microsoft.Office.Interop.Word.WdJustificationMode JustificationMode { get; set; }
         bool KerningByAlgorithm { get; set; }
-        dynamic LanguageID { get; set; }
-        dynamic LanguageIDFarEast { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLanguageID LanguageID { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLanguageID LanguageIDFarEast { get; set; }
         global::Microsoft.Office.Interop.Word.ListTemplates ListTemplates { get; }
         string Name { get; }
         string NoLineBreakAfter { get; set; }
@@ -24,7 +24,7 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         string Path { get; }
         bool Saved { get; set; }
-        object Type { get; }
+        global::Microsoft.Office.Interop.Word.WdTemplateType Type { get; }
         global::Microsoft.Office.Interop.Word.Document OpenAsDocument();
         void Save();
     }

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         int EvenlySpaced { get; set; }
-        object FlowDirection { get; set; }
+        dynamic FlowDirection { get; set; }
         int LineBetween { get; set; }
         object Parent { get; }
         float Spacing { get; set; }

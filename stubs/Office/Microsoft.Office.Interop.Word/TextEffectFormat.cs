@@ -14,8 +14,8 @@ namespace Microsoft.Office.Interop.Word
         dynamic KernedPairs { get; set; }
         dynamic NormalizedHeight { get; set; }
         object Parent { get; }
-        object PresetShape { get; set; }
-        object PresetTextEffect { get; set; }
+        dynamic PresetShape { get; set; }
+        dynamic PresetTextEffect { get; set; }
         dynamic RotatedChars { get; set; }
         string Text { get; set; }
         float Tracking { get; set; }

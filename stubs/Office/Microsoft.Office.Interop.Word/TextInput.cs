@@ -9,7 +9,7 @@ namespace Microsoft.Office.Interop.Word
         string Default { get; set; }
         string Format { get; }
         object Parent { get; }
-        object Type { get; }
+        dynamic Type { get; }
         bool Valid { get; }
         int Width { get; set; }
         void Clear();

@@ -10,6 +10,6 @@ namespace Microsoft.Office.Interop.Word
         bool IncludeFieldCodes { get; set; }
         bool IncludeHiddenText { get; set; }
         object Parent { get; }
-        object ViewType { get; set; }
+        dynamic ViewType { get; set; }
     }
 }

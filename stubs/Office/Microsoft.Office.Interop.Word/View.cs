@@ -12,7 +12,7 @@ namespace Microsoft.Office.Interop.Word
         bool DisplaySmartTags { get; set; }
         bool Draft { get; set; }
         int EnlargeFontsLessThan { get; set; }
-        object FieldShading { get; set; }
+        dynamic FieldShading { get; set; }
         bool FullScreen { get; set; }
         bool Magnifier { get; set; }
         bool MailMergeDataView { get; set; }
@@ -22,12 +22,12 @@ namespace Microsoft.Office.Interop.Word
         bool ReadingLayoutAllowMultiplePages { get; set; }
         global::Microsoft.Office.Interop.Word.Reviewers Reviewers { get; }
         bool RevisionsBalloonShowConnectingLines { get; set; }
-        object RevisionsBalloonSide { get; set; }
+        dynamic RevisionsBalloonSide { get; set; }
         float RevisionsBalloonWidth { get; set; }
-        object RevisionsBalloonWidthType { get; set; }
-        object RevisionsMode { get; set; }
-        object RevisionsView { get; set; }
-        object SeekView { get; set; }
+        dynamic RevisionsBalloonWidthType { get; set; }
+        dynamic RevisionsMode { get; set; }
+        dynamic RevisionsView { get; set; }
+        dynamic SeekView { get; set; }
         int ShadeEditableRanges { get; set; }
         bool ShowAll { get; set; }
         bool ShowAnimation { get; set; }
@@ -53,9 +53,9 @@ namespace Microsoft.Office.Interop.Word
         bool ShowTabs { get; set; }
         bool ShowTextBoundaries { get; set; }
         int ShowXMLMarkup { get; set; }
-        object SplitSpecial { get; set; }
+        dynamic SplitSpecial { get; set; }
         bool TableGridlines { get; set; }
-        object Type { get; set; }
+        dynamic Type { get; set; }
         bool WrapToWindow { get; set; }
         global::Microsoft.Office.Interop.Word.Zoom Zoom { get; }
         void CollapseOutline(ref object p1);

@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdFootnoteLocation
     {
+        wdBottomOfPage = 0,
+        wdBeneathText = 1,
     }
 }

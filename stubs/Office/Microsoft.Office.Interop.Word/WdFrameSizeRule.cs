@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdFrameSizeRule
     {
+        wdFrameAuto = 0,
+        wdFrameAtLeast = 1,
+        wdFrameExact = 2,
     }
 }

@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdFramesetNewFrameLocation
     {
+        wdFramesetNewFrameAbove = 0,
+        wdFramesetNewFrameBelow = 1,
+        wdFramesetNewFrameRight = 2,
+        wdFramesetNewFrameLeft = 3,
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdFramesetSizeType
     {
+        wdFramesetSizeTypePercent = 0,
+        wdFramesetSizeTypeFixed = 1,
+        wdFramesetSizeTypeRelative = 2,
     }
 }

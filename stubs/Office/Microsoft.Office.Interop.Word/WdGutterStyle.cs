@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdGutterStyle
     {
+        wdGutterPosLeft = 0,
+        wdGutterPosTop = 1,
+        wdGutterPosRight = 2,
     }
 }

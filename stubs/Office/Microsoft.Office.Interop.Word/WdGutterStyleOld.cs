@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdGutterStyleOld
     {
+        wdGutterStyleLatin = -10,
+        wdGutterStyleBidi = 2,
     }
 }

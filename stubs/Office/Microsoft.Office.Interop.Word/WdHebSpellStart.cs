@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdHebSpellStart
     {
+        wdFullScript = 0,
+        wdPartialScript = 1,
+        wdMixedScript = 2,
+        wdMixedAuthorizedScript = 3,
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdHighAnsiText
     {
+        wdHighAnsiIsFarEast = 0,
+        wdHighAnsiIsHighAnsi = 1,
+        wdAutoDetectHighAnsiFarEast = 2,
     }
 }

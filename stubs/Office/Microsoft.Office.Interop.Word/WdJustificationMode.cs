@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdJustificationMode
     {
+        wdJustificationModeExpand = 0,
+        wdJustificationModeCompress = 1,
+        wdJustificationModeCompressKana = 2,
     }
 }

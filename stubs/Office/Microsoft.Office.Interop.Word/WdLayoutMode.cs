@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdLayoutMode
     {
+        wdLayoutModeDefault = 0,
+        wdLayoutModeGrid = 1,
+        wdLayoutModeLineGrid = 2,
+        wdLayoutModeGenko = 3,
     }
 }

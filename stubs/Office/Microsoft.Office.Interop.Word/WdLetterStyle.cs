@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdLetterStyle
     {
+        wdFullBlock = 0,
+        wdModifiedBlock = 1,
+        wdSemiBlock = 2,
     }
 }

@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdLetterheadLocation
     {
+        wdLetterTop = 0,
+        wdLetterBottom = 1,
+        wdLetterLeft = 2,
+        wdLetterRight = 3,
     }
 }

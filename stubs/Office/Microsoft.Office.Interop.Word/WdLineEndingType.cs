@@ -4,5 +4,10 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdLineEndingType
     {
+        wdCRLF = 0,
+        wdCROnly = 1,
+        wdLFOnly = 2,
+        wdLFCR = 3,
+        wdLSPS = 4,
     }
 }

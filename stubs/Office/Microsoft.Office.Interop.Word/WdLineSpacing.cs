@@ -4,5 +4,11 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdLineSpacing
     {
+        wdLineSpaceSingle = 0,
+        wdLineSpace1pt5 = 1,
+        wdLineSpaceDouble = 2,
+        wdLineSpaceAtLeast = 3,
+        wdLineSpaceExactly = 4,
+        wdLineSpaceMultiple = 5,
     }
 }

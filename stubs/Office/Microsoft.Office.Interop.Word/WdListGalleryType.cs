@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdListGalleryType
     {
+        wdBulletGallery = 1,
+        wdNumberGallery = 2,
+        wdOutlineNumberGallery = 3,
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdListLevelAlignment
     {
+        wdListLevelAlignLeft = 0,
+        wdListLevelAlignCenter = 1,
+        wdListLevelAlignRight = 2,
     }
 }

@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdMailMergeDestination
     {
+        wdSendToNewDocument = 0,
+        wdSendToPrinter = 1,
+        wdSendToEmail = 2,
+        wdSendToFax = 3,
     }
 }

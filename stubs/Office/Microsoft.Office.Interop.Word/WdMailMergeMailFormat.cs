@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdMailMergeMailFormat
     {
+        wdMailFormatPlainText = 0,
+        wdMailFormatHTML = 1,
     }
 }

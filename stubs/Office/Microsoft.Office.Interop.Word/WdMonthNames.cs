@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdMonthNames
     {
+        wdMonthNamesArabic = 0,
+        wdMonthNamesEnglish = 1,
+        wdMonthNamesFrench = 2,
     }
 }

@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdMultipleWordConversionsMode
     {
+        wdHangulToHanja = 0,
+        wdHanjaToHangul = 1,
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdNumberingRule
     {
+        wdRestartContinuous = 0,
+        wdRestartSection = 1,
+        wdRestartPage = 2,
     }
 }

@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdOrganizerObject
     {
+        wdOrganizerObjectStyles = 0,
+        wdOrganizerObjectAutoText = 1,
+        wdOrganizerObjectCommandBars = 2,
+        wdOrganizerObjectProjectItems = 3,
     }
 }

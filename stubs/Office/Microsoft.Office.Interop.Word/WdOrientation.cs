@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdOrientation
     {
+        wdOrientPortrait = 0,
+        wdOrientLandscape = 1,
     }
 }

@@ -4,5 +4,10 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdPageNumberAlignment
     {
+        wdAlignPageNumberLeft = 0,
+        wdAlignPageNumberCenter = 1,
+        wdAlignPageNumberRight = 2,
+        wdAlignPageNumberInside = 3,
+        wdAlignPageNumberOutside = 4,
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdPreferredWidthType
     {
+        wdPreferredWidthAuto = 1,
+        wdPreferredWidthPercent = 2,
+        wdPreferredWidthPoints = 3,
     }
 }

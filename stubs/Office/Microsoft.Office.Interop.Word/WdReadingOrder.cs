@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdReadingOrder
     {
+        wdReadingOrderRtl = 0,
+        wdReadingOrderLtr = 1,
     }
 }

@@ -4,5 +4,13 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdRelativeVerticalPosition
     {
+        wdRelativeVerticalPositionMargin = 0,
+        wdRelativeVerticalPositionPage = 1,
+        wdRelativeVerticalPositionParagraph = 2,
+        wdRelativeVerticalPositionLine = 3,
+        wdRelativeVerticalPositionTopMarginArea = 4,
+        wdRelativeVerticalPositionBottomMarginArea = 5,
+        wdRelativeVerticalPositionInnerMarginArea = 6,
+        wdRelativeVerticalPositionOuterMarginArea = 7,
     }
 }

@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdRevisedLinesMark
     {
+        wdRevisedLinesMarkNone = 0,
+        wdRevisedLinesMarkLeftBorder = 1,
+        wdRevisedLinesMarkRightBorder = 2,
+        wdRevisedLinesMarkOutsideBorder = 3,
     }
 }

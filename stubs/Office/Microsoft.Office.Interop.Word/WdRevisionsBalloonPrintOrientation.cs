@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdRevisionsBalloonPrintOrientation
     {
+        wdBalloonPrintOrientationAuto = 0,
+        wdBalloonPrintOrientationPreserve = 1,
+        wdBalloonPrintOrientationForceLandscape = 2,
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdRowAlignment
     {
+        wdAlignRowLeft = 0,
+        wdAlignRowCenter = 1,
+        wdAlignRowRight = 2,
     }
 }

@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdSalutationType
     {
+        wdSalutationInformal = 0,
+        wdSalutationFormal = 1,
+        wdSalutationBusiness = 2,
+        wdSalutationOther = 3,
     }
 }

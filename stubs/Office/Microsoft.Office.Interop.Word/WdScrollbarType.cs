@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdScrollbarType
     {
+        wdScrollbarTypeAuto = 0,
+        wdScrollbarTypeYes = 1,
+        wdScrollbarTypeNo = 2,
     }
 }

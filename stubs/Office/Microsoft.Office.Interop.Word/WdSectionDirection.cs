@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdSectionDirection
     {
+        wdSectionDirectionRtl = 0,
+        wdSectionDirectionLtr = 1,
     }
 }

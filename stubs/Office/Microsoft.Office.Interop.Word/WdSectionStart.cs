@@ -4,5 +4,10 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdSectionStart
     {
+        wdSectionContinuous = 0,
+        wdSectionNewColumn = 1,
+        wdSectionNewPage = 2,
+        wdSectionEvenPage = 3,
+        wdSectionOddPage = 4,
     }
 }

@@ -4,5 +4,10 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdSeparatorType
     {
+        wdSeparatorHyphen = 0,
+        wdSeparatorPeriod = 1,
+        wdSeparatorColon = 2,
+        wdSeparatorEmDash = 3,
+        wdSeparatorEnDash = 4,
     }
 }

@@ -4,5 +4,11 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdShowFilter
     {
+        wdShowFilterStylesAvailable = 0,
+        wdShowFilterStylesInUse = 1,
+        wdShowFilterStylesAll = 2,
+        wdShowFilterFormattingInUse = 3,
+        wdShowFilterFormattingAvailable = 4,
+        wdShowFilterFormattingRecommended = 5,
     }
 }

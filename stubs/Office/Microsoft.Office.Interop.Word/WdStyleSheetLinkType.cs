@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdStyleSheetLinkType
     {
+        wdStyleSheetLinkTypeLinked = 0,
+        wdStyleSheetLinkTypeImported = 1,
     }
 }

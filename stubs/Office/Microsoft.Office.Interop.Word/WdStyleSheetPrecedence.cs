@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdStyleSheetPrecedence
     {
+        wdStyleSheetPrecedenceHigher = -1,
+        wdStyleSheetPrecedenceLower = -2,
+        wdStyleSheetPrecedenceHighest = 1,
+        wdStyleSheetPrecedenceLowest = 0,
     }
 }

@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdSummaryMode
     {
+        wdSummaryModeHighlight = 0,
+        wdSummaryModeHideAllButSummary = 1,
+        wdSummaryModeInsert = 2,
+        wdSummaryModeCreateNew = 3,
     }
 }

@@ -4,5 +4,11 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdTabAlignment
     {
+        wdAlignTabLeft = 0,
+        wdAlignTabCenter = 1,
+        wdAlignTabRight = 2,
+        wdAlignTabDecimal = 3,
+        wdAlignTabBar = 4,
+        wdAlignTabList = 6,
     }
 }

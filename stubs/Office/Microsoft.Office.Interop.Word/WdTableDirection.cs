@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdTableDirection
     {
+        wdTableDirectionRtl = 0,
+        wdTableDirectionLtr = 1,
     }
 }

@@ -4,5 +4,12 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdTocFormat
     {
+        wdTOCTemplate = 0,
+        wdTOCClassic = 1,
+        wdTOCDistinctive = 2,
+        wdTOCFancy = 3,
+        wdTOCModern = 4,
+        wdTOCFormal = 5,
+        wdTOCSimple = 6,
     }
 }

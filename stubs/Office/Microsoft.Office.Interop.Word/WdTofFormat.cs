@@ -4,5 +4,11 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdTofFormat
     {
+        wdTOFTemplate = 0,
+        wdTOFClassic = 1,
+        wdTOFDistinctive = 2,
+        wdTOFCentered = 3,
+        wdTOFFormal = 4,
+        wdTOFSimple = 5,
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdTrailingCharacter
     {
+        wdTrailingTab = 0,
+        wdTrailingSpace = 1,
+        wdTrailingNone = 2,
     }
 }

@@ -4,5 +4,9 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdVerticalAlignment
     {
+        wdAlignVerticalTop = 0,
+        wdAlignVerticalCenter = 1,
+        wdAlignVerticalJustify = 2,
+        wdAlignVerticalBottom = 3,
     }
 }

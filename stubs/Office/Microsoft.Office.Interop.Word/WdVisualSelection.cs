@@ -4,5 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdVisualSelection
     {
+        wdVisualSelectionBlock = 0,
+        wdVisualSelectionContinuous = 1,
     }
 }

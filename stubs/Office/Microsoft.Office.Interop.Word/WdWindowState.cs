@@ -4,5 +4,8 @@ namespace Microsoft.Office.Interop.Word
 {
     public enum WdWindowState
     {
+        wdWindowStateNormal = 0,
+        wdWindowStateMaximize = 1,
+        wdWindowStateMinimize = 2,
     }
 }

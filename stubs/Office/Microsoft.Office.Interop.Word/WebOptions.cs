@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         dynamic BrowserLevel { get; set; }
         int Creator { get; }
-        object Encoding { get; set; }
+        dynamic Encoding { get; set; }
         string FolderSuffix { get; }
         bool OptimizeForBrowser { get; set; }
         bool OrganizeInFolder { get; set; }
@@ -16,7 +16,7 @@ namespace Microsoft.Office.Interop.Word
         int PixelsPerInch { get; set; }
         bool RelyOnCSS { get; set; }
         bool RelyOnVML { get; set; }
-        object ScreenSize { get; set; }
+        dynamic ScreenSize { get; set; }
         dynamic TargetBrowser { get; set; }
         bool UseLongFileNames { get; set; }
         void UseDefaultFolderSuffix();

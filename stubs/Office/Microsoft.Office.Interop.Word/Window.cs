@@ -22,7 +22,7 @@ namespace Microsoft.Office.Interop.Word
         bool EnvelopeVisible { get; set; }
         int Height { get; set; }
         int HorizontalPercentScrolled { get; set; }
-        object IMEMode { get; set; }
+        dynamic IMEMode { get; set; }
         int Index { get; }
         int Left { get; set; }
         global::Microsoft.Office.Interop.Word.Window Next { get; }
@@ -35,7 +35,7 @@ namespace Microsoft.Office.Interop.Word
         float StyleAreaWidth { get; set; }
         bool Thumbnails { get; set; }
         int Top { get; set; }
-        object Type { get; }
+        dynamic Type { get; }
         int UsableHeight { get; }
         int UsableWidth { get; }
         int VerticalPercentScrolled { get; set; }
@@ -43,7 +43,7 @@ namespace Microsoft.Office.Interop.Word
         bool Visible { get; set; }
         int Width { get; set; }
         int WindowNumber { get; }
-        object WindowState { get; set; }
+        dynamic WindowState { get; set; }
         void Activate();
         void Close(ref object SaveChanges, ref object RouteDocument);
         void GetPoint(out int ScreenPixelsLeft, out int ScreenPixelsTop, out int ScreenPixelsWidth, out int ScreenPixelsHeight, object obj);

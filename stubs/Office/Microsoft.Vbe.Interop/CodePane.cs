@@ -4,9 +4,15 @@ namespace Microsoft.Vbe.Interop
 {
     public interface CodePane
     {
+        global::Microsoft.Vbe.Interop.CodeModule CodeModule { get; }
+        dynamic CodePaneView { get; }
+        global::Microsoft.Vbe.Interop.CodePanes Collection { get; }
         int CountOfVisibleLines { get; }
         int TopLine { get; set; }
         global::Microsoft.Vbe.Interop.VBE VBE { get; }
         object Window { get; }
+        void GetSelection(out int StartLine, out int StartColumn, out int EndLine, out int EndColumn);
+        void SetSelection(int StartLine, int StartColumn, int EndLine, int EndColumn);
+        void Show();
     }
 }

@@ -5,6 +5,7 @@ namespace Microsoft.Vbe.Interop
     public interface CodePanes : global::System.Collections.IEnumerable
     {
         int Count { get; }
+        global::Microsoft.Vbe.Interop.CodePane Current { get; set; }
         global::Microsoft.Vbe.Interop.VBE Parent { get; }
         global::Microsoft.Vbe.Interop.VBE VBE { get; }
         global::Microsoft.Vbe.Interop.CodePane Item(object index);

@@ -12,9 +12,9 @@ namespace Microsoft.Office.Core
         object Checkboxes { get; }
         int Creator { get; }
         string Heading { get; set; }
-        dynamic Icon { get; set; }
+        global::Microsoft.Office.Core.MsoIconType Icon { get; set; }
         object Labels { get; }
-        dynamic Mode { get; set; }
+        global::Microsoft.Office.Core.MsoModeType Mode { get; set; }
         string Name { get; }
         object Parent { get; }
         int Private { get; set; }

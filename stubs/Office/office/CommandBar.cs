@@ -24,7 +24,7 @@ namespace Microsoft.Office.Core
         string NameLocal { get; set; }
         object Parent { get; }
         dynamic Position { get; set; }
-        object Protection { get; set; }
+        dynamic Protection { get; set; }
         int RowIndex { get; set; }
         int Top { get; set; }
         dynamic Type { get; }

@@ -27,20 +27,20 @@ namespace Microsoft.Office.Core
         int InstanceId { get; }
         bool IsPriorityDropped { get; }
         int Left { get; }
-        object Mask { get; set; }
+        dynamic Mask { get; set; }
         dynamic OLEUsage { get; set; }
         string OnAction { get; set; }
         string Parameter { get; set; }
         global::Microsoft.Office.Core.CommandBar Parent { get; }
-        object Picture { get; set; }
+        dynamic Picture { get; set; }
         int Priority { get; set; }
         string ShortcutText { get; set; }
         dynamic State { get; set; }
-        object Style { get; set; }
+        dynamic Style { get; set; }
         string Tag { get; set; }
         string TooltipText { get; set; }
         int Top { get; }
-        object Type { get; }
+        dynamic Type { get; }
         bool Visible { get; set; }
         int Width { get; set; }
         object accHitTest(int xLeft, int yTop);

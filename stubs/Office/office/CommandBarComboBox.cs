@@ -39,7 +39,7 @@ namespace Microsoft.Office.Core
         string Text { get; set; }
         string TooltipText { get; set; }
         int Top { get; }
-        object Type { get; }
+        dynamic Type { get; }
         bool Visible { get; set; }
         int Width { get; set; }
         object accHitTest(int xLeft, int yTop);

@@ -32,7 +32,7 @@ namespace Microsoft.Office.Core
         string Tag { get; set; }
         string TooltipText { get; set; }
         int Top { get; }
-        object Type { get; }
+        dynamic Type { get; }
         bool Visible { get; set; }
         int Width { get; set; }
         void accDoDefaultAction(object varChild);

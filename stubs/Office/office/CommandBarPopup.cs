@@ -26,7 +26,7 @@ namespace Microsoft.Office.Core
         int InstanceId { get; }
         bool IsPriorityDropped { get; }
         int Left { get; }
-        object OLEMenuGroup { get; set; }
+        dynamic OLEMenuGroup { get; set; }
         dynamic OLEUsage { get; set; }
         string OnAction { get; set; }
         string Parameter { get; set; }
@@ -35,7 +35,7 @@ namespace Microsoft.Office.Core
         string Tag { get; set; }
         string TooltipText { get; set; }
         int Top { get; }
-        object Type { get; }
+        dynamic Type { get; }
         bool Visible { get; set; }
         int Width { get; set; }
         void accDoDefaultAction(object varChild);

@@ -10,7 +10,7 @@ namespace Microsoft.Office.Core
         dynamic FileType { get; set; }
         global::Microsoft.Office.Core.FileTypes FileTypes { get; }
         global::Microsoft.Office.Core.FoundFiles FoundFiles { get; }
-        object LastModified { get; set; }
+        dynamic LastModified { get; set; }
         string LookIn { get; set; }
         bool MatchAllWordForms { get; set; }
         bool MatchTextExactly { get; set; }

@@ -8,14 +8,14 @@ namespace Microsoft.Office.Core
         global::Microsoft.Office.Core.ColorFormat BackColor { get; set; }
         int Creator { get; }
         global::Microsoft.Office.Core.ColorFormat ForeColor { get; set; }
-        object GradientColorType { get; }
+        dynamic GradientColorType { get; }
         float GradientDegree { get; }
-        object GradientStyle { get; }
+        dynamic GradientStyle { get; }
         int GradientVariant { get; }
         object Parent { get; }
-        object Pattern { get; }
-        object PresetGradientType { get; }
-        object PresetTexture { get; }
+        dynamic Pattern { get; }
+        dynamic PresetGradientType { get; }
+        dynamic PresetTexture { get; }
         string TextureName { get; }
         dynamic TextureType { get; }
         float Transparency { get; set; }

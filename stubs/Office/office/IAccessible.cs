@@ -13,6 +13,7 @@ namespace Microsoft.Office.Core
         void accLocation(out int pxLeft, out int pyTop, out int pcxWidth, out int pcyHeight, object varChild);
         object accNavigate(int navDir, object varStart);
         void accSelect(int flagsSelect, object varChild);
+        object get_accChild(object varChild);
         string get_accDefaultAction(object varChild);
         string get_accDescription(object varChild);
         string get_accHelp(object varChild);

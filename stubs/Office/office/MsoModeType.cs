@@ -4,5 +4,8 @@ namespace Microsoft.Office.Core
 {
     public enum MsoModeType
     {
+        msoModeModal = 0,
+        msoModeAutoDown = 1,
+        msoModeModeless = 2,
     }
 }

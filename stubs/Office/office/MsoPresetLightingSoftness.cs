@@ -4,5 +4,9 @@ namespace Microsoft.Office.Core
 {
     public enum MsoPresetLightingSoftness
     {
+        msoPresetLightingSoftnessMixed = -2,
+        msoLightingDim = 1,
+        msoLightingNormal = 2,
+        msoLightingBright = 3,
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Office.Core
 {
     public enum MsoScaleFrom
     {
+        msoScaleFromTopLeft = 0,
+        msoScaleFromMiddle = 1,
+        msoScaleFromBottomRight = 2,
     }
 }

@@ -4,5 +4,7 @@ namespace Microsoft.Office.Core
 {
     public enum MsoSegmentType
     {
+        msoSegmentLine = 0,
+        msoSegmentCurve = 1,
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Office.Core
 {
     public enum MsoSharedWorkspaceTaskPriority
     {
+        msoSharedWorkspaceTaskPriorityHigh = 1,
+        msoSharedWorkspaceTaskPriorityNormal = 2,
+        msoSharedWorkspaceTaskPriorityLow = 3,
     }
 }

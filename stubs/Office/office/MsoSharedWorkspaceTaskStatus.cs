@@ -4,5 +4,10 @@ namespace Microsoft.Office.Core
 {
     public enum MsoSharedWorkspaceTaskStatus
     {
+        msoSharedWorkspaceTaskStatusNotStarted = 1,
+        msoSharedWorkspaceTaskStatusInProgress = 2,
+        msoSharedWorkspaceTaskStatusCompleted = 3,
+        msoSharedWorkspaceTaskStatusDeferred = 4,
+        msoSharedWorkspaceTaskStatusWaiting = 5,
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Office.Core
 {
     public enum MsoSyncConflictResolutionType
     {
+        msoSyncConflictClientWins = 0,
+        msoSyncConflictServerWins = 1,
+        msoSyncConflictMerge = 2,
     }
 }

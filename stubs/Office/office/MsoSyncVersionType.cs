@@ -4,5 +4,7 @@ namespace Microsoft.Office.Core
 {
     public enum MsoSyncVersionType
     {
+        msoSyncVersionLastViewed = 0,
+        msoSyncVersionServer = 1,
     }
 }

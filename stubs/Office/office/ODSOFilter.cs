@@ -7,7 +7,7 @@ namespace Microsoft.Office.Core
         object Application { get; }
         string Column { get; set; }
         string CompareTo { get; set; }
-        dynamic Comparison { get; set; }
+        global::Microsoft.Office.Core.MsoFilterComparison Comparison { get; set; }
         global::Microsoft.Office.Core.MsoFilterConjunction Conjunction { get; set; }
         int Creator { get; }
         int Index { get; }

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Core
     public interface PropertyTest
     {
         object Application { get; }
-        object Condition { get; }
+        dynamic Condition { get; }
         dynamic Connector { get; }
         int Creator { get; }
         string Name { get; }

@@ -8,8 +8,8 @@ namespace Microsoft.Office.Core
         int Creator { get; }
         string Extended { get; set; }
         string Id { get; set; }
-        object Language { get; set; }
-        object Location { get; }
+        dynamic Language { get; set; }
+        dynamic Location { get; }
         object Parent { get; }
         string ScriptText { get; set; }
         object Shape { get; }

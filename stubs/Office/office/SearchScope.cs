@@ -7,6 +7,6 @@ namespace Microsoft.Office.Core
         object Application { get; }
         int Creator { get; }
         global::Microsoft.Office.Core.ScopeFolder ScopeFolder { get; }
-        object Type { get; }
+        dynamic Type { get; }
     }
 }

@@ -7,8 +7,8 @@ namespace Microsoft.Office.Core
         global::Microsoft.Office.Core.Adjustments Adjustments { get; }
         string AlternativeText { get; set; }
         object Application { get; }
-        object AutoShapeType { get; set; }
-        object BlackWhiteMode { get; set; }
+        dynamic AutoShapeType { get; set; }
+        dynamic BlackWhiteMode { get; set; }
         global::Microsoft.Office.Core.CalloutFormat Callout { get; }
         global::Microsoft.Office.Core.CanvasShapes CanvasItems { get; }
         dynamic Child { get; }
@@ -41,7 +41,7 @@ namespace Microsoft.Office.Core
         global::Microsoft.Office.Core.TextFrame TextFrame { get; }
         global::Microsoft.Office.Core.ThreeDFormat ThreeD { get; }
         float Top { get; set; }
-        object Type { get; }
+        dynamic Type { get; }
         dynamic VerticalFlip { get; }
         object Vertices { get; }
         dynamic Visible { get; set; }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Core
         dynamic EditingType { get; }
         object Parent { get; }
         object Points { get; }
-        object SegmentType { get; }
+        dynamic SegmentType { get; }
     }
 }

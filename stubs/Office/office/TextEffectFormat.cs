@@ -14,8 +14,8 @@ namespace Microsoft.Office.Core
         global::Microsoft.Office.Core.MsoTriState KernedPairs { get; set; }
         global::Microsoft.Office.Core.MsoTriState NormalizedHeight { get; set; }
         object Parent { get; }
-        dynamic PresetShape { get; set; }
-        dynamic PresetTextEffect { get; set; }
+        global::Microsoft.Office.Core.MsoPresetTextEffectShape PresetShape { get; set; }
+        global::Microsoft.Office.Core.MsoPresetTextEffect PresetTextEffect { get; set; }
         global::Microsoft.Office.Core.MsoTriState RotatedChars { get; set; }
         string Text { get; set; }
         float Tracking { get; set; }

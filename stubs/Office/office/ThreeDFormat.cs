@@ -11,11 +11,11 @@ namespace Microsoft.Office.Core
         global::Microsoft.Office.Core.MsoExtrusionColorType ExtrusionColorType { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Core.MsoTriState Perspective { get; set; }
-        object PresetExtrusionDirection { get; }
-        dynamic PresetLightingDirection { get; set; }
-        dynamic PresetLightingSoftness { get; set; }
-        dynamic PresetMaterial { get; set; }
-        object PresetThreeDFormat { get; }
+        global::Microsoft.Office.Core.MsoPresetExtrusionDirection PresetExtrusionDirection { get; }
+        global::Microsoft.Office.Core.MsoPresetLightingDirection PresetLightingDirection { get; set; }
+        global::Microsoft.Office.Core.MsoPresetLightingSoftness PresetLightingSoftness { get; set; }
+        global::Microsoft.Office.Core.MsoPresetMaterial PresetMaterial { get; set; }
+        global::Microsoft.Office.Core.MsoPresetThreeDFormat PresetThreeDFormat { get; }
         float RotationX { get; set; }
         float RotationY { get; set; }
         global::Microsoft.Office.Core.MsoTriState Visible { get; set; }

@@ -64,7 +64,13 @@ namespace Prirevia.Office.Core
         // --------------------------------------------------------------------
         // CodePane Interface
         // --------------------------------------------------------------------
+        public Office.Framework.Core.CodeModule CodeModule { get { return Core.CodeModule.Create(m_obj.CodeModule); } }
+        public Office.Framework.Core.vbext_CodePaneview CodePaneView { get { return (Office.Framework.Core.vbext_CodePaneview)m_obj.CodePaneView; } }
+        public Office.Framework.Core.CodePanes Collection { get { return Core.CodePanes.Create(m_obj.Collection); } }
         public int CountOfVisibleLines { get { return m_obj.CountOfVisibleLines; } }
+        public void GetSelection(out int StartLine, out int StartColumn, out int EndLine, out int EndColumn) { m_obj.GetSelection(out StartLine, out StartColumn, out EndLine, out EndColumn); }
+        public void SetSelection(int StartLine, int StartColumn, int EndLine, int EndColumn) { m_obj.SetSelection(StartLine, StartColumn, EndLine, EndColumn); }
+        public void Show() { m_obj.Show(); }
         public int TopLine { get { return m_obj.TopLine; } set { m_obj.TopLine = value; } }
         public Office.Framework.Core.VBE VBE { get { return Core.VBE.Create(m_obj.VBE); } }
         /// <summary>

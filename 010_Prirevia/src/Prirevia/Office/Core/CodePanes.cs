@@ -69,6 +69,7 @@ namespace Prirevia.Office.Core
         // CodePanes Interface
         // --------------------------------------------------------------------
         public int Count { get { return m_obj.Count; } }
+        public Office.Framework.Core.CodePane Current { get { return CodePane.Create(m_obj.Current); } set { m_obj.Current = (Microsoft.Vbe.Interop.CodePane)((Office.Framework.IWrapperObject)value).UnderlyingCOMObject; } }
         public Office.Framework.Core.VBE Parent { get { return Core.VBE.Create(m_obj.Parent); } }
         public Office.Framework.Core.VBE VBE { get { return Core.VBE.Create(m_obj.VBE); } }
         /// <summary>

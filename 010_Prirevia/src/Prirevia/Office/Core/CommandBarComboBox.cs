@@ -1,5 +1,4 @@
 using Prirevia.Office.Framework;
-using Prirevia.Office.Framework.Factories;
 
 
 namespace Prirevia.Office.Core

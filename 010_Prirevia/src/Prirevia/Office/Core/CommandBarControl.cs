@@ -1,6 +1,5 @@
 using Prirevia.Office.Framework;
 
-using Prirevia.Office.Framework.Factories;
 
 
 

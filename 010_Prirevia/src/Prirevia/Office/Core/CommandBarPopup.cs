@@ -1,7 +1,6 @@
 using Prirevia.Office.Framework;
 
 
-using Prirevia.Office.Framework.Factories;
 
 
 namespace Prirevia.Office.Core

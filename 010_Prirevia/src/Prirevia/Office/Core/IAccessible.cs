@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Core;
-using Prirevia.Office.Framework.Event;
 using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Core
@@ -148,6 +147,11 @@ namespace Prirevia.Office.Core
         /// <summary>
         /// Returns the native topic number and sets the help file path through the out parameter.
         /// </summary>
+        public object get_accChild(Object varChild)
+        {
+            return m_obj.get_accChild(varChild);
+        }
+
         public int get_accHelpTopic(out string pszHelpFile, Object varChild)
         {
             return m_obj.get_accHelpTopic(out pszHelpFile, varChild);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Core;
-using Prirevia.Office.Framework.Event;
 using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Core
