@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.AddIn Add(string Filename, object CopyFile);
-        global::Microsoft.Office.Interop.Excel.AddIn this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.AddIn this[object Index] { get; }
     }
 }

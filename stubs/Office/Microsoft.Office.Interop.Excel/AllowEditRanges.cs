@@ -6,6 +6,6 @@ namespace Microsoft.Office.Interop.Excel
     {
         int Count { get; }
         global::Microsoft.Office.Interop.Excel.AllowEditRange Add(string Title, global::Microsoft.Office.Interop.Excel.Range p2, object Password);
-        global::Microsoft.Office.Interop.Excel.AllowEditRange this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.AllowEditRange this[object Index] { get; }
     }
 }

@@ -12,6 +12,6 @@ namespace Microsoft.Office.Interop.Excel
         object LineStyle { get; set; }
         object Value { get; set; }
         object Weight { get; set; }
-        global::Microsoft.Office.Interop.Excel.Border this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.Border this[object Index] { get; }
     }
 }

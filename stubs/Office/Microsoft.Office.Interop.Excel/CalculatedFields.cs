@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.PivotField _Add(string Name, string Formula);
         global::Microsoft.Office.Interop.Excel.PivotField Add(string Name, string Formula, object UseStandardFormula);
-        global::Microsoft.Office.Interop.Excel.PivotField this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.PivotField this[object Index] { get; }
     }
 }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.PivotItem _Add(string Name, string Formula);
         global::Microsoft.Office.Interop.Excel.PivotItem Add(string Name, string Formula, object UseStandardFormula);
-        global::Microsoft.Office.Interop.Excel.PivotItem this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.PivotItem this[object Index] { get; }
     }
 }

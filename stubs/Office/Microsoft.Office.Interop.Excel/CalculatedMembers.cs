@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.CalculatedMember Add(string Name, string Formula, object SolveOrder, object Type);
-        global::Microsoft.Office.Interop.Excel.CalculatedMember this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.CalculatedMember this[object Index] { get; }
     }
 }

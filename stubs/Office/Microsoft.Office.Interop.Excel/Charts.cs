@@ -19,6 +19,6 @@ namespace Microsoft.Office.Interop.Excel
         void PrintOut(object From, object To, object Copies, object Preview, object ActivePrinter, object PrintToFile, object Collate, object PrToFileName);
         void PrintPreview(object EnableChanges);
         void Select(object Replace);
-        object this[object Index] { get; set; }
+        object this[object Index] { get; }
     }
 }

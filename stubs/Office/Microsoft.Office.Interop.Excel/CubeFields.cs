@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.CubeField AddSet(string Name, string Caption);
-        global::Microsoft.Office.Interop.Excel.CubeField this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.CubeField this[object Index] { get; }
     }
 }

@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.CustomProperty Add(string Name, object Value);
-        global::Microsoft.Office.Interop.Excel.CustomProperty this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.CustomProperty this[object Index] { get; }
     }
 }

@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.CustomView Add(string ViewName, object PrintSettings, object RowColSettings);
-        global::Microsoft.Office.Interop.Excel.CustomView this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.CustomView this[object Index] { get; }
     }
 }

@@ -86,6 +86,6 @@ namespace Microsoft.Office.Interop.Excel
         object Ungroup();
         object Vertices(object Index1, object Index2);
         [global::System.Runtime.CompilerServices.IndexerName("_Indexer")]
-        global::Microsoft.Office.Interop.Excel.Characters this[object Start, object Length] { get; set; }
+        global::Microsoft.Office.Interop.Excel.Characters this[object Start, object Length] { get; }
     }
 }

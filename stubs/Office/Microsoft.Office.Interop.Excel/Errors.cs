@@ -6,6 +6,6 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         dynamic Creator { get; }
-        global::Microsoft.Office.Interop.Excel.Error this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.Error this[object Index] { get; }
     }
 }

@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         void Delete();
-        global::Microsoft.Office.Interop.Excel.FormatCondition this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.FormatCondition this[object Index] { get; }
     }
 }

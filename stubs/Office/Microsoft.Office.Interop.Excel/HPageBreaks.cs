@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.HPageBreak Add(object p1);
-        global::Microsoft.Office.Interop.Excel.HPageBreak this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.HPageBreak this[int Index] { get; }
     }
 }

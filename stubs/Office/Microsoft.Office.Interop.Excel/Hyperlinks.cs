@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         object Add(object p1, string Address, object SubAddress, object ScreenTip, object TextToDisplay);
         void Delete();
-        global::Microsoft.Office.Interop.Excel.Hyperlink this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.Hyperlink this[object Index] { get; }
     }
 }

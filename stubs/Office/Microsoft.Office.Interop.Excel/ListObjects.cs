@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.ListObject Add(object SourceType, object p2, object p3, object XlListObjectHasHeaders, object p5);
-        global::Microsoft.Office.Interop.Excel.ListObject this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.ListObject this[object Index] { get; }
     }
 }

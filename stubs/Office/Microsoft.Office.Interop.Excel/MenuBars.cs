@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.MenuBar Add(object Name);
-        global::Microsoft.Office.Interop.Excel.MenuBar this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.MenuBar this[object Index] { get; }
     }
 }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Excel
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.MenuItem Add(string Caption, object OnAction, object ShortcutKey, object Before, object Restore, object StatusBar, object HelpFile, object HelpContextID);
         global::Microsoft.Office.Interop.Excel.Menu AddMenu(string Caption, object Before, object Restore);
-        object this[object Index] { get; set; }
+        object this[object Index] { get; }
     }
 }

@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.Menu Add(string Caption, object Before, object Restore);
-        global::Microsoft.Office.Interop.Excel.Menu this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.Menu this[object Index] { get; }
     }
 }

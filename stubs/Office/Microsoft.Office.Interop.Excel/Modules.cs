@@ -19,6 +19,6 @@ namespace Microsoft.Office.Interop.Excel
         void Move(object Before, object After);
         void PrintOut(object From, object To, object Copies, object Preview, object ActivePrinter, object PrintToFile, object Collate, object PrToFileName);
         void Select(object Replace);
-        object this[object Index] { get; set; }
+        object this[object Index] { get; }
     }
 }

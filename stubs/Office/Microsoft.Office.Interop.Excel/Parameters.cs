@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Excel
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.Parameter Add(string Name, object iDataType);
         void Delete();
-        global::Microsoft.Office.Interop.Excel.Parameter this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.Parameter this[object Index] { get; }
     }
 }

@@ -16,6 +16,6 @@ namespace Microsoft.Office.Interop.Excel
         bool Visible { get; set; }
         void Add(int Start, int Length, string Text);
         void Delete();
-        object this[int Index] { get; set; }
+        object this[int Index] { get; }
     }
 }

@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.PivotCache Add(object SourceType, object SourceData);
-        global::Microsoft.Office.Interop.Excel.PivotCache this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.PivotCache this[object Index] { get; }
     }
 }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Excel
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.PivotFormula _Add(string Formula);
         global::Microsoft.Office.Interop.Excel.PivotFormula Add(string Formula, object UseStandardFormula);
-        global::Microsoft.Office.Interop.Excel.PivotFormula this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.PivotFormula this[object Index] { get; }
     }
 }

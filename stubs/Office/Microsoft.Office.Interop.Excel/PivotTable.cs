@@ -88,6 +88,6 @@ namespace Microsoft.Office.Interop.Excel
         bool RefreshTable();
         object ShowPages(object PageField);
         void Update();
-        object this[object Index] { get; set; }
+        object this[object Index] { get; }
     }
 }

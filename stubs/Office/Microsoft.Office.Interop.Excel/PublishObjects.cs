@@ -10,6 +10,6 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.PublishObject Add(object SourceType, string Filename, object Sheet, object Source, object HtmlType, object DivID, object Title);
         void Delete();
         void Publish();
-        global::Microsoft.Office.Interop.Excel.PublishObject this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.PublishObject this[object Index] { get; }
     }
 }

@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.QueryTable Add(object Connection, global::Microsoft.Office.Interop.Excel.Range p2, object Sql);
-        global::Microsoft.Office.Interop.Excel.QueryTable this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.QueryTable this[object Index] { get; }
     }
 }

@@ -173,6 +173,6 @@ namespace Microsoft.Office.Interop.Excel
         object TextToColumns(object Destination, global::Microsoft.Office.Interop.Excel.XlTextParsingType p2, global::Microsoft.Office.Interop.Excel.XlTextQualifier p3, object ConsecutiveDelimiter, object Tab, object Semicolon, object Comma, object Space, object Other, object OtherChar, object FieldInfo, object DecimalSeparator, object ThousandsSeparator, object TrailingMinusNumbers);
         object Ungroup();
         void UnMerge();
-        global::Microsoft.Office.Interop.Excel.Range this[object RowIndex, object ColumnIndex] { get; set; }
+        dynamic this[object RowIndex, object ColumnIndex] { get; set; }
     }
 }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Excel
         dynamic Creator { get; }
         int Maximum { get; set; }
         global::Microsoft.Office.Interop.Excel.RecentFile Add(string Name);
-        global::Microsoft.Office.Interop.Excel.RecentFile this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.RecentFile this[int Index] { get; }
     }
 }

@@ -7,6 +7,6 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
         global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
-        global::Microsoft.Office.Interop.Excel.SmartTagAction this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.SmartTagAction this[object Index] { get; }
     }
 }

@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Recognize { get; set; }
-        global::Microsoft.Office.Interop.Excel.SmartTagRecognizer this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.SmartTagRecognizer this[object Index] { get; }
     }
 }

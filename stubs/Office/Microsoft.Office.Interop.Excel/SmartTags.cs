@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.SmartTag Add(string SmartTagType);
-        global::Microsoft.Office.Interop.Excel.SmartTag this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.SmartTag this[object Index] { get; }
     }
 }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Style Add(string Name, object BasedOn);
         object Merge(object Workbook);
-        global::Microsoft.Office.Interop.Excel.Style this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.Style this[object Index] { get; }
     }
 }

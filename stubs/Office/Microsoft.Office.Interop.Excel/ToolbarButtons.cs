@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.ToolbarButton Add(object Button, object Before, object OnAction, object Pushed, object Enabled, object StatusBar, object HelpFile, object HelpContextID);
-        global::Microsoft.Office.Interop.Excel.ToolbarButton this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.ToolbarButton this[int Index] { get; }
     }
 }

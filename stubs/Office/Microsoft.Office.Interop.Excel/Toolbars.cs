@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.Toolbar Add(object Name);
-        global::Microsoft.Office.Interop.Excel.Toolbar this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.Toolbar this[object Index] { get; }
     }
 }

@@ -7,6 +7,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         global::Microsoft.Office.Interop.Excel.UserAccess Add(string Name, bool AllowEdit);
         void DeleteAll();
-        global::Microsoft.Office.Interop.Excel.UserAccess this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.UserAccess this[object Index] { get; }
     }
 }

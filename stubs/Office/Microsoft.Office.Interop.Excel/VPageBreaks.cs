@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.VPageBreak Add(object Before);
-        global::Microsoft.Office.Interop.Excel.VPageBreak this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.VPageBreak this[int Index] { get; }
     }
 }

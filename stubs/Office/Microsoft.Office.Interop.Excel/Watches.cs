@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Excel
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.Watch Add(object Source);
         void Delete();
-        global::Microsoft.Office.Interop.Excel.Watch this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.Watch this[object Index] { get; }
     }
 }

@@ -13,6 +13,6 @@ namespace Microsoft.Office.Interop.Excel
         bool CompareSideBySideWith(object WindowName);
         global::System.Collections.IEnumerator GetEnumerator();
         void ResetPositionsSideBySide();
-        global::Microsoft.Office.Interop.Excel.Window this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.Window this[object Index] { get; }
     }
 }

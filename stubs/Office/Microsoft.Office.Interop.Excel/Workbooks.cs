@@ -20,6 +20,6 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Workbook OpenDatabase(string Filename, object CommandText, object CommandType, object BackgroundQuery, object ImportDataAs);
         void OpenText(string Filename, object Origin, object StartRow, object DataType, object TextQualifier, object ConsecutiveDelimiter, object Tab, object Semicolon, object Comma, object Space, object Other, object OtherChar, object FieldInfo, object TextVisualLayout, object DecimalSeparator, object ThousandsSeparator, object TrailingMinusNumbers, object Local);
         global::Microsoft.Office.Interop.Excel.Workbook OpenXML(string Filename, object Stylesheets, object LoadOption);
-        global::Microsoft.Office.Interop.Excel.Workbook this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.Workbook this[object Index] { get; }
     }
 }

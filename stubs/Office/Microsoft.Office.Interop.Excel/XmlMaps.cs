@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         dynamic Creator { get; }
         global::Microsoft.Office.Interop.Excel.XmlMap Add(string Schema, object RootElementName);
-        global::Microsoft.Office.Interop.Excel.XmlMap this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.XmlMap this[object Index] { get; }
     }
 }

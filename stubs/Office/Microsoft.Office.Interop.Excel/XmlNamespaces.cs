@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Excel
         dynamic Creator { get; }
         string Value { get; }
         void InstallManifest(string Path, object InstallForAllUsers);
-        global::Microsoft.Office.Interop.Excel.XmlNamespace this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Excel.XmlNamespace this[object Index] { get; }
     }
 }

@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Count { get; }
         object Parent { get; }
         void GetType();
-        global::Microsoft.Office.Interop.PowerPoint.AnimationBehavior this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.AnimationBehavior this[int Index] { get; }
     }
 }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.AnimationPoint Add(int Index);
         void GetType();
-        global::Microsoft.Office.Interop.PowerPoint.AnimationPoint this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.AnimationPoint this[int Index] { get; }
     }
 }

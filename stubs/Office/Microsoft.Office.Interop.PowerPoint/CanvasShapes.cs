@@ -22,6 +22,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.FreeformBuilder @BuildFreeform(global::Microsoft.Office.Core.MsoEditingType p1, float X1, float Y1);
         global::Microsoft.Office.Interop.PowerPoint.ShapeRange @Range(object Index);
         void @SelectAll();
-        global::Microsoft.Office.Interop.PowerPoint.Shape this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.Shape this[object Index] { get; }
     }
 }

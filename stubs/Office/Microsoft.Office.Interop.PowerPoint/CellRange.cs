@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.Borders @Borders { get; }
         int @Count { get; }
         object @Parent { get; }
-        global::Microsoft.Office.Interop.PowerPoint.Cell this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.Cell this[int Index] { get; }
     }
 }

@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Count { get; }
         object Parent { get; }
         void Delete();
-        global::Microsoft.Office.Interop.PowerPoint.RGBColor this[global::Microsoft.Office.Interop.PowerPoint.PpColorSchemeIndex p1] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.RGBColor this[global::Microsoft.Office.Interop.PowerPoint.PpColorSchemeIndex p1] { get; }
     }
 }

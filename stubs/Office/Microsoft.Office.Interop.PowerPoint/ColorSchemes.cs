@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Count { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.ColorScheme Add(global::Microsoft.Office.Interop.PowerPoint.ColorScheme p1);
-        global::Microsoft.Office.Interop.PowerPoint.ColorScheme this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.ColorScheme this[int Index] { get; }
     }
 }

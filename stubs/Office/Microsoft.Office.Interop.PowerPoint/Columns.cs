@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Count { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.Column Add(int BeforeColumn);
-        global::Microsoft.Office.Interop.PowerPoint.Column this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.Column this[int Index] { get; }
     }
 }

@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Count { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.Comment Add(float Left, float Top, string Author, string AuthorInitials, string Text);
-        global::Microsoft.Office.Interop.PowerPoint.Comment this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.Comment this[int Index] { get; }
     }
 }

@@ -12,6 +12,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.DiagramNode AddNode(object Index, object NodeType);
         void SelectAll();
-        global::Microsoft.Office.Interop.PowerPoint.DiagramNode this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.DiagramNode this[object Index] { get; }
     }
 }

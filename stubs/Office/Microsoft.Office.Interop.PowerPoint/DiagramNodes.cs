@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Creator { get; }
         object Parent { get; }
         void SelectAll();
-        global::Microsoft.Office.Interop.PowerPoint.DiagramNode this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.DiagramNode this[object Index] { get; }
     }
 }

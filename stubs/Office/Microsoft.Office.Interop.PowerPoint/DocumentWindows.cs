@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Count { get; }
         object Parent { get; }
         void Arrange(object arrangeStyle);
-        global::Microsoft.Office.Interop.PowerPoint.DocumentWindow this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.DocumentWindow this[int Index] { get; }
     }
 }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         object Parent { get; }
         void Add(int Type);
         global::System.Collections.IEnumerator GetEnumerator();
-        int this[int Index] { get; set; }
+        int this[int Index] { get; }
     }
 }

@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Count { get; }
         object Parent { get; }
         void Replace(string Original, string Replacement);
-        global::Microsoft.Office.Interop.PowerPoint.Font this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.Font this[object Index] { get; }
     }
 }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.ShapeRange Range(object Index);
-        global::Microsoft.Office.Interop.PowerPoint.Shape this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.Shape this[object Index] { get; }
     }
 }

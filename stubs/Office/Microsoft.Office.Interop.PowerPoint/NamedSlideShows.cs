@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Count { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.NamedSlideShow Add(string Name, object safeArrayOfSlideIDs);
-        global::Microsoft.Office.Interop.PowerPoint.NamedSlideShow this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.NamedSlideShow this[object Index] { get; }
     }
 }

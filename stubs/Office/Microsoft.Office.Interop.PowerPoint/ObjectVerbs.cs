@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Count { get; }
         object Parent { get; }
         global::System.Collections.IEnumerator GetEnumerator();
-        string this[int Index] { get; set; }
+        string this[int Index] { get; }
     }
 }

@@ -12,6 +12,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         void CheckOut(string FileName);
         global::Microsoft.Office.Interop.PowerPoint.Presentation Open(string FileName, global::Microsoft.Office.Core.MsoTriState p2, global::Microsoft.Office.Core.MsoTriState p3, global::Microsoft.Office.Core.MsoTriState p4);
         global::Microsoft.Office.Interop.PowerPoint.Presentation OpenOld(string FileName, global::Microsoft.Office.Core.MsoTriState p2, global::Microsoft.Office.Core.MsoTriState p3, global::Microsoft.Office.Core.MsoTriState p4);
-        global::Microsoft.Office.Interop.PowerPoint.Presentation this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.Presentation this[object Index] { get; }
     }
 }

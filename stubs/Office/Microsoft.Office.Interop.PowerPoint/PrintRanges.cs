@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.PrintRange Add(int Start, int End);
         void ClearAll();
-        global::Microsoft.Office.Interop.PowerPoint.PrintRange this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PrintRange this[int Index] { get; }
     }
 }

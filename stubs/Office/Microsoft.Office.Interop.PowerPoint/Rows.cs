@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Count { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.Row Add(int BeforeRow);
-        global::Microsoft.Office.Interop.PowerPoint.Row this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.Row this[int Index] { get; }
     }
 }

@@ -16,6 +16,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.Effect ConvertToTextUnitEffect(global::Microsoft.Office.Interop.PowerPoint.Effect p1, object unitEffect);
         global::Microsoft.Office.Interop.PowerPoint.Effect FindFirstAnimationFor(global::Microsoft.Office.Interop.PowerPoint.Shape p1);
         global::Microsoft.Office.Interop.PowerPoint.Effect FindFirstAnimationForClick(int click);
-        global::Microsoft.Office.Interop.PowerPoint.Effect this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.Effect this[int Index] { get; }
     }
 }

@@ -13,6 +13,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         void SetEditingType(int Index, global::Microsoft.Office.Core.MsoEditingType p2);
         void SetPosition(int Index, float X1, float Y1);
         void SetSegmentType(int Index, global::Microsoft.Office.Core.MsoSegmentType p2);
-        global::Microsoft.Office.Interop.PowerPoint.ShapeNode this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.ShapeNode this[object Index] { get; }
     }
 }

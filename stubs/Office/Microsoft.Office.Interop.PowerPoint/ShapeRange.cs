@@ -85,6 +85,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         void SetShapesDefaultProperties();
         global::Microsoft.Office.Interop.PowerPoint.ShapeRange Ungroup();
         void ZOrder(global::Microsoft.Office.Core.MsoZOrderCmd p1);
-        global::Microsoft.Office.Interop.PowerPoint.Shape this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.Shape this[object Index] { get; }
     }
 }

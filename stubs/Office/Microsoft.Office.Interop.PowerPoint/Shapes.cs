@@ -34,6 +34,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.ShapeRange PasteSpecial(global::Microsoft.Office.Interop.PowerPoint.PpPasteDataType p1, global::Microsoft.Office.Core.MsoTriState p2, string IconFileName, int IconIndex, string IconLabel, global::Microsoft.Office.Core.MsoTriState p6);
         global::Microsoft.Office.Interop.PowerPoint.ShapeRange Range(object Index);
         void SelectAll();
-        global::Microsoft.Office.Interop.PowerPoint.Shape this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.Shape this[object Index] { get; }
     }
 }

@@ -37,6 +37,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::System.Collections.IEnumerator GetEnumerator();
         void MoveTo(int toPos);
         void Select();
-        global::Microsoft.Office.Interop.PowerPoint.Slide this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.Slide this[object Index] { get; }
     }
 }

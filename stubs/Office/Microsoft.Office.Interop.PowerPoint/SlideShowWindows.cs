@@ -7,6 +7,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         int Count { get; }
         object Parent { get; }
-        global::Microsoft.Office.Interop.PowerPoint.SlideShowWindow this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.SlideShowWindow this[int Index] { get; }
     }
 }

@@ -13,6 +13,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         int InsertFromFile(string FileName, int Index, int SlideStart, int SlideEnd);
         global::Microsoft.Office.Interop.PowerPoint.SlideRange Paste(int Index);
         global::Microsoft.Office.Interop.PowerPoint.SlideRange Range(object Index);
-        global::Microsoft.Office.Interop.PowerPoint.Slide this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.Slide this[object Index] { get; }
     }
 }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         float DefaultSpacing { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.TabStop Add(object Type, float Position);
-        global::Microsoft.Office.Interop.PowerPoint.TabStop this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.TabStop this[int Index] { get; }
     }
 }

@@ -14,6 +14,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::System.Collections.IEnumerator GetEnumerator();
         string Name(int Index);
         string Value(int Index);
-        string this[string Name] { get; set; }
+        string this[string Name] { get; }
     }
 }

@@ -32,6 +32,6 @@ namespace Microsoft.Office.Interop.Word
         bool SurroundFooter { get; set; }
         bool SurroundHeader { get; set; }
         void ApplyPageBordersToAllSections();
-        global::Microsoft.Office.Interop.Word.Border this[object Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Border this[object Index] { get; }
     }
 }

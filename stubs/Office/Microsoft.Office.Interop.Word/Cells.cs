@@ -26,6 +26,6 @@ namespace Microsoft.Office.Interop.Word
         void SetHeight(ref object RowHeight, object HeightRule);
         void SetWidth(float ColumnWidth, object RulerStyle);
         void Split(ref object NumRows, ref object NumColumns, ref object MergeBeforeSplit);
-        global::Microsoft.Office.Interop.Word.Cell this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Cell this[int Index] { get; }
     }
 }

@@ -22,6 +22,6 @@ namespace Microsoft.Office.Interop.Word
         void DistributeWidth();
         void Select();
         void SetWidth(float ColumnWidth, object RulerStyle);
-        global::Microsoft.Office.Interop.Word.Column this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Column this[int Index] { get; }
     }
 }

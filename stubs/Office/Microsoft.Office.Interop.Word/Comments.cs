@@ -10,6 +10,6 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         string ShowBy { get; set; }
         global::Microsoft.Office.Interop.Word.Comment Add(global::Microsoft.Office.Interop.Word.Range p1, ref object Text);
-        global::Microsoft.Office.Interop.Word.Comment this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Comment this[int Index] { get; }
     }
 }

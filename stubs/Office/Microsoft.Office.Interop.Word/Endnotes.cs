@@ -21,6 +21,6 @@ namespace Microsoft.Office.Interop.Word
         void ResetContinuationSeparator();
         void ResetSeparator();
         void SwapWithFootnotes();
-        global::Microsoft.Office.Interop.Word.Endnote this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Endnote this[int Index] { get; }
     }
 }

@@ -14,6 +14,6 @@ namespace Microsoft.Office.Interop.Word
         void Unlink();
         int Update();
         void UpdateSource();
-        global::Microsoft.Office.Interop.Word.Field this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Field this[int Index] { get; }
     }
 }

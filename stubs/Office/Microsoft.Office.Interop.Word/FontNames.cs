@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::System.Collections.IEnumerator GetEnumerator();
-        string this[int Index] { get; set; }
+        string this[int Index] { get; }
     }
 }

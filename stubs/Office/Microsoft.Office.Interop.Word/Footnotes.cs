@@ -21,6 +21,6 @@ namespace Microsoft.Office.Interop.Word
         void ResetContinuationSeparator();
         void ResetSeparator();
         void SwapWithEndnotes();
-        global::Microsoft.Office.Interop.Word.Footnote this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Footnote this[int Index] { get; }
     }
 }

@@ -10,6 +10,6 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Frame Add(global::Microsoft.Office.Interop.Word.Range p1);
         void Delete();
-        global::Microsoft.Office.Interop.Word.Frame this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Frame this[int Index] { get; }
     }
 }

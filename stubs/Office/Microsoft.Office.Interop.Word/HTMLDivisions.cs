@@ -10,6 +10,6 @@ namespace Microsoft.Office.Interop.Word
         int NestingLevel { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.HTMLDivision Add(ref object p1);
-        global::Microsoft.Office.Interop.Word.HTMLDivision this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.HTMLDivision this[int Index] { get; }
     }
 }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.HeadingStyle Add(ref object Style, short Level);
-        global::Microsoft.Office.Interop.Word.HeadingStyle this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.HeadingStyle this[int Index] { get; }
     }
 }

@@ -14,6 +14,6 @@ namespace Microsoft.Office.Interop.Word
         void AutoMarkEntries(string ConcordanceFileName);
         void MarkAllEntries(global::Microsoft.Office.Interop.Word.Range p1, ref object Entry, ref object EntryAutoText, ref object CrossReference, ref object CrossReferenceAutoText, ref object BookmarkName, ref object Bold, ref object Italic);
         global::Microsoft.Office.Interop.Word.Field MarkEntry(global::Microsoft.Office.Interop.Word.Range p1, ref object Entry, ref object EntryAutoText, ref object CrossReference, ref object CrossReferenceAutoText, ref object BookmarkName, ref object Bold, ref object Italic, ref object Reading);
-        global::Microsoft.Office.Interop.Word.Index this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Index this[int Index] { get; }
     }
 }

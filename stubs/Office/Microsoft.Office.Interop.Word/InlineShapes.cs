@@ -15,6 +15,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.InlineShape AddPicture(string FileName, ref object LinkToFile, ref object SaveWithDocument, ref object p4);
         global::Microsoft.Office.Interop.Word.InlineShape AddPictureBullet(string FileName, ref object p2);
         global::Microsoft.Office.Interop.Word.InlineShape New(global::Microsoft.Office.Interop.Word.Range p1);
-        global::Microsoft.Office.Interop.Word.InlineShape this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.InlineShape this[int Index] { get; }
     }
 }

@@ -12,6 +12,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.KeyBinding Add(object KeyCategory, string Command, int KeyCode, ref object KeyCode2, ref object CommandParameter);
         void ClearAll();
         global::Microsoft.Office.Interop.Word.KeyBinding Key(int KeyCode, ref object KeyCode2);
-        global::Microsoft.Office.Interop.Word.KeyBinding this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.KeyBinding this[int Index] { get; }
     }
 }

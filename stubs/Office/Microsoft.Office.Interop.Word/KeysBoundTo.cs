@@ -13,6 +13,6 @@ namespace Microsoft.Office.Interop.Word
         dynamic KeyCategory { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.KeyBinding Key(int KeyCode, ref object KeyCode2);
-        global::Microsoft.Office.Interop.Word.KeyBinding this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.KeyBinding this[int Index] { get; }
     }
 }

@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         object Parent { get; }
-        global::Microsoft.Office.Interop.Word.Line this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Line this[int Index] { get; }
     }
 }

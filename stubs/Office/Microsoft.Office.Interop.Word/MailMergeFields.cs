@@ -18,6 +18,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.MailMergeField AddNextIf(global::Microsoft.Office.Interop.Word.Range p1, string MergeField, global::Microsoft.Office.Interop.Word.WdMailMergeComparison p3, ref object CompareTo);
         global::Microsoft.Office.Interop.Word.MailMergeField AddSet(global::Microsoft.Office.Interop.Word.Range p1, string Name, ref object ValueText, ref object ValueAutoText);
         global::Microsoft.Office.Interop.Word.MailMergeField AddSkipIf(global::Microsoft.Office.Interop.Word.Range p1, string MergeField, global::Microsoft.Office.Interop.Word.WdMailMergeComparison p3, ref object CompareTo);
-        global::Microsoft.Office.Interop.Word.MailMergeField this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.MailMergeField this[int Index] { get; }
     }
 }

@@ -17,6 +17,6 @@ namespace Microsoft.Office.Interop.Word
         bool ShowFirstPageNumber { get; set; }
         int StartingNumber { get; set; }
         global::Microsoft.Office.Interop.Word.PageNumber Add(ref object PageNumberAlignment, ref object FirstPage);
-        global::Microsoft.Office.Interop.Word.PageNumber this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.PageNumber this[int Index] { get; }
     }
 }

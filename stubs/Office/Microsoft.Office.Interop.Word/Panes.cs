@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Pane Add(ref object SplitVertical);
-        global::Microsoft.Office.Interop.Word.Pane this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Pane this[int Index] { get; }
     }
 }

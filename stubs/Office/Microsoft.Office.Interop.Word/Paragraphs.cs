@@ -67,6 +67,6 @@ namespace Microsoft.Office.Interop.Word
         void Space2();
         void TabHangingIndent(short p1);
         void TabIndent(short p1);
-        global::Microsoft.Office.Interop.Word.Paragraph this[int p1] { get; set; }
+        global::Microsoft.Office.Interop.Word.Paragraph this[int p1] { get; }
     }
 }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.WdProofreadingErrorType Type { get; }
-        global::Microsoft.Office.Interop.Word.Range this[int p1] { get; set; }
+        global::Microsoft.Office.Interop.Word.Range this[int p1] { get; }
     }
 }

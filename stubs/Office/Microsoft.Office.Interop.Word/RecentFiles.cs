@@ -10,6 +10,6 @@ namespace Microsoft.Office.Interop.Word
         int Maximum { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.RecentFile Add(ref object Document, ref object ReadOnly);
-        global::Microsoft.Office.Interop.Word.RecentFile this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.RecentFile this[int Index] { get; }
     }
 }

@@ -10,6 +10,6 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         void AcceptAll();
         void RejectAll();
-        global::Microsoft.Office.Interop.Word.Revision this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Revision this[int Index] { get; }
     }
 }

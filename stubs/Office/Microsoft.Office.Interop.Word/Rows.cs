@@ -39,6 +39,6 @@ namespace Microsoft.Office.Interop.Word
         void Select();
         void SetHeight(float RowHeight, object HeightRule);
         void SetLeftIndent(float LeftIndent, object RulerStyle);
-        global::Microsoft.Office.Interop.Word.Row this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Row this[int Index] { get; }
     }
 }

@@ -12,6 +12,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.PageSetup PageSetup { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Section Add(ref object p1, ref object Start);
-        global::Microsoft.Office.Interop.Word.Section this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Section this[int Index] { get; }
     }
 }

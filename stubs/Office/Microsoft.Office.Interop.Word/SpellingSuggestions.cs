@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         dynamic SpellingErrorType { get; }
-        global::Microsoft.Office.Interop.Word.SpellingSuggestion this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.SpellingSuggestion this[int Index] { get; }
     }
 }

@@ -14,6 +14,6 @@ namespace Microsoft.Office.Interop.Word
         void Delete();
         void Merge(ref object FirstSubdocument, ref object LastSubdocument);
         void Select();
-        global::Microsoft.Office.Interop.Word.Subdocument this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Subdocument this[int Index] { get; }
     }
 }

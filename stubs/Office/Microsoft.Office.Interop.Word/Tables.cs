@@ -11,6 +11,6 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Table Add(global::Microsoft.Office.Interop.Word.Range p1, int NumRows, int NumColumns, ref object DefaultTableBehavior, ref object AutoFitBehavior);
         global::Microsoft.Office.Interop.Word.Table AddOld(global::Microsoft.Office.Interop.Word.Range p1, int NumRows, int NumColumns);
-        global::Microsoft.Office.Interop.Word.Table this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Table this[int Index] { get; }
     }
 }

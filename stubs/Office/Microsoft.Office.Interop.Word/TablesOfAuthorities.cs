@@ -13,6 +13,6 @@ namespace Microsoft.Office.Interop.Word
         void MarkAllCitations(string ShortCitation, ref object LongCitation, ref object LongCitationAutoText, ref object Category);
         global::Microsoft.Office.Interop.Word.Field MarkCitation(global::Microsoft.Office.Interop.Word.Range p1, string ShortCitation, ref object LongCitation, ref object LongCitationAutoText, ref object Category);
         void NextCitation(string ShortCitation);
-        global::Microsoft.Office.Interop.Word.TableOfAuthorities this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.TableOfAuthorities this[int Index] { get; }
     }
 }

@@ -13,6 +13,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.TableOfContents Add2000(global::Microsoft.Office.Interop.Word.Range p1, ref object UseHeadingStyles, ref object UpperHeadingLevel, ref object LowerHeadingLevel, ref object UseFields, ref object TableID, ref object RightAlignPageNumbers, ref object IncludePageNumbers, ref object AddedStyles, ref object UseHyperlinks, ref object HidePageNumbersInWeb);
         global::Microsoft.Office.Interop.Word.TableOfContents AddOld(global::Microsoft.Office.Interop.Word.Range p1, ref object UseHeadingStyles, ref object UpperHeadingLevel, ref object LowerHeadingLevel, ref object UseFields, ref object TableID, ref object RightAlignPageNumbers, ref object IncludePageNumbers, ref object AddedStyles);
         global::Microsoft.Office.Interop.Word.Field MarkEntry(global::Microsoft.Office.Interop.Word.Range p1, ref object Entry, ref object EntryAutoText, ref object TableID, ref object Level);
-        global::Microsoft.Office.Interop.Word.TableOfContents this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.TableOfContents this[int Index] { get; }
     }
 }

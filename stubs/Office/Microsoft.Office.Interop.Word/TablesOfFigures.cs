@@ -12,6 +12,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.TableOfFigures Add(global::Microsoft.Office.Interop.Word.Range p1, ref object Caption, ref object IncludeLabel, ref object UseHeadingStyles, ref object UpperHeadingLevel, ref object LowerHeadingLevel, ref object UseFields, ref object TableID, ref object RightAlignPageNumbers, ref object IncludePageNumbers, ref object AddedStyles, ref object UseHyperlinks, ref object HidePageNumbersInWeb);
         global::Microsoft.Office.Interop.Word.TableOfFigures AddOld(global::Microsoft.Office.Interop.Word.Range p1, ref object Caption, ref object IncludeLabel, ref object UseHeadingStyles, ref object UpperHeadingLevel, ref object LowerHeadingLevel, ref object UseFields, ref object TableID, ref object RightAlignPageNumbers, ref object IncludePageNumbers, ref object AddedStyles);
         global::Microsoft.Office.Interop.Word.Field MarkEntry(global::Microsoft.Office.Interop.Word.Range p1, ref object Entry, ref object EntryAutoText, ref object TableID, ref object Level);
-        global::Microsoft.Office.Interop.Word.TableOfFigures this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.TableOfFigures this[int Index] { get; }
     }
 }

@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         object Parent { get; }
-        global::Microsoft.Office.Interop.Word.TaskPane this[global::Microsoft.Office.Interop.Word.WdTaskPanes p1] { get; set; }
+        global::Microsoft.Office.Interop.Word.TaskPane this[global::Microsoft.Office.Interop.Word.WdTaskPanes p1] { get; }
     }
 }

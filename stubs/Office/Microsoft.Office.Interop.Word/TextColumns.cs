@@ -15,6 +15,6 @@ namespace Microsoft.Office.Interop.Word
         float Width { get; set; }
         global::Microsoft.Office.Interop.Word.TextColumn Add(ref object Width, ref object Spacing, ref object EvenlySpaced);
         void SetCount(int NumColumns);
-        global::Microsoft.Office.Interop.Word.TextColumn this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.TextColumn this[int Index] { get; }
     }
 }

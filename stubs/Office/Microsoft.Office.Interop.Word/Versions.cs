@@ -10,6 +10,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         void Save(ref object Comment);
-        global::Microsoft.Office.Interop.Word.Version this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Version this[int Index] { get; }
     }
 }

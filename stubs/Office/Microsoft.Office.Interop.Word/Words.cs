@@ -10,6 +10,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Range First { get; }
         global::Microsoft.Office.Interop.Word.Range Last { get; }
         object Parent { get; }
-        global::Microsoft.Office.Interop.Word.Range this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.Range this[int Index] { get; }
     }
 }

@@ -36,6 +36,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.XMLNode SelectSingleNode(string XPath, string PrefixMapping, bool FastSearchSkippingTextNodes);
         void SetValidationError(object Status, ref object ErrorText, bool ClearedAutomatically);
         void Validate();
-        string this[bool DataOnly] { get; set; }
+        string this[bool DataOnly] { get; }
     }
 }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.XMLNode Add(string Name, string Namespace, ref object p3);
-        global::Microsoft.Office.Interop.Word.XMLNode this[int Index] { get; set; }
+        global::Microsoft.Office.Interop.Word.XMLNode this[int Index] { get; }
     }
 }

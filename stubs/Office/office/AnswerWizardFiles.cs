@@ -10,6 +10,6 @@ namespace Microsoft.Office.Core
         object Parent { get; }
         void Add(string FileName);
         void Delete(string FileName);
-        string this[int Index] { get; set; }
+        string this[int Index] { get; }
     }
 }

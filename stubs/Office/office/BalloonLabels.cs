@@ -9,6 +9,6 @@ namespace Microsoft.Office.Core
         int Creator { get; }
         string Name { get; }
         object Parent { get; }
-        object this[int Index] { get; set; }
+        object this[int Index] { get; }
     }
 }

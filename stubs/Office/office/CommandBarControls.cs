@@ -9,6 +9,6 @@ namespace Microsoft.Office.Core
         int Creator { get; }
         global::Microsoft.Office.Core.CommandBar Parent { get; }
         global::Microsoft.Office.Core.CommandBarControl Add(object Type, object Id, object Parameter, object Before, object Temporary);
-        global::Microsoft.Office.Core.CommandBarControl this[object Index] { get; set; }
+        global::Microsoft.Office.Core.CommandBarControl this[object Index] { get; }
     }
 }

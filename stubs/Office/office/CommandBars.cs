@@ -21,6 +21,6 @@ namespace Microsoft.Office.Core
         int get_IdsString(int ids, out string pbstrName);
         int get_TmcGetName(int tmc, out string pbstrName);
         void ReleaseFocus();
-        global::Microsoft.Office.Core.CommandBar this[object Index] { get; set; }
+        global::Microsoft.Office.Core.CommandBar this[object Index] { get; }
     }
 }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Core
         int Creator { get; }
         bool IsVersioningEnabled { get; }
         object Parent { get; }
-        global::Microsoft.Office.Core.DocumentLibraryVersion this[int Index] { get; set; }
+        global::Microsoft.Office.Core.DocumentLibraryVersion this[int Index] { get; }
     }
 }

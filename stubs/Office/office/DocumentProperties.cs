@@ -9,6 +9,6 @@ namespace Microsoft.Office.Core
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Core.DocumentProperty Add(string Name, bool LinkToContent, object Type, object Value, object LinkSource);
-        global::Microsoft.Office.Core.DocumentProperty this[object Index] { get; set; }
+        global::Microsoft.Office.Core.DocumentProperty this[object Index] { get; }
     }
 }

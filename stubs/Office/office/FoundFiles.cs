@@ -7,6 +7,6 @@ namespace Microsoft.Office.Core
         object Application { get; }
         int Count { get; }
         int Creator { get; }
-        string this[int Index] { get; set; }
+        string this[int Index] { get; }
     }
 }

@@ -5,6 +5,6 @@ namespace Microsoft.Office.Core
     public interface IFoundFiles : global::System.Collections.IEnumerable
     {
         int Count { get; }
-        string this[int Index] { get; set; }
+        string this[int Index] { get; }
     }
 }

@@ -19,6 +19,6 @@ namespace Microsoft.Office.Core
         global::Microsoft.Office.Core.UserPermission Add(string UserId, object Permission, object ExpirationDate);
         void ApplyPolicy(string FileName);
         void RemoveAll();
-        global::Microsoft.Office.Core.UserPermission this[object Index] { get; set; }
+        global::Microsoft.Office.Core.UserPermission this[object Index] { get; }
     }
 }

@@ -9,6 +9,6 @@ namespace Microsoft.Office.Core
         int Creator { get; }
         void Add(string Name, object Condition, object Value, object SecondValue, object Connector);
         void Remove(int Index);
-        global::Microsoft.Office.Core.PropertyTest this[int Index] { get; set; }
+        global::Microsoft.Office.Core.PropertyTest this[int Index] { get; }
     }
 }

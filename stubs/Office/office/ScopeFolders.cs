@@ -7,6 +7,6 @@ namespace Microsoft.Office.Core
         object Application { get; }
         int Count { get; }
         int Creator { get; }
-        global::Microsoft.Office.Core.ScopeFolder this[int Index] { get; set; }
+        global::Microsoft.Office.Core.ScopeFolder this[int Index] { get; }
     }
 }

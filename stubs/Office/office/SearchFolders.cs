@@ -9,6 +9,6 @@ namespace Microsoft.Office.Core
         int Creator { get; }
         void Add(global::Microsoft.Office.Core.ScopeFolder p1);
         void Remove(int Index);
-        global::Microsoft.Office.Core.ScopeFolder this[int Index] { get; set; }
+        global::Microsoft.Office.Core.ScopeFolder this[int Index] { get; }
     }
 }

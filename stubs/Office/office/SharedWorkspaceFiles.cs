@@ -10,6 +10,6 @@ namespace Microsoft.Office.Core
         bool ItemCountExceeded { get; }
         object Parent { get; }
         global::Microsoft.Office.Core.SharedWorkspaceFile Add(string FileName, object ParentFolder, object OverwriteIfFileAlreadyExists, object KeepInSync);
-        global::Microsoft.Office.Core.SharedWorkspaceFile this[int Index] { get; set; }
+        global::Microsoft.Office.Core.SharedWorkspaceFile this[int Index] { get; }
     }
 }

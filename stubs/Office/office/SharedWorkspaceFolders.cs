@@ -10,6 +10,6 @@ namespace Microsoft.Office.Core
         bool ItemCountExceeded { get; }
         object Parent { get; }
         global::Microsoft.Office.Core.SharedWorkspaceFolder Add(string FolderName, object ParentFolder);
-        global::Microsoft.Office.Core.SharedWorkspaceFolder this[int Index] { get; set; }
+        global::Microsoft.Office.Core.SharedWorkspaceFolder this[int Index] { get; }
     }
 }

@@ -10,6 +10,6 @@ namespace Microsoft.Office.Core
         bool ItemCountExceeded { get; }
         object Parent { get; }
         global::Microsoft.Office.Core.SharedWorkspaceLink Add(string URL, object Description, object Notes);
-        global::Microsoft.Office.Core.SharedWorkspaceLink this[int Index] { get; set; }
+        global::Microsoft.Office.Core.SharedWorkspaceLink this[int Index] { get; }
     }
 }

@@ -10,6 +10,6 @@ namespace Microsoft.Office.Core
         bool ItemCountExceeded { get; }
         object Parent { get; }
         global::Microsoft.Office.Core.SharedWorkspaceMember Add(string Email, string DomainName, string DisplayName, object Role);
-        global::Microsoft.Office.Core.SharedWorkspaceMember this[int Index] { get; set; }
+        global::Microsoft.Office.Core.SharedWorkspaceMember this[int Index] { get; }
     }
 }

@@ -10,6 +10,6 @@ namespace Microsoft.Office.Core
         bool ItemCountExceeded { get; }
         object Parent { get; }
         global::Microsoft.Office.Core.SharedWorkspaceTask Add(string Title, object Status, object Priority, object Assignee, object Description, object DueDate);
-        global::Microsoft.Office.Core.SharedWorkspaceTask this[int Index] { get; set; }
+        global::Microsoft.Office.Core.SharedWorkspaceTask this[int Index] { get; }
     }
 }

@@ -10,6 +10,6 @@ namespace Microsoft.Office.Core
         object Parent { get; }
         global::Microsoft.Office.Core.Signature Add();
         void Commit();
-        global::Microsoft.Office.Core.Signature this[int Index] { get; set; }
+        global::Microsoft.Office.Core.Signature this[int Index] { get; }
     }
 }
