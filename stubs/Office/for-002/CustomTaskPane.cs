@@ -6,19 +6,12 @@ namespace Microsoft.Office.Core
 {
     public interface CustomTaskPane
     {
-        string Title { get; }
-        object Application { get; }
-        object Window { get; }
         bool Visible { get; set; }
         object ContentControl { get; }
         int Height { get; set; }
         int Width { get; set; }
         MsoCTPDockPosition DockPosition { get; set; }
         MsoCTPDockPositionRestrict DockPositionRestrict { get; set; }
-        void Delete();
         event _CustomTaskPaneEvents_VisibleStateChangeEventHandler VisibleStateChange;
-        event _CustomTaskPaneEvents_DockPositionStateChangeEventHandler DockPositionStateChange;
     }
-
-    public delegate void _CustomTaskPaneEvents_DockPositionStateChangeEventHandler(CustomTaskPane CustomTaskPaneInst);
 }
