@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public interface Application
+    public interface Application : global::Microsoft.Office.Interop.Excel._Application, global::Microsoft.Office.Interop.Excel.AppEvents_Event
     {
         global::Microsoft.Office.Interop.Excel.Range ActiveCell { get; }
         global::Microsoft.Office.Interop.Excel.Chart ActiveChart { get; }

@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public interface Chart
+    public interface Chart : global::Microsoft.Office.Interop.Excel._Chart
     {
         string _CodeName { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }

@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public interface QueryTable
+    public interface QueryTable : global::Microsoft.Office.Interop.Excel._QueryTable
     {
         bool AdjustColumnWidth { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }

@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public interface Workbook
+    public interface Workbook : global::Microsoft.Office.Interop.Excel._Workbook, global::Microsoft.Office.Interop.Excel.WorkbookEvents_Event
     {
         string _CodeName { get; set; }
         bool _ReadOnlyRecommended { get; }

@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public interface Worksheet
+    public interface Worksheet : global::Microsoft.Office.Interop.Excel._Worksheet
     {
         string _CodeName { get; set; }
         int _DisplayRightToLeft { get; set; }

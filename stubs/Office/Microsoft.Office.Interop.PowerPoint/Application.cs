@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.PowerPoint
 {
-    public interface Application
+    public interface Application : global::Microsoft.Office.Interop.PowerPoint._Application, global::Microsoft.Office.Interop.PowerPoint.EApplication_Event
     {
         dynamic Active { get; }
         global::Microsoft.Office.Interop.PowerPoint.Presentation ActivePresentation { get; }

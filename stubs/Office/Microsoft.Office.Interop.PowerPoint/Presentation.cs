@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.PowerPoint
 {
-    public interface Presentation
+    public interface Presentation : global::Microsoft.Office.Interop.PowerPoint._Presentation
     {
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         object BuiltInDocumentProperties { get; }

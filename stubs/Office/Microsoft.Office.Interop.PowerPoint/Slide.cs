@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.PowerPoint
 {
-    public interface Slide
+    public interface Slide : global::Microsoft.Office.Interop.PowerPoint._Slide
     {
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         global::Microsoft.Office.Interop.PowerPoint.ShapeRange Background { get; }

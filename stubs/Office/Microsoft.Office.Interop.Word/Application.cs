@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Word
 {
-    public interface Application
+    public interface Application : global::Microsoft.Office.Interop.Word._Application, global::Microsoft.Office.Interop.Word.ApplicationEvents4_Event
     {
         global::Microsoft.Office.Interop.Word.Document ActiveDocument { get; }
         string ActivePrinter { get; set; }

@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Word
 {
-    public interface Document
+    public interface Document : global::Microsoft.Office.Interop.Word._Document, global::Microsoft.Office.Interop.Word.DocumentEvents2_Event
     {
         string _CodeName { get; set; }
         string ActiveTheme { get; }

@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Word
 {
-    public interface Global
+    public interface Global : global::Microsoft.Office.Interop.Word._Global
     {
         global::Microsoft.Office.Interop.Word.Document ActiveDocument { get; }
         string ActivePrinter { get; set; }

@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Word
 {
-    public interface OLEControl
+    public interface OLEControl : global::Microsoft.Office.Interop.Word.OCXEvents_Event
     {
         string AltHTML { get; set; }
         object Automation { get; }

@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Vbe.Interop
 {
-    public interface CodeModule
+    public interface CodeModule : global::Microsoft.Vbe.Interop._CodeModule
     {
         global::Microsoft.Vbe.Interop.CodePane CodePane { get; }
         int CountOfDeclarationLines { get; }

@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Vbe.Interop
 {
-    public interface VBComponents : global::System.Collections.IEnumerable
+    public interface VBComponents : global::Microsoft.Vbe.Interop._VBComponents, global::System.Collections.IEnumerable
     {
         int Count { get; }
         global::Microsoft.Vbe.Interop.VBProject Parent { get; }

@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Core
 {
-    public interface CommandBarButton
+    public interface CommandBarButton : global::Microsoft.Office.Core._CommandBarButton, global::Microsoft.Office.Core._CommandBarButtonEvents_Event
     {
         int accChildCount { get; }
         object accFocus { get; }

@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Core
 {
-    public interface CommandBarComboBox
+    public interface CommandBarComboBox : global::Microsoft.Office.Core._CommandBarComboBox
     {
         int accChildCount { get; }
         object accFocus { get; }

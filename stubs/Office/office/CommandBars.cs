@@ -2,7 +2,7 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Core
 {
-    public interface CommandBars : global::System.Collections.IEnumerable
+    public interface CommandBars : global::Microsoft.Office.Core._CommandBars, global::System.Collections.IEnumerable
     {
         global::Microsoft.Office.Core.CommandBarControl ActionControl { get; }
         global::Microsoft.Office.Core.CommandBar ActiveMenuBar { get; }
