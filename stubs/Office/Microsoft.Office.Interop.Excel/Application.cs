@@ -15,7 +15,7 @@ namespace Microsoft.Office.Interop.Excel
         bool AlertBeforeOverwriting { get; set; }
         string AltStartupPath { get; set; }
         global::Microsoft.Office.Core.AnswerWizard AnswerWizard { get; }
-        dynamic ArbitraryXMLSupportAvailable { get; }
+        bool ArbitraryXMLSupportAvailable { get; }
         bool AskToUpdateLinks { get; set; }
         global::Microsoft.Office.Core.Assistant Assistant { get; }
         global::Microsoft.Office.Interop.Excel.AutoCorrect AutoCorrect { get; }
@@ -23,14 +23,14 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Core.MsoAutomationSecurity AutomationSecurity { get; set; }
         bool AutoPercentEntry { get; set; }
         global::Microsoft.Office.Interop.Excel.AutoRecover AutoRecover { get; }
-        dynamic Build { get; }
+        int Build { get; }
         bool CalculateBeforeSave { get; set; }
         global::Microsoft.Office.Interop.Excel.XlCalculation Calculation { get; set; }
         global::Microsoft.Office.Interop.Excel.XlCalculationInterruptKey CalculationInterruptKey { get; set; }
         global::Microsoft.Office.Interop.Excel.XlCalculationState CalculationState { get; }
-        dynamic CalculationVersion { get; }
-        dynamic CanPlaySounds { get; }
-        dynamic CanRecordSounds { get; }
+        int CalculationVersion { get; }
+        bool CanPlaySounds { get; }
+        bool CanRecordSounds { get; }
         string Caption { get; set; }
         bool CellDragAndDrop { get; set; }
         global::Microsoft.Office.Interop.Excel.Range Cells { get; }
@@ -46,10 +46,10 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.XlMousePointer Cursor { get; set; }
         int CursorMovement { get; set; }
-        dynamic CustomListCount { get; }
+        int CustomListCount { get; }
         global::Microsoft.Office.Interop.Excel.XlCutCopyMode CutCopyMode { get; set; }
         int DataEntryMode { get; set; }
-        dynamic DDEAppReturnCode { get; }
+        int DDEAppReturnCode { get; }
         string DecimalSeparator { get; set; }
         string DefaultFilePath { get; set; }
         global::Microsoft.Office.Interop.Excel.XlFileFormat DefaultSaveFormat { get; set; }
@@ -91,32 +91,32 @@ namespace Microsoft.Office.Interop.Excel
         int FixedDecimalPlaces { get; set; }
         bool GenerateGetPivotData { get; set; }
         double Height { get; set; }
-        dynamic Hinstance { get; }
-        dynamic Hwnd { get; }
+        int Hinstance { get; }
+        int Hwnd { get; }
         bool IgnoreRemoteRequests { get; set; }
         bool Interactive { get; set; }
         bool Iteration { get; set; }
         global::Microsoft.Office.Core.LanguageSettings LanguageSettings { get; }
         bool LargeButtons { get; set; }
         double Left { get; set; }
-        dynamic LibraryPath { get; }
+        string LibraryPath { get; }
         object MailSession { get; }
         global::Microsoft.Office.Interop.Excel.XlMailSystem MailSystem { get; }
         bool MapPaperSize { get; set; }
-        dynamic MathCoprocessorAvailable { get; }
+        bool MathCoprocessorAvailable { get; }
         double MaxChange { get; set; }
         int MaxIterations { get; set; }
-        dynamic MemoryFree { get; }
-        dynamic MemoryTotal { get; }
-        dynamic MemoryUsed { get; }
+        int MemoryFree { get; }
+        int MemoryTotal { get; }
+        int MemoryUsed { get; }
         global::Microsoft.Office.Interop.Excel.MenuBars MenuBars { get; }
         global::Microsoft.Office.Interop.Excel.Modules Modules { get; }
-        dynamic MouseAvailable { get; }
+        bool MouseAvailable { get; }
         bool MoveAfterReturn { get; set; }
         global::Microsoft.Office.Interop.Excel.XlDirection MoveAfterReturnDirection { get; set; }
-        dynamic Name { get; }
+        string Name { get; }
         global::Microsoft.Office.Interop.Excel.Names Names { get; }
-        dynamic NetworkTemplatesPath { get; }
+        string NetworkTemplatesPath { get; }
         global::Microsoft.Office.Interop.Excel.ODBCErrors ODBCErrors { get; }
         int ODBCTimeout { get; set; }
         global::Microsoft.Office.Interop.Excel.OLEDBErrors OLEDBErrors { get; }
@@ -127,18 +127,18 @@ namespace Microsoft.Office.Interop.Excel
         string OnSheetActivate { get; set; }
         string OnSheetDeactivate { get; set; }
         string OnWindow { get; set; }
-        dynamic OperatingSystem { get; }
-        dynamic OrganizationName { get; }
+        string OperatingSystem { get; }
+        string OrganizationName { get; }
         global::Microsoft.Office.Interop.Excel.Application Parent { get; }
-        dynamic Path { get; }
-        dynamic PathSeparator { get; }
+        string Path { get; }
+        string PathSeparator { get; }
         bool PivotTableSelection { get; set; }
-        dynamic ProductCode { get; }
+        string ProductCode { get; }
         bool PromptForSummaryInfo { get; set; }
         global::Microsoft.Office.Interop.Excel.ProtectedViewWindows ProtectedViewWindows { get; }
-        dynamic Ready { get; }
+        bool Ready { get; }
         global::Microsoft.Office.Interop.Excel.RecentFiles RecentFiles { get; }
-        dynamic RecordRelative { get; }
+        bool RecordRelative { get; }
         global::Microsoft.Office.Interop.Excel.XlReferenceStyle ReferenceStyle { get; set; }
         global::Microsoft.Office.Interop.Excel.CellFormat ReplaceFormat { get; set; }
         bool RollZoom { get; set; }
@@ -158,9 +158,9 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.SpellingOptions SpellingOptions { get; }
         string StandardFont { get; set; }
         double StandardFontSize { get; set; }
-        dynamic StartupPath { get; }
+        string StartupPath { get; }
         object StatusBar { get; set; }
-        dynamic TemplatesPath { get; }
+        string TemplatesPath { get; }
         global::Microsoft.Office.Interop.Excel.Range ThisCell { get; }
         global::Microsoft.Office.Interop.Excel.Workbook ThisWorkbook { get; }
         string ThousandsSeparator { get; set; }
@@ -170,20 +170,20 @@ namespace Microsoft.Office.Interop.Excel
         int TransitionMenuKeyAction { get; set; }
         bool TransitionNavigKeys { get; set; }
         int UILanguage { get; set; }
-        dynamic UsableHeight { get; }
-        dynamic UsableWidth { get; }
+        double UsableHeight { get; }
+        double UsableWidth { get; }
         global::Microsoft.Office.Interop.Excel.UsedObjects UsedObjects { get; }
         bool UserControl { get; set; }
-        dynamic UserLibraryPath { get; }
+        string UserLibraryPath { get; }
         string UserName { get; set; }
         bool UseSystemSeparators { get; set; }
-        dynamic Value { get; }
-        dynamic Version { get; }
+        string Value { get; }
+        string Version { get; }
         bool Visible { get; set; }
         global::Microsoft.Office.Interop.Excel.Watches Watches { get; }
         double Width { get; set; }
         global::Microsoft.Office.Interop.Excel.Windows Windows { get; }
-        dynamic WindowsForPens { get; }
+        bool WindowsForPens { get; }
         global::Microsoft.Office.Interop.Excel.XlWindowState WindowState { get; set; }
         global::Microsoft.Office.Interop.Excel.Workbooks Workbooks { get; }
         object WorksheetFunction { get; }
@@ -194,12 +194,12 @@ namespace Microsoft.Office.Interop.Excel
         void Calculate();
         void CalculateFull();
         void CalculateFullRebuild();
-        void CentimetersToPoints(double Centimeters);
+        double CentimetersToPoints(double Centimeters);
         void CheckAbort(object KeepAbort);
-        void CheckSpelling(string p1, object CustomDictionary, object IgnoreUppercase);
-        void ConvertFormula(object Formula, global::Microsoft.Office.Interop.Excel.XlReferenceStyle p2, object ToReferenceStyle, object ToAbsolute, object RelativeTo);
+        bool CheckSpelling(string p1, object CustomDictionary, object IgnoreUppercase);
+        object ConvertFormula(object Formula, global::Microsoft.Office.Interop.Excel.XlReferenceStyle p2, object ToReferenceStyle, object ToAbsolute, object RelativeTo);
         void DDEExecute(int p1, string p2);
-        void DDEInitiate(string p1, string p2);
+        int DDEInitiate(string p1, string p2);
         void DDEPoke(int p1, object Item, object Data);
         object DDERequest(int p1, string p2);
         void DDETerminate(int p1);
@@ -207,20 +207,19 @@ namespace Microsoft.Office.Interop.Excel
         void DeleteCustomList(int p1);
         void DisplayXMLSourcePane(object XmlMap);
         void DoubleClick();
-        void Evaluate(object p1);
-        void ExecuteExcel4Macro(string p1);
-        void FindFile();
+        object Evaluate(object p1);
+        object ExecuteExcel4Macro(string p1);
+        bool FindFile();
         global::Microsoft.Office.Core.FileDialog get_FileDialog(global::Microsoft.Office.Core.MsoFileDialogType p1);
         global::Microsoft.Office.Interop.Excel.Menu get_ShortcutMenus(int Index);
         object GetCustomListContents(int p1);
-        void GetCustomListNum(object ListArray);
-        void GetOpenFilename(object FileFilter, object FilterIndex, object Title, object ButtonText, object MultiSelect);
-        void GetPhonetic(object p1);
-        void GetSaveAsFilename(object InitialFilename, object FileFilter, object FilterIndex, object Title, object ButtonText);
-        void GetType();
+        int GetCustomListNum(object ListArray);
+        object GetOpenFilename(object FileFilter, object FilterIndex, object Title, object ButtonText, object MultiSelect);
+        string GetPhonetic(object p1);
+        object GetSaveAsFilename(object InitialFilename, object FileFilter, object FilterIndex, object Title, object ButtonText);
         void Goto(object Reference, object Scroll);
         void Help(object HelpFile, object HelpContextID);
-        void InchesToPoints(double Inches);
+        double InchesToPoints(double Inches);
         object InputBox(string Prompt, object Title, object Default, object Left, object Top, object HelpFile, object HelpContextID, object Type);
         global::Microsoft.Office.Interop.Excel.Range Intersect(global::Microsoft.Office.Interop.Excel.Range p1, global::Microsoft.Office.Interop.Excel.Range p2, object Arg3, object Arg4, object Arg5, object Arg6, object Arg7, object Arg8, object Arg9, object Arg10, object Arg11, object Arg12, object Arg13, object Arg14, object Arg15, object Arg16, object Arg17, object Arg18, object Arg19, object Arg20, object Arg21, object Arg22, object Arg23, object Arg24, object Arg25, object Arg26, object Arg27, object Arg28, object Arg29, object Arg30);
         void MacroOptions(object Macro, object Description, object HasMenu, object MenuText, object HasShortcutKey, object ShortcutKey, object Category, object StatusBar, object HelpContextID, object HelpFile);
@@ -233,18 +232,18 @@ namespace Microsoft.Office.Interop.Excel
         void OnUndo(string p1, string p2);
         void Quit();
         void RecordMacro(object BasicCode, object XlmCode);
-        void RegisterXLL(string p1);
+        bool RegisterXLL(string p1);
         void Repeat();
         void ResetTipWizard();
-        void Run(object Macro, object Arg1, object Arg2, object Arg3, object Arg4, object Arg5, object Arg6, object Arg7, object Arg8, object Arg9, object Arg10, object Arg11, object Arg12, object Arg13, object Arg14, object Arg15, object Arg16, object Arg17, object Arg18, object Arg19, object Arg20, object Arg21, object Arg22, object Arg23, object Arg24, object Arg25, object Arg26, object Arg27, object Arg28, object Arg29, object Arg30);
+        object Run(object Macro, object Arg1, object Arg2, object Arg3, object Arg4, object Arg5, object Arg6, object Arg7, object Arg8, object Arg9, object Arg10, object Arg11, object Arg12, object Arg13, object Arg14, object Arg15, object Arg16, object Arg17, object Arg18, object Arg19, object Arg20, object Arg21, object Arg22, object Arg23, object Arg24, object Arg25, object Arg26, object Arg27, object Arg28, object Arg29, object Arg30);
         void Save(object Filename);
         void SaveWorkspace(object Filename);
         void SendKeys(object Keys, object Wait);
         void SetDefaultChart(object FormatName, object Gallery);
-        void Support(object Object, int p2, object arg);
+        object Support(object Object, int p2, object arg);
         void Undo();
         global::Microsoft.Office.Interop.Excel.Range Union(global::Microsoft.Office.Interop.Excel.Range p1, global::Microsoft.Office.Interop.Excel.Range p2, object Arg3, object Arg4, object Arg5, object Arg6, object Arg7, object Arg8, object Arg9, object Arg10, object Arg11, object Arg12, object Arg13, object Arg14, object Arg15, object Arg16, object Arg17, object Arg18, object Arg19, object Arg20, object Arg21, object Arg22, object Arg23, object Arg24, object Arg25, object Arg26, object Arg27, object Arg28, object Arg29, object Arg30);
         void Volatile(object Volatile);
-        void Wait(object Time);
+        bool Wait(object Time);
     }
 }

@@ -5,11 +5,11 @@ namespace Microsoft.Office.Interop.Excel
     public interface _Application
     {
         object get_Caller(object Index);
-        void get_ClipboardFormats(object Index);
-        void get_FileConverters(object Index1, object Index2);
-        void get_International(object Index);
-        void get_PreviousSelections(object Index);
+        object get_ClipboardFormats(object Index);
+        object get_FileConverters(object Index1, object Index2);
+        object get_International(object Index);
+        object get_PreviousSelections(object Index);
         global::Microsoft.Office.Interop.Excel.Range get_Range(object Cell1, object Cell2);
-        void get_RegisteredFunctions(object Index1, object Index2);
+        object get_RegisteredFunctions(object Index1, object Index2);
     }
 }

@@ -11,6 +11,5 @@ namespace Microsoft.Office.Interop.PowerPoint
         string Run { get; set; }
         string SlideShowName { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.SoundEffect SoundEffect { get; }
-        void GetType();
     }
 }

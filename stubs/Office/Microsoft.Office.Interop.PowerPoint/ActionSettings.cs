@@ -7,6 +7,5 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         int Count { get; }
         object Parent { get; }
-        void GetType();
     }
 }

@@ -9,6 +9,5 @@ namespace Microsoft.Office.Interop.PowerPoint
         string Name { get; }
         object Parent { get; }
         string Path { get; }
-        void GetType();
     }
 }

@@ -16,6 +16,5 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.SetEffect SetEffect { get; }
         global::Microsoft.Office.Interop.PowerPoint.Timing Timing { get; }
         void Delete();
-        void GetType();
     }
 }

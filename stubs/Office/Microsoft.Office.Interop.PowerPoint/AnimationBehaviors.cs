@@ -7,7 +7,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         int Count { get; }
         object Parent { get; }
-        void GetType();
         global::Microsoft.Office.Interop.PowerPoint.AnimationBehavior this[int Index] { get; }
     }
 }

@@ -8,7 +8,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Count { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.AnimationPoint Add(int Index);
-        void GetType();
         global::Microsoft.Office.Interop.PowerPoint.AnimationPoint this[int Index] { get; }
     }
 }

@@ -11,6 +11,5 @@ namespace Microsoft.Office.Interop.PowerPoint
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.PlaySettings PlaySettings { get; }
         global::Microsoft.Office.Interop.PowerPoint.SoundEffect SoundEffect { get; }
-        void GetType();
     }
 }
