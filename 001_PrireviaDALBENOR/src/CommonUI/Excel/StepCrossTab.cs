@@ -7,13 +7,13 @@ using System.Windows.Forms;
 
 using Prirevia.Office.Framework;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Restrictions = Prirevia.DALBENOR.Office2K3.Restrictions;
 using Prirevia.Office.Framework.UI.Forms;
 using Prirevia.DALBENOR.Utility;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Engine.DataSource;
 
 using Prirevia.DALBENOR.Office2K3;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 #endregion
 
 namespace Prirevia.DALBENOR.CommonUI.Excel

@@ -6,14 +6,13 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
     using System.Collections.Generic;
 	using System.Diagnostics;
 
-	using COC.Utility.Configuration;
-	using COC.Utility.Utilities;
-	using COC.Office2K3.OfficeManager.PowerPoint;
+	using Prirevia.DALBENOR.Utility.Configuration;
+	using Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint;
 
 	using Prirevia.Office.Framework;
 	using MsPowerPoint = Prirevia.Office.Framework.PowerPoint;
 	using Prirevia.Office.Framework.Core;
-    using COC.Engine.ReportData;
+    using Prirevia.DALBENOR.Engine.ReportData;
 
     /// <summary>
     /// Draws a crosstab as a PowerPoint table or, when ImportAsChart is set, as an MSGraph chart,
@@ -80,7 +79,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
                 }
             }
 
-			shape.Tags.Add(OfficeUtils.COC_NAME, m_crosstab.Name);
+			shape.Tags.Add(OfficeUtils.COC_SHAPE_NAME, m_crosstab.Name);
 
             // A new MSGraph object holds its own sample data, so it is cleared before the crosstab
             // values are written.
