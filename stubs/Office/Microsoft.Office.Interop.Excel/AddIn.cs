@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         string Author { get; }
         string CLSID { get; }
         string Comments { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         string FullName { get; }
         bool Installed { get; set; }
         string Keywords { get; }

@@ -21,8 +21,8 @@ namespace Microsoft.Office.Interop.Excel
         void WorkbookAddinInstall(global::Microsoft.Office.Interop.Excel.Workbook p1);
         void WorkbookAddinUninstall(global::Microsoft.Office.Interop.Excel.Workbook p1);
         void WorkbookAfterSave(global::Microsoft.Office.Interop.Excel.Workbook p1, bool success);
-        void WorkbookAfterXmlExport(global::Microsoft.Office.Interop.Excel.Workbook p1, global::Microsoft.Office.Interop.Excel.XmlMap p2, string Url, object Result);
-        void WorkbookAfterXmlImport(global::Microsoft.Office.Interop.Excel.Workbook p1, global::Microsoft.Office.Interop.Excel.XmlMap p2, bool IsRefresh, object Result);
+        void WorkbookAfterXmlExport(global::Microsoft.Office.Interop.Excel.Workbook p1, global::Microsoft.Office.Interop.Excel.XmlMap p2, string Url, global::Microsoft.Office.Interop.Excel.XlXmlExportResult p4);
+        void WorkbookAfterXmlImport(global::Microsoft.Office.Interop.Excel.Workbook p1, global::Microsoft.Office.Interop.Excel.XmlMap p2, bool IsRefresh, global::Microsoft.Office.Interop.Excel.XlXmlImportResult p4);
         void WorkbookBeforeClose(global::Microsoft.Office.Interop.Excel.Workbook p1, ref bool Cancel);
         void WorkbookBeforePrint(global::Microsoft.Office.Interop.Excel.Workbook p1, ref bool Cancel);
         void WorkbookBeforeSave(global::Microsoft.Office.Interop.Excel.Workbook p1, bool SaveAsUI, ref bool Cancel);
@@ -33,6 +33,6 @@ namespace Microsoft.Office.Interop.Excel
         void WorkbookOpen(global::Microsoft.Office.Interop.Excel.Workbook p1);
         void WorkbookPivotTableCloseConnection(global::Microsoft.Office.Interop.Excel.Workbook p1, global::Microsoft.Office.Interop.Excel.PivotTable p2);
         void WorkbookPivotTableOpenConnection(global::Microsoft.Office.Interop.Excel.Workbook p1, global::Microsoft.Office.Interop.Excel.PivotTable p2);
-        void WorkbookSync(global::Microsoft.Office.Interop.Excel.Workbook p1, object SyncEventType);
+        void WorkbookSync(global::Microsoft.Office.Interop.Excel.Workbook p1, global::Microsoft.Office.Core.MsoSyncEventType p2);
     }
 }

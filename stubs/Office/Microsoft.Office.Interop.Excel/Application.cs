@@ -186,7 +186,7 @@ namespace Microsoft.Office.Interop.Excel
         bool WindowsForPens { get; }
         global::Microsoft.Office.Interop.Excel.XlWindowState WindowState { get; set; }
         global::Microsoft.Office.Interop.Excel.Workbooks Workbooks { get; }
-        object WorksheetFunction { get; }
+        global::Microsoft.Office.Interop.Excel.WorksheetFunction WorksheetFunction { get; }
         global::Microsoft.Office.Interop.Excel.Sheets Worksheets { get; }
         void ActivateMicrosoftApp(global::Microsoft.Office.Interop.Excel.XlMSApplication p1);
         void AddChartAutoFormat(object Chart, string Name, object Description);

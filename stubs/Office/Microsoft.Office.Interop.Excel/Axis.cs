@@ -6,17 +6,17 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool AxisBetweenCategories { get; set; }
-        dynamic AxisGroup { get; }
+        global::Microsoft.Office.Interop.Excel.XlAxisGroup AxisGroup { get; }
         global::Microsoft.Office.Interop.Excel.AxisTitle AxisTitle { get; }
-        dynamic BaseUnit { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlTimeUnit BaseUnit { get; set; }
         bool BaseUnitIsAuto { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         object CategoryNames { get; set; }
-        dynamic CategoryType { get; set; }
-        dynamic Creator { get; }
-        dynamic Crosses { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlCategoryType CategoryType { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlAxisCrosses Crosses { get; set; }
         double CrossesAt { get; set; }
-        dynamic DisplayUnit { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlDisplayUnit DisplayUnit { get; set; }
         double DisplayUnitCustom { get; set; }
         global::Microsoft.Office.Interop.Excel.DisplayUnitLabel DisplayUnitLabel { get; }
         bool HasDisplayUnitLabel { get; set; }
@@ -26,27 +26,27 @@ namespace Microsoft.Office.Interop.Excel
         double Height { get; }
         double Left { get; }
         global::Microsoft.Office.Interop.Excel.Gridlines MajorGridlines { get; }
-        dynamic MajorTickMark { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlTickMark MajorTickMark { get; set; }
         double MajorUnit { get; set; }
         bool MajorUnitIsAuto { get; set; }
-        dynamic MajorUnitScale { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlTimeUnit MajorUnitScale { get; set; }
         double MaximumScale { get; set; }
         bool MaximumScaleIsAuto { get; set; }
         double MinimumScale { get; set; }
         bool MinimumScaleIsAuto { get; set; }
         global::Microsoft.Office.Interop.Excel.Gridlines MinorGridlines { get; }
-        dynamic MinorTickMark { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlTickMark MinorTickMark { get; set; }
         double MinorUnit { get; set; }
         bool MinorUnitIsAuto { get; set; }
-        dynamic MinorUnitScale { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlTimeUnit MinorUnitScale { get; set; }
         bool ReversePlotOrder { get; set; }
-        dynamic ScaleType { get; set; }
-        dynamic TickLabelPosition { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlScaleType ScaleType { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlTickLabelPosition TickLabelPosition { get; set; }
         global::Microsoft.Office.Interop.Excel.TickLabels TickLabels { get; }
         int TickLabelSpacing { get; set; }
         int TickMarkSpacing { get; set; }
         double Top { get; }
-        dynamic Type { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlAxisType Type { get; set; }
         double Width { get; }
         object Delete();
         object Select();

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         object AutoScaleFont { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         string Caption { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.ChartFillFormat Fill { get; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         object HorizontalAlignment { get; set; }
@@ -22,6 +22,7 @@ namespace Microsoft.Office.Interop.Excel
         double Top { get; set; }
         object VerticalAlignment { get; set; }
         object Delete();
+        global::Microsoft.Office.Interop.Excel.Characters get_Characters(object Start, object Length);
         object Select();
     }
 }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         object Color { get; set; }
         object ColorIndex { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         object LineStyle { get; set; }
         object Weight { get; set; }
     }

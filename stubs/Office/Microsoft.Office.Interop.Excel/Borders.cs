@@ -8,10 +8,10 @@ namespace Microsoft.Office.Interop.Excel
         object Color { get; set; }
         object ColorIndex { get; set; }
         int Count { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         object LineStyle { get; set; }
         object Value { get; set; }
         object Weight { get; set; }
-        global::Microsoft.Office.Interop.Excel.Border this[object Index] { get; }
+        global::Microsoft.Office.Interop.Excel.Border this[global::Microsoft.Office.Interop.Excel.XlBordersIndex p1] { get; }
     }
 }

@@ -9,17 +9,17 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.ChartGroup Area3DGroup { get; }
         bool AutoScaling { get; set; }
         global::Microsoft.Office.Interop.Excel.ChartGroup Bar3DGroup { get; }
-        dynamic BarShape { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlBarShape BarShape { get; set; }
         global::Microsoft.Office.Interop.Excel.ChartArea ChartArea { get; }
         global::Microsoft.Office.Interop.Excel.ChartTitle ChartTitle { get; }
-        dynamic ChartType { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlChartType ChartType { get; set; }
         string CodeName { get; }
         global::Microsoft.Office.Interop.Excel.ChartGroup Column3DGroup { get; }
         global::Microsoft.Office.Interop.Excel.Corners Corners { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.DataTable DataTable { get; }
         int DepthPercent { get; set; }
-        dynamic DisplayBlanksAs { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlDisplayBlanksAs DisplayBlanksAs { get; set; }
         int Elevation { get; set; }
         global::Microsoft.Office.Interop.Excel.Floor Floor { get; }
         int GapDepth { get; set; }
@@ -43,7 +43,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.ChartGroup Pie3DGroup { get; }
         global::Microsoft.Office.Interop.Excel.PivotLayout PivotLayout { get; }
         global::Microsoft.Office.Interop.Excel.PlotArea PlotArea { get; }
-        dynamic PlotBy { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlRowCol PlotBy { get; set; }
         bool PlotVisibleOnly { get; set; }
         object Previous { get; }
         bool ProtectContents { get; }
@@ -63,7 +63,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.ChartGroup SurfaceGroup { get; }
         global::Microsoft.Office.Interop.Excel.Tab Tab { get; }
         int Type { get; set; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlSheetVisibility Visible { get; set; }
         global::Microsoft.Office.Interop.Excel.Walls Walls { get; }
         bool WallsAndGridlines2D { get; set; }
         void _Dummy23();

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         object AutoScaleFont { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.ChartFillFormat Fill { get; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         double Height { get; set; }

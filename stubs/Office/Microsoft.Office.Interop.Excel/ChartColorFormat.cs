@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         int _Default { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         int RGB { get; }
         int SchemeColor { get; set; }
         int Type { get; }

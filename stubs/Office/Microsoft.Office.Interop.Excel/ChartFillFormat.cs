@@ -18,11 +18,11 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Core.MsoTextureType TextureType { get; }
         global::Microsoft.Office.Core.MsoFillType Type { get; }
         global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
-        void OneColorGradient(object p1, int Variant, float Degree);
-        void Patterned(object p1);
-        void PresetGradient(object p1, int Variant, object p3);
+        void OneColorGradient(global::Microsoft.Office.Core.MsoGradientStyle p1, int Variant, float Degree);
+        void Patterned(global::Microsoft.Office.Core.MsoPatternType p1);
+        void PresetGradient(global::Microsoft.Office.Core.MsoGradientStyle p1, int Variant, global::Microsoft.Office.Core.MsoPresetGradientType p3);
         void Solid();
-        void TwoColorGradient(object p1, int Variant);
+        void TwoColorGradient(global::Microsoft.Office.Core.MsoGradientStyle p1, int Variant);
         void UserPicture(object PictureFile, object PictureFormat, object PictureStackUnit, object PicturePlacement);
         void UserTextured(string TextureFile);
     }

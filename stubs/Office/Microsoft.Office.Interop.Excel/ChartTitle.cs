@@ -22,6 +22,7 @@ namespace Microsoft.Office.Interop.Excel
         double Top { get; set; }
         object VerticalAlignment { get; set; }
         object Delete();
+        global::Microsoft.Office.Interop.Excel.Characters get_Characters(object Start, object Length);
         object Select();
     }
 }

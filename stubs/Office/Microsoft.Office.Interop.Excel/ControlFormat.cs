@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         int _Default { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         int DropDownLines { get; set; }
         bool Enabled { get; set; }
         int LargeChange { get; set; }

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface Corners
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         string Name { get; }
         object Select();
     }

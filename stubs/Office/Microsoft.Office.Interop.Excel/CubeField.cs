@@ -6,8 +6,8 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         string Caption { get; }
-        dynamic Creator { get; }
-        dynamic CubeFieldType { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCubeFieldType CubeFieldType { get; }
         bool DragToColumn { get; set; }
         bool DragToData { get; set; }
         bool DragToHide { get; set; }
@@ -16,10 +16,10 @@ namespace Microsoft.Office.Interop.Excel
         bool EnableMultiplePageItems { get; set; }
         bool HasMemberProperties { get; }
         int HiddenLevels { get; set; }
-        dynamic LayoutForm { get; set; }
-        dynamic LayoutSubtotalLocation { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlLayoutFormType LayoutForm { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlSubtototalLocationType LayoutSubtotalLocation { get; set; }
         string Name { get; }
-        dynamic Orientation { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlPivotFieldOrientation Orientation { get; set; }
         global::Microsoft.Office.Interop.Excel.PivotFields PivotFields { get; }
         int Position { get; set; }
         bool ShowInFieldList { get; set; }

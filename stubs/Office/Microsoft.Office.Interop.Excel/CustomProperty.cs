@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         object _Default { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         string Name { get; set; }
         object Value { get; set; }
         void Delete();

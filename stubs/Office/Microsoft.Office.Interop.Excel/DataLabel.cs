@@ -9,7 +9,7 @@ namespace Microsoft.Office.Interop.Excel
         bool AutoText { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         string Caption { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.ChartFillFormat Fill { get; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         object HorizontalAlignment { get; set; }
@@ -20,7 +20,7 @@ namespace Microsoft.Office.Interop.Excel
         bool NumberFormatLinked { get; set; }
         object NumberFormatLocal { get; set; }
         object Orientation { get; set; }
-        dynamic Position { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlDataLabelPosition Position { get; set; }
         int ReadingOrder { get; set; }
         object Separator { get; set; }
         bool Shadow { get; set; }
@@ -35,6 +35,7 @@ namespace Microsoft.Office.Interop.Excel
         object Type { get; set; }
         object VerticalAlignment { get; set; }
         object Delete();
+        global::Microsoft.Office.Interop.Excel.Characters get_Characters(object Start, object Length);
         object Select();
     }
 }

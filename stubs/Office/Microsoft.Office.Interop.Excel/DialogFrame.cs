@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         string Caption { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         double Height { get; set; }
         double Left { get; set; }
         bool Locked { get; set; }
@@ -32,7 +32,8 @@ namespace Microsoft.Office.Interop.Excel
         void _Dummy8();
         void _Dummy9();
         object CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang);
-        object CopyPicture(object Appearance, object Format);
+        object CopyPicture(global::Microsoft.Office.Interop.Excel.XlPictureAppearance p1, global::Microsoft.Office.Interop.Excel.XlCopyPictureFormat p2);
+        global::Microsoft.Office.Interop.Excel.Characters get_Characters(object Start, object Length);
         object Select(object Replace);
     }
 }

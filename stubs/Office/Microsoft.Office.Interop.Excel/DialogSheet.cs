@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.AutoFilter AutoFilter { get; }
         string CodeName { get; }
         global::Microsoft.Office.Interop.Excel.Comments Comments { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.CustomProperties CustomProperties { get; }
         object DefaultButton { get; set; }
         global::Microsoft.Office.Interop.Excel.DialogFrame DialogFrame { get; }
@@ -21,7 +21,7 @@ namespace Microsoft.Office.Interop.Excel
         bool EnableCalculation { get; set; }
         bool EnableOutlining { get; set; }
         bool EnablePivotTable { get; set; }
-        dynamic EnableSelection { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlEnableSelection EnableSelection { get; set; }
         object Focus { get; set; }
         global::Microsoft.Office.Interop.Excel.HPageBreaks HPageBreaks { get; }
         global::Microsoft.Office.Interop.Excel.Hyperlinks Hyperlinks { get; }
@@ -46,7 +46,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Shapes Shapes { get; }
         global::Microsoft.Office.Interop.Excel.SmartTags SmartTags { get; }
         global::Microsoft.Office.Interop.Excel.Tab Tab { get; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlSheetVisibility Visible { get; set; }
         global::Microsoft.Office.Interop.Excel.VPageBreaks VPageBreaks { get; }
         void _CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang, object IgnoreFinalYaa, object SpellScript);
         void _Dummy113();

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        dynamic Creator { get; }
-        global::Microsoft.Office.Interop.Excel.Dialog this[object Index] { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
+        global::Microsoft.Office.Interop.Excel.Dialog this[global::Microsoft.Office.Interop.Excel.XlBuiltInDialog p1] { get; }
     }
 }

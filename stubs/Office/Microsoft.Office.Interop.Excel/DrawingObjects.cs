@@ -16,7 +16,7 @@ namespace Microsoft.Office.Interop.Excel
         bool CancelButton { get; set; }
         string Caption { get; set; }
         int Count { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool DefaultButton { get; set; }
         bool DismissButton { get; set; }
         bool Display3DShading { get; set; }
@@ -69,7 +69,7 @@ namespace Microsoft.Office.Interop.Excel
         object BringToFront();
         object CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang);
         object Copy();
-        object CopyPicture(object Appearance, object Format);
+        object CopyPicture(global::Microsoft.Office.Interop.Excel.XlPictureAppearance p1, global::Microsoft.Office.Interop.Excel.XlCopyPictureFormat p2);
         object Cut();
         object Delete();
         object Duplicate();

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
         string Caption { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Display3DShading { get; set; }
         int DropDownLines { get; set; }
         bool Enabled { get; set; }
@@ -37,7 +37,7 @@ namespace Microsoft.Office.Interop.Excel
         object AddItem(object Text, object Index);
         object BringToFront();
         object Copy();
-        object CopyPicture(object Appearance, object Format);
+        object CopyPicture(global::Microsoft.Office.Interop.Excel.XlPictureAppearance p1, global::Microsoft.Office.Interop.Excel.XlCopyPictureFormat p2);
         object Cut();
         object Delete();
         object Duplicate();

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         string Caption { get; set; }
         int Count { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool DisplayVerticalScrollBar { get; set; }
         bool Enabled { get; set; }
         double Height { get; set; }
@@ -35,10 +35,11 @@ namespace Microsoft.Office.Interop.Excel
         object BringToFront();
         object CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang);
         object Copy();
-        object CopyPicture(object Appearance, object Format);
+        object CopyPicture(global::Microsoft.Office.Interop.Excel.XlPictureAppearance p1, global::Microsoft.Office.Interop.Excel.XlCopyPictureFormat p2);
         object Cut();
         object Delete();
         object Duplicate();
+        global::Microsoft.Office.Interop.Excel.Characters get_Characters(object Start, object Length);
         global::Microsoft.Office.Interop.Excel.GroupObject Group();
         object Item(object Index);
         object Select(object Replace);

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface Error
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Ignore { get; set; }
         bool Value { get; }
     }

@@ -6,8 +6,8 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
-        dynamic Creator { get; }
-        dynamic EndStyle { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlEndStyleCap EndStyle { get; set; }
         string Name { get; }
         object ClearFormats();
         object Delete();

@@ -6,11 +6,11 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool BackgroundChecking { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool EmptyCellReferences { get; set; }
         bool EvaluateToError { get; set; }
         bool InconsistentFormula { get; set; }
-        dynamic IndicatorColorIndex { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlColorIndex IndicatorColorIndex { get; set; }
         bool ListDataValidation { get; set; }
         bool NumberAsText { get; set; }
         bool OmittedCells { get; set; }

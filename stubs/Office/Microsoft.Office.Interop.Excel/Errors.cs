@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface Errors
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Error this[object Index] { get; }
     }
 }

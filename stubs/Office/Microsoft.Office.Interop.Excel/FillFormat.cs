@@ -8,23 +8,23 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.ColorFormat BackColor { get; set; }
         int Creator { get; }
         global::Microsoft.Office.Interop.Excel.ColorFormat ForeColor { get; set; }
-        dynamic GradientColorType { get; }
+        global::Microsoft.Office.Core.MsoGradientColorType GradientColorType { get; }
         float GradientDegree { get; }
-        dynamic GradientStyle { get; }
+        global::Microsoft.Office.Core.MsoGradientStyle GradientStyle { get; }
         int GradientVariant { get; }
-        dynamic Pattern { get; }
-        dynamic PresetGradientType { get; }
+        global::Microsoft.Office.Core.MsoPatternType Pattern { get; }
+        global::Microsoft.Office.Core.MsoPresetGradientType PresetGradientType { get; }
         string TextureName { get; }
-        dynamic TextureType { get; }
+        global::Microsoft.Office.Core.MsoTextureType TextureType { get; }
         float Transparency { get; set; }
-        dynamic Type { get; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoFillType Type { get; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         void Background();
-        void OneColorGradient(object Style, int Variant, float Degree);
-        void Patterned(object Pattern);
-        void PresetGradient(object Style, int Variant, object PresetGradientType);
+        void OneColorGradient(global::Microsoft.Office.Core.MsoGradientStyle p1, int Variant, float Degree);
+        void Patterned(global::Microsoft.Office.Core.MsoPatternType p1);
+        void PresetGradient(global::Microsoft.Office.Core.MsoGradientStyle p1, int Variant, global::Microsoft.Office.Core.MsoPresetGradientType p3);
         void Solid();
-        void TwoColorGradient(object Style, int Variant);
+        void TwoColorGradient(global::Microsoft.Office.Core.MsoGradientStyle p1, int Variant);
         void UserPicture(string PictureFile);
         void UserTextured(string TextureFile);
     }

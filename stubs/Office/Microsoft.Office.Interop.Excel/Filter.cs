@@ -5,10 +5,10 @@ namespace Microsoft.Office.Interop.Excel
     public interface Filter
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         object Criteria1 { get; }
         object Criteria2 { get; }
         bool On { get; }
-        dynamic Operator { get; }
+        global::Microsoft.Office.Interop.Excel.XlAutoFilterOperator Operator { get; }
     }
 }

@@ -35,7 +35,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Toolbars Toolbars { get; }
         global::Microsoft.Office.Interop.Excel.Windows Windows { get; }
         global::Microsoft.Office.Interop.Excel.Workbooks Workbooks { get; }
-        object WorksheetFunction { get; }
+        global::Microsoft.Office.Interop.Excel.WorksheetFunction WorksheetFunction { get; }
         global::Microsoft.Office.Interop.Excel.Sheets Worksheets { get; }
         object _Evaluate(object Name);
         object _Run2(object Macro, object Arg1, object Arg2, object Arg3, object Arg4, object Arg5, object Arg6, object Arg7, object Arg8, object Arg9, object Arg10, object Arg11, object Arg12, object Arg13, object Arg14, object Arg15, object Arg16, object Arg17, object Arg18, object Arg19, object Arg20, object Arg21, object Arg22, object Arg23, object Arg24, object Arg25, object Arg26, object Arg27, object Arg28, object Arg29, object Arg30);

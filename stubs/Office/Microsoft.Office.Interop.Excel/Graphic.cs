@@ -6,16 +6,16 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         float Brightness { get; set; }
-        dynamic ColorType { get; set; }
+        global::Microsoft.Office.Core.MsoPictureColorType ColorType { get; set; }
         float Contrast { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         float CropBottom { get; set; }
         float CropLeft { get; set; }
         float CropRight { get; set; }
         float CropTop { get; set; }
         string Filename { get; set; }
         float Height { get; set; }
-        dynamic LockAspectRatio { get; set; }
+        global::Microsoft.Office.Core.MsoTriState LockAspectRatio { get; set; }
         float Width { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.Excel
         bool AutoSize { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Enabled { get; set; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         double Height { get; set; }
@@ -75,7 +75,7 @@ namespace Microsoft.Office.Interop.Excel
         object BringToFront();
         object CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang);
         object Copy();
-        object CopyPicture(object Appearance, object Format);
+        object CopyPicture(global::Microsoft.Office.Interop.Excel.XlPictureAppearance p1, global::Microsoft.Office.Interop.Excel.XlCopyPictureFormat p2);
         object Cut();
         object Delete();
         object Duplicate();

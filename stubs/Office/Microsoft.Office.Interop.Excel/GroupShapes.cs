@@ -8,6 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Shape _Default(object Index);
+        global::Microsoft.Office.Interop.Excel.ShapeRange get_Range(object Index);
         global::Microsoft.Office.Interop.Excel.Shape Item(object Index);
     }
 }

@@ -7,14 +7,14 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         object AutoScaleFont { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.ChartFillFormat Fill { get; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         double Height { get; set; }
         global::Microsoft.Office.Interop.Excel.Interior Interior { get; }
         double Left { get; set; }
         string Name { get; }
-        dynamic Position { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlLegendPosition Position { get; set; }
         bool Shadow { get; set; }
         double Top { get; set; }
         double Width { get; set; }

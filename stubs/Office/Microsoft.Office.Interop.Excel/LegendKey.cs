@@ -6,18 +6,18 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.ChartFillFormat Fill { get; }
         double Height { get; }
         global::Microsoft.Office.Interop.Excel.Interior Interior { get; }
         bool InvertIfNegative { get; set; }
         double Left { get; }
         int MarkerBackgroundColor { get; set; }
-        dynamic MarkerBackgroundColorIndex { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlColorIndex MarkerBackgroundColorIndex { get; set; }
         int MarkerForegroundColor { get; set; }
-        dynamic MarkerForegroundColorIndex { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlColorIndex MarkerForegroundColorIndex { get; set; }
         int MarkerSize { get; set; }
-        dynamic MarkerStyle { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlMarkerStyle MarkerStyle { get; set; }
         int PictureType { get; set; }
         int PictureUnit { get; set; }
         bool Shadow { get; set; }

@@ -6,13 +6,13 @@ namespace Microsoft.Office.Interop.Excel
     {
         string _Default { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         int Index { get; }
         global::Microsoft.Office.Interop.Excel.ListDataFormat ListDataFormat { get; }
         string Name { get; set; }
         global::Microsoft.Office.Interop.Excel.Range Range { get; }
         string SharePointFormula { get; }
-        dynamic TotalsCalculation { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlTotalsCalculation TotalsCalculation { get; set; }
         global::Microsoft.Office.Interop.Excel.XPath XPath { get; }
         void Delete();
     }

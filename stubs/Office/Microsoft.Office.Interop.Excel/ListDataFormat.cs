@@ -4,11 +4,11 @@ namespace Microsoft.Office.Interop.Excel
 {
     public interface ListDataFormat
     {
-        dynamic _Default { get; }
+        global::Microsoft.Office.Interop.Excel.XlListDataType _Default { get; }
         bool AllowFillIn { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         object Choices { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         int DecimalPlaces { get; }
         object DefaultValue { get; }
         bool IsPercent { get; }
@@ -18,6 +18,6 @@ namespace Microsoft.Office.Interop.Excel
         object MinNumber { get; }
         bool ReadOnly { get; }
         bool Required { get; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Interop.Excel.XlListDataType Type { get; }
     }
 }

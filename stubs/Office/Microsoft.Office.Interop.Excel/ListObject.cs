@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         string _Default { get; }
         bool Active { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Range DataBodyRange { get; }
         bool DisplayRightToLeft { get; }
         global::Microsoft.Office.Interop.Excel.Range HeaderRowRange { get; }
@@ -20,7 +20,7 @@ namespace Microsoft.Office.Interop.Excel
         string SharePointURL { get; }
         bool ShowAutoFilter { get; set; }
         bool ShowTotals { get; set; }
-        dynamic SourceType { get; }
+        global::Microsoft.Office.Interop.Excel.XlListObjectSourceType SourceType { get; }
         global::Microsoft.Office.Interop.Excel.Range TotalsRowRange { get; }
         global::Microsoft.Office.Interop.Excel.XmlMap XmlMap { get; }
         void Delete();
@@ -29,6 +29,6 @@ namespace Microsoft.Office.Interop.Excel
         void Resize(global::Microsoft.Office.Interop.Excel.Range p1);
         void Unlink();
         void Unlist();
-        void UpdateChanges(object iConflictType);
+        void UpdateChanges(global::Microsoft.Office.Interop.Excel.XlListConflict p1);
     }
 }

@@ -6,8 +6,8 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        dynamic Creator { get; }
-        global::Microsoft.Office.Interop.Excel.ListObject Add(object SourceType, object p2, object p3, object XlListObjectHasHeaders, object p5);
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
+        global::Microsoft.Office.Interop.Excel.ListObject Add(global::Microsoft.Office.Interop.Excel.XlListObjectSourceType p1, object p2, object p3, global::Microsoft.Office.Interop.Excel.XlYesNoGuess p4, object p5);
         global::Microsoft.Office.Interop.Excel.ListObject this[object Index] { get; }
     }
 }

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface ListRow
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         int Index { get; }
         bool InvalidData { get; }
         global::Microsoft.Office.Interop.Excel.Range Range { get; }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         object BCCRecipients { get; set; }
         object CCRecipients { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         object Enclosures { get; set; }
         bool Received { get; }
         global::System.DateTime SendDateTime { get; }

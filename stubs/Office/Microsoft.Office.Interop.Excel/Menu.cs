@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         string Caption { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Enabled { get; set; }
         int Index { get; }
         global::Microsoft.Office.Interop.Excel.MenuItems MenuItems { get; }

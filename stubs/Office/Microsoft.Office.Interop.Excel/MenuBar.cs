@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool BuiltIn { get; }
         string Caption { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         int Index { get; }
         global::Microsoft.Office.Interop.Excel.Menus Menus { get; }
         void Activate();

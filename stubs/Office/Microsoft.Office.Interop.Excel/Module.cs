@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         string _CodeName { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         string CodeName { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         int Index { get; }
         string Name { get; set; }
         object Next { get; }
@@ -19,7 +19,7 @@ namespace Microsoft.Office.Interop.Excel
         bool ProtectContents { get; }
         bool ProtectionMode { get; }
         global::Microsoft.Office.Interop.Excel.Shapes Shapes { get; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlSheetVisibility Visible { get; set; }
         void _Dummy18();
         void _Dummy21();
         void _Dummy23();

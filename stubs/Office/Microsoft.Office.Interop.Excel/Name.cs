@@ -8,9 +8,9 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         string Category { get; set; }
         string CategoryLocal { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         int Index { get; }
-        dynamic MacroType { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlXLMMacroType MacroType { get; set; }
         string Name { get; set; }
         string NameLocal { get; set; }
         object RefersTo { get; set; }

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface OLEDBError
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         string ErrorString { get; }
         int Native { get; }
         int Number { get; }

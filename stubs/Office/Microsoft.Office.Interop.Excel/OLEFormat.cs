@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface OLEFormat
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         object Object { get; }
         string progID { get; }
         void Activate();

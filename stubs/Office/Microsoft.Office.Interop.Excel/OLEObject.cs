@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.Excel
         bool AutoUpdate { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Enabled { get; set; }
         double Height { get; set; }
         int Index { get; }

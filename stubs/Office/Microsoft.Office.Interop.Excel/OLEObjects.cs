@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         bool AutoLoad { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         int Count { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Enabled { get; set; }
         double Height { get; set; }
         global::Microsoft.Office.Interop.Excel.Interior Interior { get; }
@@ -41,7 +41,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.OLEObject Add(object ClassType, object Filename, object Link, object DisplayAsIcon, object IconFileName, object IconIndex, object IconLabel, object Left, object Top, object Width, object Height);
         object BringToFront();
         object Copy();
-        object CopyPicture(object Appearance, object Format);
+        object CopyPicture(global::Microsoft.Office.Interop.Excel.XlPictureAppearance p1, global::Microsoft.Office.Interop.Excel.XlCopyPictureFormat p2);
         object Cut();
         object Delete();
         object Duplicate();

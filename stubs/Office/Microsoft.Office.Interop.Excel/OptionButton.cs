@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
         string Caption { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Display3DShading { get; set; }
         bool Enabled { get; set; }
         global::Microsoft.Office.Interop.Excel.GroupBox GroupBox { get; }
@@ -37,7 +37,7 @@ namespace Microsoft.Office.Interop.Excel
         object BringToFront();
         object CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang);
         object Copy();
-        object CopyPicture(object Appearance, object Format);
+        object CopyPicture(global::Microsoft.Office.Interop.Excel.XlPictureAppearance p1, global::Microsoft.Office.Interop.Excel.XlCopyPictureFormat p2);
         object Cut();
         object Delete();
         object Duplicate();

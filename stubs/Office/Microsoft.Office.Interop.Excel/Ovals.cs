@@ -46,6 +46,7 @@ namespace Microsoft.Office.Interop.Excel
         object Cut();
         object Delete();
         object Duplicate();
+        global::Microsoft.Office.Interop.Excel.Characters get_Characters(object Start, object Length);
         global::Microsoft.Office.Interop.Excel.GroupObject Group();
         object Item(object Index);
         object Select(object Replace);

@@ -44,5 +44,7 @@ namespace Microsoft.Office.Interop.Excel
         double RightMargin { get; set; }
         double TopMargin { get; set; }
         object Zoom { get; set; }
+        object get_PrintQuality(object Index);
+        void set_PrintQuality(object Index, object RHS);
     }
 }

@@ -5,14 +5,14 @@ namespace Microsoft.Office.Interop.Excel
     public interface Parameter
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
-        dynamic DataType { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlParameterDataType DataType { get; set; }
         string Name { get; set; }
         string PromptString { get; }
         bool RefreshOnChange { get; set; }
         global::Microsoft.Office.Interop.Excel.Range SourceRange { get; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Interop.Excel.XlParameterType Type { get; }
         object Value { get; }
-        void SetParam(object Type, object Value);
+        void SetParam(global::Microsoft.Office.Interop.Excel.XlParameterType p1, object Value);
     }
 }

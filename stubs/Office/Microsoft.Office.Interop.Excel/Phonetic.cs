@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         int Alignment { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int CharacterType { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         string Text { get; set; }
         bool Visible { get; set; }

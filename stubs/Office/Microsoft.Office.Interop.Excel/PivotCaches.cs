@@ -6,8 +6,8 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        dynamic Creator { get; }
-        global::Microsoft.Office.Interop.Excel.PivotCache Add(object SourceType, object SourceData);
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
+        global::Microsoft.Office.Interop.Excel.PivotCache Add(global::Microsoft.Office.Interop.Excel.XlPivotTableSourceType p1, object SourceData);
         global::Microsoft.Office.Interop.Excel.PivotCache this[object Index] { get; }
     }
 }

@@ -6,11 +6,11 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         global::Microsoft.Office.Interop.Excel.PivotItemList ColumnItems { get; }
-        dynamic Creator { get; }
-        dynamic CustomSubtotalFunction { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlConsolidationFunction CustomSubtotalFunction { get; }
         global::Microsoft.Office.Interop.Excel.PivotField DataField { get; }
         string Dummy18 { get; }
-        dynamic PivotCellType { get; }
+        global::Microsoft.Office.Interop.Excel.XlPivotCellType PivotCellType { get; }
         global::Microsoft.Office.Interop.Excel.PivotField PivotField { get; }
         global::Microsoft.Office.Interop.Excel.PivotItem PivotItem { get; }
         global::Microsoft.Office.Interop.Excel.PivotTable PivotTable { get; }

@@ -14,17 +14,17 @@ namespace Microsoft.Office.Interop.Excel
         int AutoSortOrder { get; }
         object BaseField { get; set; }
         object BaseItem { get; set; }
-        dynamic Calculation { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlPivotFieldCalculation Calculation { get; set; }
         string Caption { get; set; }
         global::Microsoft.Office.Interop.Excel.PivotField ChildField { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.CubeField CubeField { get; }
         object CurrentPage { get; set; }
         object CurrentPageList { get; set; }
         string CurrentPageName { get; set; }
         bool DatabaseSort { get; set; }
         global::Microsoft.Office.Interop.Excel.Range DataRange { get; }
-        dynamic DataType { get; }
+        global::Microsoft.Office.Interop.Excel.XlPivotFieldDataType DataType { get; }
         bool DragToColumn { get; set; }
         bool DragToData { get; set; }
         bool DragToHide { get; set; }
@@ -33,20 +33,20 @@ namespace Microsoft.Office.Interop.Excel
         bool DrilledDown { get; set; }
         bool EnableItemSelection { get; set; }
         string Formula { get; set; }
-        dynamic Function { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlConsolidationFunction Function { get; set; }
         object GroupLevel { get; }
         object HiddenItemsList { get; set; }
         bool IsCalculated { get; }
         bool IsMemberProperty { get; }
         global::Microsoft.Office.Interop.Excel.Range LabelRange { get; }
         bool LayoutBlankLine { get; set; }
-        dynamic LayoutForm { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlLayoutFormType LayoutForm { get; set; }
         bool LayoutPageBreak { get; set; }
-        dynamic LayoutSubtotalLocation { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlSubtototalLocationType LayoutSubtotalLocation { get; set; }
         int MemoryUsed { get; }
         string Name { get; set; }
         string NumberFormat { get; set; }
-        dynamic Orientation { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlPivotFieldOrientation Orientation { get; set; }
         global::Microsoft.Office.Interop.Excel.PivotField ParentField { get; }
         object Position { get; set; }
         int PropertyOrder { get; set; }

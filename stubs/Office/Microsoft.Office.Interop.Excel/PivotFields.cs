@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface PivotFields : global::System.Collections.IEnumerable
     {
         int Count { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.PivotTable Parent { get; }
         object Item(object Index);
     }

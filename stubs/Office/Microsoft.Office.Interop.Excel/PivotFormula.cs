@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         string _Default { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         string Formula { get; set; }
         int Index { get; set; }
         string StandardFormula { get; set; }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         string _Default { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         string Caption { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Range DataRange { get; }
         bool DrilledDown { get; set; }
         string Formula { get; set; }

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface PivotLayout
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.CubeFields CubeFields { get; }
         string InnerDetail { get; set; }
         global::Microsoft.Office.Interop.Excel.PivotCache PivotCache { get; }

@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.CalculatedMembers CalculatedMembers { get; }
         bool ColumnGrand { get; set; }
         global::Microsoft.Office.Interop.Excel.Range ColumnRange { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.CubeFields CubeFields { get; }
         global::Microsoft.Office.Interop.Excel.Range DataBodyRange { get; }
         global::Microsoft.Office.Interop.Excel.Range DataLabelRange { get; }
@@ -50,7 +50,7 @@ namespace Microsoft.Office.Interop.Excel
         bool RowGrand { get; set; }
         global::Microsoft.Office.Interop.Excel.Range RowRange { get; }
         bool SaveData { get; set; }
-        dynamic SelectionMode { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlPTSelectionMode SelectionMode { get; set; }
         bool ShowCellBackgroundFromOLAP { get; set; }
         bool ShowPageMultipleItemLabel { get; set; }
         bool SmallGrid { get; set; }
@@ -63,16 +63,16 @@ namespace Microsoft.Office.Interop.Excel
         bool TotalsAnnotation { get; set; }
         string VacatedStyle { get; set; }
         string Value { get; set; }
-        dynamic Version { get; }
+        global::Microsoft.Office.Interop.Excel.XlPivotTableVersionList Version { get; }
         bool ViewCalculatedMembers { get; set; }
         bool VisualTotals { get; set; }
-        void _PivotSelect(string Name, object Mode);
+        void _PivotSelect(string Name, global::Microsoft.Office.Interop.Excel.XlPTSelectionMode p2);
         global::Microsoft.Office.Interop.Excel.PivotField AddDataField(object Field, object Caption, object Function);
         object AddFields(object RowFields, object ColumnFields, object PageFields, object AddToTable);
         global::Microsoft.Office.Interop.Excel.CalculatedFields CalculatedFields();
         string CreateCubeFile(string File, object Measures, object Levels, object Members, object Properties);
         object Dummy15(object Arg1, object Arg2, object Arg3, object Arg4, object Arg5, object Arg6, object Arg7, object Arg8, object Arg9, object Arg10, object Arg11, object Arg12, object Arg13, object Arg14, object Arg15, object Arg16, object Arg17, object Arg18, object Arg19, object Arg20, object Arg21, object Arg22, object Arg23, object Arg24, object Arg25, object Arg26, object Arg27, object Arg28, object Arg29, object Arg30);
-        void Format(object Format);
+        void Format(global::Microsoft.Office.Interop.Excel.XlPivotFormatType p1);
         object get_DataFields(object Index);
         object get_HiddenFields(object Index);
         object get_PageFields(object Index);
@@ -83,7 +83,7 @@ namespace Microsoft.Office.Interop.Excel
         void ListFormulas();
         global::Microsoft.Office.Interop.Excel.PivotCache PivotCache();
         object PivotFields(object Index);
-        void PivotSelect(string Name, object Mode, object UseStandardName);
+        void PivotSelect(string Name, global::Microsoft.Office.Interop.Excel.XlPTSelectionMode p2, object UseStandardName);
         void PivotTableWizard(object SourceType, object SourceData, object TableDestination, object TableName, object RowGrand, object ColumnGrand, object SaveData, object HasAutoFormat, object AutoPage, object Reserved, object BackgroundQuery, object OptimizeCache, object PageFieldOrder, object PageFieldWrapCount, object ReadData, object Connection);
         bool RefreshTable();
         object ShowPages(object PageField);

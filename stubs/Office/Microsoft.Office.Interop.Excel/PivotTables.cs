@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.PivotTable Add(global::Microsoft.Office.Interop.Excel.PivotCache p1, object TableDestination, object TableName, object ReadData, object DefaultVersion);
         global::Microsoft.Office.Interop.Excel.PivotTable Item(object Index);
     }

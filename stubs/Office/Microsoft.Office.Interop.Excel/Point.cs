@@ -9,7 +9,7 @@ namespace Microsoft.Office.Interop.Excel
         bool ApplyPictToFront { get; set; }
         bool ApplyPictToSides { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.DataLabel DataLabel { get; }
         int Explosion { get; set; }
         global::Microsoft.Office.Interop.Excel.ChartFillFormat Fill { get; }
@@ -17,17 +17,17 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Interior Interior { get; }
         bool InvertIfNegative { get; set; }
         int MarkerBackgroundColor { get; set; }
-        dynamic MarkerBackgroundColorIndex { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlColorIndex MarkerBackgroundColorIndex { get; set; }
         int MarkerForegroundColor { get; set; }
-        dynamic MarkerForegroundColorIndex { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlColorIndex MarkerForegroundColorIndex { get; set; }
         int MarkerSize { get; set; }
-        dynamic MarkerStyle { get; set; }
-        dynamic PictureType { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlMarkerStyle MarkerStyle { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlChartPictureType PictureType { get; set; }
         int PictureUnit { get; set; }
         bool SecondaryPlot { get; set; }
         bool Shadow { get; set; }
-        object _ApplyDataLabels(object Type, object LegendKey, object AutoText, object HasLeaderLines);
-        object ApplyDataLabels(object Type, object LegendKey, object AutoText, object HasLeaderLines, object ShowSeriesName, object ShowCategoryName, object ShowValue, object ShowPercentage, object ShowBubbleSize, object Separator);
+        object _ApplyDataLabels(global::Microsoft.Office.Interop.Excel.XlDataLabelsType p1, object LegendKey, object AutoText, object HasLeaderLines);
+        object ApplyDataLabels(global::Microsoft.Office.Interop.Excel.XlDataLabelsType p1, object LegendKey, object AutoText, object HasLeaderLines, object ShowSeriesName, object ShowCategoryName, object ShowValue, object ShowPercentage, object ShowBubbleSize, object Separator);
         object ClearFormats();
         object Copy();
         object Delete();

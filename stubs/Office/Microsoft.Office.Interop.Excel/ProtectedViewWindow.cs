@@ -9,7 +9,7 @@ namespace Microsoft.Office.Interop.Excel
         string SourceName { get; }
         string SourcePath { get; }
         bool Visible { get; set; }
-        dynamic WindowState { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlProtectedViewWindowState WindowState { get; set; }
         global::Microsoft.Office.Interop.Excel.Workbook Workbook { get; }
         void Activate();
         void Close();

@@ -6,13 +6,13 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool AutoRepublish { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         string DivID { get; }
         string Filename { get; set; }
-        dynamic HtmlType { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlHtmlType HtmlType { get; set; }
         string Sheet { get; }
         string Source { get; }
-        dynamic SourceType { get; }
+        global::Microsoft.Office.Interop.Excel.XlSourceType SourceType { get; }
         string Title { get; set; }
         void Delete();
         void Publish(object Create);

@@ -6,8 +6,8 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        dynamic Creator { get; }
-        global::Microsoft.Office.Interop.Excel.PublishObject Add(object SourceType, string Filename, object Sheet, object Source, object HtmlType, object DivID, object Title);
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
+        global::Microsoft.Office.Interop.Excel.PublishObject Add(global::Microsoft.Office.Interop.Excel.XlSourceType p1, string Filename, object Sheet, object Source, object HtmlType, object DivID, object Title);
         void Delete();
         void Publish();
         global::Microsoft.Office.Interop.Excel.PublishObject this[object Index] { get; }

@@ -8,9 +8,9 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool BackgroundQuery { get; set; }
         object CommandText { get; set; }
-        dynamic CommandType { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlCmdType CommandType { get; set; }
         object Connection { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Range Destination { get; }
         object EditWebPage { get; set; }
         bool EnableEditing { get; set; }
@@ -26,14 +26,14 @@ namespace Microsoft.Office.Interop.Excel
         string PostText { get; set; }
         bool PreserveColumnInfo { get; set; }
         bool PreserveFormatting { get; set; }
-        dynamic QueryType { get; }
+        global::Microsoft.Office.Interop.Excel.XlQueryType QueryType { get; }
         object Recordset { get; set; }
         bool Refreshing { get; }
         bool RefreshOnFileOpen { get; set; }
         int RefreshPeriod { get; set; }
-        dynamic RefreshStyle { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlCellInsertionMode RefreshStyle { get; set; }
         global::Microsoft.Office.Interop.Excel.Range ResultRange { get; }
-        dynamic RobustConnect { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlRobustConnect RobustConnect { get; set; }
         bool RowNumbers { get; set; }
         bool SaveData { get; set; }
         bool SavePassword { get; set; }
@@ -47,23 +47,23 @@ namespace Microsoft.Office.Interop.Excel
         string TextFileDecimalSeparator { get; set; }
         object TextFileFixedColumnWidths { get; set; }
         string TextFileOtherDelimiter { get; set; }
-        dynamic TextFileParseType { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlTextParsingType TextFileParseType { get; set; }
         int TextFilePlatform { get; set; }
         bool TextFilePromptOnRefresh { get; set; }
         bool TextFileSemicolonDelimiter { get; set; }
         bool TextFileSpaceDelimiter { get; set; }
         int TextFileStartRow { get; set; }
         bool TextFileTabDelimiter { get; set; }
-        dynamic TextFileTextQualifier { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlTextQualifier TextFileTextQualifier { get; set; }
         string TextFileThousandsSeparator { get; set; }
         bool TextFileTrailingMinusNumbers { get; set; }
-        dynamic TextFileVisualLayout { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlTextVisualLayoutType TextFileVisualLayout { get; set; }
         bool WebConsecutiveDelimitersAsOne { get; set; }
         bool WebDisableDateRecognition { get; set; }
         bool WebDisableRedirections { get; set; }
-        dynamic WebFormatting { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlWebFormatting WebFormatting { get; set; }
         bool WebPreFormattedTextToColumns { get; set; }
-        dynamic WebSelectionType { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlWebSelectionType WebSelectionType { get; set; }
         bool WebSingleBlockTextImport { get; set; }
         string WebTables { get; set; }
         void CancelRefresh();

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface RecentFile
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         int Index { get; }
         string Name { get; }
         string Path { get; }

@@ -5,13 +5,15 @@ namespace Microsoft.Office.Interop.Excel
     public interface RoutingSlip
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
-        dynamic Delivery { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlRoutingSlipDelivery Delivery { get; set; }
         object Message { get; set; }
         bool ReturnWhenDone { get; set; }
-        dynamic Status { get; }
+        global::Microsoft.Office.Interop.Excel.XlRoutingSlipStatus Status { get; }
         object Subject { get; set; }
         bool TrackStatus { get; set; }
+        object get_Recipients(object Index);
         object Reset();
+        void set_Recipients(object Index, object RHS);
     }
 }

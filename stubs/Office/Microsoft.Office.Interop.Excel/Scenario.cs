@@ -7,13 +7,14 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         global::Microsoft.Office.Interop.Excel.Range ChangingCells { get; }
         string Comment { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Hidden { get; set; }
         int Index { get; }
         bool Locked { get; set; }
         string Name { get; set; }
         object ChangeScenario(object ChangingCells, object Values);
         object Delete();
+        object get_Values(object Index);
         object Show();
     }
 }

@@ -6,9 +6,9 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Scenario Add(string Name, object ChangingCells, object Values, object Comment, object Locked, object Hidden);
-        object CreateSummary(object ReportType, object ResultCells);
+        object CreateSummary(global::Microsoft.Office.Interop.Excel.XlSummaryReportType p1, object ResultCells);
         global::Microsoft.Office.Interop.Excel.Scenario Item(object Index);
         object Merge(object Source);
     }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         int _Default { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool Display3DShading { get; set; }
         bool Enabled { get; set; }
         double Height { get; set; }
@@ -32,7 +32,7 @@ namespace Microsoft.Office.Interop.Excel
         int ZOrder { get; }
         object BringToFront();
         object Copy();
-        object CopyPicture(object Appearance, object Format);
+        object CopyPicture(global::Microsoft.Office.Interop.Excel.XlPictureAppearance p1, global::Microsoft.Office.Interop.Excel.XlCopyPictureFormat p2);
         object Cut();
         object Delete();
         object Duplicate();

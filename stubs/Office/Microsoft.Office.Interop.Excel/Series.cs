@@ -8,12 +8,12 @@ namespace Microsoft.Office.Interop.Excel
         bool ApplyPictToEnd { get; set; }
         bool ApplyPictToFront { get; set; }
         bool ApplyPictToSides { get; set; }
-        dynamic AxisGroup { get; set; }
-        dynamic BarShape { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlAxisGroup AxisGroup { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlBarShape BarShape { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
         object BubbleSizes { get; set; }
-        dynamic ChartType { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlChartType ChartType { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.ErrorBars ErrorBars { get; }
         int Explosion { get; set; }
         global::Microsoft.Office.Interop.Excel.ChartFillFormat Fill { get; }
@@ -29,13 +29,13 @@ namespace Microsoft.Office.Interop.Excel
         bool InvertIfNegative { get; set; }
         global::Microsoft.Office.Interop.Excel.LeaderLines LeaderLines { get; }
         int MarkerBackgroundColor { get; set; }
-        dynamic MarkerBackgroundColorIndex { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlColorIndex MarkerBackgroundColorIndex { get; set; }
         int MarkerForegroundColor { get; set; }
-        dynamic MarkerForegroundColorIndex { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlColorIndex MarkerForegroundColorIndex { get; set; }
         int MarkerSize { get; set; }
-        dynamic MarkerStyle { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlMarkerStyle MarkerStyle { get; set; }
         string Name { get; set; }
-        dynamic PictureType { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlChartPictureType PictureType { get; set; }
         int PictureUnit { get; set; }
         int PlotOrder { get; set; }
         bool Shadow { get; set; }
@@ -43,14 +43,14 @@ namespace Microsoft.Office.Interop.Excel
         int Type { get; set; }
         object Values { get; set; }
         object XValues { get; set; }
-        object _ApplyDataLabels(object Type, object LegendKey, object AutoText, object HasLeaderLines);
-        void ApplyCustomType(object ChartType);
-        object ApplyDataLabels(object Type, object LegendKey, object AutoText, object HasLeaderLines, object ShowSeriesName, object ShowCategoryName, object ShowValue, object ShowPercentage, object ShowBubbleSize, object Separator);
+        object _ApplyDataLabels(global::Microsoft.Office.Interop.Excel.XlDataLabelsType p1, object LegendKey, object AutoText, object HasLeaderLines);
+        void ApplyCustomType(global::Microsoft.Office.Interop.Excel.XlChartType p1);
+        object ApplyDataLabels(global::Microsoft.Office.Interop.Excel.XlDataLabelsType p1, object LegendKey, object AutoText, object HasLeaderLines, object ShowSeriesName, object ShowCategoryName, object ShowValue, object ShowPercentage, object ShowBubbleSize, object Separator);
         object ClearFormats();
         object Copy();
         object DataLabels(object Index);
         object Delete();
-        object ErrorBar(object Direction, object Include, object Type, object Amount, object MinusValues);
+        object ErrorBar(global::Microsoft.Office.Interop.Excel.XlErrorBarDirection p1, global::Microsoft.Office.Interop.Excel.XlErrorBarInclude p2, global::Microsoft.Office.Interop.Excel.XlErrorBarType p3, object Amount, object MinusValues);
         object Paste();
         object Points(object Index);
         object Select();

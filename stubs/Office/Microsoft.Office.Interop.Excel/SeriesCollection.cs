@@ -6,11 +6,11 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        dynamic Creator { get; }
-        global::Microsoft.Office.Interop.Excel.Series Add(object Source, object Rowcol, object SeriesLabels, object CategoryLabels, object Replace);
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
+        global::Microsoft.Office.Interop.Excel.Series Add(object Source, global::Microsoft.Office.Interop.Excel.XlRowCol p2, object SeriesLabels, object CategoryLabels, object Replace);
         object Extend(object Source, object Rowcol, object CategoryLabels);
         global::Microsoft.Office.Interop.Excel.Series Item(object Index);
         global::Microsoft.Office.Interop.Excel.Series NewSeries();
-        object Paste(object Rowcol, object SeriesLabels, object CategoryLabels, object Replace, object NewSeries);
+        object Paste(global::Microsoft.Office.Interop.Excel.XlRowCol p1, object SeriesLabels, object CategoryLabels, object Replace, object NewSeries);
     }
 }

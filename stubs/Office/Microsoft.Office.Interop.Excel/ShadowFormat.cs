@@ -7,12 +7,12 @@ namespace Microsoft.Office.Interop.Excel
         object Application { get; }
         int Creator { get; }
         global::Microsoft.Office.Interop.Excel.ColorFormat ForeColor { get; set; }
-        dynamic Obscured { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Obscured { get; set; }
         float OffsetX { get; set; }
         float OffsetY { get; set; }
         float Transparency { get; set; }
-        dynamic Type { get; set; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoShadowType Type { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         void IncrementOffsetX(float Increment);
         void IncrementOffsetY(float Increment);
     }

@@ -7,33 +7,33 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Adjustments Adjustments { get; }
         string AlternativeText { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic AutoShapeType { get; set; }
-        dynamic BlackWhiteMode { get; set; }
+        global::Microsoft.Office.Core.MsoAutoShapeType AutoShapeType { get; set; }
+        global::Microsoft.Office.Core.MsoBlackWhiteMode BlackWhiteMode { get; set; }
         global::Microsoft.Office.Interop.Excel.Range BottomRightCell { get; }
         global::Microsoft.Office.Interop.Excel.CalloutFormat Callout { get; }
         global::Microsoft.Office.Core.CanvasShapes CanvasItems { get; }
-        dynamic Child { get; }
+        global::Microsoft.Office.Core.MsoTriState Child { get; }
         int ConnectionSiteCount { get; }
-        dynamic Connector { get; }
+        global::Microsoft.Office.Core.MsoTriState Connector { get; }
         global::Microsoft.Office.Interop.Excel.ConnectorFormat ConnectorFormat { get; }
         global::Microsoft.Office.Interop.Excel.ControlFormat ControlFormat { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Diagram Diagram { get; }
         global::Microsoft.Office.Interop.Excel.DiagramNode DiagramNode { get; }
         object DrawingObject { get; }
         global::Microsoft.Office.Interop.Excel.FillFormat Fill { get; }
-        dynamic FormControlType { get; }
+        global::Microsoft.Office.Interop.Excel.XlFormControl FormControlType { get; }
         global::Microsoft.Office.Interop.Excel.GroupShapes GroupItems { get; }
-        dynamic HasDiagram { get; }
-        dynamic HasDiagramNode { get; }
+        global::Microsoft.Office.Core.MsoTriState HasDiagram { get; }
+        global::Microsoft.Office.Core.MsoTriState HasDiagramNode { get; }
         float Height { get; set; }
-        dynamic HorizontalFlip { get; }
+        global::Microsoft.Office.Core.MsoTriState HorizontalFlip { get; }
         global::Microsoft.Office.Interop.Excel.Hyperlink Hyperlink { get; }
         int ID { get; }
         float Left { get; set; }
         global::Microsoft.Office.Interop.Excel.LineFormat Line { get; }
         global::Microsoft.Office.Interop.Excel.LinkFormat LinkFormat { get; }
-        dynamic LockAspectRatio { get; set; }
+        global::Microsoft.Office.Core.MsoTriState LockAspectRatio { get; set; }
         bool Locked { get; set; }
         string Name { get; set; }
         global::Microsoft.Office.Interop.Excel.ShapeNodes Nodes { get; }
@@ -41,7 +41,7 @@ namespace Microsoft.Office.Interop.Excel
         string OnAction { get; set; }
         global::Microsoft.Office.Interop.Excel.Shape ParentGroup { get; }
         global::Microsoft.Office.Interop.Excel.PictureFormat PictureFormat { get; }
-        dynamic Placement { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlPlacement Placement { get; set; }
         float Rotation { get; set; }
         global::Microsoft.Office.Core.Script Script { get; }
         global::Microsoft.Office.Interop.Excel.ShadowFormat Shadow { get; }
@@ -50,10 +50,10 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.ThreeDFormat ThreeD { get; }
         float Top { get; set; }
         global::Microsoft.Office.Interop.Excel.Range TopLeftCell { get; }
-        dynamic Type { get; }
-        dynamic VerticalFlip { get; }
+        global::Microsoft.Office.Core.MsoShapeType Type { get; }
+        global::Microsoft.Office.Core.MsoTriState VerticalFlip { get; }
         object Vertices { get; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         float Width { get; set; }
         int ZOrderPosition { get; }
         void Apply();
@@ -66,17 +66,17 @@ namespace Microsoft.Office.Interop.Excel
         void Cut();
         void Delete();
         global::Microsoft.Office.Interop.Excel.Shape Duplicate();
-        void Flip(object FlipCmd);
+        void Flip(global::Microsoft.Office.Core.MsoFlipCmd p1);
         void IncrementLeft(float Increment);
         void IncrementRotation(float Increment);
         void IncrementTop(float Increment);
         void PickUp();
         void RerouteConnections();
-        void ScaleHeight(float Factor, object RelativeToOriginalSize, object Scale);
-        void ScaleWidth(float Factor, object RelativeToOriginalSize, object Scale);
+        void ScaleHeight(float Factor, global::Microsoft.Office.Core.MsoTriState p2, object Scale);
+        void ScaleWidth(float Factor, global::Microsoft.Office.Core.MsoTriState p2, object Scale);
         void Select(object Replace);
         void SetShapesDefaultProperties();
         global::Microsoft.Office.Interop.Excel.ShapeRange Ungroup();
-        void ZOrder(object ZOrderCmd);
+        void ZOrder(global::Microsoft.Office.Core.MsoZOrderCmd p1);
     }
 }

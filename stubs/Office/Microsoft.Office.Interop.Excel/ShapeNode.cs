@@ -6,8 +6,8 @@ namespace Microsoft.Office.Interop.Excel
     {
         object Application { get; }
         int Creator { get; }
-        dynamic EditingType { get; }
+        global::Microsoft.Office.Core.MsoEditingType EditingType { get; }
         object Points { get; }
-        dynamic SegmentType { get; }
+        global::Microsoft.Office.Core.MsoSegmentType SegmentType { get; }
     }
 }

@@ -8,10 +8,10 @@ namespace Microsoft.Office.Interop.Excel
         int Count { get; }
         int Creator { get; }
         void Delete(int Index);
-        void Insert(int Index, object SegmentType, object EditingType, float X1, float Y1, float X2, float Y2, float X3, float Y3);
+        void Insert(int Index, global::Microsoft.Office.Core.MsoSegmentType p2, global::Microsoft.Office.Core.MsoEditingType p3, float X1, float Y1, float X2, float Y2, float X3, float Y3);
         global::Microsoft.Office.Interop.Excel.ShapeNode Item(object Index);
-        void SetEditingType(int Index, object EditingType);
+        void SetEditingType(int Index, global::Microsoft.Office.Core.MsoEditingType p2);
         void SetPosition(int Index, float X1, float Y1);
-        void SetSegmentType(int Index, object SegmentType);
+        void SetSegmentType(int Index, global::Microsoft.Office.Core.MsoSegmentType p2);
     }
 }

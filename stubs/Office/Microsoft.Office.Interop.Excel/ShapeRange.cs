@@ -7,28 +7,28 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Adjustments Adjustments { get; }
         string AlternativeText { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic AutoShapeType { get; set; }
-        dynamic BlackWhiteMode { get; set; }
+        global::Microsoft.Office.Core.MsoAutoShapeType AutoShapeType { get; set; }
+        global::Microsoft.Office.Core.MsoBlackWhiteMode BlackWhiteMode { get; set; }
         global::Microsoft.Office.Interop.Excel.CalloutFormat Callout { get; }
         global::Microsoft.Office.Core.CanvasShapes CanvasItems { get; }
-        dynamic Child { get; }
+        global::Microsoft.Office.Core.MsoTriState Child { get; }
         int ConnectionSiteCount { get; }
-        dynamic Connector { get; }
+        global::Microsoft.Office.Core.MsoTriState Connector { get; }
         global::Microsoft.Office.Interop.Excel.ConnectorFormat ConnectorFormat { get; }
         int Count { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.Diagram Diagram { get; }
         global::Microsoft.Office.Interop.Excel.DiagramNode DiagramNode { get; }
         global::Microsoft.Office.Interop.Excel.FillFormat Fill { get; }
         global::Microsoft.Office.Interop.Excel.GroupShapes GroupItems { get; }
-        dynamic HasDiagram { get; }
-        dynamic HasDiagramNode { get; }
+        global::Microsoft.Office.Core.MsoTriState HasDiagram { get; }
+        global::Microsoft.Office.Core.MsoTriState HasDiagramNode { get; }
         float Height { get; set; }
-        dynamic HorizontalFlip { get; }
+        global::Microsoft.Office.Core.MsoTriState HorizontalFlip { get; }
         int ID { get; }
         float Left { get; set; }
         global::Microsoft.Office.Interop.Excel.LineFormat Line { get; }
-        dynamic LockAspectRatio { get; set; }
+        global::Microsoft.Office.Core.MsoTriState LockAspectRatio { get; set; }
         string Name { get; set; }
         global::Microsoft.Office.Interop.Excel.ShapeNodes Nodes { get; }
         global::Microsoft.Office.Interop.Excel.Shape ParentGroup { get; }
@@ -39,23 +39,23 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.TextFrame TextFrame { get; }
         global::Microsoft.Office.Interop.Excel.ThreeDFormat ThreeD { get; }
         float Top { get; set; }
-        dynamic Type { get; }
-        dynamic VerticalFlip { get; }
+        global::Microsoft.Office.Core.MsoShapeType Type { get; }
+        global::Microsoft.Office.Core.MsoTriState VerticalFlip { get; }
         object Vertices { get; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         float Width { get; set; }
         int ZOrderPosition { get; }
         global::Microsoft.Office.Interop.Excel.Shape _Default(object Index);
-        void Align(object AlignCmd, object RelativeTo);
+        void Align(global::Microsoft.Office.Core.MsoAlignCmd p1, global::Microsoft.Office.Core.MsoTriState p2);
         void Apply();
         void CanvasCropBottom(float Increment);
         void CanvasCropLeft(float Increment);
         void CanvasCropRight(float Increment);
         void CanvasCropTop(float Increment);
         void Delete();
-        void Distribute(object DistributeCmd, object RelativeTo);
+        void Distribute(global::Microsoft.Office.Core.MsoDistributeCmd p1, global::Microsoft.Office.Core.MsoTriState p2);
         global::Microsoft.Office.Interop.Excel.ShapeRange Duplicate();
-        void Flip(object FlipCmd);
+        void Flip(global::Microsoft.Office.Core.MsoFlipCmd p1);
         global::Microsoft.Office.Interop.Excel.Shape Group();
         void IncrementLeft(float Increment);
         void IncrementRotation(float Increment);
@@ -64,11 +64,11 @@ namespace Microsoft.Office.Interop.Excel
         void PickUp();
         global::Microsoft.Office.Interop.Excel.Shape Regroup();
         void RerouteConnections();
-        void ScaleHeight(float Factor, object RelativeToOriginalSize, object Scale);
-        void ScaleWidth(float Factor, object RelativeToOriginalSize, object Scale);
+        void ScaleHeight(float Factor, global::Microsoft.Office.Core.MsoTriState p2, object Scale);
+        void ScaleWidth(float Factor, global::Microsoft.Office.Core.MsoTriState p2, object Scale);
         void Select(object Replace);
         void SetShapesDefaultProperties();
         global::Microsoft.Office.Interop.Excel.ShapeRange Ungroup();
-        void ZOrder(object ZOrderCmd);
+        void ZOrder(global::Microsoft.Office.Core.MsoZOrderCmd p1);
     }
 }

@@ -23,6 +23,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Shape AddTextbox(global::Microsoft.Office.Core.MsoTextOrientation p1, float Left, float Top, float Width, float Height);
         global::Microsoft.Office.Interop.Excel.Shape AddTextEffect(global::Microsoft.Office.Core.MsoPresetTextEffect p1, string Text, string FontName, float FontSize, global::Microsoft.Office.Core.MsoTriState p5, global::Microsoft.Office.Core.MsoTriState p6, float Left, float Top);
         global::Microsoft.Office.Interop.Excel.FreeformBuilder BuildFreeform(global::Microsoft.Office.Core.MsoEditingType p1, float X1, float Y1);
+        global::Microsoft.Office.Interop.Excel.ShapeRange get_Range(object Index);
         global::Microsoft.Office.Interop.Excel.Shape Item(object Index);
         void SelectAll();
     }

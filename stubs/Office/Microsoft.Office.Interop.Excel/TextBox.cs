@@ -45,6 +45,7 @@ namespace Microsoft.Office.Interop.Excel
         object Cut();
         object Delete();
         object Duplicate();
+        global::Microsoft.Office.Interop.Excel.Characters get_Characters(object Start, object Length);
         object Select(object Replace);
         object SendToBack();
     }

@@ -7,15 +7,15 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool AutoMargins { get; set; }
         bool AutoSize { get; set; }
-        dynamic Creator { get; }
-        dynamic HorizontalAlignment { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlHAlign HorizontalAlignment { get; set; }
         float MarginBottom { get; set; }
         float MarginLeft { get; set; }
         float MarginRight { get; set; }
         float MarginTop { get; set; }
-        dynamic Orientation { get; set; }
+        global::Microsoft.Office.Core.MsoTextOrientation Orientation { get; set; }
         int ReadingOrder { get; set; }
-        dynamic VerticalAlignment { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlVAlign VerticalAlignment { get; set; }
         global::Microsoft.Office.Interop.Excel.Characters Characters(object Start, object Length);
     }
 }

@@ -8,18 +8,18 @@ namespace Microsoft.Office.Interop.Excel
         int Creator { get; }
         float Depth { get; set; }
         global::Microsoft.Office.Interop.Excel.ColorFormat ExtrusionColor { get; }
-        dynamic ExtrusionColorType { get; set; }
-        dynamic Perspective { get; set; }
-        dynamic PresetExtrusionDirection { get; }
-        dynamic PresetLightingSoftness { get; set; }
-        dynamic PresetMaterial { get; set; }
-        dynamic PresetThreeDFormat { get; }
+        global::Microsoft.Office.Core.MsoExtrusionColorType ExtrusionColorType { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Perspective { get; set; }
+        global::Microsoft.Office.Core.MsoPresetExtrusionDirection PresetExtrusionDirection { get; }
+        global::Microsoft.Office.Core.MsoPresetLightingSoftness PresetLightingSoftness { get; set; }
+        global::Microsoft.Office.Core.MsoPresetMaterial PresetMaterial { get; set; }
+        global::Microsoft.Office.Core.MsoPresetThreeDFormat PresetThreeDFormat { get; }
         float RotationX { get; set; }
         float RotationY { get; set; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         void IncrementRotationX(float p1);
         void IncrementRotationY(float p1);
-        void SetExtrusionDirection(object PresetExtrusionDirection);
-        void SetThreeDFormat(object PresetThreeDFormat);
+        void SetExtrusionDirection(global::Microsoft.Office.Core.MsoPresetExtrusionDirection p1);
+        void SetThreeDFormat(global::Microsoft.Office.Core.MsoPresetThreeDFormat p1);
     }
 }

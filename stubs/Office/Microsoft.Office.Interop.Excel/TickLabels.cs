@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         int Alignment { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         object AutoScaleFont { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         int Depth { get; }
         global::Microsoft.Office.Interop.Excel.Font Font { get; }
         string Name { get; }
@@ -15,7 +15,7 @@ namespace Microsoft.Office.Interop.Excel
         bool NumberFormatLinked { get; set; }
         object NumberFormatLocal { get; set; }
         int Offset { get; set; }
-        dynamic Orientation { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlTickLabelOrientation Orientation { get; set; }
         int ReadingOrder { get; set; }
         object Delete();
         object Select();

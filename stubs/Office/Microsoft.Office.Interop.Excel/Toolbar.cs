@@ -6,12 +6,12 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         bool BuiltIn { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         int Height { get; set; }
         int Left { get; set; }
         string Name { get; }
         int Position { get; set; }
-        dynamic Protection { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlToolbarProtection Protection { get; set; }
         global::Microsoft.Office.Interop.Excel.ToolbarButtons ToolbarButtons { get; }
         int Top { get; set; }
         bool Visible { get; set; }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Backward { get; set; }
         global::Microsoft.Office.Interop.Excel.Border Border { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.DataLabel DataLabel { get; }
         bool DisplayEquation { get; set; }
         bool DisplayRSquared { get; set; }
@@ -19,7 +19,7 @@ namespace Microsoft.Office.Interop.Excel
         bool NameIsAuto { get; set; }
         int Order { get; set; }
         int Period { get; set; }
-        dynamic Type { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlTrendlineType Type { get; set; }
         object ClearFormats();
         object Delete();
         object Select();

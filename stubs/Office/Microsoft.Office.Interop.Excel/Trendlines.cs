@@ -6,8 +6,8 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        dynamic Creator { get; }
-        global::Microsoft.Office.Interop.Excel.Trendline Add(object Type, object Order, object Period, object Forward, object Backward, object Intercept, object DisplayEquation, object DisplayRSquared, object Name);
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
+        global::Microsoft.Office.Interop.Excel.Trendline Add(global::Microsoft.Office.Interop.Excel.XlTrendlineType p1, object Order, object Period, object Forward, object Backward, object Intercept, object DisplayEquation, object DisplayRSquared, object Name);
         global::Microsoft.Office.Interop.Excel.Trendline Item(object Index);
     }
 }

@@ -5,12 +5,12 @@ namespace Microsoft.Office.Interop.Excel
     public interface VPageBreak
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
-        dynamic Extent { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlPageBreakExtent Extent { get; }
         global::Microsoft.Office.Interop.Excel.Range Location { get; set; }
         global::Microsoft.Office.Interop.Excel.Worksheet Parent { get; }
-        dynamic Type { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlPageBreak Type { get; set; }
         void Delete();
-        void DragOff(object Direction, int RegionIndex);
+        void DragOff(global::Microsoft.Office.Interop.Excel.XlDirection p1, int RegionIndex);
     }
 }

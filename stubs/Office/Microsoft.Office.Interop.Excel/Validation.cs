@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         int AlertStyle { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         string ErrorMessage { get; set; }
         string ErrorTitle { get; set; }
         string Formula1 { get; }
@@ -21,7 +21,7 @@ namespace Microsoft.Office.Interop.Excel
         bool ShowInput { get; set; }
         int Type { get; }
         bool Value { get; }
-        void Add(object Type, object AlertStyle, object Operator, object Formula1, object Formula2);
+        void Add(global::Microsoft.Office.Interop.Excel.XlDVType p1, object AlertStyle, object Operator, object Formula1, object Formula2);
         void Delete();
         void Modify(object Type, object AlertStyle, object Operator, object Formula1, object Formula2);
     }

@@ -6,17 +6,17 @@ namespace Microsoft.Office.Interop.Excel
     {
         bool AllowPNG { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool DownloadComponents { get; set; }
-        dynamic Encoding { get; set; }
+        global::Microsoft.Office.Core.MsoEncoding Encoding { get; set; }
         string FolderSuffix { get; }
         string LocationOfComponents { get; set; }
         bool OrganizeInFolder { get; set; }
         int PixelsPerInch { get; set; }
         bool RelyOnCSS { get; set; }
         bool RelyOnVML { get; set; }
-        dynamic ScreenSize { get; set; }
-        dynamic TargetBrowser { get; set; }
+        global::Microsoft.Office.Core.MsoScreenSize ScreenSize { get; set; }
+        global::Microsoft.Office.Core.MsoTargetBrowser TargetBrowser { get; set; }
         bool UseLongFileNames { get; set; }
         void UseDefaultFolderSuffix();
     }

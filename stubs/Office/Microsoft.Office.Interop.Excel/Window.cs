@@ -11,7 +11,7 @@ namespace Microsoft.Office.Interop.Excel
         object ActiveSheet { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         object Caption { get; set; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool DisplayFormulas { get; set; }
         bool DisplayGridlines { get; set; }
         bool DisplayHeadings { get; set; }
@@ -24,7 +24,7 @@ namespace Microsoft.Office.Interop.Excel
         bool EnableResize { get; set; }
         bool FreezePanes { get; set; }
         int GridlineColor { get; set; }
-        dynamic GridlineColorIndex { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlColorIndex GridlineColorIndex { get; set; }
         double Height { get; set; }
         int Index { get; }
         double Left { get; set; }
@@ -42,15 +42,15 @@ namespace Microsoft.Office.Interop.Excel
         double SplitVertical { get; set; }
         double TabRatio { get; set; }
         double Top { get; set; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Interop.Excel.XlWindowType Type { get; }
         double UsableHeight { get; }
         double UsableWidth { get; }
-        dynamic View { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlWindowView View { get; set; }
         bool Visible { get; set; }
         global::Microsoft.Office.Interop.Excel.Range VisibleRange { get; }
         double Width { get; set; }
         int WindowNumber { get; }
-        dynamic WindowState { get; set; }
+        global::Microsoft.Office.Interop.Excel.XlWindowState WindowState { get; set; }
         object Zoom { get; set; }
         object Activate();
         object ActivateNext();

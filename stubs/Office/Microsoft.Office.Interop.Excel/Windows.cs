@@ -6,9 +6,9 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         bool SyncScrollingSideBySide { get; set; }
-        object Arrange(object ArrangeStyle, object ActiveWorkbook, object SyncHorizontal, object SyncVertical);
+        object Arrange(global::Microsoft.Office.Interop.Excel.XlArrangeStyle p1, object ActiveWorkbook, object SyncHorizontal, object SyncVertical);
         bool BreakSideBySide();
         bool CompareSideBySideWith(object WindowName);
         global::System.Collections.IEnumerator GetEnumerator();

@@ -7,8 +7,8 @@ namespace Microsoft.Office.Interop.Excel
         void Activate();
         void AddinInstall();
         void AddinUninstall();
-        void AfterXmlExport(global::Microsoft.Office.Interop.Excel.XmlMap p1, string Url, object Result);
-        void AfterXmlImport(global::Microsoft.Office.Interop.Excel.XmlMap p1, bool IsRefresh, object Result);
+        void AfterXmlExport(global::Microsoft.Office.Interop.Excel.XmlMap p1, string Url, global::Microsoft.Office.Interop.Excel.XlXmlExportResult p3);
+        void AfterXmlImport(global::Microsoft.Office.Interop.Excel.XmlMap p1, bool IsRefresh, global::Microsoft.Office.Interop.Excel.XlXmlImportResult p3);
         void BeforeClose(ref bool Cancel);
         void BeforePrint(ref bool Cancel);
         void BeforeSave(bool SaveAsUI, ref bool Cancel);
@@ -28,7 +28,7 @@ namespace Microsoft.Office.Interop.Excel
         void SheetFollowHyperlink(object Sh, global::Microsoft.Office.Interop.Excel.Hyperlink p2);
         void SheetPivotTableUpdate(object Sh, global::Microsoft.Office.Interop.Excel.PivotTable p2);
         void SheetSelectionChange(object Sh, global::Microsoft.Office.Interop.Excel.Range p2);
-        void Sync(object SyncEventType);
+        void Sync(global::Microsoft.Office.Core.MsoSyncEventType p1);
         void WindowActivate(global::Microsoft.Office.Interop.Excel.Window p1);
         void WindowDeactivate(global::Microsoft.Office.Interop.Excel.Window p1);
         void WindowResize(global::Microsoft.Office.Interop.Excel.Window p1);

@@ -2,8 +2,5 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public delegate void WorkbookEvents_AfterXmlExportEventHandler(
-       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] XmlMap Map, 
-       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Url, 
-       [System.Runtime.InteropServices.In] XlXmlExportResult Result);
+    public delegate void WorkbookEvents_AfterXmlExportEventHandler(global::Microsoft.Office.Interop.Excel.XmlMap Map, string Url, global::Microsoft.Office.Interop.Excel.XlXmlExportResult Result);
 }

@@ -2,8 +2,5 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public delegate void WorkbookEvents_AfterXmlImportEventHandler(
-       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] XmlMap Map, 
-       [System.Runtime.InteropServices.In] bool IsRefresh, 
-       [System.Runtime.InteropServices.In] XlXmlImportResult Result);
+    public delegate void WorkbookEvents_AfterXmlImportEventHandler(global::Microsoft.Office.Interop.Excel.XmlMap Map, bool IsRefresh, global::Microsoft.Office.Interop.Excel.XlXmlImportResult Result);
 }

@@ -2,6 +2,5 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public delegate void WorkbookEvents_BeforePrintEventHandler(
-       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool Cancel);
+    public delegate void WorkbookEvents_BeforePrintEventHandler(ref bool Cancel);
 }

@@ -2,7 +2,5 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public delegate void WorkbookEvents_BeforeSaveEventHandler(
-       [System.Runtime.InteropServices.In] bool SaveAsUI, 
-       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool Cancel);
+    public delegate void WorkbookEvents_BeforeSaveEventHandler(bool SaveAsUI, ref bool Cancel);
 }

@@ -2,8 +2,5 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public delegate void WorkbookEvents_BeforeXmlExportEventHandler(
-       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] XmlMap Map, 
-       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Url, 
-       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool Cancel);
+    public delegate void WorkbookEvents_BeforeXmlExportEventHandler(global::Microsoft.Office.Interop.Excel.XmlMap Map, string Url, ref bool Cancel);
 }

@@ -2,6 +2,5 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public delegate void WorkbookEvents_PivotTableOpenConnectionEventHandler(
-       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PivotTable Target);
+    public delegate void WorkbookEvents_PivotTableOpenConnectionEventHandler(global::Microsoft.Office.Interop.Excel.PivotTable Target);
 }

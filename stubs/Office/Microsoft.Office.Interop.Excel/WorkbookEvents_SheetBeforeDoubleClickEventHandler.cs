@@ -2,8 +2,5 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public delegate void WorkbookEvents_SheetBeforeDoubleClickEventHandler(
-       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Sh, 
-       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Range Target, 
-       [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool Cancel);
+    public delegate void WorkbookEvents_SheetBeforeDoubleClickEventHandler(object Sh, global::Microsoft.Office.Interop.Excel.Range Target, ref bool Cancel);
 }

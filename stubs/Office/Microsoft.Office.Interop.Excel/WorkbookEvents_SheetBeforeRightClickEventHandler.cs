@@ -2,5 +2,5 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public delegate void WorkbookEvents_SheetBeforeRightClickEventHandler();
+    public delegate void WorkbookEvents_SheetBeforeRightClickEventHandler(object Sh, global::Microsoft.Office.Interop.Excel.Range Target, ref bool Cancel);
 }

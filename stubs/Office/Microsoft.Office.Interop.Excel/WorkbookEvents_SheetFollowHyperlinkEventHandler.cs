@@ -2,5 +2,5 @@
 // sources so that the add-in compiles and runs on Linux. It is not Office's code.
 namespace Microsoft.Office.Interop.Excel
 {
-    public delegate void WorkbookEvents_SheetFollowHyperlinkEventHandler();
+    public delegate void WorkbookEvents_SheetFollowHyperlinkEventHandler(object Sh, global::Microsoft.Office.Interop.Excel.Hyperlink Target);
 }

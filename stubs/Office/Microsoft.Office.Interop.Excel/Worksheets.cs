@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
         int Count { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.HPageBreaks HPageBreaks { get; }
         object Parent { get; }
         object Visible { get; set; }
@@ -15,7 +15,7 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.Worksheet Add(object Before, object After, object Count, object Type);
         void Copy(object Before, object After);
         void Delete();
-        void FillAcrossSheets(global::Microsoft.Office.Interop.Excel.Range p1, object Type);
+        void FillAcrossSheets(global::Microsoft.Office.Interop.Excel.Range p1, global::Microsoft.Office.Interop.Excel.XlFillWith p2);
         void Move(object Before, object After);
         void PrintOut(object From, object To, object Copies, object Preview, object ActivePrinter, object PrintToFile, object Collate, object PrToFileName);
         void PrintPreview(object EnableChanges);

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         string _Default { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.XmlMap Map { get; }
         bool Repeating { get; }
         string Value { get; }

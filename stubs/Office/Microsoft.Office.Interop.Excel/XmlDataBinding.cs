@@ -6,10 +6,10 @@ namespace Microsoft.Office.Interop.Excel
     {
         string _Default { get; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         string SourceUrl { get; }
         void ClearSettings();
         void LoadSettings(string Url);
-        dynamic Refresh();
+        global::Microsoft.Office.Interop.Excel.XlXmlImportResult Refresh();
     }
 }

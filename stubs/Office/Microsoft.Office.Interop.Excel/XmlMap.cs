@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
         bool AdjustColumnWidth { get; set; }
         bool AppendOnImport { get; set; }
         global::Microsoft.Office.Interop.Excel.Application Application { get; }
-        dynamic Creator { get; }
+        global::Microsoft.Office.Interop.Excel.XlCreator Creator { get; }
         global::Microsoft.Office.Interop.Excel.XmlDataBinding DataBinding { get; }
         bool IsExportable { get; }
         string Name { get; set; }
@@ -20,9 +20,9 @@ namespace Microsoft.Office.Interop.Excel
         global::Microsoft.Office.Interop.Excel.XmlSchemas Schemas { get; }
         bool ShowImportExportValidationErrors { get; set; }
         void Delete();
-        dynamic Export(string Url, object Overwrite);
-        dynamic ExportXml(out string Data);
-        dynamic Import(string Url, object Overwrite);
-        dynamic ImportXml(string XmlData, object Overwrite);
+        global::Microsoft.Office.Interop.Excel.XlXmlExportResult Export(string Url, object Overwrite);
+        global::Microsoft.Office.Interop.Excel.XlXmlExportResult ExportXml(out string Data);
+        global::Microsoft.Office.Interop.Excel.XlXmlImportResult Import(string Url, object Overwrite);
+        global::Microsoft.Office.Interop.Excel.XlXmlImportResult ImportXml(string XmlData, object Overwrite);
     }
 }

@@ -4,8 +4,8 @@ namespace Microsoft.Office.Interop.Excel
 {
     public interface _OLEObject
     {
-        object CopyPicture(object Appearance, object Format);
+        object CopyPicture(global::Microsoft.Office.Interop.Excel.XlPictureAppearance p1, global::Microsoft.Office.Interop.Excel.XlCopyPictureFormat p2);
         object Select(object Replace);
-        object Verb(object Verb);
+        object Verb(global::Microsoft.Office.Interop.Excel.XlOLEVerb p1);
     }
 }

@@ -13,6 +13,7 @@ namespace Microsoft.Office.Interop.Excel
         void CheckIn(ref object SaveChanges, ref object Comments, ref object MakePublic);
         void Close(ref object SaveChanges, ref object Filename, ref object RouteWorkbook);
         void FollowHyperlink(string Address, ref object SubAddress, ref object NewWindow, ref object AddHistory, ref object ExtraInfo, ref object Method, ref object HeaderInfo);
+        object get_Colors(object Index);
         void HighlightChangesOptions(ref object When, ref object Who, ref object Where);
         dynamic LinkInfo(string Name, global::Microsoft.Office.Interop.Excel.XlLinkInfo p2, ref object Type, ref object EditionRef);
         object LinkSources(ref object Type);
@@ -32,6 +33,7 @@ namespace Microsoft.Office.Interop.Excel
         void SendForReview(ref object Recipients, ref object Subject, ref object ShowMessage, ref object IncludeAttachment);
         void SendMail(ref object Recipients, ref object Subject, ref object ReturnReceipt);
         void SendMailer(ref object FileFormat, global::Microsoft.Office.Interop.Excel.XlPriority p2);
+        void set_Colors(object Index, object RHS);
         void SetLinkOnData(string Name, ref object Procedure);
         void SetPasswordEncryptionOptions(ref object PasswordEncryptionProvider, ref object PasswordEncryptionAlgorithm, ref object PasswordEncryptionKeyLength, ref object PasswordEncryptionFileProperties);
         void Unprotect(ref object Password);

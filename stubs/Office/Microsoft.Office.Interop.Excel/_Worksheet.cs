@@ -18,6 +18,7 @@ namespace Microsoft.Office.Interop.Excel
         object DrawingObjects(object Index);
         object Drawings(object Index);
         object DropDowns(object Index);
+        global::Microsoft.Office.Interop.Excel.Range get_Range(object Cell1, object Cell2);
         object GroupBoxes(object Index);
         object GroupObjects(object Index);
         object Labels(object Index);

@@ -8,6 +8,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Count { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.AddIn Add(string FileName);
+        global::Microsoft.Office.Interop.PowerPoint.AddIn Item(ref object Index);
         void Remove(ref object Index);
     }
 }

@@ -4,7 +4,7 @@ namespace Microsoft.Office.Interop.PowerPoint
 {
     public interface Application : global::Microsoft.Office.Interop.PowerPoint._Application, global::Microsoft.Office.Interop.PowerPoint.EApplication_Event
     {
-        dynamic Active { get; }
+        global::Microsoft.Office.Core.MsoTriState Active { get; }
         global::Microsoft.Office.Interop.PowerPoint.Presentation ActivePresentation { get; }
         string ActivePrinter { get; }
         global::Microsoft.Office.Interop.PowerPoint.DocumentWindow ActiveWindow { get; }
@@ -12,16 +12,16 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Core.AnswerWizard AnswerWizard { get; }
         global::Microsoft.Office.Core.Assistant Assistant { get; }
         global::Microsoft.Office.Interop.PowerPoint.AutoCorrect AutoCorrect { get; }
-        dynamic AutomationSecurity { get; set; }
+        global::Microsoft.Office.Core.MsoAutomationSecurity AutomationSecurity { get; set; }
         string Build { get; }
         string Caption { get; set; }
         global::Microsoft.Office.Core.COMAddIns COMAddIns { get; }
         global::Microsoft.Office.Core.CommandBars CommandBars { get; }
         int Creator { get; }
         object Dialogs { get; }
-        dynamic DisplayAlerts { get; set; }
-        dynamic DisplayGridLines { get; set; }
-        dynamic FeatureInstall { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpAlertLevel DisplayAlerts { get; set; }
+        global::Microsoft.Office.Core.MsoTriState DisplayGridLines { get; set; }
+        global::Microsoft.Office.Core.MsoFeatureInstall FeatureInstall { get; set; }
         global::Microsoft.Office.Core.IFind FileFind { get; }
         global::Microsoft.Office.Core.FileSearch FileSearch { get; }
         float Height { get; set; }
@@ -36,16 +36,17 @@ namespace Microsoft.Office.Interop.PowerPoint
         string Path { get; }
         global::Microsoft.Office.Interop.PowerPoint.Presentations Presentations { get; }
         string ProductCode { get; }
-        dynamic ShowStartupDialog { get; set; }
-        dynamic ShowWindowsInTaskbar { get; set; }
+        global::Microsoft.Office.Core.MsoTriState ShowStartupDialog { get; set; }
+        global::Microsoft.Office.Core.MsoTriState ShowWindowsInTaskbar { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.SlideShowWindows SlideShowWindows { get; }
         float Top { get; set; }
         string Version { get; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         float Width { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.DocumentWindows Windows { get; }
         global::Microsoft.Office.Interop.PowerPoint.PpWindowState WindowState { get; set; }
         void Activate();
+        global::Microsoft.Office.Core.FileDialog get_FileDialog(global::Microsoft.Office.Core.MsoFileDialogType p1);
         void LaunchSpelling(global::Microsoft.Office.Interop.PowerPoint.DocumentWindow p1);
         object PPFileDialog(global::Microsoft.Office.Interop.PowerPoint.PpFileDialogType p1);
         void Quit();

@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.DiagramNode FirstChild { get; }
         global::Microsoft.Office.Interop.PowerPoint.DiagramNode LastChild { get; }
         object Parent { get; }
-        global::Microsoft.Office.Interop.PowerPoint.DiagramNode AddNode(object Index, object NodeType);
+        global::Microsoft.Office.Interop.PowerPoint.DiagramNode AddNode(object Index, global::Microsoft.Office.Core.MsoDiagramNodeType p2);
         void SelectAll();
         global::Microsoft.Office.Interop.PowerPoint.DiagramNode this[object Index] { get; }
     }

@@ -31,7 +31,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         int PointsToScreenPixelsX(float Points);
         int PointsToScreenPixelsY(float Points);
         object RangeFromPoint(int X, int Y);
-        void ScrollIntoView(float Left, float Top, float Width, float Height, object Start);
+        void ScrollIntoView(float Left, float Top, float Width, float Height, global::Microsoft.Office.Core.MsoTriState p5);
         void SmallScroll(int Down, int Up, int ToRight, int ToLeft);
     }
 }

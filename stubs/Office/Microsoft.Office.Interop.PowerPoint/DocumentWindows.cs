@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         int Count { get; }
         object Parent { get; }
-        void Arrange(object arrangeStyle);
+        void Arrange(global::Microsoft.Office.Interop.PowerPoint.PpArrangeStyle p1);
         global::Microsoft.Office.Interop.PowerPoint.DocumentWindow this[int Index] { get; }
     }
 }

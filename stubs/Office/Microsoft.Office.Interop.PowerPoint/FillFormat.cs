@@ -8,26 +8,26 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.ColorFormat BackColor { get; set; }
         int Creator { get; }
         global::Microsoft.Office.Interop.PowerPoint.ColorFormat ForeColor { get; set; }
-        dynamic GradientColorType { get; }
+        global::Microsoft.Office.Core.MsoGradientColorType GradientColorType { get; }
         float GradientDegree { get; }
-        dynamic GradientStyle { get; }
+        global::Microsoft.Office.Core.MsoGradientStyle GradientStyle { get; }
         int GradientVariant { get; }
         object Parent { get; }
-        dynamic Pattern { get; }
-        dynamic PresetGradientType { get; }
-        dynamic PresetTexture { get; }
+        global::Microsoft.Office.Core.MsoPatternType Pattern { get; }
+        global::Microsoft.Office.Core.MsoPresetGradientType PresetGradientType { get; }
+        global::Microsoft.Office.Core.MsoPresetTexture PresetTexture { get; }
         string TextureName { get; }
-        dynamic TextureType { get; }
+        global::Microsoft.Office.Core.MsoTextureType TextureType { get; }
         float Transparency { get; set; }
-        dynamic Type { get; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoFillType Type { get; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         void Background();
-        void OneColorGradient(object Style, int Variant, float Degree);
-        void Patterned(object Pattern);
-        void PresetGradient(object Style, int Variant, object PresetGradientType);
-        void PresetTextured(object PresetTexture);
+        void OneColorGradient(global::Microsoft.Office.Core.MsoGradientStyle p1, int Variant, float Degree);
+        void Patterned(global::Microsoft.Office.Core.MsoPatternType p1);
+        void PresetGradient(global::Microsoft.Office.Core.MsoGradientStyle p1, int Variant, global::Microsoft.Office.Core.MsoPresetGradientType p3);
+        void PresetTextured(global::Microsoft.Office.Core.MsoPresetTexture p1);
         void Solid();
-        void TwoColorGradient(object Style, int Variant);
+        void TwoColorGradient(global::Microsoft.Office.Core.MsoGradientStyle p1, int Variant);
         void UserPicture(string PictureFile);
         void UserTextured(string TextureFile);
     }

@@ -6,8 +6,8 @@ namespace Microsoft.Office.Interop.PowerPoint
     {
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         object Parent { get; }
-        dynamic Reveal { get; set; }
-        dynamic Subtype { get; set; }
-        dynamic Type { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Reveal { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.MsoAnimFilterEffectSubtype Subtype { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.MsoAnimFilterEffectType Type { get; set; }
     }
 }

@@ -5,24 +5,24 @@ namespace Microsoft.Office.Interop.PowerPoint
     public interface Font
     {
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
-        dynamic AutoRotateNumbers { get; set; }
+        global::Microsoft.Office.Core.MsoTriState AutoRotateNumbers { get; set; }
         float BaselineOffset { get; set; }
-        dynamic Bold { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Bold { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.ColorFormat Color { get; }
-        dynamic Embeddable { get; }
-        dynamic Embedded { get; }
-        dynamic Emboss { get; set; }
-        dynamic Italic { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Embeddable { get; }
+        global::Microsoft.Office.Core.MsoTriState Embedded { get; }
+        global::Microsoft.Office.Core.MsoTriState Emboss { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Italic { get; set; }
         string Name { get; set; }
         string NameAscii { get; set; }
         string NameComplexScript { get; set; }
         string NameFarEast { get; set; }
         string NameOther { get; set; }
         object Parent { get; }
-        dynamic Shadow { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Shadow { get; set; }
         float Size { get; set; }
-        dynamic Subscript { get; set; }
-        dynamic Superscript { get; set; }
-        dynamic Underline { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Subscript { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Superscript { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Underline { get; set; }
     }
 }

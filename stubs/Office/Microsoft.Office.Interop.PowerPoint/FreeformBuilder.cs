@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         object Application { get; }
         int Creator { get; }
         object Parent { get; }
-        void AddNodes(object SegmentType, object EditingType, float X1, float Y1, float X2, float Y2, float X3, float Y3);
+        void AddNodes(global::Microsoft.Office.Core.MsoSegmentType p1, global::Microsoft.Office.Core.MsoEditingType p2, float X1, float Y1, float X2, float Y2, float X3, float Y3);
         global::Microsoft.Office.Interop.PowerPoint.Shape ConvertToShape();
     }
 }

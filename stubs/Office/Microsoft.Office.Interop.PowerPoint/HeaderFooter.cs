@@ -5,10 +5,10 @@ namespace Microsoft.Office.Interop.PowerPoint
     public interface HeaderFooter
     {
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
-        dynamic Format { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpDateTimeFormat Format { get; set; }
         object Parent { get; }
         string Text { get; set; }
-        dynamic UseFormat { get; set; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoTriState UseFormat { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.PowerPoint
     {
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         global::Microsoft.Office.Interop.PowerPoint.HeaderFooter DateAndTime { get; }
-        dynamic DisplayOnTitleSlide { get; set; }
+        global::Microsoft.Office.Core.MsoTriState DisplayOnTitleSlide { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.HeaderFooter Footer { get; }
         global::Microsoft.Office.Interop.PowerPoint.HeaderFooter Header { get; }
         object Parent { get; }

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.PowerPoint
     public interface OLEFormat
     {
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
-        dynamic FollowColors { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpFollowColors FollowColors { get; set; }
         object Object { get; }
         global::Microsoft.Office.Interop.PowerPoint.ObjectVerbs ObjectVerbs { get; }
         object Parent { get; }

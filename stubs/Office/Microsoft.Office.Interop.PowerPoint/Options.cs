@@ -4,6 +4,6 @@ namespace Microsoft.Office.Interop.PowerPoint
 {
     public interface Options
     {
-        dynamic DisplayPasteOptions { get; set; }
+        global::Microsoft.Office.Core.MsoTriState DisplayPasteOptions { get; set; }
     }
 }

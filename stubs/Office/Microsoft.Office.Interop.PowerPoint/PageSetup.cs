@@ -6,11 +6,11 @@ namespace Microsoft.Office.Interop.PowerPoint
     {
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         int FirstSlideNumber { get; set; }
-        dynamic NotesOrientation { get; set; }
+        global::Microsoft.Office.Core.MsoOrientation NotesOrientation { get; set; }
         object Parent { get; }
         float SlideHeight { get; set; }
-        dynamic SlideOrientation { get; set; }
-        dynamic SlideSize { get; set; }
+        global::Microsoft.Office.Core.MsoOrientation SlideOrientation { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpSlideSizeType SlideSize { get; set; }
         float SlideWidth { get; set; }
     }
 }

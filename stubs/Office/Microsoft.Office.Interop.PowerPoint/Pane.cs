@@ -4,10 +4,10 @@ namespace Microsoft.Office.Interop.PowerPoint
 {
     public interface Pane
     {
-        dynamic Active { get; }
+        global::Microsoft.Office.Core.MsoTriState Active { get; }
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         object Parent { get; }
-        dynamic ViewType { get; }
+        global::Microsoft.Office.Interop.PowerPoint.PpViewType ViewType { get; }
         void Activate();
     }
 }

@@ -4,20 +4,20 @@ namespace Microsoft.Office.Interop.PowerPoint
 {
     public interface ParagraphFormat
     {
-        dynamic Alignment { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpParagraphAlignment Alignment { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
-        dynamic BaseLineAlignment { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpBaselineAlignment BaseLineAlignment { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.BulletFormat Bullet { get; }
-        dynamic FarEastLineBreakControl { get; set; }
-        dynamic HangingPunctuation { get; set; }
-        dynamic LineRuleAfter { get; set; }
-        dynamic LineRuleBefore { get; set; }
-        dynamic LineRuleWithin { get; set; }
+        global::Microsoft.Office.Core.MsoTriState FarEastLineBreakControl { get; set; }
+        global::Microsoft.Office.Core.MsoTriState HangingPunctuation { get; set; }
+        global::Microsoft.Office.Core.MsoTriState LineRuleAfter { get; set; }
+        global::Microsoft.Office.Core.MsoTriState LineRuleBefore { get; set; }
+        global::Microsoft.Office.Core.MsoTriState LineRuleWithin { get; set; }
         object Parent { get; }
         float SpaceAfter { get; set; }
         float SpaceBefore { get; set; }
         float SpaceWithin { get; set; }
-        dynamic TextDirection { get; set; }
-        dynamic WordWrap { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpDirection TextDirection { get; set; }
+        global::Microsoft.Office.Core.MsoTriState WordWrap { get; set; }
     }
 }

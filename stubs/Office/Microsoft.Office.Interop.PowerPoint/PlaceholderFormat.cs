@@ -6,6 +6,6 @@ namespace Microsoft.Office.Interop.PowerPoint
     {
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         object Parent { get; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Interop.PowerPoint.PpPlaceholderType Type { get; }
     }
 }

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         object From { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.AnimationPoints Points { get; }
-        dynamic Property { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.MsoAnimProperty Property { get; set; }
         object To { get; set; }
     }
 }

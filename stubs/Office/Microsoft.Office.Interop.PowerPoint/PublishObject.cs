@@ -6,13 +6,13 @@ namespace Microsoft.Office.Interop.PowerPoint
     {
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         string FileName { get; set; }
-        dynamic HTMLVersion { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpHTMLVersion HTMLVersion { get; set; }
         object Parent { get; }
         int RangeEnd { get; set; }
         int RangeStart { get; set; }
         string SlideShowName { get; set; }
-        dynamic SourceType { get; set; }
-        dynamic SpeakerNotes { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpPublishSourceType SourceType { get; set; }
+        global::Microsoft.Office.Core.MsoTriState SpeakerNotes { get; set; }
         void Publish();
     }
 }

@@ -11,7 +11,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.ShapeRange ShapeRange { get; }
         global::Microsoft.Office.Interop.PowerPoint.SlideRange SlideRange { get; }
         global::Microsoft.Office.Interop.PowerPoint.TextRange TextRange { get; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Interop.PowerPoint.PpSelectionType Type { get; }
         void Copy();
         void Cut();
         void Delete();

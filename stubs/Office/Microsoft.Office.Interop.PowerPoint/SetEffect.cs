@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.PowerPoint
     {
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         object Parent { get; }
-        dynamic Property { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.MsoAnimProperty Property { get; set; }
         object To { get; set; }
     }
 }

@@ -9,31 +9,31 @@ namespace Microsoft.Office.Interop.PowerPoint
         string AlternativeText { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.AnimationSettings AnimationSettings { get; }
         object Application { get; }
-        dynamic AutoShapeType { get; set; }
-        dynamic BlackWhiteMode { get; set; }
+        global::Microsoft.Office.Core.MsoAutoShapeType AutoShapeType { get; set; }
+        global::Microsoft.Office.Core.MsoBlackWhiteMode BlackWhiteMode { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.CalloutFormat Callout { get; }
         global::Microsoft.Office.Interop.PowerPoint.CanvasShapes CanvasItems { get; }
-        dynamic Child { get; }
+        global::Microsoft.Office.Core.MsoTriState Child { get; }
         int ConnectionSiteCount { get; }
-        dynamic Connector { get; }
+        global::Microsoft.Office.Core.MsoTriState Connector { get; }
         global::Microsoft.Office.Interop.PowerPoint.ConnectorFormat ConnectorFormat { get; }
         int Creator { get; }
         global::Microsoft.Office.Interop.PowerPoint.Diagram Diagram { get; }
         global::Microsoft.Office.Interop.PowerPoint.DiagramNode DiagramNode { get; }
         global::Microsoft.Office.Interop.PowerPoint.FillFormat Fill { get; }
         global::Microsoft.Office.Interop.PowerPoint.GroupShapes GroupItems { get; }
-        dynamic HasDiagram { get; }
-        dynamic HasDiagramNode { get; }
-        dynamic HasTable { get; }
-        dynamic HasTextFrame { get; }
+        global::Microsoft.Office.Core.MsoTriState HasDiagram { get; }
+        global::Microsoft.Office.Core.MsoTriState HasDiagramNode { get; }
+        global::Microsoft.Office.Core.MsoTriState HasTable { get; }
+        global::Microsoft.Office.Core.MsoTriState HasTextFrame { get; }
         float Height { get; set; }
-        dynamic HorizontalFlip { get; }
+        global::Microsoft.Office.Core.MsoTriState HorizontalFlip { get; }
         int Id { get; }
         float Left { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.LineFormat Line { get; }
         global::Microsoft.Office.Interop.PowerPoint.LinkFormat LinkFormat { get; }
-        dynamic LockAspectRatio { get; set; }
-        dynamic MediaType { get; }
+        global::Microsoft.Office.Core.MsoTriState LockAspectRatio { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpMediaType MediaType { get; }
         string Name { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.ShapeNodes Nodes { get; }
         global::Microsoft.Office.Interop.PowerPoint.OLEFormat OLEFormat { get; }
@@ -52,10 +52,10 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.TextFrame TextFrame { get; }
         global::Microsoft.Office.Interop.PowerPoint.ThreeDFormat ThreeD { get; }
         float Top { get; set; }
-        dynamic Type { get; }
-        dynamic VerticalFlip { get; }
+        global::Microsoft.Office.Core.MsoShapeType Type { get; }
+        global::Microsoft.Office.Core.MsoTriState VerticalFlip { get; }
         object Vertices { get; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         float Width { get; set; }
         int ZOrderPosition { get; }
         void Apply();
@@ -67,18 +67,18 @@ namespace Microsoft.Office.Interop.PowerPoint
         void Cut();
         void Delete();
         global::Microsoft.Office.Interop.PowerPoint.ShapeRange Duplicate();
-        void Export(string PathName, object Filter, int ScaleWidth, int ScaleHeight, object ExportMode);
-        void Flip(object FlipCmd);
+        void Export(string PathName, global::Microsoft.Office.Interop.PowerPoint.PpShapeFormat p2, int ScaleWidth, int ScaleHeight, global::Microsoft.Office.Interop.PowerPoint.PpExportMode p5);
+        void Flip(global::Microsoft.Office.Core.MsoFlipCmd p1);
         void IncrementLeft(float Increment);
         void IncrementRotation(float Increment);
         void IncrementTop(float Increment);
         void PickUp();
         void RerouteConnections();
-        void ScaleHeight(float Factor, object RelativeToOriginalSize, object fScale);
-        void ScaleWidth(float Factor, object RelativeToOriginalSize, object fScale);
-        void Select(object Replace);
+        void ScaleHeight(float Factor, global::Microsoft.Office.Core.MsoTriState p2, global::Microsoft.Office.Core.MsoScaleFrom p3);
+        void ScaleWidth(float Factor, global::Microsoft.Office.Core.MsoTriState p2, global::Microsoft.Office.Core.MsoScaleFrom p3);
+        void Select(global::Microsoft.Office.Core.MsoTriState p1);
         void SetShapesDefaultProperties();
         global::Microsoft.Office.Interop.PowerPoint.ShapeRange Ungroup();
-        void ZOrder(object ZOrderCmd);
+        void ZOrder(global::Microsoft.Office.Core.MsoZOrderCmd p1);
     }
 }

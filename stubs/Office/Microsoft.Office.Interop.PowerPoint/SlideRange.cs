@@ -10,11 +10,11 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.Comments Comments { get; }
         int Count { get; }
         global::Microsoft.Office.Interop.PowerPoint.Design Design { get; set; }
-        dynamic DisplayMasterShapes { get; set; }
-        dynamic FollowMasterBackground { get; set; }
+        global::Microsoft.Office.Core.MsoTriState DisplayMasterShapes { get; set; }
+        global::Microsoft.Office.Core.MsoTriState FollowMasterBackground { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.HeadersFooters HeadersFooters { get; }
         global::Microsoft.Office.Interop.PowerPoint.Hyperlinks Hyperlinks { get; }
-        dynamic Layout { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpSlideLayout Layout { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.Master Master { get; }
         string Name { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.SlideRange NotesPage { get; }

@@ -4,18 +4,18 @@ namespace Microsoft.Office.Interop.PowerPoint
 {
     public interface SlideShowSettings
     {
-        dynamic AdvanceMode { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpSlideShowAdvanceMode AdvanceMode { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         int EndingSlide { get; set; }
-        dynamic LoopUntilStopped { get; set; }
+        global::Microsoft.Office.Core.MsoTriState LoopUntilStopped { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.NamedSlideShows NamedSlideShows { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.ColorFormat PointerColor { get; }
-        dynamic RangeType { get; set; }
-        dynamic ShowScrollbar { get; set; }
-        dynamic ShowType { get; set; }
-        dynamic ShowWithAnimation { get; set; }
-        dynamic ShowWithNarration { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpSlideShowRangeType RangeType { get; set; }
+        global::Microsoft.Office.Core.MsoTriState ShowScrollbar { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpSlideShowType ShowType { get; set; }
+        global::Microsoft.Office.Core.MsoTriState ShowWithAnimation { get; set; }
+        global::Microsoft.Office.Core.MsoTriState ShowWithNarration { get; set; }
         string SlideShowName { get; set; }
         int StartingSlide { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.SlideShowWindow Run();

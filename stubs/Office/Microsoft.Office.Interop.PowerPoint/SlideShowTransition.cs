@@ -4,15 +4,15 @@ namespace Microsoft.Office.Interop.PowerPoint
 {
     public interface SlideShowTransition
     {
-        dynamic AdvanceOnClick { get; set; }
-        dynamic AdvanceOnTime { get; set; }
+        global::Microsoft.Office.Core.MsoTriState AdvanceOnClick { get; set; }
+        global::Microsoft.Office.Core.MsoTriState AdvanceOnTime { get; set; }
         float AdvanceTime { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
-        dynamic EntryEffect { get; set; }
-        dynamic Hidden { get; set; }
-        dynamic LoopSoundUntilNext { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpEntryEffect EntryEffect { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Hidden { get; set; }
+        global::Microsoft.Office.Core.MsoTriState LoopSoundUntilNext { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.SoundEffect SoundEffect { get; }
-        dynamic Speed { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpTransitionSpeed Speed { get; set; }
     }
 }

@@ -4,20 +4,20 @@ namespace Microsoft.Office.Interop.PowerPoint
 {
     public interface SlideShowView
     {
-        dynamic AcceleratorsEnabled { get; set; }
-        dynamic AdvanceMode { get; }
+        global::Microsoft.Office.Core.MsoTriState AcceleratorsEnabled { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpSlideShowAdvanceMode AdvanceMode { get; }
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         int CurrentShowPosition { get; }
-        dynamic IsNamedShow { get; }
+        global::Microsoft.Office.Core.MsoTriState IsNamedShow { get; }
         global::Microsoft.Office.Interop.PowerPoint.Slide LastSlideViewed { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.ColorFormat PointerColor { get; }
-        dynamic PointerType { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpSlideShowPointerType PointerType { get; set; }
         float PresentationElapsedTime { get; }
         global::Microsoft.Office.Interop.PowerPoint.Slide Slide { get; }
         float SlideElapsedTime { get; set; }
         string SlideShowName { get; }
-        dynamic State { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpSlideShowState State { get; set; }
         int Zoom { get; }
         void DrawLine(float BeginX, float BeginY, float EndX, float EndY);
         void EndNamedShow();
@@ -25,8 +25,8 @@ namespace Microsoft.Office.Interop.PowerPoint
         void Exit();
         void First();
         void GotoNamedShow(string SlideShowName);
-        void GotoSlide(int Index, object ResetSlide);
-        void InstallTracker(global::Microsoft.Office.Interop.PowerPoint.MouseTracker p1, object Presenter);
+        void GotoSlide(int Index, global::Microsoft.Office.Core.MsoTriState p2);
+        void InstallTracker(global::Microsoft.Office.Interop.PowerPoint.MouseTracker p1, global::Microsoft.Office.Core.MsoTriState p2);
         void Last();
         void Next();
         void Previous();

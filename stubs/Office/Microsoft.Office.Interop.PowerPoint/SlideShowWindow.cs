@@ -4,11 +4,11 @@ namespace Microsoft.Office.Interop.PowerPoint
 {
     public interface SlideShowWindow
     {
-        dynamic Active { get; }
+        global::Microsoft.Office.Core.MsoTriState Active { get; }
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         float Height { get; set; }
         int HWND { get; }
-        dynamic IsFullScreen { get; }
+        global::Microsoft.Office.Core.MsoTriState IsFullScreen { get; }
         float Left { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.Presentation Presentation { get; }

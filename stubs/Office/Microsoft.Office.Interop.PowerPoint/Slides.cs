@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         int Count { get; }
         object Parent { get; }
-        global::Microsoft.Office.Interop.PowerPoint.Slide Add(int Index, object Layout);
+        global::Microsoft.Office.Interop.PowerPoint.Slide Add(int Index, global::Microsoft.Office.Interop.PowerPoint.PpSlideLayout p2);
         global::Microsoft.Office.Interop.PowerPoint.Slide FindBySlideID(int SlideID);
         global::System.Collections.IEnumerator GetEnumerator();
         int InsertFromFile(string FileName, int Index, int SlideStart, int SlideEnd);

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         string Name { get; set; }
         object Parent { get; }
-        dynamic Type { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpSoundEffectType Type { get; set; }
         void ImportFromFile(string FileName);
         void Play();
     }

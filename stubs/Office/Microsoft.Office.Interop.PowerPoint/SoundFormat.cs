@@ -5,8 +5,8 @@ namespace Microsoft.Office.Interop.PowerPoint
     public interface SoundFormat
     {
         string SourceFullName { get; }
-        dynamic Type { get; }
-        dynamic Export(string FileName);
+        global::Microsoft.Office.Interop.PowerPoint.PpSoundFormatType Type { get; }
+        global::Microsoft.Office.Interop.PowerPoint.PpSoundFormatType Export(string FileName);
         void Import(string FileName);
         void Play();
     }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         object Parent { get; }
         float Position { get; set; }
-        dynamic Type { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpTabStopType Type { get; set; }
         void Clear();
     }
 }

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         int Count { get; }
         float DefaultSpacing { get; set; }
         object Parent { get; }
-        global::Microsoft.Office.Interop.PowerPoint.TabStop Add(object Type, float Position);
+        global::Microsoft.Office.Interop.PowerPoint.TabStop Add(global::Microsoft.Office.Interop.PowerPoint.PpTabStopType p1, float Position);
         global::Microsoft.Office.Interop.PowerPoint.TabStop this[int Index] { get; }
     }
 }

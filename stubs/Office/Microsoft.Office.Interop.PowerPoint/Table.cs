@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.Columns Columns { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.Rows Rows { get; }
-        dynamic TableDirection { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpDirection TableDirection { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.Cell Cell(int Row, int Column);
         void MergeBorders();
     }

@@ -4,19 +4,19 @@ namespace Microsoft.Office.Interop.PowerPoint
 {
     public interface TextEffectFormat
     {
-        dynamic Alignment { get; set; }
+        global::Microsoft.Office.Core.MsoTextEffectAlignment Alignment { get; set; }
         object Application { get; }
         int Creator { get; }
-        dynamic FontBold { get; set; }
-        dynamic FontItalic { get; set; }
+        global::Microsoft.Office.Core.MsoTriState FontBold { get; set; }
+        global::Microsoft.Office.Core.MsoTriState FontItalic { get; set; }
         string FontName { get; set; }
         float FontSize { get; set; }
-        dynamic KernedPairs { get; set; }
-        dynamic NormalizedHeight { get; set; }
+        global::Microsoft.Office.Core.MsoTriState KernedPairs { get; set; }
+        global::Microsoft.Office.Core.MsoTriState NormalizedHeight { get; set; }
         object Parent { get; }
-        dynamic PresetShape { get; set; }
-        dynamic PresetTextEffect { get; set; }
-        dynamic RotatedChars { get; set; }
+        global::Microsoft.Office.Core.MsoPresetTextEffectShape PresetShape { get; set; }
+        global::Microsoft.Office.Core.MsoPresetTextEffect PresetTextEffect { get; set; }
+        global::Microsoft.Office.Core.MsoTriState RotatedChars { get; set; }
         string Text { get; set; }
         float Tracking { get; set; }
         void ToggleVerticalText();

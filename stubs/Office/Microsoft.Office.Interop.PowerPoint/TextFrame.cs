@@ -5,20 +5,20 @@ namespace Microsoft.Office.Interop.PowerPoint
     public interface TextFrame
     {
         object Application { get; }
-        dynamic AutoSize { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.PpAutoSize AutoSize { get; set; }
         int Creator { get; }
-        dynamic HasText { get; }
-        dynamic HorizontalAnchor { get; set; }
+        global::Microsoft.Office.Core.MsoTriState HasText { get; }
+        global::Microsoft.Office.Core.MsoHorizontalAnchor HorizontalAnchor { get; set; }
         float MarginBottom { get; set; }
         float MarginLeft { get; set; }
         float MarginRight { get; set; }
         float MarginTop { get; set; }
-        dynamic Orientation { get; set; }
+        global::Microsoft.Office.Core.MsoTextOrientation Orientation { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.PowerPoint.Ruler Ruler { get; }
         global::Microsoft.Office.Interop.PowerPoint.TextRange TextRange { get; }
-        dynamic VerticalAnchor { get; set; }
-        dynamic WordWrap { get; set; }
+        global::Microsoft.Office.Core.MsoVerticalAnchor VerticalAnchor { get; set; }
+        global::Microsoft.Office.Core.MsoTriState WordWrap { get; set; }
         void DeleteText();
     }
 }

@@ -7,6 +7,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         int Count { get; }
         object Parent { get; }
-        global::Microsoft.Office.Interop.PowerPoint.TextStyle this[object Type] { get; }
+        global::Microsoft.Office.Interop.PowerPoint.TextStyle this[global::Microsoft.Office.Interop.PowerPoint.PpTextStyleType p1] { get; }
     }
 }

@@ -6,19 +6,19 @@ namespace Microsoft.Office.Interop.PowerPoint
     {
         float Accelerate { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
-        dynamic AutoReverse { get; set; }
+        global::Microsoft.Office.Core.MsoTriState AutoReverse { get; set; }
         float Decelerate { get; set; }
         float Duration { get; set; }
         object Parent { get; }
         int RepeatCount { get; set; }
         float RepeatDuration { get; set; }
-        dynamic Restart { get; set; }
-        dynamic RewindAtEnd { get; set; }
-        dynamic SmoothEnd { get; set; }
-        dynamic SmoothStart { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.MsoAnimEffectRestart Restart { get; set; }
+        global::Microsoft.Office.Core.MsoTriState RewindAtEnd { get; set; }
+        global::Microsoft.Office.Core.MsoTriState SmoothEnd { get; set; }
+        global::Microsoft.Office.Core.MsoTriState SmoothStart { get; set; }
         float Speed { get; set; }
         float TriggerDelayTime { get; set; }
         global::Microsoft.Office.Interop.PowerPoint.Shape TriggerShape { get; set; }
-        dynamic TriggerType { get; set; }
+        global::Microsoft.Office.Interop.PowerPoint.MsoAnimTriggerType TriggerType { get; set; }
     }
 }

@@ -9,6 +9,7 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.AddIn Add(string FileName, ref object Install);
+        global::Microsoft.Office.Interop.Word.AddIn Item(ref object Index);
         void Unload(bool RemoveFromList);
     }
 }

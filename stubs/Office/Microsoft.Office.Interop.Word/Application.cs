@@ -39,7 +39,7 @@ namespace Microsoft.Office.Interop.Word
         bool DisplayScreenTips { get; set; }
         bool DisplayScrollBars { get; set; }
         bool DisplayStatusBar { get; set; }
-        object Documents { get; }
+        global::Microsoft.Office.Interop.Word.Documents Documents { get; }
         bool Dummy1 { get; }
         global::Microsoft.Office.Interop.Word.EmailOptions EmailOptions { get; }
         string EmailTemplate { get; set; }

@@ -9,5 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         void CancelAutoInsert();
+        global::Microsoft.Office.Interop.Word.AutoCaption Item(ref object Index);
     }
 }

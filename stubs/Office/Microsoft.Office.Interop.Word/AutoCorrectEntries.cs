@@ -10,5 +10,6 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.AutoCorrectEntry Add(string Name, string Value);
         global::Microsoft.Office.Interop.Word.AutoCorrectEntry AddRichText(string Name, global::Microsoft.Office.Interop.Word.Range p2);
+        global::Microsoft.Office.Interop.Word.AutoCorrectEntry Item(ref object Index);
     }
 }

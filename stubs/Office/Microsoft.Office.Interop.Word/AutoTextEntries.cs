@@ -10,5 +10,6 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.AutoTextEntry Add(string Name, global::Microsoft.Office.Interop.Word.Range p2);
         global::Microsoft.Office.Interop.Word.AutoTextEntry AppendToSpike(global::Microsoft.Office.Interop.Word.Range p1);
+        global::Microsoft.Office.Interop.Word.AutoTextEntry Item(ref object Index);
     }
 }

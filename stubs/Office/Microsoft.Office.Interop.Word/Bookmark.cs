@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Range Range { get; }
         int Start { get; set; }
-        dynamic StoryType { get; }
+        global::Microsoft.Office.Interop.Word.WdStoryType StoryType { get; }
         global::Microsoft.Office.Interop.Word.Bookmark Copy(string Name);
         void Delete();
         void Select();

@@ -7,10 +7,11 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Count { get; }
         int Creator { get; }
-        dynamic DefaultSorting { get; set; }
+        global::Microsoft.Office.Interop.Word.WdBookmarkSortBy DefaultSorting { get; set; }
         object Parent { get; }
         bool ShowHidden { get; set; }
         global::Microsoft.Office.Interop.Word.Bookmark Add(string Name, ref object p2);
         bool Exists(string Name);
+        global::Microsoft.Office.Interop.Word.Bookmark Item(ref object Index);
     }
 }

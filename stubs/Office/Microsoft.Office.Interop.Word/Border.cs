@@ -5,14 +5,14 @@ namespace Microsoft.Office.Interop.Word
     public interface Border
     {
         global::Microsoft.Office.Interop.Word.Application Application { get; }
-        dynamic ArtStyle { get; set; }
+        global::Microsoft.Office.Interop.Word.WdPageBorderArt ArtStyle { get; set; }
         int ArtWidth { get; set; }
-        dynamic Color { get; set; }
-        dynamic ColorIndex { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColor Color { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColorIndex ColorIndex { get; set; }
         int Creator { get; }
         bool Inside { get; }
-        dynamic LineStyle { get; set; }
-        dynamic LineWidth { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLineStyle LineStyle { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLineWidth LineWidth { get; set; }
         object Parent { get; }
         bool Visible { get; set; }
     }

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Count { get; }
         int Creator { get; }
-        dynamic DistanceFrom { get; set; }
+        global::Microsoft.Office.Interop.Word.WdBorderDistanceFrom DistanceFrom { get; set; }
         int DistanceFromBottom { get; set; }
         int DistanceFromLeft { get; set; }
         int DistanceFromRight { get; set; }
@@ -18,20 +18,20 @@ namespace Microsoft.Office.Interop.Word
         bool EnableOtherPagesInSection { get; set; }
         bool HasHorizontal { get; }
         bool HasVertical { get; }
-        dynamic InsideColor { get; set; }
-        dynamic InsideColorIndex { get; set; }
-        dynamic InsideLineStyle { get; set; }
-        dynamic InsideLineWidth { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColor InsideColor { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColorIndex InsideColorIndex { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLineStyle InsideLineStyle { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLineWidth InsideLineWidth { get; set; }
         bool JoinBorders { get; set; }
-        dynamic OutsideColor { get; set; }
-        dynamic OutsideColorIndex { get; set; }
-        dynamic OutsideLineStyle { get; set; }
-        dynamic OutsideLineWidth { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColor OutsideColor { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColorIndex OutsideColorIndex { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLineStyle OutsideLineStyle { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLineWidth OutsideLineWidth { get; set; }
         object Parent { get; }
         bool Shadow { get; set; }
         bool SurroundFooter { get; set; }
         bool SurroundHeader { get; set; }
         void ApplyPageBordersToAllSections();
-        global::Microsoft.Office.Interop.Word.Border this[object Index] { get; }
+        global::Microsoft.Office.Interop.Word.Border this[global::Microsoft.Office.Interop.Word.WdBorderType p1] { get; }
     }
 }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
         object Parent { get; }
-        dynamic Target { get; set; }
+        global::Microsoft.Office.Interop.Word.WdBrowseTarget Target { get; set; }
         void Next();
         void Previous();
     }

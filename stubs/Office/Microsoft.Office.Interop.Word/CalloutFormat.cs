@@ -4,22 +4,22 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface CalloutFormat
     {
-        dynamic Accent { get; set; }
-        dynamic Angle { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Accent { get; set; }
+        global::Microsoft.Office.Core.MsoCalloutAngleType Angle { get; set; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
-        dynamic AutoAttach { get; set; }
-        dynamic AutoLength { get; }
-        dynamic Border { get; set; }
+        global::Microsoft.Office.Core.MsoTriState AutoAttach { get; set; }
+        global::Microsoft.Office.Core.MsoTriState AutoLength { get; }
+        global::Microsoft.Office.Core.MsoTriState Border { get; set; }
         int Creator { get; }
         float Drop { get; }
-        dynamic DropType { get; }
+        global::Microsoft.Office.Core.MsoCalloutDropType DropType { get; }
         float Gap { get; set; }
         float Length { get; }
         object Parent { get; }
-        dynamic Type { get; set; }
+        global::Microsoft.Office.Core.MsoCalloutType Type { get; set; }
         void AutomaticLength();
         void CustomDrop(float Drop);
         void CustomLength(float Length);
-        void PresetDrop(object DropType);
+        void PresetDrop(global::Microsoft.Office.Core.MsoCalloutDropType p1);
     }
 }

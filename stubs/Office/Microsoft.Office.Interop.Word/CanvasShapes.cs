@@ -8,17 +8,18 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         object Parent { get; }
-        global::Microsoft.Office.Interop.Word.Shape AddCallout(object Type, float Left, float Top, float Width, float Height);
-        global::Microsoft.Office.Interop.Word.Shape AddConnector(object Type, float BeginX, float BeginY, float EndX, float EndY);
+        global::Microsoft.Office.Interop.Word.Shape AddCallout(global::Microsoft.Office.Core.MsoCalloutType p1, float Left, float Top, float Width, float Height);
+        global::Microsoft.Office.Interop.Word.Shape AddConnector(global::Microsoft.Office.Core.MsoConnectorType p1, float BeginX, float BeginY, float EndX, float EndY);
         global::Microsoft.Office.Interop.Word.Shape AddCurve(ref object SafeArrayOfPoints);
-        global::Microsoft.Office.Interop.Word.Shape AddLabel(object Orientation, float Left, float Top, float Width, float Height);
+        global::Microsoft.Office.Interop.Word.Shape AddLabel(global::Microsoft.Office.Core.MsoTextOrientation p1, float Left, float Top, float Width, float Height);
         global::Microsoft.Office.Interop.Word.Shape AddLine(float BeginX, float BeginY, float EndX, float EndY);
         global::Microsoft.Office.Interop.Word.Shape AddPicture(string FileName, ref object LinkToFile, ref object SaveWithDocument, ref object Left, ref object Top, ref object Width, ref object Height);
         global::Microsoft.Office.Interop.Word.Shape AddPolyline(ref object SafeArrayOfPoints);
         global::Microsoft.Office.Interop.Word.Shape AddShape(int Type, float Left, float Top, float Width, float Height);
-        global::Microsoft.Office.Interop.Word.Shape AddTextbox(object Orientation, float Left, float Top, float Width, float Height);
-        global::Microsoft.Office.Interop.Word.Shape AddTextEffect(object PresetTextEffect, string Text, string FontName, float FontSize, object FontBold, object FontItalic, float Left, float Top);
-        global::Microsoft.Office.Interop.Word.FreeformBuilder BuildFreeform(object EditingType, float X1, float Y1);
+        global::Microsoft.Office.Interop.Word.Shape AddTextbox(global::Microsoft.Office.Core.MsoTextOrientation p1, float Left, float Top, float Width, float Height);
+        global::Microsoft.Office.Interop.Word.Shape AddTextEffect(global::Microsoft.Office.Core.MsoPresetTextEffect p1, string Text, string FontName, float FontSize, global::Microsoft.Office.Core.MsoTriState p5, global::Microsoft.Office.Core.MsoTriState p6, float Left, float Top);
+        global::Microsoft.Office.Interop.Word.FreeformBuilder BuildFreeform(global::Microsoft.Office.Core.MsoEditingType p1, float X1, float Y1);
+        global::Microsoft.Office.Interop.Word.Shape Item(ref object Index);
         global::Microsoft.Office.Interop.Word.ShapeRange Range(ref object Index);
         void SelectAll();
     }

@@ -8,13 +8,13 @@ namespace Microsoft.Office.Interop.Word
         bool BuiltIn { get; }
         int ChapterStyleLevel { get; set; }
         int Creator { get; }
-        dynamic ID { get; }
+        global::Microsoft.Office.Interop.Word.WdCaptionLabelID ID { get; }
         bool IncludeChapterNumber { get; set; }
         string Name { get; }
-        dynamic NumberStyle { get; set; }
+        global::Microsoft.Office.Interop.Word.WdCaptionNumberStyle NumberStyle { get; set; }
         object Parent { get; }
-        dynamic Position { get; set; }
-        dynamic Separator { get; set; }
+        global::Microsoft.Office.Interop.Word.WdCaptionPosition Position { get; set; }
+        global::Microsoft.Office.Interop.Word.WdSeparatorType Separator { get; set; }
         void Delete();
     }
 }

@@ -9,5 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.CaptionLabel Add(string Name);
+        global::Microsoft.Office.Interop.Word.CaptionLabel Item(ref object Index);
     }
 }

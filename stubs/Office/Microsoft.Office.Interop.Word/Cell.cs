@@ -12,14 +12,14 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         bool FitText { get; set; }
         float Height { get; set; }
-        dynamic HeightRule { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRowHeightRule HeightRule { get; set; }
         string ID { get; set; }
         float LeftPadding { get; set; }
         int NestingLevel { get; }
         global::Microsoft.Office.Interop.Word.Cell Next { get; }
         object Parent { get; }
         float PreferredWidth { get; set; }
-        dynamic PreferredWidthType { get; set; }
+        global::Microsoft.Office.Interop.Word.WdPreferredWidthType PreferredWidthType { get; set; }
         global::Microsoft.Office.Interop.Word.Cell Previous { get; }
         global::Microsoft.Office.Interop.Word.Range Range { get; }
         float RightPadding { get; set; }
@@ -28,7 +28,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Shading Shading { get; }
         global::Microsoft.Office.Interop.Word.Tables Tables { get; }
         float TopPadding { get; set; }
-        dynamic VerticalAlignment { get; set; }
+        global::Microsoft.Office.Interop.Word.WdCellVerticalAlignment VerticalAlignment { get; set; }
         float Width { get; set; }
         bool WordWrap { get; set; }
         void AutoSum();
@@ -36,8 +36,8 @@ namespace Microsoft.Office.Interop.Word
         void Formula(ref object Formula, ref object NumFormat);
         void Merge(global::Microsoft.Office.Interop.Word.Cell p1);
         void Select();
-        void SetHeight(ref object RowHeight, object HeightRule);
-        void SetWidth(float ColumnWidth, object RulerStyle);
+        void SetHeight(ref object RowHeight, global::Microsoft.Office.Interop.Word.WdRowHeightRule p2);
+        void SetWidth(float ColumnWidth, global::Microsoft.Office.Interop.Word.WdRulerStyle p2);
         void Split(ref object NumRows, ref object NumColumns);
     }
 }

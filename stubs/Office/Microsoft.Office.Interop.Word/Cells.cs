@@ -9,13 +9,13 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         float Height { get; set; }
-        dynamic HeightRule { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRowHeightRule HeightRule { get; set; }
         int NestingLevel { get; }
         object Parent { get; }
         float PreferredWidth { get; set; }
-        dynamic PreferredWidthType { get; set; }
+        global::Microsoft.Office.Interop.Word.WdPreferredWidthType PreferredWidthType { get; set; }
         global::Microsoft.Office.Interop.Word.Shading Shading { get; }
-        dynamic VerticalAlignment { get; set; }
+        global::Microsoft.Office.Interop.Word.WdCellVerticalAlignment VerticalAlignment { get; set; }
         float Width { get; set; }
         global::Microsoft.Office.Interop.Word.Cell Add(ref object BeforeCell);
         void AutoFit();
@@ -23,8 +23,8 @@ namespace Microsoft.Office.Interop.Word
         void DistributeHeight();
         void DistributeWidth();
         void Merge();
-        void SetHeight(ref object RowHeight, object HeightRule);
-        void SetWidth(float ColumnWidth, object RulerStyle);
+        void SetHeight(ref object RowHeight, global::Microsoft.Office.Interop.Word.WdRowHeightRule p2);
+        void SetWidth(float ColumnWidth, global::Microsoft.Office.Interop.Word.WdRulerStyle p2);
         void Split(ref object NumRows, ref object NumColumns, ref object MergeBeforeSplit);
         global::Microsoft.Office.Interop.Word.Cell this[int Index] { get; }
     }

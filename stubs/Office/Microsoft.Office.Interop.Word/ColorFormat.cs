@@ -10,12 +10,12 @@ namespace Microsoft.Office.Interop.Word
         int Cyan { get; set; }
         int Magenta { get; set; }
         string Name { get; set; }
-        dynamic OverPrint { get; set; }
+        global::Microsoft.Office.Core.MsoTriState OverPrint { get; set; }
         object Parent { get; }
         int RGB { get; set; }
         int SchemeColor { get; set; }
         float TintAndShade { get; set; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Core.MsoColorType Type { get; }
         int Yellow { get; set; }
         void SetCMYK(int Cyan, int Magenta, int Yellow, int Black);
         float this[int Index] { get; set; }

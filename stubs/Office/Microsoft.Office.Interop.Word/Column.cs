@@ -15,14 +15,14 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Column Next { get; }
         object Parent { get; }
         float PreferredWidth { get; set; }
-        dynamic PreferredWidthType { get; set; }
+        global::Microsoft.Office.Interop.Word.WdPreferredWidthType PreferredWidthType { get; set; }
         global::Microsoft.Office.Interop.Word.Column Previous { get; }
         global::Microsoft.Office.Interop.Word.Shading Shading { get; }
         float Width { get; set; }
         void AutoFit();
         void Delete();
         void Select();
-        void SetWidth(float ColumnWidth, object RulerStyle);
+        void SetWidth(float ColumnWidth, global::Microsoft.Office.Interop.Word.WdRulerStyle p2);
         void Sort(ref object ExcludeHeader, ref object SortFieldType, ref object SortOrder, ref object CaseSensitive, ref object BidiSort, ref object IgnoreThe, ref object IgnoreKashida, ref object IgnoreDiacritics, ref object IgnoreHe, ref object LanguageID);
         void SortOld(ref object ExcludeHeader, ref object SortFieldType, ref object SortOrder, ref object CaseSensitive, ref object LanguageID);
     }

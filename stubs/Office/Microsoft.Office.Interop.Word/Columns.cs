@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.Word
         int NestingLevel { get; }
         object Parent { get; }
         float PreferredWidth { get; set; }
-        dynamic PreferredWidthType { get; set; }
+        global::Microsoft.Office.Interop.Word.WdPreferredWidthType PreferredWidthType { get; set; }
         global::Microsoft.Office.Interop.Word.Shading Shading { get; }
         float Width { get; set; }
         global::Microsoft.Office.Interop.Word.Column Add(ref object BeforeColumn);
@@ -21,7 +21,7 @@ namespace Microsoft.Office.Interop.Word
         void Delete();
         void DistributeWidth();
         void Select();
-        void SetWidth(float ColumnWidth, object RulerStyle);
+        void SetWidth(float ColumnWidth, global::Microsoft.Office.Interop.Word.WdRulerStyle p2);
         global::Microsoft.Office.Interop.Word.Column this[int Index] { get; }
     }
 }

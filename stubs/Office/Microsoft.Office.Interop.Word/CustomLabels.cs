@@ -9,5 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.CustomLabel Add(string Name, ref object DotMatrix);
+        global::Microsoft.Office.Interop.Word.CustomLabel Item(ref object Index);
     }
 }

@@ -9,5 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.CustomProperty Add(string Name, string Value);
+        global::Microsoft.Office.Interop.Word.CustomProperty Item(ref object Index);
     }
 }

@@ -11,6 +11,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.DiagramNode LastChild { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.DiagramNode AddNode(ref object Index, global::Microsoft.Office.Interop.Word.MsoDiagramNodeType p2);
+        global::Microsoft.Office.Interop.Word.DiagramNode Item(ref object Index);
         void SelectAll();
     }
 }

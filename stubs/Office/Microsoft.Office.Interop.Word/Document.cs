@@ -194,6 +194,7 @@ namespace Microsoft.Office.Interop.Word
         string get_ActiveWritingStyle(ref object LanguageID);
         object get_AttachedTemplate();
         object get_ClickAndTypeParagraphStyle();
+        bool get_Compatibility(global::Microsoft.Office.Interop.Word.WdCompatibility p1);
         object GetCrossReferenceItems(ref object ReferenceType);
         global::Microsoft.Office.Interop.Word.LetterContent GetLetterContent();
         void MakeCompatibilityDefault();
@@ -224,6 +225,7 @@ namespace Microsoft.Office.Interop.Word
         void set_ActiveWritingStyle(ref object LanguageID, string prop);
         void set_AttachedTemplate(ref object prop);
         void set_ClickAndTypeParagraphStyle(ref object prop);
+        void set_Compatibility(global::Microsoft.Office.Interop.Word.WdCompatibility p1, bool prop);
         void SetDefaultTableStyle(ref object Style, bool SetInTemplate);
         void SetLetterContent(ref object LetterContent);
         void ToggleFormsDesign();

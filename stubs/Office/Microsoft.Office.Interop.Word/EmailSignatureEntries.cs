@@ -9,5 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.EmailSignatureEntry Add(string Name, global::Microsoft.Office.Interop.Word.Range p2);
+        global::Microsoft.Office.Interop.Word.EmailSignatureEntry Item(ref object Index);
     }
 }

@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.Word
         string Data { get; set; }
         int Index { get; }
         global::Microsoft.Office.Interop.Word.InlineShape InlineShape { get; }
-        dynamic Kind { get; }
+        global::Microsoft.Office.Interop.Word.WdFieldKind Kind { get; }
         global::Microsoft.Office.Interop.Word.LinkFormat LinkFormat { get; }
         bool Locked { get; set; }
         global::Microsoft.Office.Interop.Word.Field Next { get; }
@@ -19,7 +19,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Field Previous { get; }
         global::Microsoft.Office.Interop.Word.Range Result { get; set; }
         bool ShowCodes { get; set; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Interop.Word.WdFieldType Type { get; }
         void Copy();
         void Cut();
         void Delete();

@@ -5,9 +5,10 @@ namespace Microsoft.Office.Interop.Word
     public interface FileConverters : global::System.Collections.IEnumerable
     {
         global::Microsoft.Office.Interop.Word.Application Application { get; }
-        dynamic ConvertMacWordChevrons { get; set; }
+        global::Microsoft.Office.Interop.Word.WdChevronConvertRule ConvertMacWordChevrons { get; set; }
         int Count { get; }
         int Creator { get; }
         object Parent { get; }
+        global::Microsoft.Office.Interop.Word.FileConverter Item(ref object Index);
     }
 }

@@ -13,9 +13,9 @@ namespace Microsoft.Office.Interop.Word
         bool Found { get; }
         global::Microsoft.Office.Interop.Word.Frame Frame { get; }
         int Highlight { get; set; }
-        dynamic LanguageID { get; set; }
-        dynamic LanguageIDFarEast { get; set; }
-        dynamic LanguageIDOther { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLanguageID LanguageID { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLanguageID LanguageIDFarEast { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLanguageID LanguageIDOther { get; set; }
         bool MatchAlefHamza { get; set; }
         bool MatchAllWordForms { get; set; }
         bool MatchByte { get; set; }
@@ -32,7 +32,7 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Replacement Replacement { get; }
         string Text { get; set; }
-        dynamic Wrap { get; set; }
+        global::Microsoft.Office.Interop.Word.WdFindWrap Wrap { get; set; }
         void ClearAllFuzzyOptions();
         void ClearFormatting();
         bool Execute(ref object FindText, ref object MatchCase, ref object MatchWholeWord, ref object MatchWildcards, ref object MatchSoundsLike, ref object MatchAllWordForms, ref object Forward, ref object Wrap, ref object Format, ref object ReplaceWith, ref object Replace, ref object MatchKashida, ref object MatchDiacritics, ref object MatchAlefHamza, ref object MatchControl);

@@ -10,5 +10,6 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         bool Shaded { get; set; }
         global::Microsoft.Office.Interop.Word.FormField Add(global::Microsoft.Office.Interop.Word.Range p1, global::Microsoft.Office.Interop.Word.WdFieldType p2);
+        global::Microsoft.Office.Interop.Word.FormField Item(ref object Index);
     }
 }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
         object Parent { get; }
-        void AddNodes(object p1, object p2, float p3, float p4, float p5, float p6, float p7, float p8);
+        void AddNodes(global::Microsoft.Office.Core.MsoSegmentType p1, global::Microsoft.Office.Core.MsoEditingType p2, float p3, float p4, float p5, float p6, float p7, float p8);
         global::Microsoft.Office.Interop.Word.Shape ConvertToShape(ref object Anchor);
     }
 }

@@ -20,7 +20,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Dictionaries CustomDictionaries { get; }
         object CustomizationContext { get; set; }
         global::Microsoft.Office.Interop.Word.Dialogs Dialogs { get; }
-        object Documents { get; }
+        global::Microsoft.Office.Interop.Word.Documents Documents { get; }
         global::Microsoft.Office.Interop.Word.FileConverters FileConverters { get; }
         global::Microsoft.Office.Interop.Word.FontNames FontNames { get; }
         global::Microsoft.Office.Interop.Word.HangulHanjaConversionDictionaries HangulHanjaDictionaries { get; }

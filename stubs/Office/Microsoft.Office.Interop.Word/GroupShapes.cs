@@ -8,6 +8,7 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         object Parent { get; }
+        global::Microsoft.Office.Interop.Word.Shape Item(ref object Index);
         global::Microsoft.Office.Interop.Word.ShapeRange Range(ref object Index);
     }
 }

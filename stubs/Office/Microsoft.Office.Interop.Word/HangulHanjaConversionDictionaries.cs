@@ -13,5 +13,6 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Dictionary Add(string FileName);
         void ClearAll();
+        global::Microsoft.Office.Interop.Word.Dictionary Item(ref object Index);
     }
 }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
         bool Exists { get; set; }
-        dynamic Index { get; }
+        global::Microsoft.Office.Interop.Word.WdHeaderFooterIndex Index { get; }
         bool IsHeader { get; }
         bool LinkToPrevious { get; set; }
         global::Microsoft.Office.Interop.Word.PageNumbers PageNumbers { get; }

@@ -8,6 +8,6 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         object Parent { get; }
-        global::Microsoft.Office.Interop.Word.HeaderFooter this[object Index] { get; }
+        global::Microsoft.Office.Interop.Word.HeaderFooter this[global::Microsoft.Office.Interop.Word.WdHeaderFooterIndex p1] { get; }
     }
 }

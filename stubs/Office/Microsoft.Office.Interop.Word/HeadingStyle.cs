@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         short Level { get; set; }
         object Parent { get; }
-        object Style { get; }
+        object Style { get; set; }
         void Delete();
     }
 }

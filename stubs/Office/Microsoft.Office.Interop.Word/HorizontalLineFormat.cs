@@ -4,12 +4,12 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface HorizontalLineFormat
     {
-        dynamic Alignment { get; set; }
+        global::Microsoft.Office.Interop.Word.WdHorizontalLineAlignment Alignment { get; set; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
         bool NoShade { get; set; }
         object Parent { get; }
         float PercentWidth { get; set; }
-        dynamic WidthType { get; set; }
+        global::Microsoft.Office.Interop.Word.WdHorizontalLineWidthType WidthType { get; set; }
     }
 }

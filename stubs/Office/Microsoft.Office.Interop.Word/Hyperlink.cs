@@ -19,7 +19,7 @@ namespace Microsoft.Office.Interop.Word
         string SubAddressOld { get; }
         string Target { get; set; }
         string TextToDisplay { get; set; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Core.MsoHyperlinkType Type { get; }
         void AddToFavorites();
         void CreateNewDocument(string FileName, bool EditNow, bool Overwrite);
         void Delete();

@@ -9,5 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Hyperlink Add(object p1, ref object Address, ref object SubAddress, ref object ScreenTip, ref object TextToDisplay, ref object Target);
+        global::Microsoft.Office.Interop.Word.Hyperlink Item(ref object Index);
     }
 }

@@ -7,16 +7,16 @@ namespace Microsoft.Office.Interop.Word
         bool AccentedLetters { get; set; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
-        dynamic Filter { get; set; }
-        dynamic HeadingSeparator { get; set; }
-        dynamic IndexLanguage { get; set; }
+        global::Microsoft.Office.Interop.Word.WdIndexFilter Filter { get; set; }
+        global::Microsoft.Office.Interop.Word.WdHeadingSeparator HeadingSeparator { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLanguageID IndexLanguage { get; set; }
         int NumberOfColumns { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Range Range { get; }
         bool RightAlignPageNumbers { get; set; }
-        dynamic SortBy { get; set; }
-        dynamic TabLeader { get; set; }
-        dynamic Type { get; set; }
+        global::Microsoft.Office.Interop.Word.WdIndexSortBy SortBy { get; set; }
+        global::Microsoft.Office.Interop.Word.WdTabLeader TabLeader { get; set; }
+        global::Microsoft.Office.Interop.Word.WdIndexType Type { get; set; }
         void Delete();
         void Update();
     }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Count { get; }
         int Creator { get; }
-        dynamic Format { get; set; }
+        global::Microsoft.Office.Interop.Word.WdIndexFormat Format { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Index Add(global::Microsoft.Office.Interop.Word.Range p1, ref object HeadingSeparator, ref object RightAlignPageNumbers, ref object Type, ref object NumberOfColumns, ref object AccentedLetters, ref object SortBy, ref object IndexLanguage);
         global::Microsoft.Office.Interop.Word.Index AddOld(global::Microsoft.Office.Interop.Word.Range p1, ref object HeadingSeparator, ref object RightAlignPageNumbers, ref object Type, ref object NumberOfColumns, ref object AccentedLetters);

@@ -16,7 +16,7 @@ namespace Microsoft.Office.Interop.Word
         bool IsPictureBullet { get; }
         global::Microsoft.Office.Interop.Word.LineFormat Line { get; }
         global::Microsoft.Office.Interop.Word.LinkFormat LinkFormat { get; }
-        dynamic LockAspectRatio { get; set; }
+        global::Microsoft.Office.Core.MsoTriState LockAspectRatio { get; set; }
         global::Microsoft.Office.Interop.Word.OLEFormat OLEFormat { get; }
         int OWSAnchor { get; }
         object Parent { get; }
@@ -26,7 +26,7 @@ namespace Microsoft.Office.Interop.Word
         float ScaleWidth { get; set; }
         global::Microsoft.Office.Core.Script Script { get; }
         global::Microsoft.Office.Interop.Word.TextEffectFormat TextEffect { get; set; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Interop.Word.WdInlineShapeType Type { get; }
         float Width { get; set; }
         void Activate();
         global::Microsoft.Office.Interop.Word.Shape ConvertToShape();

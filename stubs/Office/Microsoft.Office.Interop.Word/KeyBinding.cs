@@ -9,7 +9,7 @@ namespace Microsoft.Office.Interop.Word
         string CommandParameter { get; }
         object Context { get; }
         int Creator { get; }
-        dynamic KeyCategory { get; }
+        global::Microsoft.Office.Interop.Word.WdKeyCategory KeyCategory { get; }
         int KeyCode { get; }
         int KeyCode2 { get; }
         string KeyString { get; }
@@ -18,6 +18,6 @@ namespace Microsoft.Office.Interop.Word
         void Clear();
         void Disable();
         void Execute();
-        void Rebind(object KeyCategory, string Command, ref object CommandParameter);
+        void Rebind(global::Microsoft.Office.Interop.Word.WdKeyCategory p1, string Command, ref object CommandParameter);
     }
 }

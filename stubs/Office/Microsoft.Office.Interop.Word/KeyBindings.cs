@@ -9,7 +9,7 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         object Parent { get; }
-        global::Microsoft.Office.Interop.Word.KeyBinding Add(object KeyCategory, string Command, int KeyCode, ref object KeyCode2, ref object CommandParameter);
+        global::Microsoft.Office.Interop.Word.KeyBinding Add(global::Microsoft.Office.Interop.Word.WdKeyCategory p1, string Command, int KeyCode, ref object KeyCode2, ref object CommandParameter);
         void ClearAll();
         global::Microsoft.Office.Interop.Word.KeyBinding Key(int KeyCode, ref object KeyCode2);
         global::Microsoft.Office.Interop.Word.KeyBinding this[int Index] { get; }

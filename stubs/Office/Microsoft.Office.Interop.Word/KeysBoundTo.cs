@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.Word
         object Context { get; }
         int Count { get; }
         int Creator { get; }
-        dynamic KeyCategory { get; }
+        global::Microsoft.Office.Interop.Word.WdKeyCategory KeyCategory { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.KeyBinding Key(int KeyCode, ref object KeyCode2);
         global::Microsoft.Office.Interop.Word.KeyBinding this[int Index] { get; }

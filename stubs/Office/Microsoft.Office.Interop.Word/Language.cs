@@ -11,11 +11,11 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
         string DefaultWritingStyle { get; set; }
-        dynamic ID { get; }
+        global::Microsoft.Office.Interop.Word.WdLanguageID ID { get; }
         string Name { get; }
         string NameLocal { get; }
         object Parent { get; }
-        dynamic SpellingDictionaryType { get; set; }
+        global::Microsoft.Office.Interop.Word.WdDictionaryType SpellingDictionaryType { get; set; }
         object WritingStyleList { get; }
     }
 }

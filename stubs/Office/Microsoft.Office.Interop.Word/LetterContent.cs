@@ -15,25 +15,25 @@ namespace Microsoft.Office.Interop.Word
         bool IncludeHeaderFooter { get; set; }
         bool InfoBlock { get; set; }
         bool Letterhead { get; set; }
-        dynamic LetterheadLocation { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLetterheadLocation LetterheadLocation { get; set; }
         float LetterheadSize { get; set; }
-        dynamic LetterStyle { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLetterStyle LetterStyle { get; set; }
         string MailingInstructions { get; set; }
         string PageDesign { get; set; }
         object Parent { get; }
         string RecipientAddress { get; set; }
         string RecipientCode { get; set; }
-        dynamic RecipientGender { get; set; }
+        global::Microsoft.Office.Interop.Word.WdSalutationGender RecipientGender { get; set; }
         string RecipientName { get; set; }
         string RecipientReference { get; set; }
         string ReturnAddress { get; set; }
         string ReturnAddressShortForm { get; set; }
         string Salutation { get; set; }
-        dynamic SalutationType { get; set; }
+        global::Microsoft.Office.Interop.Word.WdSalutationType SalutationType { get; set; }
         string SenderCity { get; set; }
         string SenderCode { get; set; }
         string SenderCompany { get; set; }
-        dynamic SenderGender { get; set; }
+        global::Microsoft.Office.Interop.Word.WdSalutationGender SenderGender { get; set; }
         string SenderInitials { get; set; }
         string SenderJobTitle { get; set; }
         string SenderName { get; set; }

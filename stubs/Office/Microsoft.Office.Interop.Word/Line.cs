@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         int Height { get; }
         int Left { get; }
-        dynamic LineType { get; }
+        global::Microsoft.Office.Interop.Word.WdLineType LineType { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Range Range { get; }
         global::Microsoft.Office.Interop.Word.Rectangles Rectangles { get; }

@@ -6,21 +6,21 @@ namespace Microsoft.Office.Interop.Word
     {
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         global::Microsoft.Office.Interop.Word.ColorFormat BackColor { get; }
-        dynamic BeginArrowheadLength { get; set; }
-        dynamic BeginArrowheadStyle { get; set; }
-        dynamic BeginArrowheadWidth { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadLength BeginArrowheadLength { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadStyle BeginArrowheadStyle { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadWidth BeginArrowheadWidth { get; set; }
         int Creator { get; }
-        dynamic DashStyle { get; set; }
-        dynamic EndArrowheadLength { get; set; }
-        dynamic EndArrowheadStyle { get; set; }
-        dynamic EndArrowheadWidth { get; set; }
+        global::Microsoft.Office.Core.MsoLineDashStyle DashStyle { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadLength EndArrowheadLength { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadStyle EndArrowheadStyle { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadWidth EndArrowheadWidth { get; set; }
         global::Microsoft.Office.Interop.Word.ColorFormat ForeColor { get; }
-        dynamic InsetPen { get; set; }
+        global::Microsoft.Office.Core.MsoTriState InsetPen { get; set; }
         object Parent { get; }
-        dynamic Pattern { get; set; }
-        dynamic Style { get; set; }
+        global::Microsoft.Office.Core.MsoPatternType Pattern { get; set; }
+        global::Microsoft.Office.Core.MsoLineStyle Style { get; set; }
         float Transparency { get; set; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         float Weight { get; set; }
     }
 }

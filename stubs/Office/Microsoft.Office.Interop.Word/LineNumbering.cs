@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         float DistanceFromText { get; set; }
         object Parent { get; }
-        dynamic RestartMode { get; set; }
+        global::Microsoft.Office.Interop.Word.WdNumberingRule RestartMode { get; set; }
         int StartingNumber { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.Word
         string SourceFullName { get; set; }
         string SourceName { get; }
         string SourcePath { get; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Interop.Word.WdLinkType Type { get; }
         void BreakLink();
         void Update();
     }

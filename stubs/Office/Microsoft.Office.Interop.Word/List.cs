@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.Word
         string StyleName { get; }
         void ApplyListTemplate(global::Microsoft.Office.Interop.Word.ListTemplate p1, ref object ContinuePreviousList, ref object DefaultListBehavior);
         void ApplyListTemplateOld(global::Microsoft.Office.Interop.Word.ListTemplate p1, ref object ContinuePreviousList);
-        dynamic CanContinuePreviousList(global::Microsoft.Office.Interop.Word.ListTemplate p1);
+        global::Microsoft.Office.Interop.Word.WdContinue CanContinuePreviousList(global::Microsoft.Office.Interop.Word.ListTemplate p1);
         void ConvertNumbersToText(ref object NumberType);
         int CountNumberedItems(ref object NumberType, ref object Level);
         void RemoveNumbers(ref object NumberType);

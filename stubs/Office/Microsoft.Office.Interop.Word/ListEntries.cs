@@ -10,5 +10,6 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.ListEntry Add(string Name, ref object Index);
         void Clear();
+        global::Microsoft.Office.Interop.Word.ListEntry Item(ref object Index);
     }
 }

@@ -8,6 +8,7 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         global::Microsoft.Office.Interop.Word.ListTemplates ListTemplates { get; }
         object Parent { get; }
+        bool get_Modified(int Index);
         void Reset(int Index);
     }
 }

@@ -9,5 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.ListTemplate Add(ref object OutlineNumbered, ref object Name);
+        global::Microsoft.Office.Interop.Word.ListTemplate Item(ref object Index);
     }
 }

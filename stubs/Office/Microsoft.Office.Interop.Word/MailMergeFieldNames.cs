@@ -8,5 +8,6 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         object Parent { get; }
+        global::Microsoft.Office.Interop.Word.MailMergeFieldName Item(ref object Index);
     }
 }

@@ -9,5 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.OtherCorrectionsException Add(string Name);
+        global::Microsoft.Office.Interop.Word.OtherCorrectionsException Item(ref object Index);
     }
 }

@@ -11,7 +11,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Lines Lines { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Range Range { get; }
-        dynamic RectangleType { get; }
+        global::Microsoft.Office.Interop.Word.WdRectangleType RectangleType { get; }
         int Top { get; }
         int Width { get; }
     }

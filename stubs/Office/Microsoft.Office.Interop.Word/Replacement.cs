@@ -9,8 +9,8 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Font Font { get; set; }
         global::Microsoft.Office.Interop.Word.Frame Frame { get; }
         int Highlight { get; set; }
-        dynamic LanguageID { get; set; }
-        dynamic LanguageIDFarEast { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLanguageID LanguageID { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLanguageID LanguageIDFarEast { get; set; }
         int NoProofing { get; set; }
         global::Microsoft.Office.Interop.Word.ParagraphFormat ParagraphFormat { get; set; }
         object Parent { get; }

@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Range Range { get; }
         global::Microsoft.Office.Interop.Word.Style Style { get; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Interop.Word.WdRevisionType Type { get; }
         void Accept();
         void Reject();
     }

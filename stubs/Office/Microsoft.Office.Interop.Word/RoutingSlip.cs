@@ -6,15 +6,16 @@ namespace Microsoft.Office.Interop.Word
     {
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
-        dynamic Delivery { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRoutingSlipDelivery Delivery { get; set; }
         string Message { get; set; }
         object Parent { get; }
-        dynamic Protect { get; set; }
+        global::Microsoft.Office.Interop.Word.WdProtectionType Protect { get; set; }
         bool ReturnWhenDone { get; set; }
-        dynamic Status { get; }
+        global::Microsoft.Office.Interop.Word.WdRoutingSlipStatus Status { get; }
         string Subject { get; set; }
         bool TrackStatus { get; set; }
         void AddRecipient(string Recipient);
+        object get_Recipients(ref object Index);
         void Reset();
     }
 }

@@ -4,7 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface Row
     {
-        dynamic Alignment { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRowAlignment Alignment { get; set; }
         int AllowBreakAcrossPages { get; set; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         global::Microsoft.Office.Interop.Word.Borders Borders { get; set; }
@@ -12,7 +12,7 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         int HeadingFormat { get; set; }
         float Height { get; set; }
-        dynamic HeightRule { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRowHeightRule HeightRule { get; set; }
         string ID { get; set; }
         int Index { get; }
         bool IsFirst { get; }
@@ -29,7 +29,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Range ConvertToTextOld(ref object Separator);
         void Delete();
         void Select();
-        void SetHeight(float RowHeight, object HeightRule);
-        void SetLeftIndent(float LeftIndent, object RulerStyle);
+        void SetHeight(float RowHeight, global::Microsoft.Office.Interop.Word.WdRowHeightRule p2);
+        void SetLeftIndent(float LeftIndent, global::Microsoft.Office.Interop.Word.WdRulerStyle p2);
     }
 }

@@ -4,7 +4,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface Rows : global::System.Collections.IEnumerable
     {
-        dynamic Alignment { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRowAlignment Alignment { get; set; }
         int AllowBreakAcrossPages { get; set; }
         int AllowOverlap { get; set; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
@@ -18,17 +18,17 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Row First { get; }
         int HeadingFormat { get; set; }
         float Height { get; set; }
-        dynamic HeightRule { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRowHeightRule HeightRule { get; set; }
         float HorizontalPosition { get; set; }
         global::Microsoft.Office.Interop.Word.Row Last { get; }
         float LeftIndent { get; set; }
         int NestingLevel { get; }
         object Parent { get; }
-        dynamic RelativeHorizontalPosition { get; set; }
-        dynamic RelativeVerticalPosition { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRelativeHorizontalPosition RelativeHorizontalPosition { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRelativeVerticalPosition RelativeVerticalPosition { get; set; }
         global::Microsoft.Office.Interop.Word.Shading Shading { get; }
         float SpaceBetweenColumns { get; set; }
-        dynamic TableDirection { get; set; }
+        global::Microsoft.Office.Interop.Word.WdTableDirection TableDirection { get; set; }
         float VerticalPosition { get; set; }
         int WrapAroundText { get; set; }
         global::Microsoft.Office.Interop.Word.Row Add(ref object p1);
@@ -37,8 +37,8 @@ namespace Microsoft.Office.Interop.Word
         void Delete();
         void DistributeHeight();
         void Select();
-        void SetHeight(float RowHeight, object HeightRule);
-        void SetLeftIndent(float LeftIndent, object RulerStyle);
+        void SetHeight(float RowHeight, global::Microsoft.Office.Interop.Word.WdRowHeightRule p2);
+        void SetLeftIndent(float LeftIndent, global::Microsoft.Office.Interop.Word.WdRulerStyle p2);
         global::Microsoft.Office.Interop.Word.Row this[int Index] { get; }
     }
 }

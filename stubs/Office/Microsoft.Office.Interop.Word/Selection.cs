@@ -26,7 +26,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Fields Fields { get; }
         global::Microsoft.Office.Interop.Word.Find Find { get; }
         float FitTextWidth { get; set; }
-        dynamic Flags { get; set; }
+        global::Microsoft.Office.Interop.Word.WdSelectionFlags Flags { get; set; }
         global::Microsoft.Office.Interop.Word.Font Font { get; set; }
         global::Microsoft.Office.Interop.Word.FootnoteOptions FootnoteOptions { get; }
         global::Microsoft.Office.Interop.Word.Footnotes Footnotes { get; }
@@ -41,11 +41,11 @@ namespace Microsoft.Office.Interop.Word
         bool IPAtEndOfLine { get; }
         bool IsEndOfRowMark { get; }
         bool LanguageDetected { get; set; }
-        dynamic LanguageID { get; set; }
-        dynamic LanguageIDFarEast { get; set; }
-        dynamic LanguageIDOther { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLanguageID LanguageID { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLanguageID LanguageIDFarEast { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLanguageID LanguageIDOther { get; set; }
         int NoProofing { get; set; }
-        dynamic Orientation { get; set; }
+        global::Microsoft.Office.Interop.Word.WdTextOrientation Orientation { get; set; }
         global::Microsoft.Office.Interop.Word.PageSetup PageSetup { get; set; }
         global::Microsoft.Office.Interop.Word.ParagraphFormat ParagraphFormat { get; set; }
         global::Microsoft.Office.Interop.Word.Paragraphs Paragraphs { get; }
@@ -61,11 +61,11 @@ namespace Microsoft.Office.Interop.Word
         int Start { get; set; }
         bool StartIsActive { get; set; }
         int StoryLength { get; }
-        dynamic StoryType { get; }
+        global::Microsoft.Office.Interop.Word.WdStoryType StoryType { get; }
         global::Microsoft.Office.Interop.Word.Tables Tables { get; }
         string Text { get; set; }
         global::Microsoft.Office.Interop.Word.Tables TopLevelTables { get; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Interop.Word.WdSelectionType Type { get; }
         global::Microsoft.Office.Interop.Word.Words Words { get; }
         global::Microsoft.Office.Interop.Word.XMLNodes XMLNodes { get; }
         global::Microsoft.Office.Interop.Word.XMLNode XMLParentNode { get; }
@@ -88,13 +88,13 @@ namespace Microsoft.Office.Interop.Word
         void EscapeKey();
         int Expand(ref object Unit);
         void Extend(ref object Character);
-        object get_Information(object Type);
+        object get_Information(global::Microsoft.Office.Interop.Word.WdInformation p1);
         object get_Style();
         string get_XML(bool DataOnly);
         global::Microsoft.Office.Interop.Word.Range GoTo(ref object What, ref object Which, ref object Count, ref object Name);
         global::Microsoft.Office.Interop.Word.Range GoToEditableRange(ref object EditorID);
-        global::Microsoft.Office.Interop.Word.Range GoToNext(object What);
-        global::Microsoft.Office.Interop.Word.Range GoToPrevious(object What);
+        global::Microsoft.Office.Interop.Word.Range GoToNext(global::Microsoft.Office.Interop.Word.WdGoToItem p1);
+        global::Microsoft.Office.Interop.Word.Range GoToPrevious(global::Microsoft.Office.Interop.Word.WdGoToItem p1);
         int HomeKey(ref object Unit, ref object Extend);
         bool InRange(global::Microsoft.Office.Interop.Word.Range p1);
         void InsertAfter(string Text);
@@ -105,8 +105,8 @@ namespace Microsoft.Office.Interop.Word
         void InsertCells(ref object ShiftCells);
         void InsertColumns();
         void InsertColumnsRight();
-        void InsertCrossReference_2002(ref object ReferenceType, object ReferenceKind, ref object ReferenceItem, ref object InsertAsHyperlink, ref object IncludePosition);
-        void InsertCrossReference(ref object ReferenceType, object ReferenceKind, ref object ReferenceItem, ref object InsertAsHyperlink, ref object IncludePosition, ref object SeparateNumbers, ref object SeparatorString);
+        void InsertCrossReference_2002(ref object ReferenceType, global::Microsoft.Office.Interop.Word.WdReferenceKind p2, ref object ReferenceItem, ref object InsertAsHyperlink, ref object IncludePosition);
+        void InsertCrossReference(ref object ReferenceType, global::Microsoft.Office.Interop.Word.WdReferenceKind p2, ref object ReferenceItem, ref object InsertAsHyperlink, ref object IncludePosition, ref object SeparateNumbers, ref object SeparatorString);
         void InsertDateTime(ref object DateTimeFormat, ref object InsertAsField, ref object InsertAsFullWidth, ref object DateLanguage, ref object CalendarType);
         void InsertDateTimeOld(ref object DateTimeFormat, ref object InsertAsField, ref object InsertAsFullWidth);
         void InsertFile(string FileName, ref object p2, ref object ConfirmConversions, ref object Link, ref object Attachment);
@@ -143,7 +143,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Revision NextRevision(ref object Wrap);
         void NextSubdocument();
         void Paste();
-        void PasteAndFormat(object Type);
+        void PasteAndFormat(global::Microsoft.Office.Interop.Word.WdRecoveryType p1);
         void PasteAppendTable();
         void PasteAsNestedTable();
         void PasteExcelTable(bool LinkedToExcel, bool WordFormatting, bool RTF);

@@ -5,12 +5,12 @@ namespace Microsoft.Office.Interop.Word
     public interface Shading
     {
         global::Microsoft.Office.Interop.Word.Application Application { get; }
-        dynamic BackgroundPatternColor { get; set; }
-        dynamic BackgroundPatternColorIndex { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColor BackgroundPatternColor { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColorIndex BackgroundPatternColorIndex { get; set; }
         int Creator { get; }
-        dynamic ForegroundPatternColor { get; set; }
-        dynamic ForegroundPatternColorIndex { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColor ForegroundPatternColor { get; set; }
+        global::Microsoft.Office.Interop.Word.WdColorIndex ForegroundPatternColorIndex { get; set; }
         object Parent { get; }
-        dynamic Texture { get; set; }
+        global::Microsoft.Office.Interop.Word.WdTextureIndex Texture { get; set; }
     }
 }

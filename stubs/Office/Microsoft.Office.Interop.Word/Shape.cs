@@ -8,22 +8,22 @@ namespace Microsoft.Office.Interop.Word
         string AlternativeText { get; set; }
         global::Microsoft.Office.Interop.Word.Range Anchor { get; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
-        dynamic AutoShapeType { get; set; }
+        global::Microsoft.Office.Core.MsoAutoShapeType AutoShapeType { get; set; }
         global::Microsoft.Office.Interop.Word.CalloutFormat Callout { get; }
         global::Microsoft.Office.Interop.Word.CanvasShapes CanvasItems { get; }
-        dynamic Child { get; }
+        global::Microsoft.Office.Core.MsoTriState Child { get; }
         int ConnectionSiteCount { get; }
-        dynamic Connector { get; }
+        global::Microsoft.Office.Core.MsoTriState Connector { get; }
         global::Microsoft.Office.Interop.Word.ConnectorFormat ConnectorFormat { get; }
         int Creator { get; }
         global::Microsoft.Office.Core.IMsoDiagram Diagram { get; }
         global::Microsoft.Office.Interop.Word.DiagramNode DiagramNode { get; }
         global::Microsoft.Office.Interop.Word.FillFormat Fill { get; }
         global::Microsoft.Office.Interop.Word.GroupShapes GroupItems { get; }
-        dynamic HasDiagram { get; }
-        dynamic HasDiagramNode { get; }
+        global::Microsoft.Office.Core.MsoTriState HasDiagram { get; }
+        global::Microsoft.Office.Core.MsoTriState HasDiagramNode { get; }
         float Height { get; set; }
-        dynamic HorizontalFlip { get; }
+        global::Microsoft.Office.Core.MsoTriState HorizontalFlip { get; }
         global::Microsoft.Office.Interop.Word.Hyperlink Hyperlink { get; }
         int ID { get; }
         int LayoutInCell { get; set; }
@@ -31,15 +31,15 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.LineFormat Line { get; }
         global::Microsoft.Office.Interop.Word.LinkFormat LinkFormat { get; }
         int LockAnchor { get; set; }
-        dynamic LockAspectRatio { get; set; }
+        global::Microsoft.Office.Core.MsoTriState LockAspectRatio { get; set; }
         string Name { get; set; }
         global::Microsoft.Office.Interop.Word.ShapeNodes Nodes { get; }
         global::Microsoft.Office.Interop.Word.OLEFormat OLEFormat { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Shape ParentGroup { get; }
         global::Microsoft.Office.Interop.Word.PictureFormat PictureFormat { get; }
-        dynamic RelativeHorizontalPosition { get; set; }
-        dynamic RelativeVerticalPosition { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRelativeHorizontalPosition RelativeHorizontalPosition { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRelativeVerticalPosition RelativeVerticalPosition { get; set; }
         float Rotation { get; set; }
         string RTF { set; }
         global::Microsoft.Office.Core.Script Script { get; }
@@ -48,10 +48,10 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.TextFrame TextFrame { get; }
         global::Microsoft.Office.Interop.Word.ThreeDFormat ThreeD { get; }
         float Top { get; set; }
-        dynamic Type { get; }
-        dynamic VerticalFlip { get; }
+        global::Microsoft.Office.Core.MsoShapeType Type { get; }
+        global::Microsoft.Office.Core.MsoTriState VerticalFlip { get; }
         object Vertices { get; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         float Width { get; set; }
         global::Microsoft.Office.Interop.Word.WrapFormat WrapFormat { get; }
         int ZOrderPosition { get; }
@@ -65,17 +65,17 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.InlineShape ConvertToInlineShape();
         void Delete();
         global::Microsoft.Office.Interop.Word.Shape Duplicate();
-        void Flip(object FlipCmd);
+        void Flip(global::Microsoft.Office.Core.MsoFlipCmd p1);
         void IncrementLeft(float Increment);
         void IncrementRotation(float Increment);
         void IncrementTop(float Increment);
         void PickUp();
         void RerouteConnections();
-        void ScaleHeight(float Factor, object RelativeToOriginalSize, object Scale);
-        void ScaleWidth(float Factor, object RelativeToOriginalSize, object Scale);
+        void ScaleHeight(float Factor, global::Microsoft.Office.Core.MsoTriState p2, global::Microsoft.Office.Core.MsoScaleFrom p3);
+        void ScaleWidth(float Factor, global::Microsoft.Office.Core.MsoTriState p2, global::Microsoft.Office.Core.MsoScaleFrom p3);
         void Select(ref object Replace);
         void SetShapesDefaultProperties();
         global::Microsoft.Office.Interop.Word.ShapeRange Ungroup();
-        void ZOrder(object ZOrderCmd);
+        void ZOrder(global::Microsoft.Office.Core.MsoZOrderCmd p1);
     }
 }

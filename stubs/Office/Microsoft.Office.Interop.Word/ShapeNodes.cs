@@ -9,9 +9,10 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         void Delete(int Index);
-        void Insert(int Index, object SegmentType, object EditingType, float X1, float Y1, float X2, float Y2, float X3, float Y3);
-        void SetEditingType(int Index, object EditingType);
+        void Insert(int Index, global::Microsoft.Office.Core.MsoSegmentType p2, global::Microsoft.Office.Core.MsoEditingType p3, float X1, float Y1, float X2, float Y2, float X3, float Y3);
+        global::Microsoft.Office.Interop.Word.ShapeNode Item(ref object Index);
+        void SetEditingType(int Index, global::Microsoft.Office.Core.MsoEditingType p2);
         void SetPosition(int Index, float X1, float Y1);
-        void SetSegmentType(int Index, object SegmentType);
+        void SetSegmentType(int Index, global::Microsoft.Office.Core.MsoSegmentType p2);
     }
 }

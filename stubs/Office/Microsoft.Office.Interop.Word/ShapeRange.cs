@@ -8,12 +8,12 @@ namespace Microsoft.Office.Interop.Word
         string AlternativeText { get; set; }
         global::Microsoft.Office.Interop.Word.Range Anchor { get; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
-        dynamic AutoShapeType { get; set; }
+        global::Microsoft.Office.Core.MsoAutoShapeType AutoShapeType { get; set; }
         global::Microsoft.Office.Interop.Word.CalloutFormat Callout { get; }
         global::Microsoft.Office.Interop.Word.CanvasShapes CanvasItems { get; }
-        dynamic Child { get; }
+        global::Microsoft.Office.Core.MsoTriState Child { get; }
         int ConnectionSiteCount { get; }
-        dynamic Connector { get; }
+        global::Microsoft.Office.Core.MsoTriState Connector { get; }
         global::Microsoft.Office.Interop.Word.ConnectorFormat ConnectorFormat { get; }
         int Count { get; }
         int Creator { get; }
@@ -21,24 +21,24 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.DiagramNode DiagramNode { get; }
         global::Microsoft.Office.Interop.Word.FillFormat Fill { get; }
         global::Microsoft.Office.Interop.Word.GroupShapes GroupItems { get; }
-        dynamic HasDiagram { get; }
-        dynamic HasDiagramNode { get; }
+        global::Microsoft.Office.Core.MsoTriState HasDiagram { get; }
+        global::Microsoft.Office.Core.MsoTriState HasDiagramNode { get; }
         float Height { get; set; }
-        dynamic HorizontalFlip { get; }
+        global::Microsoft.Office.Core.MsoTriState HorizontalFlip { get; }
         global::Microsoft.Office.Interop.Word.Hyperlink Hyperlink { get; }
         int ID { get; }
         int LayoutInCell { get; set; }
         float Left { get; set; }
         global::Microsoft.Office.Interop.Word.LineFormat Line { get; }
         int LockAnchor { get; set; }
-        dynamic LockAspectRatio { get; set; }
+        global::Microsoft.Office.Core.MsoTriState LockAspectRatio { get; set; }
         string Name { get; set; }
         global::Microsoft.Office.Interop.Word.ShapeNodes Nodes { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Shape ParentGroup { get; }
         global::Microsoft.Office.Interop.Word.PictureFormat PictureFormat { get; }
-        dynamic RelativeHorizontalPosition { get; set; }
-        dynamic RelativeVerticalPosition { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRelativeHorizontalPosition RelativeHorizontalPosition { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRelativeVerticalPosition RelativeVerticalPosition { get; set; }
         float Rotation { get; set; }
         string RTF { set; }
         global::Microsoft.Office.Interop.Word.ShadowFormat Shadow { get; }
@@ -46,15 +46,15 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.TextFrame TextFrame { get; }
         global::Microsoft.Office.Interop.Word.ThreeDFormat ThreeD { get; }
         float Top { get; set; }
-        dynamic Type { get; }
-        dynamic VerticalFlip { get; }
+        global::Microsoft.Office.Core.MsoShapeType Type { get; }
+        global::Microsoft.Office.Core.MsoTriState VerticalFlip { get; }
         object Vertices { get; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         float Width { get; set; }
         global::Microsoft.Office.Interop.Word.WrapFormat WrapFormat { get; }
         int ZOrderPosition { get; }
         void Activate();
-        void Align(object Align, int RelativeTo);
+        void Align(global::Microsoft.Office.Core.MsoAlignCmd p1, int RelativeTo);
         void Apply();
         void CanvasCropBottom(float Increment);
         void CanvasCropLeft(float Increment);
@@ -63,21 +63,22 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Frame ConvertToFrame();
         global::Microsoft.Office.Interop.Word.InlineShape ConvertToInlineShape();
         void Delete();
-        void Distribute(object Distribute, int RelativeTo);
+        void Distribute(global::Microsoft.Office.Core.MsoDistributeCmd p1, int RelativeTo);
         global::Microsoft.Office.Interop.Word.ShapeRange Duplicate();
-        void Flip(object FlipCmd);
+        void Flip(global::Microsoft.Office.Core.MsoFlipCmd p1);
         global::Microsoft.Office.Interop.Word.Shape Group();
         void IncrementLeft(float Increment);
         void IncrementRotation(float Increment);
         void IncrementTop(float Increment);
+        global::Microsoft.Office.Interop.Word.Shape Item(ref object Index);
         void PickUp();
         global::Microsoft.Office.Interop.Word.Shape Regroup();
         void RerouteConnections();
-        void ScaleHeight(float Factor, object RelativeToOriginalSize, object Scale);
-        void ScaleWidth(float Factor, object RelativeToOriginalSize, object Scale);
+        void ScaleHeight(float Factor, global::Microsoft.Office.Core.MsoTriState p2, global::Microsoft.Office.Core.MsoScaleFrom p3);
+        void ScaleWidth(float Factor, global::Microsoft.Office.Core.MsoTriState p2, global::Microsoft.Office.Core.MsoScaleFrom p3);
         void Select(ref object Replace);
         void SetShapesDefaultProperties();
         global::Microsoft.Office.Interop.Word.ShapeRange Ungroup();
-        void ZOrder(object ZOrderCmd);
+        void ZOrder(global::Microsoft.Office.Core.MsoZOrderCmd p1);
     }
 }

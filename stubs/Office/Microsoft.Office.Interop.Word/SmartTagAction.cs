@@ -16,7 +16,7 @@ namespace Microsoft.Office.Interop.Word
         bool PresentInPane { get; }
         int RadioGroupSelection { get; set; }
         string TextboxText { get; set; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Interop.Word.WdSmartTagControlType Type { get; }
         void Execute();
     }
 }

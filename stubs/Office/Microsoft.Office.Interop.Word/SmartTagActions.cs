@@ -8,6 +8,7 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         object Parent { get; }
+        global::Microsoft.Office.Interop.Word.SmartTagAction Item(ref object Index);
         void ReloadActions();
     }
 }

@@ -9,6 +9,7 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.SmartTag Add(string Name, ref object p2, ref object Properties);
+        global::Microsoft.Office.Interop.Word.SmartTag Item(ref object Index);
         global::Microsoft.Office.Interop.Word.SmartTags SmartTagsByType(string Name);
     }
 }

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         object Parent { get; }
-        dynamic SpellingErrorType { get; }
+        global::Microsoft.Office.Interop.Word.WdSpellingErrorType SpellingErrorType { get; }
         global::Microsoft.Office.Interop.Word.SpellingSuggestion this[int Index] { get; }
     }
 }

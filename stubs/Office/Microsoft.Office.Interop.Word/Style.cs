@@ -14,8 +14,8 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Frame Frame { get; }
         bool Hidden { get; set; }
         bool InUse { get; }
-        dynamic LanguageID { get; set; }
-        dynamic LanguageIDFarEast { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLanguageID LanguageID { get; set; }
+        global::Microsoft.Office.Interop.Word.WdLanguageID LanguageIDFarEast { get; set; }
         int ListLevelNumber { get; }
         global::Microsoft.Office.Interop.Word.ListTemplate ListTemplate { get; }
         bool Locked { get; set; }
@@ -26,7 +26,7 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Shading Shading { get; }
         global::Microsoft.Office.Interop.Word.TableStyle Table { get; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Interop.Word.WdStyleType Type { get; }
         bool Visibility { get; set; }
         void Delete();
         object get_BaseStyle();

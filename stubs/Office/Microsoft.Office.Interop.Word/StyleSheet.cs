@@ -12,8 +12,8 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         string Path { get; }
         string Title { get; set; }
-        dynamic Type { get; set; }
+        global::Microsoft.Office.Interop.Word.WdStyleSheetLinkType Type { get; set; }
         void Delete();
-        void Move(object Precedence);
+        void Move(global::Microsoft.Office.Interop.Word.WdStyleSheetPrecedence p1);
     }
 }

@@ -9,5 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.StyleSheet Add(string FileName, global::Microsoft.Office.Interop.Word.WdStyleSheetLinkType p2, string Title, global::Microsoft.Office.Interop.Word.WdStyleSheetPrecedence p4);
+        global::Microsoft.Office.Interop.Word.StyleSheet Item(ref object Index);
     }
 }

@@ -9,5 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Style Add(string Name, ref object Type);
+        global::Microsoft.Office.Interop.Word.Style Item(ref object Index);
     }
 }

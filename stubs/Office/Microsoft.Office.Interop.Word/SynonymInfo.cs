@@ -15,5 +15,6 @@ namespace Microsoft.Office.Interop.Word
         object RelatedExpressionList { get; }
         object RelatedWordList { get; }
         string Word { get; }
+        object get_SynonymList(ref object Meaning);
     }
 }

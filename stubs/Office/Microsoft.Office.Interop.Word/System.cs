@@ -23,7 +23,9 @@ namespace Microsoft.Office.Interop.Word
         int VerticalResolution { get; }
         void Connect(string Path, ref object Drive, ref object Password);
         string get_PrivateProfileString(string FileName, string Section, string Key);
+        string get_ProfileString(string Section, string Key);
         void MSInfo();
         void set_PrivateProfileString(string FileName, string Section, string Key, string prop);
+        void set_ProfileString(string Section, string Key, string prop);
     }
 }

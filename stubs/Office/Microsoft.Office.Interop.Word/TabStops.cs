@@ -12,5 +12,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.TabStop After(float Position);
         global::Microsoft.Office.Interop.Word.TabStop Before(float Position);
         void ClearAll();
+        global::Microsoft.Office.Interop.Word.TabStop Item(ref object Index);
     }
 }

@@ -10,5 +10,6 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         bool Exists(string Name);
         void ExitWindows();
+        global::Microsoft.Office.Interop.Word.Task Item(ref object Index);
     }
 }

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Word
         int Count { get; }
         int Creator { get; }
         int EvenlySpaced { get; set; }
-        dynamic FlowDirection { get; set; }
+        global::Microsoft.Office.Interop.Word.WdFlowDirection FlowDirection { get; set; }
         int LineBetween { get; set; }
         object Parent { get; }
         float Spacing { get; set; }

@@ -14,7 +14,7 @@ namespace Microsoft.Office.Interop.Word
         float MarginRight { get; set; }
         float MarginTop { get; set; }
         global::Microsoft.Office.Interop.Word.TextFrame Next { get; set; }
-        dynamic Orientation { get; set; }
+        global::Microsoft.Office.Core.MsoTextOrientation Orientation { get; set; }
         bool Overflowing { get; }
         global::Microsoft.Office.Interop.Word.Shape Parent { get; }
         global::Microsoft.Office.Interop.Word.TextFrame Previous { get; set; }

@@ -9,10 +9,10 @@ namespace Microsoft.Office.Interop.Word
         string Default { get; set; }
         string Format { get; }
         object Parent { get; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Interop.Word.WdTextFormFieldType Type { get; }
         bool Valid { get; }
         int Width { get; set; }
         void Clear();
-        void EditType(object Type, ref object Default, ref object Format, ref object Enabled);
+        void EditType(global::Microsoft.Office.Interop.Word.WdTextFormFieldType p1, ref object Default, ref object Format, ref object Enabled);
     }
 }

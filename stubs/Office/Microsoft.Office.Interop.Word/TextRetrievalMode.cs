@@ -10,6 +10,6 @@ namespace Microsoft.Office.Interop.Word
         bool IncludeFieldCodes { get; set; }
         bool IncludeHiddenText { get; set; }
         object Parent { get; }
-        dynamic ViewType { get; set; }
+        global::Microsoft.Office.Interop.Word.WdViewType ViewType { get; set; }
     }
 }

@@ -8,21 +8,21 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         float Depth { get; set; }
         global::Microsoft.Office.Interop.Word.ColorFormat ExtrusionColor { get; }
-        dynamic ExtrusionColorType { get; set; }
+        global::Microsoft.Office.Core.MsoExtrusionColorType ExtrusionColorType { get; set; }
         object Parent { get; }
-        dynamic Perspective { get; set; }
-        dynamic PresetExtrusionDirection { get; }
-        dynamic PresetLightingDirection { get; set; }
-        dynamic PresetLightingSoftness { get; set; }
-        dynamic PresetMaterial { get; set; }
-        dynamic PresetThreeDFormat { get; }
+        global::Microsoft.Office.Core.MsoTriState Perspective { get; set; }
+        global::Microsoft.Office.Core.MsoPresetExtrusionDirection PresetExtrusionDirection { get; }
+        global::Microsoft.Office.Core.MsoPresetLightingDirection PresetLightingDirection { get; set; }
+        global::Microsoft.Office.Core.MsoPresetLightingSoftness PresetLightingSoftness { get; set; }
+        global::Microsoft.Office.Core.MsoPresetMaterial PresetMaterial { get; set; }
+        global::Microsoft.Office.Core.MsoPresetThreeDFormat PresetThreeDFormat { get; }
         float RotationX { get; set; }
         float RotationY { get; set; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         void IncrementRotationX(float Increment);
         void IncrementRotationY(float Increment);
         void ResetRotation();
-        void SetExtrusionDirection(object PresetExtrusionDirection);
-        void SetThreeDFormat(object PresetThreeDFormat);
+        void SetExtrusionDirection(global::Microsoft.Office.Core.MsoPresetExtrusionDirection p1);
+        void SetThreeDFormat(global::Microsoft.Office.Core.MsoPresetThreeDFormat p1);
     }
 }

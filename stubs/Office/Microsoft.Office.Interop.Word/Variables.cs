@@ -9,5 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.Variable Add(string Name, ref object Value);
+        global::Microsoft.Office.Interop.Word.Variable Item(ref object Index);
     }
 }

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Word
     public interface Versions : global::System.Collections.IEnumerable
     {
         global::Microsoft.Office.Interop.Word.Application Application { get; }
-        dynamic AutoVersion { get; set; }
+        global::Microsoft.Office.Interop.Word.WdAutoVersions AutoVersion { get; set; }
         int Count { get; }
         int Creator { get; }
         object Parent { get; }

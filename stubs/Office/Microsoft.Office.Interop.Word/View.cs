@@ -12,7 +12,7 @@ namespace Microsoft.Office.Interop.Word
         bool DisplaySmartTags { get; set; }
         bool Draft { get; set; }
         int EnlargeFontsLessThan { get; set; }
-        dynamic FieldShading { get; set; }
+        global::Microsoft.Office.Interop.Word.WdFieldShading FieldShading { get; set; }
         bool FullScreen { get; set; }
         bool Magnifier { get; set; }
         bool MailMergeDataView { get; set; }
@@ -22,12 +22,12 @@ namespace Microsoft.Office.Interop.Word
         bool ReadingLayoutAllowMultiplePages { get; set; }
         global::Microsoft.Office.Interop.Word.Reviewers Reviewers { get; }
         bool RevisionsBalloonShowConnectingLines { get; set; }
-        dynamic RevisionsBalloonSide { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRevisionsBalloonMargin RevisionsBalloonSide { get; set; }
         float RevisionsBalloonWidth { get; set; }
-        dynamic RevisionsBalloonWidthType { get; set; }
-        dynamic RevisionsMode { get; set; }
-        dynamic RevisionsView { get; set; }
-        dynamic SeekView { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRevisionsBalloonWidthType RevisionsBalloonWidthType { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRevisionsMode RevisionsMode { get; set; }
+        global::Microsoft.Office.Interop.Word.WdRevisionsView RevisionsView { get; set; }
+        global::Microsoft.Office.Interop.Word.WdSeekView SeekView { get; set; }
         int ShadeEditableRanges { get; set; }
         bool ShowAll { get; set; }
         bool ShowAnimation { get; set; }
@@ -53,9 +53,9 @@ namespace Microsoft.Office.Interop.Word
         bool ShowTabs { get; set; }
         bool ShowTextBoundaries { get; set; }
         int ShowXMLMarkup { get; set; }
-        dynamic SplitSpecial { get; set; }
+        global::Microsoft.Office.Interop.Word.WdSpecialPane SplitSpecial { get; set; }
         bool TableGridlines { get; set; }
-        dynamic Type { get; set; }
+        global::Microsoft.Office.Interop.Word.WdViewType Type { get; set; }
         bool WrapToWindow { get; set; }
         global::Microsoft.Office.Interop.Word.Zoom Zoom { get; }
         void CollapseOutline(ref object p1);

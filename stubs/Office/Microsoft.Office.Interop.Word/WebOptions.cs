@@ -6,9 +6,9 @@ namespace Microsoft.Office.Interop.Word
     {
         bool AllowPNG { get; set; }
         global::Microsoft.Office.Interop.Word.Application Application { get; }
-        dynamic BrowserLevel { get; set; }
+        global::Microsoft.Office.Interop.Word.WdBrowserLevel BrowserLevel { get; set; }
         int Creator { get; }
-        dynamic Encoding { get; set; }
+        global::Microsoft.Office.Core.MsoEncoding Encoding { get; set; }
         string FolderSuffix { get; }
         bool OptimizeForBrowser { get; set; }
         bool OrganizeInFolder { get; set; }
@@ -16,8 +16,8 @@ namespace Microsoft.Office.Interop.Word
         int PixelsPerInch { get; set; }
         bool RelyOnCSS { get; set; }
         bool RelyOnVML { get; set; }
-        dynamic ScreenSize { get; set; }
-        dynamic TargetBrowser { get; set; }
+        global::Microsoft.Office.Core.MsoScreenSize ScreenSize { get; set; }
+        global::Microsoft.Office.Core.MsoTargetBrowser TargetBrowser { get; set; }
         bool UseLongFileNames { get; set; }
         void UseDefaultFolderSuffix();
     }

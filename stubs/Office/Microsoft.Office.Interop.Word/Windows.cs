@@ -13,6 +13,7 @@ namespace Microsoft.Office.Interop.Word
         void Arrange(ref object ArrangeStyle);
         bool BreakSideBySide();
         bool CompareSideBySideWith(ref object Document);
+        global::Microsoft.Office.Interop.Word.Window Item(ref object Index);
         void ResetPositionsSideBySide();
     }
 }

@@ -13,7 +13,9 @@ namespace Microsoft.Office.Interop.Word
         void Delete();
         string get_Alias(bool AllUsers);
         global::Microsoft.Office.Interop.Word.XSLTransform get_DefaultTransform(bool AllUsers);
+        string get_Location(bool AllUsers);
         void set_Alias(bool AllUsers, string prop);
         void set_DefaultTransform(bool AllUsers, global::Microsoft.Office.Interop.Word.XSLTransform p2);
+        void set_Location(bool AllUsers, string prop);
     }
 }

@@ -10,5 +10,6 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.XMLNamespace Add(string Path, ref object NamespaceURI, ref object Alias, bool InstallForAllUsers);
         void InstallManifest(string Path, bool InstallForAllUsers);
+        global::Microsoft.Office.Interop.Word.XMLNamespace Item(ref object Index);
     }
 }

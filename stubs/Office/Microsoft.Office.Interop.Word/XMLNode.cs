@@ -13,10 +13,10 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.XMLNode FirstChild { get; }
         bool HasChildNodes { get; }
         global::Microsoft.Office.Interop.Word.XMLNode LastChild { get; }
-        dynamic Level { get; }
+        global::Microsoft.Office.Interop.Word.WdXMLNodeLevel Level { get; }
         string NamespaceURI { get; }
         global::Microsoft.Office.Interop.Word.XMLNode NextSibling { get; }
-        dynamic NodeType { get; }
+        global::Microsoft.Office.Interop.Word.WdXMLNodeType NodeType { get; }
         string NodeValue { get; set; }
         global::Microsoft.Office.Interop.Word.Document OwnerDocument { get; }
         object Parent { get; }
@@ -26,7 +26,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Range Range { get; }
         global::Microsoft.Office.Interop.Word.SmartTag SmartTag { get; }
         string Text { get; set; }
-        dynamic ValidationStatus { get; }
+        global::Microsoft.Office.Interop.Word.WdXMLValidationStatus ValidationStatus { get; }
         void Copy();
         void Cut();
         void Delete();
@@ -34,7 +34,7 @@ namespace Microsoft.Office.Interop.Word
         void RemoveChild(global::Microsoft.Office.Interop.Word.XMLNode p1);
         global::Microsoft.Office.Interop.Word.XMLNodes SelectNodes(string XPath, string PrefixMapping, bool FastSearchSkippingTextNodes);
         global::Microsoft.Office.Interop.Word.XMLNode SelectSingleNode(string XPath, string PrefixMapping, bool FastSearchSkippingTextNodes);
-        void SetValidationError(object Status, ref object ErrorText, bool ClearedAutomatically);
+        void SetValidationError(global::Microsoft.Office.Interop.Word.WdXMLValidationStatus p1, ref object ErrorText, bool ClearedAutomatically);
         void Validate();
         string this[bool DataOnly] { get; }
     }

@@ -14,6 +14,7 @@ namespace Microsoft.Office.Interop.Word
         object Parent { get; }
         bool ShowPlaceholderText { get; set; }
         global::Microsoft.Office.Interop.Word.XMLSchemaReference Add(ref object NamespaceURI, ref object Alias, ref object FileName, bool InstallForAllUsers);
+        global::Microsoft.Office.Interop.Word.XMLSchemaReference Item(ref object Index);
         void Validate();
     }
 }

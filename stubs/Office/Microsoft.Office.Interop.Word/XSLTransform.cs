@@ -8,7 +8,9 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         void Delete();
+        string get_Alias(bool AllUsers);
         string get_Location(bool AllUsers);
+        void set_Alias(bool AllUsers, string prop);
         void set_Location(bool AllUsers, string prop);
     }
 }

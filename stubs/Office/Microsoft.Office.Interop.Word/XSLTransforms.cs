@@ -9,5 +9,6 @@ namespace Microsoft.Office.Interop.Word
         int Creator { get; }
         object Parent { get; }
         global::Microsoft.Office.Interop.Word.XSLTransform Add(string Location, ref object Alias, bool InstallForAllUsers);
+        global::Microsoft.Office.Interop.Word.XSLTransform Item(ref object Index);
     }
 }

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
         int PageColumns { get; set; }
-        dynamic PageFit { get; set; }
+        global::Microsoft.Office.Interop.Word.WdPageFit PageFit { get; set; }
         int PageRows { get; set; }
         object Parent { get; }
         int Percentage { get; set; }

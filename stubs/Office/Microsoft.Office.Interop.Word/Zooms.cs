@@ -7,6 +7,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.Application Application { get; }
         int Creator { get; }
         object Parent { get; }
-        global::Microsoft.Office.Interop.Word.Zoom Item(object Index);
+        global::Microsoft.Office.Interop.Word.Zoom Item(global::Microsoft.Office.Interop.Word.WdViewType p1);
     }
 }

@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public enum XlBarShape
+    {
+        xlBox = 0,
+        xlPyramidToPoint = 1,
+        xlPyramidToMax = 2,
+        xlCylinder = 3,
+        xlConeToPoint = 4,
+        xlConeToMax = 5,
+    }
+}

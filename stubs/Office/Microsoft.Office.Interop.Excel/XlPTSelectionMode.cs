@@ -1,0 +1,15 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public enum XlPTSelectionMode
+    {
+        xlBlanks = 4,
+        xlButton = 15,
+        xlDataAndLabel = 0,
+        xlDataOnly = 2,
+        xlFirstRow = 256,
+        xlLabelOnly = 1,
+        xlOrigin = 3,
+    }
+}

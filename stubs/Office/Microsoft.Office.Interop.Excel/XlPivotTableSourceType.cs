@@ -1,0 +1,13 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public enum XlPivotTableSourceType
+    {
+        xlPivotTable = -4148,
+        xlDatabase = 1,
+        xlExternal = 2,
+        xlConsolidation = 3,
+        xlScenario = 4,
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public enum XlScaleType
+    {
+        xlScaleLogarithmic = -4133,
+        xlScaleLinear = -4132,
+    }
+}

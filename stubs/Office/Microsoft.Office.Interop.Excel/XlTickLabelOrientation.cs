@@ -1,0 +1,13 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public enum XlTickLabelOrientation
+    {
+        xlTickLabelOrientationUpward = -4171,
+        xlTickLabelOrientationDownward = -4170,
+        xlTickLabelOrientationVertical = -4166,
+        xlTickLabelOrientationHorizontal = -4128,
+        xlTickLabelOrientationAutomatic = -4105,
+    }
+}

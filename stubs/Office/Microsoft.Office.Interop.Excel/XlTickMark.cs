@@ -1,0 +1,12 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public enum XlTickMark
+    {
+        xlTickMarkNone = -4142,
+        xlTickMarkInside = 2,
+        xlTickMarkOutside = 3,
+        xlTickMarkCross = 4,
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Excel), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Excel
+{
+    public enum XlTrendlineType
+    {
+        xlLogarithmic = -4133,
+        xlLinear = -4132,
+        xlPolynomial = 3,
+        xlPower = 4,
+        xlExponential = 5,
+        xlMovingAvg = 6,
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public enum MsoAnimTriggerType
+    {
+        msoAnimTriggerNone = 0,
+        msoAnimTriggerOnPageClick = 1,
+        msoAnimTriggerWithPrevious = 2,
+        msoAnimTriggerAfterPrevious = 3,
+        msoAnimTriggerOnShapeClick = 4,
+        msoAnimTriggerMixed = -1,
+    }
+}

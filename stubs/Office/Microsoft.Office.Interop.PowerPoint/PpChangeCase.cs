@@ -1,0 +1,13 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public enum PpChangeCase
+    {
+        ppCaseSentence = 1,
+        ppCaseLower = 2,
+        ppCaseUpper = 3,
+        ppCaseTitle = 4,
+        ppCaseToggle = 5,
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public enum PpFollowColors
+    {
+        ppFollowColorsNone = 0,
+        ppFollowColorsScheme = 1,
+        ppFollowColorsTextAndBackground = 2,
+        ppFollowColorsMixed = -2,
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public enum PpSlideShowState
+    {
+        ppSlideShowRunning = 1,
+        ppSlideShowPaused = 2,
+        ppSlideShowBlackScreen = 3,
+        ppSlideShowWhiteScreen = 4,
+        ppSlideShowDone = 5,
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public enum PpSoundFormatType
+    {
+        ppSoundFormatNone = 0,
+        ppSoundFormatWAV = 1,
+        ppSoundFormatMIDI = 2,
+        ppSoundFormatCDAudio = 3,
+        ppSoundFormatMixed = -2,
+    }
+}

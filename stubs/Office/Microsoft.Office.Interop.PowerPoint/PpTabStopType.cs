@@ -1,0 +1,13 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.PowerPoint), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.PowerPoint
+{
+    public enum PpTabStopType
+    {
+        ppTabStopLeft = 1,
+        ppTabStopCenter = 2,
+        ppTabStopRight = 3,
+        ppTabStopDecimal = 4,
+        ppTabStopMixed = -2,
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public enum WdHeadingSeparator
+    {
+        wdHeadingSeparatorNone = 0,
+        wdHeadingSeparatorBlankLine = 1,
+        wdHeadingSeparatorLetter = 2,
+        wdHeadingSeparatorLetterLow = 3,
+        wdHeadingSeparatorLetterFull = 4,
+    }
+}

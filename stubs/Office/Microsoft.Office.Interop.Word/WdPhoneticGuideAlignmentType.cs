@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public enum WdPhoneticGuideAlignmentType
+    {
+        wdPhoneticGuideAlignmentCenter = 0,
+        wdPhoneticGuideAlignmentZeroOneZero = 1,
+        wdPhoneticGuideAlignmentOneTwoOne = 2,
+        wdPhoneticGuideAlignmentLeft = 3,
+        wdPhoneticGuideAlignmentRight = 4,
+        wdPhoneticGuideAlignmentRightVertical = 5,
+    }
+}

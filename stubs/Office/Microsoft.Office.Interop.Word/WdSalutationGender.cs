@@ -1,0 +1,12 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public enum WdSalutationGender
+    {
+        wdGenderFemale = 0,
+        wdGenderMale = 1,
+        wdGenderNeutral = 2,
+        wdGenderUnknown = 3,
+    }
+}

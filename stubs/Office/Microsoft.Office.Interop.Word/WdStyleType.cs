@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public enum WdStyleType
+    {
+        wdStyleTypeParagraph = 1,
+        wdStyleTypeCharacter = 2,
+        wdStyleTypeTable = 3,
+        wdStyleTypeList = 4,
+        wdStyleTypeParagraphOnly = 5,
+        wdStyleTypeLinked = 6,
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public enum WdTextFormFieldType
+    {
+        wdRegularText = 0,
+        wdNumberText = 1,
+        wdDateText = 2,
+        wdCurrentDateText = 3,
+        wdCurrentTimeText = 4,
+        wdCalculationText = 5,
+    }
+}

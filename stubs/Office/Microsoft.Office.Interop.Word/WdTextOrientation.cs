@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public enum WdTextOrientation
+    {
+        wdTextOrientationHorizontal = 0,
+        wdTextOrientationVerticalFarEast = 1,
+        wdTextOrientationUpward = 2,
+        wdTextOrientationDownward = 3,
+        wdTextOrientationHorizontalRotatedFarEast = 4,
+        wdTextOrientationVertical = 5,
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public enum WdTwoLinesInOneType
+    {
+        wdTwoLinesInOneNone = 0,
+        wdTwoLinesInOneNoBrackets = 1,
+        wdTwoLinesInOneParentheses = 2,
+        wdTwoLinesInOneSquareBrackets = 3,
+        wdTwoLinesInOneAngleBrackets = 4,
+        wdTwoLinesInOneCurlyBrackets = 5,
+    }
+}

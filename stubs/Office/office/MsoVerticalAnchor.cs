@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (office), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Core
+{
+    public enum MsoVerticalAnchor
+    {
+        msoAnchorTop = 1,
+        msoAnchorTopBaseline = 2,
+        msoAnchorMiddle = 3,
+        msoAnchorBottom = 4,
+        msoAnchorBottomBaseLine = 5,
+        msoVerticalAnchorMixed = -2,
+    }
+}
