@@ -1,0 +1,26 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface LineFormat
+    {
+        global::Microsoft.Office.Interop.Word.Application Application { get; }
+        global::Microsoft.Office.Interop.Word.ColorFormat BackColor { get; }
+        global::Microsoft.Office.Core.MsoArrowheadLength BeginArrowheadLength { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadStyle BeginArrowheadStyle { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadWidth BeginArrowheadWidth { get; set; }
+        int Creator { get; }
+        global::Microsoft.Office.Core.MsoLineDashStyle DashStyle { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadLength EndArrowheadLength { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadStyle EndArrowheadStyle { get; set; }
+        global::Microsoft.Office.Core.MsoArrowheadWidth EndArrowheadWidth { get; set; }
+        global::Microsoft.Office.Interop.Word.ColorFormat ForeColor { get; }
+        global::Microsoft.Office.Core.MsoTriState InsetPen { get; set; }
+        object Parent { get; }
+        global::Microsoft.Office.Core.MsoPatternType Pattern { get; set; }
+        global::Microsoft.Office.Core.MsoLineStyle Style { get; set; }
+        float Transparency { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
+        float Weight { get; set; }
+    }
+}
