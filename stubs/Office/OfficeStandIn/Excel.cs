@@ -1,0 +1,450 @@
+// Stand-in for Microsoft Excel (the host): an in-memory Excel application with workbooks, worksheets
+// holding real cell values, and defined names, so that the add-in runs on Linux. Not Office's code.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Xml.Linq;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace OfficeStandIn
+{
+    /// <summary>
+    /// Excel's Application: Name "Microsoft Excel", Workbooks with one open workbook, ActiveWorkbook,
+    /// ActiveSheet, ActiveCell/Selection, ActiveWindow, Windows and the application events.
+    /// </summary>
+    public class ExcelApplication : OfficeApplication
+    {
+        private int m_newBooks;
+
+        public ExcelApplication(string workbook = null) : base(typeof(Excel.Application), "Microsoft Excel", "Excel")
+        {
+            Set("Hwnd", 0).Set("DisplayAlerts", true).Set("EnableEvents", true).Set("Interactive", true).Set("Ready", true);
+            Set("CalculateBeforeSave", true).Set("Calculation", -4105 /* xlCalculationAutomatic */).Set("Cursor", -4143 /* xlDefault */);
+            Set("StatusBar", false).Set("CutCopyMode", 0).Set("DecimalSeparator", ".").Set("ThousandsSeparator", ",").Set("UseSystemSeparators", true);
+            Documents = new HostCollection(typeof(Excel.Workbooks), this);
+            Windows = new HostCollection(typeof(Excel.Windows), this);
+            Set("Workbooks", Documents.Proxy).Set("Windows", Windows.Proxy);
+            Documents.On("Add", a => AddWorkbook(null).Proxy);
+            Documents.On("Open", a => OpenWorkbook((string)a[0]).Proxy);
+            Get("ActiveWorkbook", () => ActiveDocument?.Proxy);
+            Get("ActiveWindow", () => ActiveDocument?.Window.Proxy);
+            Get("ActiveSheet", () => ActiveWorkbook?.ActiveSheet.Proxy);
+            Get("ActiveCell", () => ActiveWorkbook?.ActiveSheet.Selection.Cell(1, 1).Proxy);
+            Get("Selection", () => ActiveWorkbook?.ActiveSheet.Selection.Proxy);
+            Get("Sheets", () => ActiveWorkbook?.Values["Sheets"]);
+            Get("Worksheets", () => ActiveWorkbook?.Values["Worksheets"]);
+            Get("Names", () => ActiveWorkbook?.Values["Names"]);
+            On("get_Range", a => ActiveWorkbook.ActiveSheet.Range(a[0], a[1]).Proxy);
+            On("Calculate", a => null);
+            AddWorkbook(workbook);
+        }
+
+        public override HostCollection Documents { get; }
+        public override HostCollection Windows { get; }
+        public ExcelWorkbook ActiveWorkbook => (ExcelWorkbook)ActiveDocument;
+
+        /// <summary>A new workbook ("Book1", "Book2", ...) or one of the given name, made active.</summary>
+        public ExcelWorkbook AddWorkbook(string fullName) =>
+            Open(new ExcelWorkbook(this, fullName ?? "Book" + ++m_newBooks), false);
+
+        /// <summary>Opens a workbook file: what the stand-in saved comes back; any other file opens empty.</summary>
+        public ExcelWorkbook OpenWorkbook(string fileName)
+        {
+            var workbook = new ExcelWorkbook(this, fileName);
+            workbook.ReadFile(fileName);
+            return Open(workbook, true);
+        }
+
+        protected override void RaiseOpened(OfficeDocument document, bool opened) =>
+            Raise(opened ? "WorkbookOpen" : "NewWorkbook", document.Proxy);
+
+        protected override void RaiseActivate(OfficeDocument document)
+        {
+            Raise("WorkbookActivate", document.Proxy);
+            Raise("WindowActivate", document.Proxy, document.Window.Proxy);
+        }
+
+        protected override void RaiseDeactivate(OfficeDocument document)
+        {
+            Raise("WorkbookDeactivate", document.Proxy);
+            Raise("WindowDeactivate", document.Proxy, document.Window.Proxy);
+        }
+
+        protected override bool RaiseBeforeClose(OfficeDocument document)
+        {
+            object[] args = { document.Proxy, false };
+            Raise("WorkbookBeforeClose", args);
+            return (bool)args[1];
+        }
+    }
+
+    /// <summary>A workbook: worksheets, defined names, the active sheet; saved state and file.</summary>
+    public class ExcelWorkbook : OfficeDocument
+    {
+        public ExcelWorkbook(ExcelApplication application, string fullName)
+            : base(typeof(Excel.Workbook), application, fullName, typeof(Excel.Window))
+        {
+            Set("FileFormat", 51 /* xlOpenXMLWorkbook */).Set("HasVBProject", false);
+            Sheets = new HostCollection(typeof(Excel.Sheets), this);
+            Names = new HostCollection(typeof(Excel.Names), this);
+            Set("Worksheets", Sheets.Proxy).Set("Sheets", Sheets.Proxy).Set("Names", Names.Proxy);
+            Sheets.On("Add", a => AddSheet(null).Proxy);
+            Names.On("Add", a => AddName((string)a[0], Convert.ToString(a[1], CultureInfo.InvariantCulture)).Proxy);
+            Get("ActiveSheet", () => ActiveSheet.Proxy);
+            Window.Get("ActiveSheet", () => ActiveSheet.Proxy).Get("ActiveCell", () => ActiveSheet.Selection.Cell(1, 1).Proxy);
+            Window.Get("Selection", () => ActiveSheet.Selection.Proxy).Set("WindowState", -4137 /* xlMaximized */);
+            On("Save", a => { WriteFile(FullName); return null; });
+            On("SaveAs", a => { FullName = (string)a[0]; WriteFile(FullName); return null; });
+            On("SaveCopyAs", a => { WriteFile((string)a[0], false); return null; });
+            On("Close", a => { App.Close(this); return null; });
+            ActiveSheet = AddSheet("Sheet1");
+        }
+
+        public HostCollection Sheets { get; }
+        public HostCollection Names { get; }
+        public ExcelWorksheet ActiveSheet { get; set; }
+
+        public ExcelWorksheet Sheet(string name) => (ExcelWorksheet)Sheets.Item(name);
+
+        public ExcelWorksheet AddSheet(string name) =>
+            Sheets.Add(new ExcelWorksheet(this, name ?? "Sheet" + (Sheets.Items.Count + 1)));
+
+        /// <summary>A workbook-level name; RefersTo is a formula such as "=Sheet1!$A$1:$B$2".</summary>
+        public HostObject AddName(string name, string refersTo)
+        {
+            Names.Items.RemoveAll(n => string.Equals(n.Name, name, StringComparison.OrdinalIgnoreCase));
+            var item = Names.Add(new HostObject(typeof(Excel.Name), this));
+            item.Set("Name", name).Set("NameLocal", name).Set("RefersTo", refersTo).Set("Visible", true);
+            item.Get("Value", () => item.Values["RefersTo"]).Get("Index", () => Names.Items.IndexOf(item) + 1);
+            item.Get("RefersToRange", () => Resolve(Convert.ToString(item.Values["RefersTo"], CultureInfo.InvariantCulture)).Proxy);
+            item.On("Delete", a => Names.Items.Remove(item));
+            Changed();
+            return item;
+        }
+
+        /// <summary>The range a reference such as "=Sheet1!$A$1:$B$2" or "Sheet1!A1" stands for.</summary>
+        public ExcelRange Resolve(string reference)
+        {
+            string text = reference.TrimStart('=');
+            int bang = text.LastIndexOf('!');
+            ExcelWorksheet sheet = bang < 0 ? ActiveSheet : Sheet(text.Substring(0, bang).Trim('\''));
+            return sheet.Range(text.Substring(bang + 1), null);
+        }
+
+        protected override Type WindowsType => typeof(Excel.Windows);
+
+        protected override void Save(XElement root)
+        {
+            foreach (ExcelWorksheet sheet in Sheets.Items)
+            {
+                root.Add(new XElement("sheet", new XAttribute("name", sheet.Name),
+                    sheet.Cells.Select(c => new XElement("cell", new XAttribute("row", c.Key.Item1), new XAttribute("column", c.Key.Item2),
+                        Value(c.Value.Value), c.Value.Formula == null ? null : new XAttribute("formula", c.Value.Formula)))));
+            }
+            root.Add(Names.Items.Select(n => new XElement("name", new XAttribute("name", n.Name), new XAttribute("refersTo", n.Values["RefersTo"]))));
+        }
+
+        protected override void Load(XElement root)
+        {
+            Sheets.Items.Clear();
+            foreach (XElement element in root.Elements("sheet"))
+            {
+                ExcelWorksheet sheet = AddSheet((string)element.Attribute("name"));
+                foreach (XElement cell in element.Elements("cell"))
+                {
+                    sheet.Cells[Tuple.Create((int)cell.Attribute("row"), (int)cell.Attribute("column"))] =
+                        new ExcelCell { Value = Value(cell), Formula = (string)cell.Attribute("formula") };
+                }
+            }
+            ActiveSheet = (ExcelWorksheet)Sheets.Items[0];
+            foreach (XElement name in root.Elements("name"))
+            {
+                AddName((string)name.Attribute("name"), (string)name.Attribute("refersTo"));
+            }
+        }
+    }
+
+    /// <summary>What a cell holds: its value (double, string, bool, DateTime or null) and formula.</summary>
+    public class ExcelCell
+    {
+        public object Value;
+        public string Formula;
+        public object NumberFormat;
+    }
+
+    /// <summary>A worksheet: its cells (by row and column, 1-based), the selection, custom properties.</summary>
+    public class ExcelWorksheet : HostObject
+    {
+        public const int MaxRows = 1048576;
+        public const int MaxColumns = 16384;
+
+        public ExcelWorksheet(ExcelWorkbook workbook, string name) : base(typeof(Excel.Worksheet), workbook)
+        {
+            Workbook = workbook;
+            Name = name;
+            Selection = Range(1, 1, 1, 1);
+            Set("Visible", -1 /* xlSheetVisible */).Set("CodeName", name).Set("StandardWidth", 8.43);
+            Get("Index", () => workbook.Sheets.Items.IndexOf(this) + 1);
+            Get("Cells", () => Range(1, 1, MaxRows, MaxColumns).Proxy);
+            Get("Rows", () => new ExcelRange(this, 1, 1, MaxRows, MaxColumns, 'r').Proxy);
+            Get("Columns", () => new ExcelRange(this, 1, 1, MaxRows, MaxColumns, 'c').Proxy);
+            Get("UsedRange", () => UsedRange().Proxy);
+            On("get_Range", a => Range(a[0], a[1]).Proxy);
+            On("Activate", a => { Activate(); return null; });
+            On("Select", a => { Activate(); return null; });
+            On("Delete", a => workbook.Sheets.Items.Remove(this));
+            var properties = new HostCollection(typeof(Excel.CustomProperties), this);
+            properties.On("Add", a =>
+            {
+                var property = properties.Add(new HostObject(typeof(Excel.CustomProperty), properties)).Set("Name", a[0]).Set("Value", a[1]);
+                property.On("Delete", b => properties.Items.Remove(property));
+                return property.Proxy;
+            });
+            Set("CustomProperties", properties.Proxy);
+            Set("Names", new HostCollection(typeof(Excel.Names), this).Proxy);
+        }
+
+        public ExcelWorkbook Workbook { get; }
+        public Dictionary<Tuple<int, int>, ExcelCell> Cells { get; } = new Dictionary<Tuple<int, int>, ExcelCell>();
+        public ExcelRange Selection { get; set; }
+
+        public object this[int row, int column]
+        {
+            get { return Cells.TryGetValue(Tuple.Create(row, column), out ExcelCell cell) ? cell.Value : null; }
+            set { Cell(row, column).Value = value; }
+        }
+
+        internal ExcelCell Cell(int row, int column)
+        {
+            var key = Tuple.Create(row, column);
+            if (!Cells.TryGetValue(key, out ExcelCell cell))
+            {
+                Cells[key] = cell = new ExcelCell();
+            }
+            return cell;
+        }
+
+        public void Activate()
+        {
+            Workbook.ActiveSheet = this;
+            ((ExcelApplication)Workbook.App).Raise("SheetActivate", Proxy);
+        }
+
+        public ExcelRange Range(int row, int column, int rows, int columns) => new ExcelRange(this, row, column, rows, columns, 'x');
+
+        /// <summary>Range("A1"), Range("A1:B2"), Range("$A$1"), Range(cell1, cell2) with either ranges or addresses.</summary>
+        public ExcelRange Range(object cell1, object cell2)
+        {
+            ExcelRange first = Of(cell1) as ExcelRange ?? Parse(Convert.ToString(cell1, CultureInfo.InvariantCulture));
+            if (!OfficeApplication.Given(cell2))
+            {
+                return first;
+            }
+            ExcelRange last = Of(cell2) as ExcelRange ?? Parse(Convert.ToString(cell2, CultureInfo.InvariantCulture));
+            int row = Math.Min(first.Row, last.Row), column = Math.Min(first.Column, last.Column);
+            return Range(row, column, Math.Max(first.LastRow, last.LastRow) - row + 1, Math.Max(first.LastColumn, last.LastColumn) - column + 1);
+        }
+
+        private ExcelRange Parse(string address)
+        {
+            string[] parts = address.Replace("$", string.Empty).ToUpperInvariant().Split(':');
+            int[] a = ParseCell(parts[0]), b = parts.Length > 1 ? ParseCell(parts[1]) : a;
+            if (parts.Length > 1)
+            {
+                // Whole columns ("A:B") or whole rows ("1:3").
+                if (a[0] == 0) { a[0] = 1; b[0] = MaxRows; }
+                if (a[1] == 0) { a[1] = 1; b[1] = MaxColumns; }
+            }
+            return Range(a[0], a[1], b[0] - a[0] + 1, b[1] - a[1] + 1);
+        }
+
+        private static int[] ParseCell(string cell)
+        {
+            int column = 0, i = 0;
+            for (; i < cell.Length && char.IsLetter(cell[i]); i++)
+            {
+                column = column * 26 + cell[i] - 'A' + 1;
+            }
+            if (cell.Length == 0 || !cell.Skip(i).All(char.IsDigit))
+            {
+                throw new System.Runtime.InteropServices.COMException("Not a cell reference: " + cell, unchecked((int)0x800A03EC));
+            }
+            return new[] { i < cell.Length ? int.Parse(cell.Substring(i), CultureInfo.InvariantCulture) : 0, column };
+        }
+
+        public ExcelRange UsedRange()
+        {
+            if (Cells.Count == 0)
+            {
+                return Range(1, 1, 1, 1);
+            }
+            var used = Cells.Where(c => c.Value.Value != null || c.Value.Formula != null).Select(c => c.Key).DefaultIfEmpty(Tuple.Create(1, 1)).ToList();
+            int row = used.Min(k => k.Item1), column = used.Min(k => k.Item2);
+            return Range(row, column, used.Max(k => k.Item1) - row + 1, used.Max(k => k.Item2) - column + 1);
+        }
+    }
+
+    /// <summary>
+    /// A rectangle of cells. Value2/Value/Formula/Text/NumberFormat read and write the sheet's cells
+    /// (one value for one cell, a 1-based object[,] for more); Rows/Columns count rows or columns.
+    /// </summary>
+    public class ExcelRange : HostObject
+    {
+        private readonly char m_countBy;
+
+        public ExcelRange(ExcelWorksheet sheet, int row, int column, int rows, int columns, char countBy)
+            : base(typeof(Excel.Range), sheet)
+        {
+            Sheet = sheet;
+            Row = row;
+            Column = column;
+            Rows = rows;
+            Columns = columns;
+            m_countBy = countBy;
+            Set("Row", row).Set("Column", column).Set("Worksheet", sheet.Proxy);
+            Get("Count", () => countBy == 'r' ? rows : countBy == 'c' ? columns : rows * columns);
+            Get("Rows", () => new ExcelRange(sheet, row, column, rows, columns, 'r').Proxy);
+            Get("Columns", () => new ExcelRange(sheet, row, column, rows, columns, 'c').Proxy);
+            Get("Cells", () => new ExcelRange(sheet, row, column, rows, columns, 'x').Proxy);
+            Get("EntireRow", () => new ExcelRange(sheet, row, 1, rows, ExcelWorksheet.MaxColumns, 'r').Proxy);
+            Get("EntireColumn", () => new ExcelRange(sheet, 1, column, ExcelWorksheet.MaxRows, columns, 'c').Proxy);
+            Get("Value2", () => Read(c => c.Value));
+            On("get_Value", a => Read(c => c.Value));
+            Get("Value", () => Read(c => c.Value));
+            Get("Formula", () => Read(c => c.Formula ?? Convert.ToString(c.Value, CultureInfo.InvariantCulture)));
+            Get("Text", () => Read(c => Convert.ToString(c.Value, CultureInfo.CurrentCulture)));
+            Get("NumberFormat", () => Read(c => c.NumberFormat ?? "General"));
+            Get("HasFormula", () => sheet.Cells.TryGetValue(Tuple.Create(row, column), out ExcelCell cell) && cell.Formula != null);
+            On("set_Value2", a => Write(a[0], (c, v) => { c.Value = v; c.Formula = null; }));
+            On("set_Value", a => Write(a[a.Length - 1], (c, v) => { c.Value = v; c.Formula = null; }));
+            On("set_Formula", a => Write(a[0], SetFormula));
+            On("set_NumberFormat", a => Write(a[0], (c, v) => c.NumberFormat = v));
+            On("set_Name", a => sheet.Workbook.AddName(Convert.ToString(a[0], CultureInfo.InvariantCulture), "=" + sheet.Name + "!" + Address()));
+            On("get_Item", a => Item(a[0], a.Length > 1 ? a[1] : null).Proxy);
+            On("get_Range", a =>
+            {
+                ExcelRange r = sheet.Range(a[0], a.Length > 1 ? a[1] : null);
+                return sheet.Range(row + r.Row - 1, column + r.Column - 1, r.Rows, r.Columns).Proxy;
+            });
+            On("get_Offset", a => sheet.Range(row + Number(a[0]), column + Number(a[1]), rows, columns).Proxy);
+            On("get_Resize", a => sheet.Range(row, column, OfficeApplication.Given(a[0]) ? Number(a[0]) : rows, OfficeApplication.Given(a[1]) ? Number(a[1]) : columns).Proxy);
+            On("get_Address", a => Address());
+            On("Clear", a => Write(null, (c, v) => { c.Value = null; c.Formula = null; c.NumberFormat = null; }));
+            On("ClearContents", a => Write(null, (c, v) => { c.Value = null; c.Formula = null; }));
+            On("Select", a => { sheet.Selection = this; return true; });
+            On("Activate", a => { sheet.Selection = this; return true; });
+        }
+
+        public ExcelWorksheet Sheet { get; }
+        public int Row { get; }
+        public int Column { get; }
+        public int Rows { get; }
+        public int Columns { get; }
+        public int LastRow => Row + Rows - 1;
+        public int LastColumn => Column + Columns - 1;
+
+        /// <summary>A cell of the range, 1-based from its top left.</summary>
+        public ExcelRange Cell(int row, int column) => Sheet.Range(Row + row - 1, Column + column - 1, 1, 1);
+
+        /// <summary>"$A$1" or "$A$1:$C$3".</summary>
+        public string Address()
+        {
+            string first = "$" + ColumnName(Column) + "$" + Row;
+            return Rows == 1 && Columns == 1 ? first : first + ":$" + ColumnName(LastColumn) + "$" + LastRow;
+        }
+
+        public static string ColumnName(int column)
+        {
+            string name = string.Empty;
+            for (; column > 0; column = (column - 1) / 26)
+            {
+                name = (char)('A' + (column - 1) % 26) + name;
+            }
+            return name;
+        }
+
+        private ExcelRange Item(object rowIndex, object columnIndex)
+        {
+            if (OfficeApplication.Given(columnIndex))
+            {
+                int column = columnIndex is string letters ? Sheet.Range(letters + "1", null).Column : Number(columnIndex);
+                return Cell(Number(rowIndex), column);
+            }
+            // One index counts across the rows (Rows(i)), the columns (Columns(i)) or the cells row by row.
+            int index = Number(rowIndex) - 1;
+            if (m_countBy == 'r') return Sheet.Range(Row + index, Column, 1, Columns);
+            if (m_countBy == 'c') return Sheet.Range(Row, Column + index, Rows, 1);
+            return Cell(index / Columns + 1, index % Columns + 1);
+        }
+
+        private static int Number(object value) => OfficeApplication.Given(value) ? Convert.ToInt32(value, CultureInfo.InvariantCulture) : 0;
+
+        private object Read(Func<ExcelCell, object> read)
+        {
+            var empty = new ExcelCell();
+            Func<int, int, object> at = (r, c) => read(Sheet.Cells.TryGetValue(Tuple.Create(r, c), out ExcelCell cell) ? cell : empty);
+            if (Rows == 1 && Columns == 1)
+            {
+                return at(Row, Column);
+            }
+            var values = (object[,])Array.CreateInstance(typeof(object), new[] { Rows, Columns }, new[] { 1, 1 });
+            for (int r = 1; r <= Rows; r++)
+            {
+                for (int c = 1; c <= Columns; c++)
+                {
+                    values[r, c] = at(Row + r - 1, Column + c - 1);
+                }
+            }
+            return values;
+        }
+
+        /// <summary>An array fills the cells from its first element; one value goes into every cell.</summary>
+        private object Write(object value, Action<ExcelCell, object> write)
+        {
+            var array = value as Array;
+            for (int r = 0; r < Rows; r++)
+            {
+                for (int c = 0; c < Columns; c++)
+                {
+                    object item = value;
+                    if (array != null && array.Rank == 2)
+                    {
+                        int r0 = array.GetLowerBound(0) + r, c0 = array.GetLowerBound(1) + c;
+                        item = r0 <= array.GetUpperBound(0) && c0 <= array.GetUpperBound(1) ? array.GetValue(r0, c0) : null;
+                    }
+                    else if (array != null)
+                    {
+                        item = array.GetLowerBound(0) + c <= array.GetUpperBound(0) ? array.GetValue(array.GetLowerBound(0) + c) : null;
+                    }
+                    write(Sheet.Cell(Row + r, Column + c), Typed(item));
+                }
+            }
+            Sheet.Workbook.Changed();
+            return null;
+        }
+
+        /// <summary>Excel keeps numbers as double and dates as DateTime; other values stay as they are.</summary>
+        private static object Typed(object value)
+        {
+            if (value is DBNull || value is System.Reflection.Missing) return null;
+            if (value is string || value is bool || value is DateTime || value == null) return value;
+            if (value is IConvertible) return Convert.ToDouble(value, CultureInfo.InvariantCulture);
+            return value;
+        }
+
+        /// <summary>A formula ("=...") is kept as written; other text is entered as Excel enters typed input.</summary>
+        private static void SetFormula(ExcelCell cell, object value)
+        {
+            string text = Convert.ToString(value, CultureInfo.InvariantCulture);
+            if (text != null && text.StartsWith("=", StringComparison.Ordinal))
+            {
+                cell.Formula = text;
+                return;
+            }
+            cell.Formula = null;
+            cell.Value = double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out double number) ? number
+                : string.IsNullOrEmpty(text) ? null : (object)text;
+        }
+    }
+}

@@ -1,0 +1,226 @@
+// Stand-in for Microsoft Office (the host): one in-memory Office object behind an interop interface,
+// so that the add-in runs on Linux. Not Office's code.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+
+namespace OfficeStandIn
+{
+    /// <summary>
+    /// The class the proxies show to reflection (GetType()): Office's objects are read late-bound by
+    /// name. Its members never run; every call on a proxy goes to <see cref="HostObject.Invoke"/>.
+    /// </summary>
+    public class OfficeObject : MarshalByRefObject
+    {
+        public string Name { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
+        public string Version { get { throw new NotSupportedException(); } }
+    }
+
+    /// <summary>
+    /// Plays one Office object: its proxy (<see cref="Proxy"/>) casts to the interop interface given.
+    /// A call goes to the handler registered for the member's name, else a property reads or writes
+    /// <see cref="Values"/>, an event's add/remove keeps its handlers; every other member throws
+    /// NotSupportedException.
+    /// </summary>
+    public class HostObject : RealProxy, IRemotingTypeInfo
+    {
+        private readonly Type m_type;
+        private readonly Dictionary<string, Func<object[], object>> m_handlers = new Dictionary<string, Func<object[], object>>();
+        private readonly Dictionary<string, Delegate> m_events = new Dictionary<string, Delegate>();
+
+        public HostObject(Type type, HostObject parent = null) : base(typeof(OfficeObject))
+        {
+            m_type = type;
+            Proxy = GetTransparentProxy();
+            Parent = parent;
+            if (parent != null)
+            {
+                Values["Parent"] = parent.Proxy;
+                Values["Application"] = parent.Values.TryGetValue("Application", out object app) ? app : parent.Proxy;
+            }
+        }
+
+        public object Proxy { get; }
+        public HostObject Parent { get; }
+        public Dictionary<string, object> Values { get; } = new Dictionary<string, object>();
+
+        public string Name
+        {
+            get { return Values.TryGetValue("Name", out object name) ? name as string : null; }
+            set { Values["Name"] = value; }
+        }
+
+        /// <summary>The host object behind a proxy, or null for any other object.</summary>
+        public static HostObject Of(object proxy) =>
+            proxy != null && RemotingServices.IsTransparentProxy(proxy) ? RemotingServices.GetRealProxy(proxy) as HostObject : null;
+
+        /// <summary>Routes the member (e.g. "get_Range", "Add") to the handler, which gets the arguments (it may set ref ones).</summary>
+        public HostObject On(string member, Func<object[], object> handler)
+        {
+            m_handlers[member] = handler;
+            return this;
+        }
+
+        public HostObject Get(string property, Func<object> getter) => On("get_" + property, a => getter());
+
+        public HostObject Set(string property, object value)
+        {
+            Values[property] = value;
+            return this;
+        }
+
+        /// <summary>Raises an event as Office does; ref arguments (e.g. Cancel) come back in args.</summary>
+        public void Raise(string eventName, params object[] args)
+        {
+            if (m_events.TryGetValue(eventName, out Delegate handlers) && handlers != null)
+            {
+                foreach (Delegate handler in handlers.GetInvocationList())
+                {
+                    try
+                    {
+                        handler.DynamicInvoke(args);
+                    }
+                    catch (TargetInvocationException e)
+                    {
+                        throw e.InnerException;
+                    }
+                }
+            }
+        }
+
+        public bool HasHandlers(string eventName) => m_events.TryGetValue(eventName, out Delegate d) && d != null;
+
+        public override IMessage Invoke(IMessage msg)
+        {
+            var call = (IMethodCallMessage)msg;
+            object[] args = call.Args;
+            try
+            {
+                object result = Call(call.MethodName, args);
+                var method = call.MethodBase as MethodInfo;
+                if (method != null)
+                {
+                    result = Coerce(result, method.ReturnType);
+                }
+                return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
+            }
+            catch (Exception e)
+            {
+                return new ReturnMessage(e, call);
+            }
+        }
+
+        private object Call(string name, object[] args)
+        {
+            if (m_handlers.TryGetValue(name, out Func<object[], object> handler))
+            {
+                return handler(args);
+            }
+            if (name.StartsWith("get_", StringComparison.Ordinal) && args.Length == 0 && Values.TryGetValue(name.Substring(4), out object value))
+            {
+                return value;
+            }
+            if (name.StartsWith("set_", StringComparison.Ordinal) && args.Length == 1)
+            {
+                Values[name.Substring(4)] = args[0];
+                return null;
+            }
+            if (name.StartsWith("add_", StringComparison.Ordinal) && args.Length == 1 && args[0] is Delegate added)
+            {
+                m_events.TryGetValue(name.Substring(4), out Delegate list);
+                m_events[name.Substring(4)] = Delegate.Combine(list, added);
+                return null;
+            }
+            if (name.StartsWith("remove_", StringComparison.Ordinal) && args.Length == 1 && args[0] is Delegate removed)
+            {
+                if (m_events.TryGetValue(name.Substring(7), out Delegate list))
+                {
+                    m_events[name.Substring(7)] = Delegate.Remove(list, removed);
+                }
+                return null;
+            }
+            switch (name)
+            {
+                case "GetHashCode": return RuntimeHelpers.GetHashCode(Proxy);
+                case "Equals": return ReferenceEquals(Proxy, args[0]);
+                case "ToString": return m_type.FullName;
+            }
+            throw new NotSupportedException("The Office stand-in does not play " + m_type.Name + "." + name);
+        }
+
+        /// <summary>A stored number or enum comes back as the type the member declares.</summary>
+        private static object Coerce(object value, Type type)
+        {
+            if (value == null || !type.IsValueType || type.IsInstanceOfType(value))
+            {
+                return value;
+            }
+            if (value is bool b && type.IsEnum)
+            {
+                // Office's MsoTriState: msoTrue is -1.
+                value = b ? -1 : 0;
+            }
+            if (type.IsEnum)
+            {
+                return Enum.ToObject(type, value);
+            }
+            if (value is Enum)
+            {
+                value = Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()));
+            }
+            return Convert.ChangeType(value, type);
+        }
+
+        string IRemotingTypeInfo.TypeName
+        {
+            get { return m_type.FullName; }
+            set { }
+        }
+
+        bool IRemotingTypeInfo.CanCastTo(Type fromType, object o) =>
+            fromType.IsAssignableFrom(m_type) || fromType.IsAssignableFrom(typeof(OfficeObject));
+    }
+
+    /// <summary>
+    /// An Office collection (Workbooks, Worksheets, Slides, ...): Count, Item by 1-based number or by
+    /// name (any case), foreach.
+    /// </summary>
+    public class HostCollection : HostObject
+    {
+        public HostCollection(Type type, HostObject parent) : base(type, parent)
+        {
+            Get("Count", () => Items.Count);
+            On("get_Item", a => Item(a[0]).Proxy);
+            On("Item", a => Item(a[0]).Proxy);
+            On("_Default", a => Item(a[0]).Proxy);
+            On("GetEnumerator", a => Items.ConvertAll(i => i.Proxy).GetEnumerator());
+        }
+
+        public List<HostObject> Items { get; } = new List<HostObject>();
+
+        public HostObject Item(object index)
+        {
+            HostObject found = index is string name
+                ? Items.Find(i => string.Equals(i.Name, name, StringComparison.OrdinalIgnoreCase))
+                : Convert.ToInt32(index) >= 1 && Convert.ToInt32(index) <= Items.Count ? Items[Convert.ToInt32(index) - 1] : null;
+            if (found == null)
+            {
+                // Office reports a missing item as a COM error (DISP_E_BADINDEX).
+                throw new COMException("No such item: " + index, unchecked((int)0x8002000B));
+            }
+            return found;
+        }
+
+        public T Add<T>(T item) where T : HostObject
+        {
+            Items.Add(item);
+            return item;
+        }
+    }
+}
