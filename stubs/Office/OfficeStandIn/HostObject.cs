@@ -157,6 +157,10 @@ namespace OfficeStandIn
         /// <summary>A stored number or enum comes back as the type the member declares.</summary>
         private static object Coerce(object value, Type type)
         {
+            if (type == typeof(void))
+            {
+                return null;
+            }
             if (value == null || !type.IsValueType || type.IsInstanceOfType(value))
             {
                 return value;

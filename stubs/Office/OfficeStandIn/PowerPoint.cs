@@ -1,0 +1,224 @@
+// Stand-in for Microsoft PowerPoint (the host): an in-memory PowerPoint application with
+// presentations, slides, shapes with text, and tags, so that the add-in runs on Linux. Not Office's code.
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Xml.Linq;
+using PowerPoint = Microsoft.Office.Interop.PowerPoint;
+
+namespace OfficeStandIn
+{
+    /// <summary>
+    /// PowerPoint's Application: Name "Microsoft PowerPoint", Presentations with one open presentation,
+    /// ActivePresentation, ActiveWindow (with its View's slide), Windows and the application events.
+    /// </summary>
+    public class PowerPointApplication : OfficeApplication
+    {
+        private int m_newPresentations;
+
+        public PowerPointApplication(string presentation = null) : base(typeof(PowerPoint.Application), "Microsoft PowerPoint", "PowerPoint")
+        {
+            Set("HWND", 0).Set("WindowState", 3 /* ppWindowMaximized */).Set("DisplayAlerts", 2 /* ppAlertsAll */);
+            Documents = new HostCollection(typeof(PowerPoint.Presentations), this);
+            Windows = new HostCollection(typeof(PowerPoint.DocumentWindows), this);
+            Set("Presentations", Documents.Proxy).Set("Windows", Windows.Proxy);
+            Documents.On("Add", a => AddPresentation(null).Proxy);
+            Documents.On("Open", a => OpenPresentation((string)a[0]).Proxy);
+            Get("ActivePresentation", () => ActiveDocument?.Proxy);
+            Get("ActiveWindow", () => ActiveDocument?.Window.Proxy);
+            AddPresentation(presentation);
+        }
+
+        public override HostCollection Documents { get; }
+        public override HostCollection Windows { get; }
+
+        /// <summary>A new presentation ("Presentation1", ...) with one slide, or one of the given name, made active.</summary>
+        public PowerPointPresentation AddPresentation(string fullName)
+        {
+            var presentation = new PowerPointPresentation(this, fullName ?? "Presentation" + ++m_newPresentations);
+            presentation.AddSlide(1, 1 /* ppLayoutTitle */);
+            presentation.Saved = true;
+            return Open(presentation, false);
+        }
+
+        /// <summary>Opens a file: what the stand-in saved comes back; any other file opens with no slides.</summary>
+        public PowerPointPresentation OpenPresentation(string fileName)
+        {
+            var presentation = new PowerPointPresentation(this, fileName);
+            presentation.ReadFile(fileName);
+            return Open(presentation, true);
+        }
+
+        protected override void RaiseOpened(OfficeDocument document, bool opened)
+        {
+            Raise(opened ? "PresentationOpen" : "NewPresentation", document.Proxy);
+            Raise(opened ? "AfterPresentationOpen" : "AfterNewPresentation", document.Proxy);
+        }
+
+        protected override void RaiseActivate(OfficeDocument document) =>
+            Raise("WindowActivate", document.Proxy, document.Window.Proxy);
+
+        protected override void RaiseDeactivate(OfficeDocument document) =>
+            Raise("WindowDeactivate", document.Proxy, document.Window.Proxy);
+
+        protected override bool RaiseBeforeClose(OfficeDocument document)
+        {
+            Raise("PresentationClose", document.Proxy);
+            return false;
+        }
+
+        /// <summary>PowerPoint's tags: names kept in capitals, a missing tag reads as "".</summary>
+        internal static HostObject Tags(HostObject owner, OfficeDocument document)
+        {
+            var tags = new HostCollection(typeof(PowerPoint.Tags), owner);
+            tags.On("Add", a =>
+            {
+                string name = ((string)a[0]).ToUpperInvariant();
+                tags.Items.RemoveAll(t => t.Name == name);
+                tags.Add(new HostObject(typeof(object), tags)).Set("Name", name).Set("Value", a[1]);
+                document.Changed();
+                return null;
+            });
+            tags.On("get_Item", a => tags.Items.FirstOrDefault(t => t.Name == ((string)a[0]).ToUpperInvariant())?.Values["Value"] ?? string.Empty);
+            tags.On("Name", a => tags.Item(a[0]).Name);
+            tags.On("Value", a => tags.Item(a[0]).Values["Value"]);
+            tags.On("Delete", a => { tags.Items.RemoveAll(t => t.Name == ((string)a[0]).ToUpperInvariant()); document.Changed(); return null; });
+            tags.On("GetEnumerator", a => tags.Items.Select(t => t.Values["Value"]).ToList().GetEnumerator());
+            return tags;
+        }
+    }
+
+    /// <summary>A presentation: slides with shapes, tags, page setup; the window's view shows one slide.</summary>
+    public class PowerPointPresentation : OfficeDocument
+    {
+        private int m_nextSlideId = 256;
+
+        public PowerPointPresentation(PowerPointApplication application, string fullName)
+            : base(typeof(PowerPoint.Presentation), application, fullName, typeof(PowerPoint.DocumentWindow))
+        {
+            Slides = new HostCollection(typeof(PowerPoint.Slides), this);
+            Set("Slides", Slides.Proxy).Set("Tags", PowerPointApplication.Tags(this, this).Proxy);
+            Slides.On("Add", a => AddSlide(Convert.ToInt32(a[0]), Convert.ToInt32(a[1])).Proxy);
+            Slides.On("FindBySlideID", a => Slides.Items.First(s => (int)s.Values["SlideID"] == Convert.ToInt32(a[0])).Proxy);
+            var pageSetup = new HostObject(typeof(PowerPoint.PageSetup), this).Set("SlideWidth", 960f).Set("SlideHeight", 540f);
+            Set("PageSetup", pageSetup.Proxy);
+            Window.Set("Presentation", Proxy).Set("HWND", 0).Set("ViewType", 9 /* ppViewNormal */);
+            var view = new HostObject(typeof(PowerPoint.View), Window);
+            view.Get("Slide", () => CurrentSlide?.Proxy).On("set_Slide", a => CurrentSlide = Of(a[0]));
+            view.On("GotoSlide", a => CurrentSlide = Slides.Item(a[0]));
+            Window.Set("View", view.Proxy);
+            On("Save", a => { WriteFile(FullName); return null; });
+            On("SaveAs", a => { FullName = (string)a[0]; WriteFile(FullName); return null; });
+            On("SaveCopyAs", a => { WriteFile((string)a[0], false); return null; });
+            On("Close", a => { application.Close(this); return null; });
+        }
+
+        public HostCollection Slides { get; }
+
+        /// <summary>The slide the window shows.</summary>
+        public HostObject CurrentSlide { get; set; }
+
+        protected override Type WindowsType => typeof(PowerPoint.DocumentWindows);
+
+        /// <summary>Inserts a slide at the 1-based index; it gets the next SlideID and is shown.</summary>
+        public HostObject AddSlide(int index, int layout)
+        {
+            var slide = new HostObject(typeof(PowerPoint.Slide), this);
+            int id = m_nextSlideId++;
+            slide.Set("SlideID", id).Set("Name", "Slide" + id).Set("Layout", layout);
+            slide.Get("SlideIndex", () => Slides.Items.IndexOf(slide) + 1).Get("SlideNumber", () => Slides.Items.IndexOf(slide) + 1);
+            slide.Set("Tags", PowerPointApplication.Tags(slide, this).Proxy);
+            var shapes = new HostCollection(typeof(PowerPoint.Shapes), slide);
+            slide.Set("Shapes", shapes.Proxy);
+            int nextShapeId = 2;
+            Func<string, int, object[], object> add = (kind, type, a) => AddShape(shapes, kind, type, nextShapeId++, a).Proxy;
+            shapes.On("AddTextbox", a => add("TextBox", 17 /* msoTextBox */, a.Skip(1).ToArray()));
+            shapes.On("AddLabel", a => add("TextBox", 17, a.Skip(1).ToArray()));
+            shapes.On("AddShape", a => add("Rectangle", 1 /* msoAutoShape */, a.Skip(1).ToArray()));
+            shapes.On("AddPicture", a => add("Picture", 13 /* msoPicture */, a.Skip(3).ToArray()));
+            shapes.On("AddTable", a => add("Table", 19 /* msoTable */, a.Skip(2).ToArray()));
+            slide.On("Delete", a => { Slides.Items.Remove(slide); Changed(); return null; });
+            slide.On("Select", a => CurrentSlide = slide);
+            Slides.Items.Insert(Math.Min(Math.Max(index, 1), Slides.Items.Count + 1) - 1, slide);
+            CurrentSlide = slide;
+            Changed();
+            return slide;
+        }
+
+        /// <summary>A shape named like PowerPoint's ("TextBox 2"); position and size come from the call.</summary>
+        public HostObject AddShape(HostCollection shapes, string kind, int type, int id, object[] bounds)
+        {
+            var shape = shapes.Add(new HostObject(typeof(PowerPoint.Shape), shapes));
+            shape.Set("Id", id).Set("Name", kind + " " + id).Set("Type", type).Set("Visible", true);
+            string[] edges = { "Left", "Top", "Width", "Height" };
+            for (int i = 0; i < edges.Length; i++)
+            {
+                shape.Set(edges[i], bounds.Length > i && OfficeApplication.Given(bounds[i]) ? Convert.ToSingle(bounds[i], CultureInfo.InvariantCulture) : 0f);
+            }
+            shape.Set("Tags", PowerPointApplication.Tags(shape, this).Proxy);
+            bool hasText = type != 13 && type != 19;
+            shape.Set("HasTextFrame", hasText);
+            if (hasText)
+            {
+                var frame = new HostObject(typeof(PowerPoint.TextFrame), shape);
+                var text = new HostObject(typeof(PowerPoint.TextRange), frame).Set("Text", string.Empty);
+                text.On("set_Text", a => { text.Values["Text"] = a[0] ?? string.Empty; Changed(); return null; });
+                text.On("InsertAfter", a => { text.Values["Text"] = (string)text.Values["Text"] + a[0]; Changed(); return text.Proxy; });
+                frame.Set("TextRange", text.Proxy).Get("HasText", () => ((string)text.Values["Text"]).Length > 0);
+                frame.On("DeleteText", a => text.Values["Text"] = string.Empty);
+                shape.Set("TextFrame", frame.Proxy);
+            }
+            shape.On("Delete", a => { shapes.Items.Remove(shape); Changed(); return null; });
+            Changed();
+            return shape;
+        }
+
+        protected override void Save(XElement root)
+        {
+            root.Add(Tags(this));
+            foreach (HostObject slide in Slides.Items)
+            {
+                var shapes = (HostCollection)Of(slide.Values["Shapes"]);
+                root.Add(new XElement("slide", new XAttribute("layout", slide.Values["Layout"]), Tags(slide),
+                    shapes.Items.Select(s => new XElement("shape", new XAttribute("name", s.Name), new XAttribute("type", s.Values["Type"]),
+                        new[] { "Left", "Top", "Width", "Height" }.Select(e => new XAttribute(e.ToLowerInvariant(), Convert.ToString(s.Values[e], CultureInfo.InvariantCulture))),
+                        s.Values.TryGetValue("TextFrame", out object frame) ? new XElement("text", ((HostObject)Of(Of(frame).Values["TextRange"])).Values["Text"]) : null,
+                        Tags(s)))));
+            }
+        }
+
+        private static XElement[] Tags(HostObject owner) =>
+            ((HostCollection)Of(owner.Values["Tags"])).Items.Select(t => new XElement("tag", new XAttribute("name", t.Name), new XAttribute("value", t.Values["Value"]))).ToArray();
+
+        private static void LoadTags(XElement element, HostObject owner)
+        {
+            foreach (XElement tag in element.Elements("tag"))
+            {
+                ((PowerPoint.Tags)owner.Values["Tags"]).Add((string)tag.Attribute("name"), (string)tag.Attribute("value"));
+            }
+        }
+
+        protected override void Load(XElement root)
+        {
+            LoadTags(root, this);
+            foreach (XElement element in root.Elements("slide"))
+            {
+                HostObject slide = AddSlide(Slides.Items.Count + 1, (int)element.Attribute("layout"));
+                LoadTags(element, slide);
+                var shapes = (HostCollection)Of(slide.Values["Shapes"]);
+                foreach (XElement s in element.Elements("shape"))
+                {
+                    var bounds = new[] { "left", "top", "width", "height" }.Select(e => (object)(float)s.Attribute(e)).ToArray();
+                    HostObject shape = AddShape(shapes, string.Empty, (int)s.Attribute("type"), shapes.Items.Count + 2, bounds);
+                    shape.Name = (string)s.Attribute("name");
+                    if (s.Element("text") != null)
+                    {
+                        ((HostObject)Of(Of(shape.Values["TextFrame"]).Values["TextRange"])).Values["Text"] = (string)s.Element("text");
+                    }
+                    LoadTags(s, shape);
+                }
+            }
+            CurrentSlide = Slides.Items.FirstOrDefault();
+        }
+    }
+}
