@@ -23,6 +23,15 @@ namespace Prirevia.Office.Framework.DatasourceManager
 			return CheckForServers(() => AllSources());
 		}
 
+		/// <summary>
+		/// Check to see if there is at least one server that supports T.
+		/// </summary>
+		/// <returns>true if there's at least one such data source defined, otherwise false</returns>
+		public bool CheckForServers<T>() where T : class
+		{
+			return CheckForServers(() => Service.Instance.CommManager.GetSuportingSources<T>());
+		}
+
 		private List<IDataSource> AllSources()
 		{
 			return Service.Instance.CommManager.Datasources;

@@ -1,7 +1,6 @@
 using Prirevia.Office.Framework.Communications;
 using Prirevia.Office.Framework.DataSource;
 using Prirevia.Office.Framework.DatasourceManager.AddEditDataSource;
-using Prirevia.Office.Framework.Exceptions;
 using Prirevia.Office.Framework.Threading;
 using Prirevia.Office.Framework.Threading.Delegates;
 using System;

@@ -43,7 +43,7 @@ namespace Prirevia.Office.Framework.DatasourceManager
             
             this.m_Sorter.Order = SortOrder.Ascending;
 
-            Core.UI.Forms.PreferencesManager.AttachControl(this);
+            Core::UI.Forms.PreferencesManager.AttachControl(this);
             this.SizeChanged += DataSourceManagerViewPanel_SizeChanged;
         }
 

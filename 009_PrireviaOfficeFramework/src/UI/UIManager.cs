@@ -227,7 +227,7 @@ namespace Prirevia.Office.Framework.UI
                 errorDialog.ErrorMessage = Error;
                 errorDialog.ExtendedMessage = ExtendedError;
                 errorDialog.Text = Resource.getMessage("MSG_BOO_CAPTION_TITLE");
-                IntPtr ownerHandle = new IntPtr(Service.Instance.OfficeManager.ApplicationHwnd);
+                IntPtr ownerHandle = Service.Instance.OfficeManager.ApplicationHwnd;
                 var owner = new Win32Window(ownerHandle.ToInt32());
                
                 errorDialog.ShowDialog(owner);
@@ -373,7 +373,7 @@ namespace Prirevia.Office.Framework.UI
                 if (Message.Length > 0 && !this.MessagesSuppressed)
                 {
                     string title = Title;
-                    result = MessageBox.Show(new Win32Window(new IntPtr(Service.Instance.OfficeManager.ApplicationHwnd).ToInt32()), Message, title, MBButtons, MBIcon, defaultButton);
+                    result = MessageBox.Show(new Win32Window(Service.Instance.OfficeManager.ApplicationHwnd.ToInt32()), Message, title, MBButtons, MBIcon, defaultButton);
                 }
                 return entry.Return(result);
             }
@@ -424,7 +424,7 @@ namespace Prirevia.Office.Framework.UI
                         Resource.getMessage("MSG_RDF_MSG"));
                     using (var form = new OptionalForm(refresh, false))
                     {
-                        IntPtr ownerHandle = new IntPtr(Service.Instance.OfficeManager.ApplicationHwnd);
+                        IntPtr ownerHandle = Service.Instance.OfficeManager.ApplicationHwnd;
                         var owner = new Win32Window(ownerHandle.ToInt32());
                         if (form.ShowDialog(owner) != System.Windows.Forms.DialogResult.Yes)
                         {
@@ -584,7 +584,7 @@ namespace Prirevia.Office.Framework.UI
             {
                 using (Prirevia.Office.Framework.UI.Forms.Internal.About about = new Prirevia.Office.Framework.UI.Forms.Internal.About(sTitle, sProduct, sVersion, sCopyright, icon))
                 {
-                    IntPtr ownerHandle = new IntPtr(Service.Instance.OfficeManager.ApplicationHwnd);
+                    IntPtr ownerHandle = Service.Instance.OfficeManager.ApplicationHwnd;
                     var owner = new Win32Window(ownerHandle.ToInt32());
                     about.ShowDialog(owner);
                 }
@@ -605,7 +605,7 @@ namespace Prirevia.Office.Framework.UI
                 using (Preferences pref = new Preferences())
                 {
                     pref.Initialize(defaultPluginId);
-                    IntPtr ownerHandle = new IntPtr(Service.Instance.OfficeManager.ApplicationHwnd);
+                    IntPtr ownerHandle = Service.Instance.OfficeManager.ApplicationHwnd;
                     var owner = new Win32Window(ownerHandle.ToInt32());
                     // The welcome state is synchronised after the dialog closes, whatever the
                     // dialog's result, since preferences may have changed whether the welcome

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using Prirevia.Office.Framework.Communications;
 using Prirevia.Office.Framework.DataSource;
-using Prirevia.Office.Framework.DataSource.Helpers;
-using Prirevia.Office.Framework.DataSource.TM1;
-using Prirevia.Office.Framework.Diagnostic;
 
 namespace Prirevia.Office.Framework.DatasourceManager.AddEditDataSource
 {

@@ -1,9 +1,7 @@
 using System;
-using Prirevia.Office.Framework.DataSource.TM1;
 using Prirevia.Office.Framework.DataSource;
 using Prirevia.Office.Framework.Threading;
 using Prirevia.Office.Framework.Threading.Delegates;
-using Prirevia.Office.Framework.Diagnostic;
 
 namespace Prirevia.Office.Framework.DatasourceManager.AddEditDataSource
 {

@@ -18,6 +18,10 @@ namespace Prirevia.Office.Framework.Forms.Publish
         /// MyFolders (0x21) sets both the Folder (0x1) and PublicFolders (0x20) bits, so a
         /// HasFlag(PublicFolders) test is also true for it.
         /// </summary>
-        MyFolders = 0x21
+        MyFolders = 0x21,
+        /// <summary>
+        /// Lists packages as publish (save) targets.
+        /// </summary>
+        PackageOperation = 0x40
     }
 }

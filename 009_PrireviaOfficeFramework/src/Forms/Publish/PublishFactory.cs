@@ -9,9 +9,6 @@ using Prirevia.Office.Framework.UI.Forms;
 
 namespace Prirevia.Office.Framework.Forms.Publish
 {
-    public delegate void PopulateFoldersCompleteEventHandler(object sender, PopulateFoldersCompleteEventArgs e);
-    public delegate void DownloadCompleteEventHandler(object sender, DownloadCompleteEventArgs e);
-    public delegate void DownloadMultipleCompleteEventHandler(object sender, DownloadMultipleCompleteEventArgs e);
 
     public class PublishFactory
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Prirevia.Office.Framework.Utilities;
+using static Prirevia.Office.Framework.Utilities;
 using System.Drawing;
 using System.Data;
 using System.Drawing.Drawing2D;
@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using Prirevia.Office.Framework.DataSource;
 using Prirevia.Office.Framework.UI.Forms;
 using System.IO;
-using Prirevia.Office.Framework.SDK;
 using Prirevia.Office.Framework.UI.UserControls;
 
 namespace Prirevia.Office.Framework.Forms.Publish
@@ -252,8 +251,8 @@ namespace Prirevia.Office.Framework.Forms.Publish
                 if (n != null) extension = n.Extension;
             }
        
-            PublishViewOKEventArgs e = new PublishViewOKEventArgs(txtName.Text, txtDescription.Text, fname, index, extension, bPrivate, ckLocalReference.Checked);
-            PublishViewOKEvent(this, e);
+            PublishViewOKEventArgs okArgs = new PublishViewOKEventArgs(txtName.Text, txtDescription.Text, fname, index, extension, bPrivate, ckLocalReference.Checked);
+            PublishViewOKEvent(this, okArgs);
             DialogResult = DialogResult.OK;
         }
 
@@ -420,7 +419,7 @@ namespace Prirevia.Office.Framework.Forms.Publish
         private void PublishView_Shown(object sender, EventArgs e)
         {
             if (m_LabelStack.Count > 0
-                && m_Type ==  UI.Forms.DialogType.Publish)
+                && m_Type ==  DialogType.Publish)
             {
                 //foiund a selected node. Is it a valid parent or a leaf node for publish target
                 EnableOkButton(true);
@@ -435,7 +434,7 @@ namespace Prirevia.Office.Framework.Forms.Publish
             }
 
             // always repopulate in a save situation to make sure the folder list is current
-            if (m_Type == UI.Forms.DialogType.Save)
+            if (m_Type == DialogType.Save)
             {
                 AddLoadingNode();
                 PublishViewEventArgs args = new PublishViewEventArgs(-1, PublishEventType.SelectDataSource);
@@ -472,7 +471,7 @@ namespace Prirevia.Office.Framework.Forms.Publish
             bnUp.Enabled = false;
             // Unlike the public root, the personal root leaves OK available for Publish when a
             // name is present.
-            EnableOkButton(m_Type == UI.Forms.DialogType.Publish);
+            EnableOkButton(m_Type == DialogType.Publish);
             ClearText();
 
             ckPublicFolders.Checked = false;
@@ -706,7 +705,7 @@ namespace Prirevia.Office.Framework.Forms.Publish
             PublishViewEventArgs args = new PublishViewEventArgs(lvFiles.SelectedIndices[0], PublishEventType.SelectFolders);
             AddLoadingNode();
             PublishViewEvent(this, args);
-            EnableOkButton(m_Type == UI.Forms.DialogType.Publish);
+            EnableOkButton(m_Type == DialogType.Publish);
             ClearText();
         }
 

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Prirevia.Office.Framework.Plugins;
 using Prirevia.Office.Framework.UI.Forms;
-using Prirevia.Office.Framework.Service;
+using static Prirevia.Office.Framework.Service;
 
 namespace Prirevia.Office.Framework.UI.UserControls
 {

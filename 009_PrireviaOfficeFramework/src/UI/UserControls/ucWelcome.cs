@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Prirevia.Office.Framework.UI.Forms;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Plugins;
-using Prirevia.Office.Framework.Service;
+using static Prirevia.Office.Framework.Service;
 using Prirevia.Office.Framework.Properties;
 using System.Reflection;
 using System.Diagnostics;
