@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Engine;
 using Prirevia.DALBENOR.Office2K3;
-using Prirevia.DALBENOR.Utility.Debug;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.UI.Forms;
@@ -23,7 +22,7 @@ namespace Prirevia.DALBENOR.CommonUI
 		protected BaseReportElement m_ReportElement; // this step's assoc. report element
         protected Report m_Report; // our report
 		protected TreeNode m_TreeNode; // the tree node assoc. with this step
-		protected Prirevia.DALBENOR.Office2K3.DALBENORElementTypes m_ElementType; // our element type
+		protected Prirevia.DALBENOR.Office2K3.COCElementTypes m_ElementType; // our element type
 
 		// business card
 		protected BusinessCardPane m_businessCard = null; // our business card
@@ -192,7 +191,7 @@ namespace Prirevia.DALBENOR.CommonUI
 
 		private void RequestThumbnail(AtomFeed report, string partName) {
 			if(partName == null) {
-				string bitmapURL = report.ThumbnailBitmap;
+				string bitmapURL = report.Thumbnail;
 				return;
 			}
 			// A thumbnail is requested only for a known part that has no bitmap yet, so a cached

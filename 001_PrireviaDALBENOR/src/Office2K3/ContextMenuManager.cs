@@ -4,11 +4,11 @@ using System.Reflection;
 using Prirevia.DALBENOR.CommonUI;
 using Prirevia.DALBENOR.Engine.DataSource;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
-using Prirevia.DALBENOR.Office2K3.UI;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Core;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Office2K3
 {
@@ -47,7 +47,7 @@ namespace Prirevia.DALBENOR.Office2K3
         {
             if (m_activeReport != null)
             {
-                UIManager.DoRunReport(m_activeReport);
+                Engine.Service.UIManager.DoRunReport(m_activeReport);
             }
         }
 
@@ -57,7 +57,7 @@ namespace Prirevia.DALBENOR.Office2K3
             {
                 // Sink_Callback ignores the result, so a refresh started from the menu reports
                 // nothing back here.
-                UIManager.DoRefreshReport(new OperationComplete(Sink_Callback), m_activeReport, false);
+                Engine.Service.UIManager.DoRefreshReport(new OperationComplete(Sink_Callback), m_activeReport, false);
             }
         }
 
@@ -151,7 +151,7 @@ namespace Prirevia.DALBENOR.Office2K3
             // The empty docId means the lookups below search for tags made of the menu name and
             // suffix alone, not the per-document tags that CommandBarButtonsAdd creates.
             String docId = "";
-            m_activeReport = OfficeManager.GetActiveReport(target);
+            m_activeReport = Engine.Service.OfficeManager.GetActiveReport(target);
             // The buttons are made visible either way. They are only enabled when the click target
             // belongs to a report, and that report is kept for the click handlers.
             bool haveActiveReport = (m_activeReport != null);

@@ -3,15 +3,14 @@ using System.Windows.Forms;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.UI.Forms;
-using Prirevia.Office.Framework.ConnectionProvider;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Engine;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.ReportService;
 using Prirevia.DALBENOR.Office2K3;
 
 using System.ComponentModel;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.CommonUI.Word
 {
@@ -276,7 +275,7 @@ namespace Prirevia.DALBENOR.CommonUI.Word
             // validation last ran, not on the text just typed.
             if (picErrorName.Visible)
             {
-                Service.Instance.UIManager.DoMessage(Resource.getMessage("MSG_IMPWIZ_NAME_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                Prirevia.Office.Framework.Service.Instance.UIManager.DoMessage(Resource.getMessage("MSG_IMPWIZ_NAME_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
 
@@ -354,7 +353,7 @@ namespace Prirevia.DALBENOR.CommonUI.Word
             // the element type and the names already used in the wizard, so duplicates can fail.
             if (txtReport.Text.Length > 0)
             {
-                bName = OfficeManager.CheckValidElementName(m_ElementType, txtReport.Text, m_Wizard.UsedNames);
+                bName = Engine.Service.OfficeManager.CheckValidElementName(m_ElementType, txtReport.Text, m_Wizard.UsedNames);
             }
 
             picErrorName.Visible = !bName;

@@ -8,10 +8,10 @@ using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Utility.Configuration;
 using System.Runtime.Serialization;
 using Prirevia.DALBENOR.Utility.Serialization;
-using Prirevia.DALBENOR.CrossTab;
 using System.Security;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Engine.ReportData
 {
@@ -76,7 +76,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
         protected PromptsCollection m_prompts = null;
         protected int m_RenderTop = 0;
         protected int m_RenderLeft = 0;
-        protected ElementLocationType m_PageLocation = ElementLocationType.UpperLeft;
+        protected ElementLocationType m_PageLocation = ElementLocationType.None;
         /// <summary>
         /// 0 marks the first copy of an element; higher values give extra copies a distinct Name
         /// suffix.
@@ -682,7 +682,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
         public virtual PropGridClass Properties()
         {
             ILogEntry traceLog = Log.LogEntry(this, System.Reflection.MethodBase.GetCurrentMethod());
-            OfficeAppType appType = COC.Service.OfficeManager.ApplicationType;
+            OfficeAppType appType = Prirevia.DALBENOR.Engine.Service.OfficeManager.ApplicationType;
             PropGridClass m_PropGroup = new PropGridClass();
             //PM12859_paper_size_show_class
             PropGridProperty m_Prop;
@@ -716,7 +716,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
                 {
                     // Uses the raw m_Name rather than Name, so the "_INS_" suffix is not part of
                     // this lookup.
-                    string location = COC.Service.OfficeManager.GetNamedRangeLocation(m_Name);
+                    string location = Prirevia.DALBENOR.Engine.Service.OfficeManager.GetNamedRangeLocation(m_Name);
                     // An empty result means no location was found, so the entry is left out.
                     if (location != string.Empty)
                     {
@@ -777,14 +777,14 @@ namespace Prirevia.DALBENOR.Engine.ReportData
             m_DataSourceURL = SerializationHelper.GetString(info, "m_DataSourceURL", string.Empty);
             // The default is NoPageBreaks so that the older m_InsertPageBreak flag below can still
             // turn page breaks on.
-            m_PageBreakType = (ReportPageBreakType)SerializationHelper.GetInt32(info, "m_PageBreakType", (int)ReportPageBreakType.NoPageBreaks);
+            m_PageBreakType = (ReportPageBreakType)SerializationHelper.GetInt32(info, "m_PageBreakType", (int)ReportPageBreakType.None);
             // Note the default here is false, while a new element starts with true.
             m_ImportInline = SerializationHelper.GetBoolean(info, "m_ImportInline", false);
             m_RepeatRows = SerializationHelper.GetBoolean(info, "m_RepeatRows", false);
             m_ImportAsChart = SerializationHelper.GetBoolean(info, "m_ImportAsChart", false);
             // The older boolean is read only when no page-break type was found. New saves always
             // write it as false, so it never overrides PageBreakType.
-            if (m_PageBreakType == ReportPageBreakType.NoPageBreaks)
+            if (m_PageBreakType == ReportPageBreakType.None)
             {
                 if (SerializationHelper.GetBoolean(info, "m_InsertPageBreak", false) == true)
                 {
@@ -800,7 +800,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
             m_UniqueName = SerializationHelper.GetString(info, "m_UniqueName", string.Empty);
             m_RenderLeft = SerializationHelper.GetInt32(info, "m_RenderLeft", 0);
             m_RenderTop = SerializationHelper.GetInt32(info, "m_RenderTop", 0);
-            m_PageLocation = (ElementLocationType)SerializationHelper.GetInt32(info, "m_PageLocation", (int)ElementLocationType.UpperLeft);
+            m_PageLocation = (ElementLocationType)SerializationHelper.GetInt32(info, "m_PageLocation", (int)ElementLocationType.None);
             m_instance = SerializationHelper.GetInt32(info, "m_instance", 0);
 
             // The keys read with info.Get* have no default: a stream without them throws

@@ -14,6 +14,7 @@ using Prirevia.DALBENOR.Utility.Serialization;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.DataSource;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 #endregion
 
@@ -59,7 +60,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
 		protected bool m_NeedsUpdate = false;
 
 		protected PromptsCollection m_Prompts;
-		protected ReportPageBreakType m_PageBreakType = ReportPageBreakType.NoPageBreak;
+		protected ReportPageBreakType m_PageBreakType = ReportPageBreakType.None;
 		protected string m_StartLocation = string.Empty;
 		protected string m_AppendLocation = string.Empty;
 		protected string m_BottomLocation = string.Empty;
@@ -69,7 +70,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
 
 		protected Layout m_Layout;
 
-		protected ReportVersionType m_VersionType = ReportVersionType.Current;
+		protected ReportVersionType m_VersionType = ReportVersionType.Run;
 		protected string m_VersionName = string.Empty;
 		protected string m_CurrentVersion = Resource.getMessage("PROP_VERSION_RUN");
 		protected string m_BurstKey = string.Empty;
@@ -1188,7 +1189,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
 		/// Sees if the report is a CSV format
 		/// </summary>
 		/// <returns>List element if it is a csv list</returns>
-		public COC.DataSource.ReportData.List getCSVListElement()
+		public Prirevia.DALBENOR.DataSource.ReportData.List getCSVListElement()
 		{
 			foreach (Page p in m_Pages)
 			{
@@ -1198,7 +1199,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
 					// format the search stops and returns null, even if later lists are.
 					if (e.Type == ReportElementType.List)
 					{
-						COC.DataSource.ReportData.List retVal = e as COC.DataSource.ReportData.List;
+						Prirevia.DALBENOR.DataSource.ReportData.List retVal = e as Prirevia.DALBENOR.DataSource.ReportData.List;
 						if (retVal != null && retVal.CSVFormat)
 						{
 							return retVal;

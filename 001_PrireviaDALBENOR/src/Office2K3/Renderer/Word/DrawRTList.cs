@@ -1,8 +1,9 @@
 using Prirevia.DALBENOR.DataSource.ReportData;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Word;
+using RTList = Prirevia.DALBENOR.Engine.ReportData.RTList;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {

@@ -13,6 +13,8 @@ using System.Windows.Forms;
 using Prirevia.DALBENOR.Utility;
 using Application = System.Windows.Forms.Application;
 using Style = Prirevia.DALBENOR.Engine.ReportData.Style;
+using Page = Prirevia.DALBENOR.Engine.ReportData.Page;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {
@@ -128,7 +130,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                 return;
 
             // White counts as no background, so existing shading is left as it is.
-            if (blockStyle.BgndColor != Style.COLOR_WHITE)
+            if (blockStyle.BgndColor != Style.DEFAULT_BGND_COLOR)
                 block.Shading.BackgroundPatternColor = (WdColor)blockStyle.BgndColor;
 
             //top
@@ -449,7 +451,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 
             RenderedStyle renderStyle = GenerateWordStyle(styles, true);
 
-            if (renderStyle.cocStyle.BgndColor != Style.COLOR_WHITE)
+            if (renderStyle.cocStyle.BgndColor != Style.DEFAULT_BGND_COLOR)
                 cell.Shading.BackgroundPatternColor = (WdColor)renderStyle.cocStyle.BgndColor;
             else
                 cell.Shading.BackgroundPatternColorIndex = WdColorIndex.wdWhite;
@@ -655,7 +657,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 
             RenderedStyle renderStyle = GenerateWordStyle(styles, true);
 
-            if (renderStyle.cocStyle.BgndColor != Style.COLOR_WHITE)
+            if (renderStyle.cocStyle.BgndColor != Style.DEFAULT_BGND_COLOR)
                 wordCell.Shading.BackgroundPatternColor = (WdColor)renderStyle.cocStyle.BgndColor;
             else
                 wordCell.Shading.BackgroundPatternColorIndex = WdColorIndex.wdWhite;
@@ -714,7 +716,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
             if(shapeStyle.Width != 0)
                 shape.Width = shapeStyle.Width;
 
-            if (shapeStyle.BgndColor != Style.COLOR_WHITE)
+            if (shapeStyle.BgndColor != Style.DEFAULT_BGND_COLOR)
             {
                 FillFormat fill = shape.Fill;
                 fill.Solid();
@@ -807,7 +809,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                 range.ParagraphFormat.FarEastLineBreakControl = WordTrue;
             }
 
-            if (renderedStyle.cocStyle.BgndColor != Style.COLOR_WHITE)
+            if (renderedStyle.cocStyle.BgndColor != Style.DEFAULT_BGND_COLOR)
                 range.Shading.BackgroundPatternColor = (WdColor)renderedStyle.cocStyle.BgndColor;
 
             //top
