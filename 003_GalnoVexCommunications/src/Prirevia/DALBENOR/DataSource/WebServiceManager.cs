@@ -111,14 +111,17 @@ namespace Prirevia.DALBENOR.DataSource
                 // ready to get nothing and retry or fall back.
                 if (servicePool.Count < MAX_POOL_SIZE)
                 {
-                    // Only RDS and CMS are pooled; any other type leaves service null, and adding
-                    // a null key throws, which the catch turns into a null return.
+                    // RDS and CMS proxies are pooled (SERVICE_RDSV8 and View ask for them); any
+                    // other type leaves service null, and adding a null key throws, which the
+                    // catch turns into a null return.
                     switch (type)
                     {
                         case ServiceType.RDS:
+                        case ServiceType.SERVICE_RDSV8:
                             service = WebServiceManager.Instance.GetRDSService(ds, true);
                             break;
                         case ServiceType.CMS:
+                        case ServiceType.View:
                             service = WebServiceManager.Instance.GetCMSService(ds, true);
                             break;
                     }

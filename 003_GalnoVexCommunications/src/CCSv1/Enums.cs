@@ -1,0 +1,121 @@
+namespace GalnoVex.Communications.CCSv1 {
+    using System.Xml.Serialization;
+    
+    [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
+    public enum ResultCodes {
+        
+        SUCCESS,
+        
+        ERROR,
+        
+        FAILED,
+        
+        PROMPT_REQUIRED,
+        
+        CREDENTIALS_REQUIRED,
+        
+        AUTH_ERROR,
+    }
+    
+    [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
+    public enum UploadFileType {
+    }
+    
+    [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
+    public enum FilterFormatType {
+        
+        cbitId,
+    }
+    
+    [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
+    public enum RepElType {
+        
+        topReport,
+        
+        report,
+        
+        page,
+        
+        element,
+        
+        text,
+        
+        chart,
+        
+        image,
+        
+        td,
+        
+        Text,
+        
+        Image,
+        
+        Chart,
+        
+        Table,
+    }
+    
+    [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
+    public enum RowType {
+        
+        HEADER,
+        
+        DETAIL,
+        
+        FOOTER,
+        
+        Header,
+        
+        Detail,
+        
+        Footer,
+    }
+    
+    [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
+    public enum PromptType {
+    }
+    
+    [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
+    public enum DateUIType {
+    }
+    
+    [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
+    public enum CalendarType {
+    }
+    
+    [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
+    public enum SelectValueUIType {
+    }
+    
+    [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
+    public enum ImageType {
+        
+        BMP,
+        
+        GIF,
+        
+        JPG,
+        
+        PNG,
+    }
+    
+    [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
+    public enum PatternType {
+    }
+    
+    [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
+    public enum AsynchStatusEnum {
+        
+        asynch,
+    }
+    
+    [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
+    public enum ContentDataFormat {
+        
+        RDS_1_0,
+        
+        UserXml_3_0,
+        
+        UserXml_4_0,
+    }
+}
