@@ -53,12 +53,13 @@ namespace Prirevia.DALBENOR.WebServices
                 CookieCollection cookies = CookieContainer.GetCookies(new Uri(m_DataSource.Gateway));
                 m_DataSource.DataSourceManager.SharedCredentialManager.StoreSSOInfo(m_DataSource.Gateway, null, cookies, null);
 
-                GalnoVex.Communications.CCSv1.CCSResults results = response.GetType().InvokeMember("result", System.Reflection.BindingFlags.GetField |
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, response, null) as GalnoVex.Communications.CCSv1.CCSResults;
+                // A response type without a public "result" field (HttpWebResponse has none)
+                // gives null here instead of a MissingFieldException.
+                GalnoVex.Communications.CCSv1.CCSResults results = response.GetType().GetField("result")?.GetValue(response) as GalnoVex.Communications.CCSv1.CCSResults;
 
                 // The server can report an auth failure inside a normal response; it is turned
                 // into MissingCredentialsException. Throwing here skips the WebException handler.
-                if (results.resultCode == ResultCodes.AUTH_ERROR)
+                if (results != null && results.resultCode == ResultCodes.AUTH_ERROR)
                 {
                     throw new MissingCredentialsException();
                 }
