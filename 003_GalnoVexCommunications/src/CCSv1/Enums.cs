@@ -1,6 +1,10 @@
 namespace GalnoVex.Communications.CCSv1 {
     using System.Xml.Serialization;
     
+    // XmlSerializer cannot reflect an enum without members, so the enums no caller reads carry
+    // placeholder members ("none"; the hosts for UploadFileType; the PromptInfo choices for
+    // PromptType) to keep the CCS proxy constructible.
+    
     [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
     public enum ResultCodes {
         
@@ -19,6 +23,12 @@ namespace GalnoVex.Communications.CCSv1 {
     
     [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
     public enum UploadFileType {
+        
+        Excel,
+        
+        PowerPoint,
+        
+        Word,
     }
     
     [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
@@ -73,18 +83,38 @@ namespace GalnoVex.Communications.CCSv1 {
     
     [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
     public enum PromptType {
+        
+        selectSearch,
+        
+        interval,
+        
+        dateTime,
+        
+        date,
+        
+        textBox,
+        
+        time,
+        
+        selectValue,
     }
     
     [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
     public enum DateUIType {
+        
+        none,
     }
     
     [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
     public enum CalendarType {
+        
+        none,
     }
     
     [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
     public enum SelectValueUIType {
+        
+        none,
     }
     
     [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
@@ -101,6 +131,8 @@ namespace GalnoVex.Communications.CCSv1 {
     
     [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
     public enum PatternType {
+        
+        none,
     }
     
     [XmlType(Namespace="http://developer.prirevia.com/rds/1")]
