@@ -1,3 +1,5 @@
+// Messages and content of the report data service (API version 1), with the members the
+// callers read and write; each choice element of the schema is an object Item.
 namespace GalnoVex.Communications.rdsv821 {
     
     

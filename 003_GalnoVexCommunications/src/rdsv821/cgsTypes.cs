@@ -1,3 +1,5 @@
+// Field types of the cgsProp* chart-definition classes. No caller reads their members and no
+// operation of the RDS proxy reaches them, so they are declared without members.
 namespace GalnoVex.Communications.rdsv821 {
     
     

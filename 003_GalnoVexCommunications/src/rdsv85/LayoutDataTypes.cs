@@ -1,3 +1,5 @@
+// Field types of the layoutData prompt and element classes beside this file. No caller reads
+// their members, so they are declared without members.
 namespace GalnoVex.Communications.rdsv85 {
     
     

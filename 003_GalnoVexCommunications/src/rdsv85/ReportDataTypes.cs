@@ -1,3 +1,5 @@
+// Messages and layout data of the report data service (API version 2 and later), with the
+// members the callers read and write; each choice element of the schema is an object Item.
 namespace GalnoVex.Communications.rdsv85 {
     
     

@@ -53,6 +53,12 @@ namespace Prirevia.DALBENOR.WebServices
             HttpWebRequest request = (HttpWebRequest)base.GetWebRequest(uri);
             request.Headers.Add("Accept-Language", m_locale);
             m_DataSource.SetCredentials(request);
+            // As in RdsService, a CAM passport left in the header by an earlier response is not
+            // sent again; the credentials come from SetCredentials.
+            if (biBusHeaderValue != null && biBusHeaderValue.Any != null)
+            {
+                biBusHeaderValue.Any = Array.FindAll(biBusHeaderValue.Any, e => e.LocalName != "CAM");
+            }
             return request;
         }
 
