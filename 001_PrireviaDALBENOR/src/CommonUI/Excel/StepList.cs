@@ -5,10 +5,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using Prirevia.DALBENOR.Office2K3;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.Office.Excel;
 using Prirevia.Office.Framework;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Utility.Configuration;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.CommonUI.Excel
 {
@@ -160,7 +160,7 @@ namespace Prirevia.DALBENOR.CommonUI.Excel
             ckList.Checked = list.ShowAsList;
             ckAutoResize.Checked = list.AutoResize;
             // Set after base.Initialize, so this element type applies whatever the base assigned.
-            m_ElementType = DALBENORElementTypes.List;
+            m_ElementType = COCElementTypes.List;
         }
 
         public override void Initialize(IImport parent, BaseReportElement ele, TreeNode node)
@@ -171,7 +171,7 @@ namespace Prirevia.DALBENOR.CommonUI.Excel
             // element.
             ckList.Checked = list.ShowAsList;
             ckAutoResize.Checked = list.AutoResize;
-            m_ElementType = DALBENORElementTypes.List;
+            m_ElementType = COCElementTypes.List;
         }
 
         private void ckList_CheckedChanged(object sender, EventArgs e)

@@ -5,12 +5,12 @@ using System.Collections;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.UI.Forms;
-using Prirevia.Office.Framework.UI.Controllers;
 
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Office2K3;
 using Prirevia.DALBENOR.Utility;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 {   
@@ -218,7 +218,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 
 			if (String.Empty == m_ReportElement.Location)
 			{
-				string location = OfficeManager.GetActiveLocation();
+				string location = Engine.Service.OfficeManager.GetActiveLocation();
 				m_ReportElement.Location = location;
 			}
 
@@ -252,7 +252,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 		{
 			ILogEntry log = Log.LogEntry(this, System.Reflection.MethodInfo.GetCurrentMethod());
 
-			OfficeManager.AddNewSlide();
+			Engine.Service.OfficeManager.AddNewSlide();
 			LoadSlideList(); // reload the list
 			// This relies on the new slide being the last entry of the reloaded list.
 			cmbSlides.SelectedIndex = cmbSlides.Items.Count - 1;
@@ -276,7 +276,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 		/// </summary>
 		private void LoadSlideList()
 		{
-			object[] results = OfficeManager.GetSlideList().ResultObject as object[];
+			object[] results = Engine.Service.OfficeManager.GetSlideList().ResultObject as object[];
 			string[] slideList = results[0] as string[];
 			m_SlideNames = results[1] as Hashtable;
 
@@ -315,7 +315,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 			// against the names already used in the wizard.
 			if (txtReport.Text.Length>0)
 			{
-				bElementName = OfficeManager.CheckValidElementName(m_ElementType, txtReport.Text, m_Wizard.UsedNames);
+				bElementName = Engine.Service.OfficeManager.CheckValidElementName(m_ElementType, txtReport.Text, m_Wizard.UsedNames);
 			}
 			picErrorName.Visible = !bElementName;
 		
@@ -421,13 +421,13 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
             base.Initialize(ele);
             // The type is set after the base call, so anything in the base initialisation that
             // reads m_ElementType still sees the earlier value.
-            m_ElementType = DALBENORElementTypes.Image;
+            m_ElementType = COCElementTypes.Image;
         }
 
         public override void Initialize(IImport parent, BaseReportElement ele, TreeNode node)
         {
             base.Initialize(parent, ele, node);
-            m_ElementType = DALBENORElementTypes.Image;
+            m_ElementType = COCElementTypes.Image;
         }
     }
 
@@ -612,7 +612,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
             this.spnLimitCols.Value = m_ReportElement.LimitCols;
             this.ckChart.Checked = m_ReportElement.ImportAsChart;
             this.ckImage.Checked = m_ReportElement.RenderImagesInline;
-            m_ElementType = DALBENORElementTypes.List;
+            m_ElementType = COCElementTypes.List;
             // Cleared only after every control holds the element's values, so the UpdateUI call
             // below writes back a consistent state.
             m_bLoading = false;
@@ -629,7 +629,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
             this.ckChart.Checked = m_ReportElement.ImportAsChart;
             this.ckImage.Checked = m_ReportElement.RenderImagesInline;
 			
-            m_ElementType = DALBENORElementTypes.List;
+            m_ElementType = COCElementTypes.List;
             m_bLoading = false;
             UpdateUI();
         }

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Prirevia.Office.Framework;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Framework.Report;
 using Prirevia.DALBENOR.Office2K3;
 
 namespace Prirevia.DALBENOR.CommonUI.PowerPoint
@@ -12,7 +11,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
 	/// <summary>
 	/// Summary description for StepTextFrame.
 	/// </summary>
-	public class StepTextFrame : CommonUI.StepElement
+	public class StepTextFrame : StepElement
 	{
 		private System.ComponentModel.Container components = null;
 

@@ -1,12 +1,11 @@
 using Prirevia.DALBENOR.Engine.DataSource;
 using Prirevia.DALBENOR.Engine.ReportData;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.CommonUI;
 using Prirevia.DALBENOR.Utility;
-using Prirevia.DALBENOR.Filter;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Excel;
-using Prirevia.Office.Framework.Service;
+using static Prirevia.Office.Framework.Service;
 using Prirevia.Office.Framework.UI;
 using Prirevia.Office.Framework.UI.WinAPI;
 using System;
@@ -15,6 +14,8 @@ using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
+using Service = Prirevia.DALBENOR.Engine.Service;
 
 namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 {
@@ -42,7 +43,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 
 		private void Workbook_Activate( Workbook book )
 		{
-			UIManager.Update();
+			Service.UIManager.Update();
 			// Activating a workbook means any close still pending did not happen, so the flag is
 			// dropped.
 			closing = false;
@@ -54,15 +55,15 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 			// workbook; the flag is then reset so a later deactivate does not clear again.
 			if(closing && m_app.Workbooks.Count==1)
 			{
-				UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
+				Service.UIManager.ReportMgr.ActiveTree.ClearTreeNodesOnClose();
 				closing=false;
 			}
-			UIManager.Update();
+			Service.UIManager.Update();
 		}
 
 		private void Workbook_BeforeSave( Workbook book, bool SaveAsUI, ref bool Cancel )
 		{
-			UIManager.DoSaveReport();
+			Service.UIManager.DoSaveReport();
 		}
 
 		private void Workbook_BeforeClose( Workbook book, ref bool Cancel )
@@ -80,7 +81,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 
 		private void Workbook_BeforeRightClick( object obj, Range range,ref bool Cancel )
 		{
-			ContextMenuManager.DocumentBeforeRightClick(range);
+			Service.ContextMenuManager.DocumentBeforeRightClick(range);
 		}
 
 		/// <summary>
@@ -127,7 +128,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 
 		public override string GetLocationValue(string location)
 		{
-			if(CheckValidLocation(location).ResultCode==enumResultCode.SUCCESS)
+			if(CheckValidLocation(location).ResultCode==ResultCodeEnum.SUCCESS)
 			{
 				return COCRange.ReadCell(m_app,location);
 			}
@@ -323,11 +324,11 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 				}
 				Range selectedRange=selection as Range;
 
-				if(UIManager.ReportMgr.ActiveReportList==null)
+				if(Service.UIManager.ReportMgr.ActiveReportList==null)
 				{
 					return null;
 				}
-				foreach(Report report in UIManager.ReportMgr.ActiveReportList.Values)
+				foreach(Report report in Service.UIManager.ReportMgr.ActiveReportList.Values)
 				{
 					foreach(Page page in report.Pages)
 					{
