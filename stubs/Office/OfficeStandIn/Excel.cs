@@ -22,6 +22,7 @@ namespace OfficeStandIn
             Set("Hwnd", 0).Set("DisplayAlerts", true).Set("EnableEvents", true).Set("Interactive", true).Set("Ready", true);
             Set("CalculateBeforeSave", true).Set("Calculation", -4105 /* xlCalculationAutomatic */).Set("Cursor", -4143 /* xlDefault */);
             Set("StatusBar", false).Set("CutCopyMode", 0).Set("DecimalSeparator", ".").Set("ThousandsSeparator", ",").Set("UseSystemSeparators", true);
+            Set("IgnoreRemoteRequests", false);
             Documents = new HostCollection(typeof(Excel.Workbooks), this);
             Windows = new HostCollection(typeof(Excel.Windows), this);
             Set("Workbooks", Documents.Proxy).Set("Windows", Windows.Proxy);

@@ -26,6 +26,8 @@ namespace OfficeStandIn
             Documents.On("Open", a => OpenPresentation((string)a[0]).Proxy);
             Get("ActivePresentation", () => ActiveDocument?.Proxy);
             Get("ActiveWindow", () => ActiveDocument?.Window.Proxy);
+            // From 2013 on the caption is the active presentation's; the frame reads "<caption> - PowerPoint".
+            Get("Caption", () => ActiveDocument?.Name ?? "PowerPoint");
             AddPresentation(presentation);
         }
 

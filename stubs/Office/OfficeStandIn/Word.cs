@@ -18,7 +18,8 @@ namespace OfficeStandIn
 
         public WordApplication(string document = null) : base(typeof(Word.Application), "Microsoft Word", "Word")
         {
-            Set("DisplayAlerts", -1 /* wdAlertsAll */);
+            Set("DisplayAlerts", -1 /* wdAlertsAll */).Set("ShowWindowsInTaskbar", true);
+            On("ScreenRefresh", a => null);
             Documents = new HostCollection(typeof(Word.Documents), this);
             Windows = new HostCollection(typeof(Word.Windows), this);
             Set("Documents", Documents.Proxy).Set("Windows", Windows.Proxy);
@@ -191,6 +192,12 @@ namespace OfficeStandIn
             On("Collapse", a => { if (a.Length > 0 && OfficeApplication.Given(a[0]) && Convert.ToInt32(a[0]) == 0) Start = End; else End = Start; return null; });
             On("Delete", a => { End = document.Replace(Start, End, string.Empty); return End - Start; });
             On("Select", a => { document.Selection.Start = Start; document.Selection.End = End; return null; });
+            // Typing replaces the selection and leaves the insertion point after the text.
+            On("TypeText", a => Start = End = document.Replace(Start, End, (string)a[0]));
+            On("TypeParagraph", a => Start = End = document.Replace(Start, End, "\r"));
+            // A line break (wdLineBreak, 6) is a vertical tab; page and section breaks are a form feed.
+            On("InsertBreak", a => Start = End = document.Replace(Start, End, a.Length > 0 && OfficeApplication.Given(a[0]) && Convert.ToInt32(a[0]) == 6 ? "\v" : "\f"));
+            On("Unselect", a => End = Start);
         }
 
         public WordDocument Document { get; }
