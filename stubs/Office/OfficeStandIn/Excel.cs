@@ -78,6 +78,18 @@ namespace OfficeStandIn
             Raise("WorkbookBeforeClose", args);
             return (bool)args[1];
         }
+
+        protected internal override bool RaiseBeforeSave(OfficeDocument document, bool saveAs)
+        {
+            object[] args = { document.Proxy, saveAs, false };
+            Raise("WorkbookBeforeSave", args);
+            return (bool)args[2];
+        }
+
+        protected internal override void RaiseAfterSave(OfficeDocument document)
+        {
+            Raise("WorkbookAfterSave", document.Proxy, true);
+        }
     }
 
     /// <summary>A workbook: worksheets, defined names, the active sheet; saved state and file.</summary>
@@ -95,8 +107,8 @@ namespace OfficeStandIn
             Get("ActiveSheet", () => ActiveSheet.Proxy);
             Window.Get("ActiveSheet", () => ActiveSheet.Proxy).Get("ActiveCell", () => ActiveSheet.Selection.Cell(1, 1).Proxy);
             Window.Get("Selection", () => ActiveSheet.Selection.Proxy).Set("WindowState", -4137 /* xlMaximized */);
-            On("Save", a => { WriteFile(FullName); return null; });
-            On("SaveAs", a => { FullName = (string)a[0]; WriteFile(FullName); return null; });
+            On("Save", a => { SaveTo(FullName, false); return null; });
+            On("SaveAs", a => { SaveTo((string)a[0], true); return null; });
             On("SaveCopyAs", a => { WriteFile((string)a[0], false); return null; });
             On("Close", a => { App.Close(this); return null; });
             ActiveSheet = AddSheet("Sheet1");
@@ -422,6 +434,7 @@ namespace OfficeStandIn
                 }
             }
             Sheet.Workbook.Changed();
+            ((ExcelApplication)Sheet.Workbook.App).Raise("SheetChange", Sheet.Proxy, Proxy);
             return null;
         }
 

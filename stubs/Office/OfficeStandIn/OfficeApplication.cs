@@ -98,6 +98,9 @@ namespace OfficeStandIn
         /// <summary>Returns true when a handler cancelled the close.</summary>
         protected abstract bool RaiseBeforeClose(OfficeDocument document);
         protected abstract void RaiseOpened(OfficeDocument document, bool opened);
+        /// <summary>Returns true when a handler cancelled the save.</summary>
+        protected internal abstract bool RaiseBeforeSave(OfficeDocument document, bool saveAs);
+        protected internal abstract void RaiseAfterSave(OfficeDocument document);
 
         /// <summary>Missing optional arguments come as null or Type.Missing.</summary>
         internal static bool Given(object argument) => argument != null && !(argument is System.Reflection.Missing);
@@ -153,6 +156,21 @@ namespace OfficeStandIn
 
         /// <summary>Marks the document changed, as any edit in Office does.</summary>
         public void Changed() => Saved = false;
+
+        /// <summary>Save (to its own file) or Save As (to another): the save events, the file, saved state.</summary>
+        public void SaveTo(string fileName, bool saveAs)
+        {
+            if (App.RaiseBeforeSave(this, saveAs))
+            {
+                return;
+            }
+            if (saveAs)
+            {
+                FullName = fileName;
+            }
+            WriteFile(FullName);
+            App.RaiseAfterSave(this);
+        }
 
         /// <summary>
         /// Writes the document's state (its content and custom properties) as XML; a plain save also

@@ -88,6 +88,18 @@ namespace OfficeStandIn
             tags.On("GetEnumerator", a => tags.Items.Select(t => t.Values["Value"]).ToList().GetEnumerator());
             return tags;
         }
+
+        protected internal override bool RaiseBeforeSave(OfficeDocument document, bool saveAs)
+        {
+            object[] args = { document.Proxy, false };
+            Raise("PresentationBeforeSave", args);
+            return (bool)args[1];
+        }
+
+        protected internal override void RaiseAfterSave(OfficeDocument document)
+        {
+            Raise("PresentationSave", document.Proxy);
+        }
     }
 
     /// <summary>A presentation: slides with shapes, tags, page setup; the window's view shows one slide.</summary>
@@ -109,8 +121,8 @@ namespace OfficeStandIn
             view.Get("Slide", () => CurrentSlide?.Proxy).On("set_Slide", a => CurrentSlide = Of(a[0]));
             view.On("GotoSlide", a => CurrentSlide = Slides.Item(a[0]));
             Window.Set("View", view.Proxy);
-            On("Save", a => { WriteFile(FullName); return null; });
-            On("SaveAs", a => { FullName = (string)a[0]; WriteFile(FullName); return null; });
+            On("Save", a => { SaveTo(FullName, false); return null; });
+            On("SaveAs", a => { SaveTo((string)a[0], true); return null; });
             On("SaveCopyAs", a => { WriteFile((string)a[0], false); return null; });
             On("Close", a => { application.Close(this); return null; });
         }

@@ -65,6 +65,17 @@ namespace OfficeStandIn
             Raise("DocumentBeforeClose", args);
             return (bool)args[1];
         }
+
+        protected internal override bool RaiseBeforeSave(OfficeDocument document, bool saveAs)
+        {
+            object[] args = { document.Proxy, saveAs, false };
+            Raise("DocumentBeforeSave", args);
+            return (bool)args[2];
+        }
+
+        protected internal override void RaiseAfterSave(OfficeDocument document)
+        {
+        }
     }
 
     /// <summary>
@@ -81,9 +92,9 @@ namespace OfficeStandIn
             Window.Get("Selection", () => Selection.Proxy);
             Get("Content", () => new WordRange(typeof(Word.Range), this, 0, Text.Length).Proxy);
             On("Range", a => new WordRange(typeof(Word.Range), this, Given(a, 0) ? Convert.ToInt32(a[0]) : 0, Given(a, 1) ? Convert.ToInt32(a[1]) : Text.Length).Proxy);
-            On("Save", a => { WriteFile(FullName); return null; });
-            On("SaveAs", a => { FullName = (string)a[0]; WriteFile(FullName); return null; });
-            On("SaveAs2", a => { FullName = (string)a[0]; WriteFile(FullName); return null; });
+            On("Save", a => { SaveTo(FullName, false); return null; });
+            On("SaveAs", a => { SaveTo((string)a[0], true); return null; });
+            On("SaveAs2", a => { SaveTo((string)a[0], true); return null; });
             On("Close", a => { application.Close(this); return null; });
 
             Variables = new HostCollection(typeof(Word.Variables), this);
