@@ -30,6 +30,22 @@ namespace OfficeStandIn
             // The user interface, help and editing languages are all English (United States).
             language.On("get_LanguageID", a => 1033).On("get_LanguagePreferredForEditing", a => Convert.ToInt32(a[0]) == 1033);
             Set("LanguageSettings", language.Proxy);
+            AddIns = new HostCollection(typeof(COMAddIns), this);
+            AddIns.On("Update", a => null);
+            Set("COMAddIns", AddIns.Proxy);
+        }
+
+        /// <summary>The COM add-ins Office has loaded, found by ProgId.</summary>
+        public HostCollection AddIns { get; }
+
+        /// <summary>
+        /// Registers a COM add-in as Office does before it calls the add-in's OnConnection; pass the
+        /// proxy as OnConnection's addInInst. The add-in may set its Object.
+        /// </summary>
+        public HostObject AddIn(string progId, string description)
+        {
+            return AddIns.Add(new HostObject(typeof(COMAddIn), AddIns))
+                .Set("Name", progId).Set("ProgId", progId).Set("Description", description).Set("Connect", true).Set("Object", null);
         }
 
         /// <summary>The open documents (workbooks, documents, presentations) in Office's order.</summary>
