@@ -95,6 +95,8 @@ namespace OfficeStandIn
     /// <summary>A workbook: worksheets, defined names, the active sheet; saved state and file.</summary>
     public class ExcelWorkbook : OfficeDocument
     {
+        private int m_newSheets;
+
         public ExcelWorkbook(ExcelApplication application, string fullName)
             : base(typeof(Excel.Workbook), application, fullName, typeof(Excel.Window))
         {
@@ -102,7 +104,16 @@ namespace OfficeStandIn
             Sheets = new HostCollection(typeof(Excel.Sheets), this);
             Names = new HostCollection(typeof(Excel.Names), this);
             Set("Worksheets", Sheets.Proxy).Set("Sheets", Sheets.Proxy).Set("Names", Names.Proxy);
-            Sheets.On("Add", a => AddSheet(null).Proxy);
+            // A new sheet goes before the given sheet, after the given one, or before the active one, and becomes active.
+            Sheets.On("Add", a =>
+            {
+                HostObject after = a.Length > 1 && OfficeApplication.Given(a[1]) ? Of(a[1]) : null;
+                HostObject before = a.Length > 0 && OfficeApplication.Given(a[0]) ? Of(a[0]) : after == null ? ActiveSheet : null;
+                ExcelWorksheet sheet = AddSheet(null, before != null ? Sheets.Items.IndexOf(before) : Sheets.Items.IndexOf(after) + 1);
+                application.Raise("WorkbookNewSheet", Proxy, sheet.Proxy);
+                sheet.Activate();
+                return sheet.Proxy;
+            });
             Names.On("Add", a => AddName((string)a[0], Convert.ToString(a[1], CultureInfo.InvariantCulture)).Proxy);
             Get("ActiveSheet", () => ActiveSheet.Proxy);
             Window.Get("ActiveSheet", () => ActiveSheet.Proxy).Get("ActiveCell", () => ActiveSheet.Selection.Cell(1, 1).Proxy);
@@ -111,7 +122,8 @@ namespace OfficeStandIn
             On("SaveAs", a => { SaveTo((string)a[0], true); return null; });
             On("SaveCopyAs", a => { WriteFile((string)a[0], false); return null; });
             On("Close", a => { App.Close(this); return null; });
-            ActiveSheet = AddSheet("Sheet1");
+            ActiveSheet = AddSheet(null);
+            Saved = true;
         }
 
         public HostCollection Sheets { get; }
@@ -120,8 +132,13 @@ namespace OfficeStandIn
 
         public ExcelWorksheet Sheet(string name) => (ExcelWorksheet)Sheets.Item(name);
 
-        public ExcelWorksheet AddSheet(string name) =>
-            Sheets.Add(new ExcelWorksheet(this, name ?? "Sheet" + (Sheets.Items.Count + 1)));
+        public ExcelWorksheet AddSheet(string name, int at = -1)
+        {
+            var sheet = new ExcelWorksheet(this, name ?? "Sheet" + ++m_newSheets);
+            Sheets.Items.Insert(at < 0 ? Sheets.Items.Count : at, sheet);
+            Changed();
+            return sheet;
+        }
 
         /// <summary>A workbook-level name; RefersTo is a formula such as "=Sheet1!$A$1:$B$2".</summary>
         public HostObject AddName(string name, string refersTo)
@@ -151,7 +168,8 @@ namespace OfficeStandIn
         {
             foreach (ExcelWorksheet sheet in Sheets.Items)
             {
-                root.Add(new XElement("sheet", new XAttribute("name", sheet.Name),
+                root.Add(new XElement("sheet", new XAttribute("name", sheet.Name), new XAttribute("visible", Convert.ToInt32(sheet.Values["Visible"])),
+                    sheet.Properties.Items.Select(p => new XElement("customProperty", new XAttribute("name", p.Name), Value(p.Values["Value"]))),
                     sheet.Cells.Select(c => new XElement("cell", new XAttribute("row", c.Key.Item1), new XAttribute("column", c.Key.Item2),
                         Value(c.Value.Value), c.Value.Formula == null ? null : new XAttribute("formula", c.Value.Formula)))));
             }
@@ -161,9 +179,15 @@ namespace OfficeStandIn
         protected override void Load(XElement root)
         {
             Sheets.Items.Clear();
+            m_newSheets = 0;
             foreach (XElement element in root.Elements("sheet"))
             {
                 ExcelWorksheet sheet = AddSheet((string)element.Attribute("name"));
+                sheet.Values["Visible"] = (int)element.Attribute("visible");
+                foreach (XElement property in element.Elements("customProperty"))
+                {
+                    sheet.AddProperty((string)property.Attribute("name"), Value(property));
+                }
                 foreach (XElement cell in element.Elements("cell"))
                 {
                     sheet.Cells[Tuple.Create((int)cell.Attribute("row"), (int)cell.Attribute("column"))] =
@@ -207,18 +231,22 @@ namespace OfficeStandIn
             On("Activate", a => { Activate(); return null; });
             On("Select", a => { Activate(); return null; });
             On("Delete", a => workbook.Sheets.Items.Remove(this));
-            var properties = new HostCollection(typeof(Excel.CustomProperties), this);
-            properties.On("Add", a =>
-            {
-                var property = properties.Add(new HostObject(typeof(Excel.CustomProperty), properties)).Set("Name", a[0]).Set("Value", a[1]);
-                property.On("Delete", b => properties.Items.Remove(property));
-                return property.Proxy;
-            });
-            Set("CustomProperties", properties.Proxy);
+            Properties = new HostCollection(typeof(Excel.CustomProperties), this);
+            Properties.On("Add", a => AddProperty((string)a[0], a[1]).Proxy);
+            Set("CustomProperties", Properties.Proxy);
             Set("Names", new HostCollection(typeof(Excel.Names), this).Proxy);
         }
 
         public ExcelWorkbook Workbook { get; }
+        public HostCollection Properties { get; }
+
+        public HostObject AddProperty(string name, object value)
+        {
+            var property = Properties.Add(new HostObject(typeof(Excel.CustomProperty), Properties)).Set("Name", name).Set("Value", value);
+            property.On("Delete", b => { Properties.Items.Remove(property); Workbook.Changed(); return null; });
+            Workbook.Changed();
+            return property;
+        }
         public Dictionary<Tuple<int, int>, ExcelCell> Cells { get; } = new Dictionary<Tuple<int, int>, ExcelCell>();
         public ExcelRange Selection { get; set; }
 
