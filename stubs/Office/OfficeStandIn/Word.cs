@@ -194,6 +194,13 @@ namespace OfficeStandIn
             Get("Text", () => document.Text.Substring(Start, End - Start));
             On("set_Text", a => End = document.Replace(Start, End, (string)a[0] ?? string.Empty));
             Get("Range", () => new WordRange(typeof(Word.Range), document, Start, End).Proxy);
+            // The bookmarks inside the range.
+            Get("Bookmarks", () =>
+            {
+                var inside = new HostCollection(typeof(Word.Bookmarks), this);
+                inside.Items.AddRange(document.Bookmarks.Items.Where(b => (int)b.Values["Start"] >= Start && (int)b.Values["End"] <= End));
+                return inside.Proxy;
+            });
             Get("Duplicate", () => new WordRange(typeof(Word.Range), document, Start, End).Proxy);
             On("InsertAfter", a => End = document.Replace(End, End, (string)a[0]));
             On("InsertBefore", a => { int length = End - Start; End = document.Replace(Start, Start, (string)a[0]) + length; return null; });
