@@ -3,7 +3,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.Remoting;
@@ -13,13 +15,76 @@ using System.Runtime.Remoting.Proxies;
 namespace OfficeStandIn
 {
     /// <summary>
-    /// The class the proxies show to reflection (GetType()): Office's objects are read late-bound by
-    /// name. Its members never run; every call on a proxy goes to <see cref="HostObject.Invoke"/>.
+    /// Base of the classes the proxies show to reflection (GetType()). For each interop interface a
+    /// class is made at run time that declares the interface's members, so that Office's objects can
+    /// be read late-bound by name; their bodies never run: every call on a proxy goes to
+    /// <see cref="HostObject.Invoke"/>.
     /// </summary>
     public class OfficeObject : MarshalByRefObject
     {
-        public string Name { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
-        public string Version { get { throw new NotSupportedException(); } }
+        private static readonly ModuleBuilder s_module = AppDomain.CurrentDomain
+            .DefineDynamicAssembly(new AssemblyName("OfficeStandIn.Objects"), AssemblyBuilderAccess.Run).DefineDynamicModule("OfficeStandIn.Objects");
+        private static readonly Dictionary<Type, Type> s_classes = new Dictionary<Type, Type>();
+
+        internal static Type ClassOf(Type type)
+        {
+            if (!type.IsInterface)
+            {
+                return typeof(OfficeObject);
+            }
+            lock (s_classes)
+            {
+                if (!s_classes.TryGetValue(type, out Type made))
+                {
+                    s_classes[type] = made = Make(type);
+                }
+                return made;
+            }
+        }
+
+        private static Type Make(Type type)
+        {
+            TypeBuilder builder = s_module.DefineType("OfficeStandIn.Objects." + type.FullName, TypeAttributes.Public | TypeAttributes.Class, typeof(OfficeObject), new[] { type });
+            var methods = new Dictionary<MethodInfo, MethodBuilder>();
+            var signatures = new HashSet<string>();
+            ConstructorInfo notSupported = typeof(NotSupportedException).GetConstructor(Type.EmptyTypes);
+            foreach (Type face in new[] { type }.Concat(type.GetInterfaces()))
+            {
+                foreach (MethodInfo method in face.GetMethods())
+                {
+                    Type[] parameters = method.GetParameters().Select(p => p.ParameterType).ToArray();
+                    // A member that two interfaces declare alike gets its own name ("Interface.Member"), as an explicit implementation.
+                    string name = signatures.Add(method.Name + "(" + string.Join(",", parameters.Select(p => p.FullName)) + ")") ? method.Name : face.FullName + "." + method.Name;
+                    MethodBuilder made = builder.DefineMethod(name, MethodAttributes.Public | MethodAttributes.Virtual | MethodAttributes.HideBySig | MethodAttributes.NewSlot | MethodAttributes.Final,
+                        method.ReturnType, parameters);
+                    ILGenerator il = made.GetILGenerator();
+                    il.Emit(OpCodes.Newobj, notSupported);
+                    il.Emit(OpCodes.Throw);
+                    builder.DefineMethodOverride(made, method);
+                    methods[method] = made;
+                }
+                foreach (PropertyInfo property in face.GetProperties())
+                {
+                    if (signatures.Add("property " + property.Name + "/" + property.GetIndexParameters().Length))
+                    {
+                        PropertyBuilder made = builder.DefineProperty(property.Name, PropertyAttributes.None, property.PropertyType,
+                            property.GetIndexParameters().Select(p => p.ParameterType).ToArray());
+                        if (property.GetMethod != null) made.SetGetMethod(methods[property.GetMethod]);
+                        if (property.SetMethod != null) made.SetSetMethod(methods[property.SetMethod]);
+                    }
+                }
+                foreach (EventInfo e in face.GetEvents())
+                {
+                    if (signatures.Add("event " + e.Name))
+                    {
+                        EventBuilder made = builder.DefineEvent(e.Name, EventAttributes.None, e.EventHandlerType);
+                        made.SetAddOnMethod(methods[e.AddMethod]);
+                        made.SetRemoveOnMethod(methods[e.RemoveMethod]);
+                    }
+                }
+            }
+            return builder.CreateType();
+        }
     }
 
     /// <summary>
@@ -34,7 +99,7 @@ namespace OfficeStandIn
         private readonly Dictionary<string, Func<object[], object>> m_handlers = new Dictionary<string, Func<object[], object>>();
         private readonly Dictionary<string, Delegate> m_events = new Dictionary<string, Delegate>();
 
-        public HostObject(Type type, HostObject parent = null) : base(typeof(OfficeObject))
+        public HostObject(Type type, HostObject parent = null) : base(OfficeObject.ClassOf(type))
         {
             m_type = type;
             Proxy = GetTransparentProxy();
@@ -102,7 +167,8 @@ namespace OfficeStandIn
             object[] args = call.Args;
             try
             {
-                object result = Call(call.MethodName, args);
+                // A member of the class made for the interface may carry its interface's name before its own.
+                object result = Call(call.MethodName.Substring(call.MethodName.LastIndexOf('.') + 1), args);
                 var method = call.MethodBase as MethodInfo;
                 if (method != null)
                 {
