@@ -115,6 +115,10 @@ namespace Prirevia.Office.PowerPoint
       }
 
     }
+    public Framework.PowerPoint.AddIn get_Item(ref object Index)
+    {
+      return AddIn.Create(m_obj.Item(ref Index));
+    }
     /// <summary>
     /// Enumerates a snapshot list of wrappers built at call time. Each call replaces the previous
     /// list.

@@ -121,6 +121,8 @@ namespace Prirevia.Office.PowerPoint {
 
 		public MsoFeatureInstall FeatureInstall { get { return m_obj.FeatureInstall; } set { m_obj.FeatureInstall = value; } }
 
+		public Prirevia.Office.Framework.Core.FileDialog get_FileDialog(Prirevia.Office.Framework.Core.MsoFileDialogType Type) { return Prirevia.Office.Core.FileDialog.Create(m_obj.get_FileDialog((Microsoft.Office.Core.MsoFileDialogType)Type)); }
+
 		public Framework.Core.IFind FileFind { get { return Prirevia.Office.Core.IFind.Create(m_obj.FileFind); } }
 
 		public Prirevia.Office.Framework.Core.FileSearch FileSearch { get { return Prirevia.Office.Core.FileSearch.Create(m_obj.FileSearch); } }
