@@ -10,7 +10,7 @@ public class AddIns:
 
 	private Microsoft.Office.Interop.Word.AddIns m_obj;
 	private Prirevia.Office.Wrappers.WeakWrapper<AddIns> m_WeakWrapper;
-	private System.Collections.Generic.List<AddIn> m_Enumerable;
+	private global::System.Collections.Generic.List<AddIn> m_Enumerable;
 	/// <summary>
 	/// TypeSafe manner of creating a strongly type wrapper from a COM object
 	/// <seealso cref="AddIns(Microsoft.Office.Interop.Word.AddIns,  Prirevia.Office.Wrappers.WeakKey key);"/>
@@ -102,12 +102,12 @@ public class AddIns:
 	 //
 	 // Method required for Iterating. (IEnumerable)
 	 //
-	public System.Collections.IEnumerator GetEnumerator()
+	public global::System.Collections.IEnumerator GetEnumerator()
 	{
 		// The snapshot is rebuilt on every call, so add-ins added or unloaded after enumeration
 		// starts do not show up in that pass. Each call also replaces the list an earlier
 		// enumerator came from in this field.
-		m_Enumerable = new System.Collections.Generic.List<AddIn>();
+		m_Enumerable = new global::System.Collections.Generic.List<AddIn>();
 
 		foreach (Microsoft.Office.Interop.Word.AddIn item in m_obj)
 		{

@@ -1,6 +1,6 @@
 namespace Prirevia.Office.Word {
     using Prirevia.Office.Wrappers;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     using MSWord = Microsoft.Office.Interop.Word;
 
 
@@ -267,7 +267,7 @@ namespace Prirevia.Office.Word {
         }
 
         private List<AutoCaption> m_Enumerable;
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             // This builds a full snapshot before returning, so the enumerator does not see
             // captions added or removed afterwards. Each item goes through AutoCaption.Create, so
@@ -660,7 +660,7 @@ namespace Prirevia.Office.Word {
         }
 
         private List<AutoCorrectEntry> m_Enumerable;
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             // This builds a snapshot of every entry before returning, so later changes to the
             // collection do not show up in this enumerator. Entries are wrapped through
@@ -943,7 +943,7 @@ namespace Prirevia.Office.Word {
         }
 
         private List<AutoTextEntry> m_Enumerable;
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             // This builds a snapshot list before returning. Items go through AutoTextEntry.Create,
             // so an entry that was wrapped earlier keeps its wrapper identity.
@@ -1404,7 +1404,7 @@ namespace Prirevia.Office.Word {
         #region PUBLIC METHODS
 
         private List<Bookmark> m_Enumerable;
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             // This builds a snapshot of the bookmarks at call time. Bookmark.Create returns the
             // cached wrapper for any bookmark that already has one.

@@ -211,10 +211,10 @@ namespace Prirevia.Office.Word
 		/// Builds a new list of wrappers on each call, replacing the previous list; enumerators
 		/// handed out earlier keep their own list.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			
-			m_Enumerable = new  System.Collections.Generic.List<Border>();
+			m_Enumerable = new  global::System.Collections.Generic.List<Border>();
 			foreach (Microsoft.Office.Interop.Word.Border obj in  m_obj ) 
 			{
 				m_Enumerable.Add(Border.Create(obj));
@@ -222,7 +222,7 @@ namespace Prirevia.Office.Word
 			return m_Enumerable.GetEnumerator();	
 		}
 		
-		private  System.Collections.Generic.List<Border> m_Enumerable;
+		private  global::System.Collections.Generic.List<Border> m_Enumerable;
 	
 		public bool HasHorizontal
 		{

@@ -82,10 +82,10 @@ namespace Prirevia.Office.Word
 		/// Snapshots the breaks into a freshly built wrapper list on every call; breaks added
 		/// during iteration are not seen by the returned enumerator.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			
-			m_Enumerable = new  System.Collections.Generic.List<Break>();
+			m_Enumerable = new  global::System.Collections.Generic.List<Break>();
 			foreach (Microsoft.Office.Interop.Word.Break obj in  m_obj ) 
 			{
 				m_Enumerable.Add(Break.Create(obj));
@@ -93,7 +93,7 @@ namespace Prirevia.Office.Word
 			return m_Enumerable.GetEnumerator();	
 		}
 		
-		private  System.Collections.Generic.List<Break> m_Enumerable;
+		private  global::System.Collections.Generic.List<Break> m_Enumerable;
 	
 		public object Parent
 		{

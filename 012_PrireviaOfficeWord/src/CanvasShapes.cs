@@ -154,10 +154,10 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Wraps every canvas shape into a new list on each call, replacing the previous snapshot.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			
-			m_Enumerable = new  System.Collections.Generic.List<Shape>();
+			m_Enumerable = new  global::System.Collections.Generic.List<Shape>();
 			foreach (Microsoft.Office.Interop.Word.Shape obj in  m_obj ) 
 			{
 				m_Enumerable.Add(Shape.Create(obj));
@@ -165,7 +165,7 @@ namespace Prirevia.Office.Word
 			return m_Enumerable.GetEnumerator();	
 		}
 		
-		private  System.Collections.Generic.List<Shape> m_Enumerable;
+		private  global::System.Collections.Generic.List<Shape> m_Enumerable;
 	
 		public object Parent
 		{

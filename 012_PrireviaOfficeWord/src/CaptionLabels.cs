@@ -87,10 +87,10 @@ namespace Prirevia.Office.Word
 		/// Builds a new wrapper list on each call, so labels added afterwards show up only on the
 		/// next enumeration.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			
-			m_Enumerable = new  System.Collections.Generic.List<CaptionLabel>();
+			m_Enumerable = new  global::System.Collections.Generic.List<CaptionLabel>();
 			foreach (Microsoft.Office.Interop.Word.CaptionLabel obj in  m_obj ) 
 			{
 				m_Enumerable.Add(CaptionLabel.Create(obj));
@@ -98,7 +98,7 @@ namespace Prirevia.Office.Word
 			return m_Enumerable.GetEnumerator();	
 		}
 		
-		private  System.Collections.Generic.List<CaptionLabel> m_Enumerable;
+		private  global::System.Collections.Generic.List<CaptionLabel> m_Enumerable;
 	
 		public object Parent
 		{

@@ -14,7 +14,7 @@ namespace Prirevia.Office.Word
 		/// Holds the most recent enumeration snapshot, so the wrappers stay reachable while an
 		/// enumerator is in use.
 		/// </summary>
-		private System.Collections.Generic.List<Cell> m_Enumerable;
+		private global::System.Collections.Generic.List<Cell> m_Enumerable;
 
 		/// <summary>
 		/// Gives null for null, otherwise the single live wrapper for this collection.
@@ -124,9 +124,9 @@ namespace Prirevia.Office.Word
 		/// starts do not show, and a second call replaces the list an earlier enumerator reads
 		/// from.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
-			m_Enumerable = new System.Collections.Generic.List<Cell>();
+			m_Enumerable = new global::System.Collections.Generic.List<Cell>();
 			foreach (Microsoft.Office.Interop.Word.Cell obj in m_obj)
 			{
 				m_Enumerable.Add(Cell.Create(obj));

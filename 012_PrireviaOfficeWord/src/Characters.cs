@@ -14,7 +14,7 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Keeps the last enumeration list alive until the next call replaces it.
 		/// </summary>
-		private System.Collections.Generic.List<Range> m_Enumerable;
+		private global::System.Collections.Generic.List<Range> m_Enumerable;
 
 		/// <summary>
 		/// Null goes to null; a cached wrapper for the same collection is reused.
@@ -91,9 +91,9 @@ namespace Prirevia.Office.Word
 		/// Takes a snapshot on each call: every character becomes a Range wrapper, which means one
 		/// automation call per character on long text.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
-			m_Enumerable = new System.Collections.Generic.List<Range>();
+			m_Enumerable = new global::System.Collections.Generic.List<Range>();
 			foreach (Microsoft.Office.Interop.Word.Range obj in m_obj)
 			{
 				m_Enumerable.Add(Range.Create(obj));

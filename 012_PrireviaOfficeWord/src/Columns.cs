@@ -13,7 +13,7 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// The last enumeration snapshot, replaced on each GetEnumerator call.
 		/// </summary>
-		System.Collections.Generic.List<Column> m_Enumerable;
+		global::System.Collections.Generic.List<Column> m_Enumerable;
 
 		/// <summary>
 		/// Null gives null; the same collection object always maps to the single live wrapper.
@@ -124,9 +124,9 @@ namespace Prirevia.Office.Word
 		/// Builds a new wrapper list on every call, so the snapshot does not follow columns added
 		/// later, and a second call replaces the list.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
-			m_Enumerable = new System.Collections.Generic.List<Column>();
+			m_Enumerable = new global::System.Collections.Generic.List<Column>();
 			foreach (Microsoft.Office.Interop.Word.Column obj in m_obj)
 			{
 				m_Enumerable.Add(Column.Create(obj));

@@ -86,7 +86,7 @@ namespace Prirevia.Office.Word
 			get { return m_obj.Creator; }
 		}
 
-		public System.DateTime Date
+		public global::System.DateTime Date
 		{
 			// Read-only here; Word sets the date itself.
 			get { return m_obj.Date; }

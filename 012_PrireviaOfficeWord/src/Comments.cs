@@ -18,7 +18,7 @@ namespace Prirevia.Office.Word
     	
         
         private WeakWrapper<Comments> m_WeakWrapper;
-        private System.Collections.Generic.List<Framework.Word.Comment> m_Enumerable;
+        private global::System.Collections.Generic.List<Framework.Word.Comment> m_Enumerable;
         static WrapperDictionary<Comments> s_Instances = new WrapperDictionary<Comments>();
         #endregion
 
@@ -162,16 +162,16 @@ namespace Prirevia.Office.Word
         /// Builds a snapshot list on every call, so comments added or deleted later are not seen by
         /// an enumerator already handed out.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
-            m_Enumerable = new System.Collections.Generic.List<Framework.Word.Comment>();
+            m_Enumerable = new global::System.Collections.Generic.List<Framework.Word.Comment>();
 
             foreach (Microsoft.Office.Interop.Word.Comment enumerator in m_obj)
             {
                 m_Enumerable.Add(Comment.Create(enumerator));
             }
 
-            return (m_Enumerable.GetEnumerator() as System.Collections.IEnumerator);
+            return (m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator);
         }
         
 

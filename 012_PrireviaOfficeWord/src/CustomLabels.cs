@@ -17,7 +17,7 @@ namespace Prirevia.Office.Word
     	
         
         private WeakWrapper<CustomLabels> m_WeakWrapper;
-        private System.Collections.Generic.List<Framework.Word.CustomLabel> m_Enumerable;
+        private global::System.Collections.Generic.List<Framework.Word.CustomLabel> m_Enumerable;
         static WrapperDictionary<CustomLabels> s_Instances = new WrapperDictionary<CustomLabels>();
         #endregion
 
@@ -159,16 +159,16 @@ namespace Prirevia.Office.Word
         /// Each call replaces the cached list with a fresh snapshot, so the collection is read in
         /// full before enumeration starts.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
-            m_Enumerable = new System.Collections.Generic.List<Framework.Word.CustomLabel>();
+            m_Enumerable = new global::System.Collections.Generic.List<Framework.Word.CustomLabel>();
 
             foreach (Microsoft.Office.Interop.Word.CustomLabel enumerator in m_obj)
             {
                 m_Enumerable.Add(CustomLabel.Create(enumerator));
             }
 
-            return (m_Enumerable.GetEnumerator() as System.Collections.IEnumerator);
+            return (m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator);
         }
         
 

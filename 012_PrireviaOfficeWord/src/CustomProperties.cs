@@ -17,7 +17,7 @@ namespace Prirevia.Office.Word
     	
         
         private WeakWrapper<CustomProperties> m_WeakWrapper;
-        private System.Collections.Generic.List<Framework.Word.CustomProperty> m_Enumerable;
+        private global::System.Collections.Generic.List<Framework.Word.CustomProperty> m_Enumerable;
         static WrapperDictionary<CustomProperties> s_Instances = new WrapperDictionary<CustomProperties>();
         #endregion
 
@@ -156,16 +156,16 @@ namespace Prirevia.Office.Word
         /// Each call returns a new snapshot, so properties added or deleted during enumeration are
         /// not seen by it.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
-            m_Enumerable = new System.Collections.Generic.List<Framework.Word.CustomProperty>();
+            m_Enumerable = new global::System.Collections.Generic.List<Framework.Word.CustomProperty>();
 
             foreach (Microsoft.Office.Interop.Word.CustomProperty enumerator in m_obj)
             {
                 m_Enumerable.Add(CustomProperty.Create(enumerator));
             }
 
-            return (m_Enumerable.GetEnumerator() as System.Collections.IEnumerator);
+            return (m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator);
         }
         
 

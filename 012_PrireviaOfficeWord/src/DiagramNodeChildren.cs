@@ -17,7 +17,7 @@ namespace Prirevia.Office.Word
 		/// Keeps the most recent enumeration snapshot, and so its node wrappers, referenced until
 		/// the next GetEnumerator call.
 		/// </summary>
-		private System.Collections.Generic.List<DiagramNode> m_Enumerable;
+		private global::System.Collections.Generic.List<DiagramNode> m_Enumerable;
 
 		public static DiagramNodeChildren Create(Microsoft.Office.Interop.Word.DiagramNodeChildren obj)
 		{
@@ -135,11 +135,11 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Standard enumerator for enumerating the child nodes
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// The list is a snapshot taken now, so nodes added or removed during enumeration are
 			// not reflected.
-			System.Collections.Generic.List<DiagramNode> ret = new System.Collections.Generic.List<DiagramNode>();
+			global::System.Collections.Generic.List<DiagramNode> ret = new global::System.Collections.Generic.List<DiagramNode>();
 			foreach( Microsoft.Office.Interop.Word.DiagramNode obj in m_obj )
 			{
 				// Each element goes through Create, so nodes already wrapped elsewhere keep their

@@ -15,7 +15,7 @@ namespace Prirevia.Office.Word
 		/// Holds the last enumeration snapshot so its node wrappers stay referenced until the next
 		/// enumeration.
 		/// </summary>
-		private System.Collections.Generic.List<DiagramNode> m_Enumerable;
+		private global::System.Collections.Generic.List<DiagramNode> m_Enumerable;
 
 		public static DiagramNodes Create(Microsoft.Office.Interop.Word.DiagramNodes obj)
 		{
@@ -109,11 +109,11 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Standard enumerator for enumerating the diagram nodes
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// Builds a full list before returning, so every element is wrapped up front rather
 			// than lazily.
-			System.Collections.Generic.List<DiagramNode> ret = new System.Collections.Generic.List<DiagramNode>();
+			global::System.Collections.Generic.List<DiagramNode> ret = new global::System.Collections.Generic.List<DiagramNode>();
 			foreach( Microsoft.Office.Interop.Word.DiagramNode obj in m_obj )
 			{
 				// Create reuses any wrapper already cached for the node.

@@ -15,7 +15,7 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// The last enumeration snapshot stays referenced here until the next GetEnumerator call.
 		/// </summary>
-		private System.Collections.Generic.List<Dialog> m_Enumerable;
+		private global::System.Collections.Generic.List<Dialog> m_Enumerable;
 
 		public static Dialogs Create(Microsoft.Office.Interop.Word.Dialogs obj)
 		{
@@ -109,11 +109,11 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Standard enumerator for enumerating the dialogs
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// Wraps every dialog before returning, so enumeration cost is paid in full on this
 			// call.
-			System.Collections.Generic.List<Dialog> ret = new System.Collections.Generic.List<Dialog>();
+			global::System.Collections.Generic.List<Dialog> ret = new global::System.Collections.Generic.List<Dialog>();
 			foreach( Microsoft.Office.Interop.Word.Dialog obj in m_obj )
 			{
 				// Dialogs already wrapped elsewhere keep their existing wrapper through the cache.

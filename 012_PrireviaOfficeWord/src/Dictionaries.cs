@@ -15,7 +15,7 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Keeps the latest enumeration snapshot alive until the next enumeration.
 		/// </summary>
-		private System.Collections.Generic.List<Dictionary> m_Enumerable;
+		private global::System.Collections.Generic.List<Dictionary> m_Enumerable;
 
 		public static Dictionaries Create(Microsoft.Office.Interop.Word.Dictionaries obj)
 		{
@@ -146,10 +146,10 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Standard enumerator for enumerating the dictionaries
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// A snapshot of the collection at call time; later adds and removes are not seen.
-			System.Collections.Generic.List<Dictionary> ret = new System.Collections.Generic.List<Dictionary>();
+			global::System.Collections.Generic.List<Dictionary> ret = new global::System.Collections.Generic.List<Dictionary>();
 			foreach( Microsoft.Office.Interop.Word.Dictionary obj in m_obj )
 			{
 				// Reuses any cached wrapper for each dictionary.

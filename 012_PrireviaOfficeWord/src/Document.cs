@@ -54,13 +54,13 @@ namespace Prirevia.Office.Word
         /// Program-side subscribers to Open. Only one interop delegate, m_DG_Open, is attached to
         /// the document, however many handlers are in this list.
         /// </summary>
-        private System.Collections.Generic.List<Framework.Word.OpenEventHandler> m_List_Open = new System.Collections.Generic.List<Framework.Word.OpenEventHandler>();
+        private global::System.Collections.Generic.List<Framework.Word.OpenEventHandler> m_List_Open = new global::System.Collections.Generic.List<Framework.Word.OpenEventHandler>();
         /// <summary>
         /// Non-null exactly while the interop Open sink is attached. It must be kept so that the
         /// same delegate instance can be detached later.
         /// </summary>
         private Microsoft.Office.Interop.Word.DocumentEvents2_OpenEventHandler m_DG_Open;
-        private System.Collections.Generic.List<Framework.Word.NewEventHandler> m_List_New = new System.Collections.Generic.List<Framework.Word.NewEventHandler>();
+        private global::System.Collections.Generic.List<Framework.Word.NewEventHandler> m_List_New = new global::System.Collections.Generic.List<Framework.Word.NewEventHandler>();
         private Microsoft.Office.Interop.Word.DocumentEvents2_NewEventHandler m_DG_New;
         /// <summary>
         /// Private so that every wrapper goes through Create and ends up in the shared registry.
@@ -90,7 +90,7 @@ namespace Prirevia.Office.Word
         /// Raw interop object, used by other wrappers to unwrap arguments before passing them back
         /// to the interop layer.
         /// </summary>
-        public System.Object UnderlyingCOMObject { get { return m_obj; } }
+        public global::System.Object UnderlyingCOMObject { get { return m_obj; } }
 
         public void AcceptAllRevisions()
         {
@@ -107,13 +107,13 @@ namespace Prirevia.Office.Word
             m_obj.Activate();
         }
 
-        public System.String ActiveTheme { get { return m_obj.ActiveTheme; } }
+        public global::System.String ActiveTheme { get { return m_obj.ActiveTheme; } }
 
-        public System.String ActiveThemeDisplayName { get { return m_obj.ActiveThemeDisplayName; } }
+        public global::System.String ActiveThemeDisplayName { get { return m_obj.ActiveThemeDisplayName; } }
 
         public Prirevia.Office.Framework.Word.Window ActiveWindow { get { return Window.Create(m_obj.ActiveWindow); } }
 
-        public void AddDocumentWorkspaceHeader(System.Boolean RichFormat, System.String Url, System.String Title, System.String Description, System.String ID)
+        public void AddDocumentWorkspaceHeader(global::System.Boolean RichFormat, global::System.String Url, global::System.String Title, global::System.String Description, global::System.String ID)
         {
             m_obj.AddDocumentWorkspaceHeader(RichFormat, Url, Title, Description, ID);
         }
@@ -125,7 +125,7 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Word.Application Application { get { return Prirevia.Office.Word.Application.Create(m_obj.Application); } }
 
-        public void ApplyTheme(System.String Name)
+        public void ApplyTheme(global::System.String Name)
         {
             m_obj.ApplyTheme(Name);
         }
@@ -135,19 +135,19 @@ namespace Prirevia.Office.Word
             m_obj.AutoFormat();
         }
 
-        public System.Boolean AutoFormatOverride
+        public global::System.Boolean AutoFormatOverride
         {
             get { return m_obj.AutoFormatOverride; }
             set { m_obj.AutoFormatOverride = value; }
         }
 
-        public System.Boolean AutoHyphenation
+        public global::System.Boolean AutoHyphenation
         {
             get { return m_obj.AutoHyphenation; }
             set { m_obj.AutoHyphenation = value; }
         }
 
-        public Prirevia.Office.Framework.Word.Range AutoSummarize(ref System.Object Length, ref System.Object Mode, ref System.Object UpdateProperties)
+        public Prirevia.Office.Framework.Word.Range AutoSummarize(ref global::System.Object Length, ref global::System.Object Mode, ref global::System.Object UpdateProperties)
         {
             // Members that take ref arguments are called through the _Document interface
             // explicitly. Values the interop call writes to the ref parameters flow back to the
@@ -169,9 +169,9 @@ namespace Prirevia.Office.Word
         /// <summary>
         /// Returned untyped and unwrapped, unlike CustomDocumentProperties, which is wrapped.
         /// </summary>
-        public System.Object BuiltInDocumentProperties { get { return m_obj.BuiltInDocumentProperties; } }
+        public global::System.Object BuiltInDocumentProperties { get { return m_obj.BuiltInDocumentProperties; } }
 
-        public System.Boolean CanCheckin()
+        public global::System.Boolean CanCheckin()
         {
             return m_obj.CanCheckin();
         }
@@ -192,7 +192,7 @@ namespace Prirevia.Office.Word
         /// CheckIn and Close are reached through _Document as well; Close also names a document
         /// event on the interop type.
         /// </summary>
-        public void CheckIn(System.Boolean SaveChanges, ref System.Object Comments, System.Boolean MakePublic)
+        public void CheckIn(global::System.Boolean SaveChanges, ref global::System.Object Comments, global::System.Boolean MakePublic)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).CheckIn(SaveChanges, ref Comments, MakePublic);
         }
@@ -202,14 +202,14 @@ namespace Prirevia.Office.Word
             m_obj.CheckNewSmartTags();
         }
 
-        public void CheckSpelling(ref System.Object CustomDictionary, ref System.Object IgnoreUppercase, ref System.Object AlwaysSuggest, ref System.Object CustomDictionary2, ref System.Object CustomDictionary3, ref System.Object CustomDictionary4, ref System.Object CustomDictionary5, ref System.Object CustomDictionary6, ref System.Object CustomDictionary7, ref System.Object CustomDictionary8, ref System.Object CustomDictionary9, ref System.Object CustomDictionary10)
+        public void CheckSpelling(ref global::System.Object CustomDictionary, ref global::System.Object IgnoreUppercase, ref global::System.Object AlwaysSuggest, ref global::System.Object CustomDictionary2, ref global::System.Object CustomDictionary3, ref global::System.Object CustomDictionary4, ref global::System.Object CustomDictionary5, ref global::System.Object CustomDictionary6, ref global::System.Object CustomDictionary7, ref global::System.Object CustomDictionary8, ref global::System.Object CustomDictionary9, ref global::System.Object CustomDictionary10)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).CheckSpelling(ref CustomDictionary, ref IgnoreUppercase, ref AlwaysSuggest, ref CustomDictionary2, ref CustomDictionary3, ref CustomDictionary4, ref CustomDictionary5, ref CustomDictionary6, ref CustomDictionary7, ref CustomDictionary8, ref CustomDictionary9, ref CustomDictionary10);
         }
 
         public Prirevia.Office.Framework.Word.XMLChildNodeSuggestions ChildNodeSuggestions { get { return XMLChildNodeSuggestions.Create(m_obj.ChildNodeSuggestions); } }
 
-        public void Close(ref System.Object SaveChanges, ref System.Object OriginalFormat, ref System.Object RouteDocument)
+        public void Close(ref global::System.Object SaveChanges, ref global::System.Object OriginalFormat, ref global::System.Object RouteDocument)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).Close(ref SaveChanges, ref OriginalFormat, ref RouteDocument);
         }
@@ -219,23 +219,23 @@ namespace Prirevia.Office.Word
             m_obj.ClosePrintPreview();
         }
 
-        public System.String CodeName { get { return m_obj.CodeName; } }
+        public global::System.String CodeName { get { return m_obj.CodeName; } }
 
         public Prirevia.Office.Framework.Core.CommandBars CommandBars { get { return Prirevia.Office.Core.CommandBars.Create(m_obj.CommandBars); } }
 
         public Prirevia.Office.Framework.Word.Comments Comments { get { return Prirevia.Office.Word.Comments.Create(m_obj.Comments); } }
 
-        public void Compare(System.String Name, ref System.Object AuthorName, ref System.Object CompareTarget, ref System.Object DetectFormatChanges, ref System.Object IgnoreAllComparisonWarnings, ref System.Object AddToRecentFiles, ref System.Object RemovePersonalInformation, ref System.Object RemoveDateAndTime)
+        public void Compare(global::System.String Name, ref global::System.Object AuthorName, ref global::System.Object CompareTarget, ref global::System.Object DetectFormatChanges, ref global::System.Object IgnoreAllComparisonWarnings, ref global::System.Object AddToRecentFiles, ref global::System.Object RemovePersonalInformation, ref global::System.Object RemoveDateAndTime)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).Compare(Name, ref AuthorName, ref CompareTarget, ref DetectFormatChanges, ref IgnoreAllComparisonWarnings, ref AddToRecentFiles, ref RemovePersonalInformation, ref RemoveDateAndTime);
         }
 
-        public void Compare2000(System.String Name)
+        public void Compare2000(global::System.String Name)
         {
             m_obj.Compare2000(Name);
         }
 
-        public void Compare2002(System.String Name, ref System.Object AuthorName, ref System.Object CompareTarget, ref System.Object DetectFormatChanges, ref System.Object IgnoreAllComparisonWarnings, ref System.Object AddToRecentFiles)
+        public void Compare2002(global::System.String Name, ref global::System.Object AuthorName, ref global::System.Object CompareTarget, ref global::System.Object DetectFormatChanges, ref global::System.Object IgnoreAllComparisonWarnings, ref global::System.Object AddToRecentFiles)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).Compare2002(Name, ref AuthorName, ref CompareTarget, ref DetectFormatChanges, ref IgnoreAllComparisonWarnings, ref AddToRecentFiles);
         }
@@ -244,69 +244,69 @@ namespace Prirevia.Office.Word
         /// Enum arguments are converted by numeric value, so the framework enums must keep the same
         /// underlying values as the interop enums.
         /// </summary>
-        public System.Int32 ComputeStatistics(Framework.Word.WdStatistic Statistic, ref System.Object IncludeFootnotesAndEndnotes)
+        public global::System.Int32 ComputeStatistics(Framework.Word.WdStatistic Statistic, ref global::System.Object IncludeFootnotesAndEndnotes)
         {
             return ((Microsoft.Office.Interop.Word._Document)m_obj).ComputeStatistics((Microsoft.Office.Interop.Word.WdStatistic)Statistic, ref IncludeFootnotesAndEndnotes);
         }
 
-        public System.Int32 ConsecutiveHyphensLimit
+        public global::System.Int32 ConsecutiveHyphensLimit
         {
             get { return m_obj.ConsecutiveHyphensLimit; }
             set { m_obj.ConsecutiveHyphensLimit = value; }
         }
 
-        public System.Object Container { get { return m_obj.Container; } }
+        public global::System.Object Container { get { return m_obj.Container; } }
 
         public Prirevia.Office.Framework.Word.Range Content { get { return Prirevia.Office.Word.Range.Create(m_obj.Content); } }
 
-        public void ConvertNumbersToText(ref System.Object NumberType)
+        public void ConvertNumbersToText(ref global::System.Object NumberType)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).ConvertNumbersToText(ref NumberType);
         }
 
-        public void ConvertVietDoc(System.Int32 CodePageOrigin)
+        public void ConvertVietDoc(global::System.Int32 CodePageOrigin)
         {
             m_obj.ConvertVietDoc(CodePageOrigin);
         }
 
-        public void CopyStylesFromTemplate(System.String Template)
+        public void CopyStylesFromTemplate(global::System.String Template)
         {
             m_obj.CopyStylesFromTemplate(Template);
         }
 
-        public System.Int32 CountNumberedItems(ref System.Object NumberType, ref System.Object Level)
+        public global::System.Int32 CountNumberedItems(ref global::System.Object NumberType, ref global::System.Object Level)
         {
             return ((Microsoft.Office.Interop.Word._Document)m_obj).CountNumberedItems(ref NumberType, ref Level);
         }
 
-        public Prirevia.Office.Framework.Word.LetterContent CreateLetterContent(System.String DateFormat, System.Boolean IncludeHeaderFooter, System.String PageDesign, Framework.Word.WdLetterStyle LetterStyle, System.Boolean Letterhead, Framework.Word.WdLetterheadLocation LetterheadLocation, System.Single LetterheadSize, System.String RecipientName, System.String RecipientAddress, System.String Salutation, Framework.Word.WdSalutationType SalutationType, System.String RecipientReference, System.String MailingInstructions, System.String AttentionLine, System.String Subject, System.String CCList, System.String ReturnAddress, System.String SenderName, System.String Closing, System.String SenderCompany, System.String SenderJobTitle, System.String SenderInitials, System.Int32 EnclosureNumber, ref System.Object InfoBlock, ref System.Object RecipientCode, ref System.Object RecipientGender, ref System.Object ReturnAddressShortForm, ref System.Object SenderCity, ref System.Object SenderCode, ref System.Object SenderGender, ref System.Object SenderReference)
+        public Prirevia.Office.Framework.Word.LetterContent CreateLetterContent(global::System.String DateFormat, global::System.Boolean IncludeHeaderFooter, global::System.String PageDesign, Framework.Word.WdLetterStyle LetterStyle, global::System.Boolean Letterhead, Framework.Word.WdLetterheadLocation LetterheadLocation, global::System.Single LetterheadSize, global::System.String RecipientName, global::System.String RecipientAddress, global::System.String Salutation, Framework.Word.WdSalutationType SalutationType, global::System.String RecipientReference, global::System.String MailingInstructions, global::System.String AttentionLine, global::System.String Subject, global::System.String CCList, global::System.String ReturnAddress, global::System.String SenderName, global::System.String Closing, global::System.String SenderCompany, global::System.String SenderJobTitle, global::System.String SenderInitials, global::System.Int32 EnclosureNumber, ref global::System.Object InfoBlock, ref global::System.Object RecipientCode, ref global::System.Object RecipientGender, ref global::System.Object ReturnAddressShortForm, ref global::System.Object SenderCity, ref global::System.Object SenderCode, ref global::System.Object SenderGender, ref global::System.Object SenderReference)
         {
             return LetterContent.Create(((Microsoft.Office.Interop.Word._Document)m_obj).CreateLetterContent(DateFormat, IncludeHeaderFooter, PageDesign, (Microsoft.Office.Interop.Word.WdLetterStyle)LetterStyle, Letterhead, (Microsoft.Office.Interop.Word.WdLetterheadLocation)LetterheadLocation, LetterheadSize, RecipientName, RecipientAddress, Salutation, (Microsoft.Office.Interop.Word.WdSalutationType)SalutationType, RecipientReference, MailingInstructions, AttentionLine, Subject, CCList, ReturnAddress, SenderName, Closing, SenderCompany, SenderJobTitle, SenderInitials, EnclosureNumber, ref InfoBlock, ref RecipientCode, ref RecipientGender, ref ReturnAddressShortForm, ref SenderCity, ref SenderCode, ref SenderGender, ref SenderReference));
 
         }
 
-        public System.Int32 Creator { get { return m_obj.Creator; } }
+        public global::System.Int32 Creator { get { return m_obj.Creator; } }
 
         /// <summary>
         /// Declared as Object but carries a wrapper, so callers must cast to the framework type
         /// rather than to an interop type.
         /// </summary>
-        public System.Object CustomDocumentProperties { get { return Prirevia.Office.Core.DocumentProperties.Create(m_obj.CustomDocumentProperties); } }
+        public global::System.Object CustomDocumentProperties { get { return Prirevia.Office.Core.DocumentProperties.Create(m_obj.CustomDocumentProperties); } }
 
         public void DataForm()
         {
             m_obj.DataForm();
         }
 
-        public System.Single DefaultTabStop
+        public global::System.Single DefaultTabStop
         {
             get { return m_obj.DefaultTabStop; }
             set { m_obj.DefaultTabStop = value; }
         }
 
-        public System.Object DefaultTableStyle { get { return m_obj.DefaultTableStyle; } }
+        public global::System.Object DefaultTableStyle { get { return m_obj.DefaultTableStyle; } }
 
-        public System.String DefaultTargetFrame
+        public global::System.String DefaultTargetFrame
         {
             get { return m_obj.DefaultTargetFrame; }
             set { m_obj.DefaultTargetFrame = value; }
@@ -322,7 +322,7 @@ namespace Prirevia.Office.Word
             m_obj.DeleteAllCommentsShown();
         }
 
-        public void DeleteAllEditableRanges(ref System.Object EditorID)
+        public void DeleteAllEditableRanges(ref global::System.Object EditorID)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).DeleteAllEditableRanges(ref EditorID);
         }
@@ -337,7 +337,7 @@ namespace Prirevia.Office.Word
             m_obj.DetectLanguage();
         }
 
-        public System.Boolean DisableFeatures
+        public global::System.Boolean DisableFeatures
         {
             get { return m_obj.DisableFeatures; }
             set { m_obj.DisableFeatures = value; }
@@ -351,7 +351,7 @@ namespace Prirevia.Office.Word
             set { m_obj.DisableFeaturesIntroducedAfter = (Microsoft.Office.Interop.Word.WdDisableFeaturesIntroducedAfter)value; }
         }
 
-        public System.Boolean DoNotEmbedSystemFonts
+        public global::System.Boolean DoNotEmbedSystemFonts
         {
             get { return m_obj.DoNotEmbedSystemFonts; }
             set { m_obj.DoNotEmbedSystemFonts = value; }
@@ -359,26 +359,26 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Core.DocumentLibraryVersions DocumentLibraryVersions { get { return Prirevia.Office.Core.DocumentLibraryVersions.Create(m_obj.DocumentLibraryVersions); } }
 
-        public void EditionOptions(Framework.Word.WdEditionType Type, Framework.Word.WdEditionOption Option, System.String Name, ref System.Object Format)
+        public void EditionOptions(Framework.Word.WdEditionType Type, Framework.Word.WdEditionOption Option, global::System.String Name, ref global::System.Object Format)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).EditionOptions((Microsoft.Office.Interop.Word.WdEditionType)Type, (Microsoft.Office.Interop.Word.WdEditionOption)Option, Name, ref Format);
         }
 
         public Prirevia.Office.Framework.Word.Email Email { get { return Prirevia.Office.Word.Email.Create(m_obj.Email); } }
 
-        public System.Boolean EmbedLinguisticData
+        public global::System.Boolean EmbedLinguisticData
         {
             get { return m_obj.EmbedLinguisticData; }
             set { m_obj.EmbedLinguisticData = value; }
         }
 
-        public System.Boolean EmbedSmartTags
+        public global::System.Boolean EmbedSmartTags
         {
             get { return m_obj.EmbedSmartTags; }
             set { m_obj.EmbedSmartTags = value; }
         }
 
-        public System.Boolean EmbedTrueTypeFonts
+        public global::System.Boolean EmbedTrueTypeFonts
         {
             get { return m_obj.EmbedTrueTypeFonts; }
             set { m_obj.EmbedTrueTypeFonts = value; }
@@ -391,7 +391,7 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Word.Endnotes Endnotes { get { return Prirevia.Office.Word.Endnotes.Create(m_obj.Endnotes); } }
 
-        public System.Boolean EnforceStyle
+        public global::System.Boolean EnforceStyle
         {
             get { return m_obj.EnforceStyle; }
             set { m_obj.EnforceStyle = value; }
@@ -418,7 +418,7 @@ namespace Prirevia.Office.Word
             m_obj.FitToPages();
         }
 
-        public void FollowHyperlink(ref System.Object Address, ref System.Object SubAddress, ref System.Object NewWindow, ref System.Object AddHistory, ref System.Object ExtraInfo, ref System.Object Method, ref System.Object HeaderInfo)
+        public void FollowHyperlink(ref global::System.Object Address, ref global::System.Object SubAddress, ref global::System.Object NewWindow, ref global::System.Object AddHistory, ref global::System.Object ExtraInfo, ref global::System.Object Method, ref global::System.Object HeaderInfo)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).FollowHyperlink(ref Address, ref SubAddress, ref NewWindow, ref AddHistory, ref ExtraInfo, ref Method, ref HeaderInfo);
         }
@@ -427,7 +427,7 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Word.FormFields FormFields { get { return Prirevia.Office.Word.FormFields.Create(m_obj.FormFields); } }
 
-        public System.Boolean FormattingShowClear
+        public global::System.Boolean FormattingShowClear
         {
             get { return m_obj.FormattingShowClear; }
             set { m_obj.FormattingShowClear = value; }
@@ -439,25 +439,25 @@ namespace Prirevia.Office.Word
             set { m_obj.FormattingShowFilter = (Microsoft.Office.Interop.Word.WdShowFilter)value; }
         }
 
-        public System.Boolean FormattingShowFont
+        public global::System.Boolean FormattingShowFont
         {
             get { return m_obj.FormattingShowFont; }
             set { m_obj.FormattingShowFont = value; }
         }
 
-        public System.Boolean FormattingShowNumbering
+        public global::System.Boolean FormattingShowNumbering
         {
             get { return m_obj.FormattingShowNumbering; }
             set { m_obj.FormattingShowNumbering = value; }
         }
 
-        public System.Boolean FormattingShowParagraph
+        public global::System.Boolean FormattingShowParagraph
         {
             get { return m_obj.FormattingShowParagraph; }
             set { m_obj.FormattingShowParagraph = value; }
         }
 
-        public System.Boolean FormsDesign { get { return m_obj.FormsDesign; } }
+        public global::System.Boolean FormsDesign { get { return m_obj.FormsDesign; } }
 
         public void ForwardMailer()
         {
@@ -468,9 +468,9 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Word.Frameset Frameset { get { return Prirevia.Office.Word.Frameset.Create(m_obj.Frameset); } }
 
-        public System.String FullName { get { return m_obj.FullName; } }
+        public global::System.String FullName { get { return m_obj.FullName; } }
 
-        public System.Object GetCrossReferenceItems(ref System.Object ReferenceType)
+        public global::System.Object GetCrossReferenceItems(ref global::System.Object ReferenceType)
         {
             return m_obj.GetCrossReferenceItems(ref ReferenceType);
         }
@@ -480,12 +480,12 @@ namespace Prirevia.Office.Word
             return LetterContent.Create(m_obj.GetLetterContent());
         }
 
-        public Prirevia.Office.Framework.Word.Range GoTo(ref System.Object What, ref System.Object Which, ref System.Object Count, ref System.Object Name)
+        public Prirevia.Office.Framework.Word.Range GoTo(ref global::System.Object What, ref global::System.Object Which, ref global::System.Object Count, ref global::System.Object Name)
         {
             return Prirevia.Office.Word.Range.Create(((Microsoft.Office.Interop.Word._Document)m_obj).GoTo(ref What, ref Which, ref Count, ref Name));
         }
 
-        public System.Boolean GrammarChecked
+        public global::System.Boolean GrammarChecked
         {
             get { return m_obj.GrammarChecked; }
             set { m_obj.GrammarChecked = value; }
@@ -493,43 +493,43 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Word.ProofreadingErrors GrammaticalErrors { get { return ProofreadingErrors.Create(m_obj.GrammaticalErrors); } }
 
-        public System.Single GridDistanceHorizontal
+        public global::System.Single GridDistanceHorizontal
         {
             get { return m_obj.GridDistanceHorizontal; }
             set { m_obj.GridDistanceHorizontal = value; }
         }
 
-        public System.Single GridDistanceVertical
+        public global::System.Single GridDistanceVertical
         {
             get { return m_obj.GridDistanceVertical; }
             set { m_obj.GridDistanceVertical = value; }
         }
 
-        public System.Boolean GridOriginFromMargin
+        public global::System.Boolean GridOriginFromMargin
         {
             get { return m_obj.GridOriginFromMargin; }
             set { m_obj.GridOriginFromMargin = value; }
         }
 
-        public System.Single GridOriginHorizontal
+        public global::System.Single GridOriginHorizontal
         {
             get { return m_obj.GridOriginHorizontal; }
             set { m_obj.GridOriginHorizontal = value; }
         }
 
-        public System.Single GridOriginVertical
+        public global::System.Single GridOriginVertical
         {
             get { return m_obj.GridOriginVertical; }
             set { m_obj.GridOriginVertical = value; }
         }
 
-        public System.Int32 GridSpaceBetweenHorizontalLines
+        public global::System.Int32 GridSpaceBetweenHorizontalLines
         {
             get { return m_obj.GridSpaceBetweenHorizontalLines; }
             set { m_obj.GridSpaceBetweenHorizontalLines = value; }
         }
 
-        public System.Int32 GridSpaceBetweenVerticalLines
+        public global::System.Int32 GridSpaceBetweenVerticalLines
         {
             get { return m_obj.GridSpaceBetweenVerticalLines; }
             set { m_obj.GridSpaceBetweenVerticalLines = value; }
@@ -539,15 +539,15 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Core.HTMLProject HTMLProject { get { return Prirevia.Office.Core.HTMLProject.Create(m_obj.HTMLProject); } }
 
-        public System.Boolean HasMailer
+        public global::System.Boolean HasMailer
         {
             get { return m_obj.HasMailer; }
             set { m_obj.HasMailer = value; }
         }
 
-        public System.Boolean HasPassword { get { return m_obj.HasPassword; } }
+        public global::System.Boolean HasPassword { get { return m_obj.HasPassword; } }
 
-        public System.Boolean HasRoutingSlip
+        public global::System.Boolean HasRoutingSlip
         {
             get { return m_obj.HasRoutingSlip; }
             set { m_obj.HasRoutingSlip = value; }
@@ -555,13 +555,13 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Word.Hyperlinks Hyperlinks { get { return Prirevia.Office.Word.Hyperlinks.Create(m_obj.Hyperlinks); } }
 
-        public System.Boolean HyphenateCaps
+        public global::System.Boolean HyphenateCaps
         {
             get { return m_obj.HyphenateCaps; }
             set { m_obj.HyphenateCaps = value; }
         }
 
-        public System.Int32 HyphenationZone
+        public global::System.Int32 HyphenationZone
         {
             get { return m_obj.HyphenationZone; }
             set { m_obj.HyphenationZone = value; }
@@ -571,9 +571,9 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Word.InlineShapes InlineShapes { get { return Prirevia.Office.Word.InlineShapes.Create(m_obj.InlineShapes); } }
 
-        public System.Boolean IsMasterDocument { get { return m_obj.IsMasterDocument; } }
+        public global::System.Boolean IsMasterDocument { get { return m_obj.IsMasterDocument; } }
 
-        public System.Boolean IsSubdocument { get { return m_obj.IsSubdocument; } }
+        public global::System.Boolean IsSubdocument { get { return m_obj.IsSubdocument; } }
 
         public Prirevia.Office.Framework.Word.WdJustificationMode JustificationMode
         {
@@ -581,7 +581,7 @@ namespace Prirevia.Office.Word
             set { m_obj.JustificationMode = (Microsoft.Office.Interop.Word.WdJustificationMode)value; }
         }
 
-        public System.Boolean KerningByAlgorithm
+        public global::System.Boolean KerningByAlgorithm
         {
             get { return m_obj.KerningByAlgorithm; }
             set { m_obj.KerningByAlgorithm = value; }
@@ -593,7 +593,7 @@ namespace Prirevia.Office.Word
             set { m_obj.Kind = (Microsoft.Office.Interop.Word.WdDocumentKind)value; }
         }
 
-        public System.Boolean LanguageDetected
+        public global::System.Boolean LanguageDetected
         {
             get { return m_obj.LanguageDetected; }
             set { m_obj.LanguageDetected = value; }
@@ -622,25 +622,25 @@ namespace Prirevia.Office.Word
             m_obj.ManualHyphenation();
         }
 
-        public void Merge(System.String FileName, ref System.Object MergeTarget, ref System.Object DetectFormatChanges, ref System.Object UseFormattingFrom, ref System.Object AddToRecentFiles)
+        public void Merge(global::System.String FileName, ref global::System.Object MergeTarget, ref global::System.Object DetectFormatChanges, ref global::System.Object UseFormattingFrom, ref global::System.Object AddToRecentFiles)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).Merge(FileName, ref MergeTarget, ref DetectFormatChanges, ref UseFormattingFrom, ref AddToRecentFiles);
         }
 
-        public void Merge2000(System.String FileName)
+        public void Merge2000(global::System.String FileName)
         {
             m_obj.Merge2000(FileName);
         }
 
-        public System.String Name { get { return m_obj.Name; } }
+        public global::System.String Name { get { return m_obj.Name; } }
 
-        public System.String NoLineBreakAfter
+        public global::System.String NoLineBreakAfter
         {
             get { return m_obj.NoLineBreakAfter; }
             set { m_obj.NoLineBreakAfter = value; }
         }
 
-        public System.String NoLineBreakBefore
+        public global::System.String NoLineBreakBefore
         {
             get { return m_obj.NoLineBreakBefore; }
             set { m_obj.NoLineBreakBefore = value; }
@@ -648,7 +648,7 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Core.MsoEncoding OpenEncoding { get { return (Framework.Core.MsoEncoding)m_obj.OpenEncoding; } }
 
-        public System.Boolean OptimizeForWord97
+        public global::System.Boolean OptimizeForWord97
         {
             get { return m_obj.OptimizeForWord97; }
             set { m_obj.OptimizeForWord97 = value; }
@@ -663,25 +663,25 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Word.Paragraphs Paragraphs { get { return Prirevia.Office.Word.Paragraphs.Create(m_obj.Paragraphs); } }
 
-        public System.Object Parent { get { return m_obj.Parent; } }
+        public global::System.Object Parent { get { return m_obj.Parent; } }
 
         /// <summary>
         /// Write-only: the document password can be set through this wrapper but never read back.
         /// </summary>
-        public System.String Password
+        public global::System.String Password
         {
             set { m_obj.Password = value; }
         }
 
-        public System.String PasswordEncryptionAlgorithm { get { return m_obj.PasswordEncryptionAlgorithm; } }
+        public global::System.String PasswordEncryptionAlgorithm { get { return m_obj.PasswordEncryptionAlgorithm; } }
 
-        public System.Boolean PasswordEncryptionFileProperties { get { return m_obj.PasswordEncryptionFileProperties; } }
+        public global::System.Boolean PasswordEncryptionFileProperties { get { return m_obj.PasswordEncryptionFileProperties; } }
 
-        public System.Int32 PasswordEncryptionKeyLength { get { return m_obj.PasswordEncryptionKeyLength; } }
+        public global::System.Int32 PasswordEncryptionKeyLength { get { return m_obj.PasswordEncryptionKeyLength; } }
 
-        public System.String PasswordEncryptionProvider { get { return m_obj.PasswordEncryptionProvider; } }
+        public global::System.String PasswordEncryptionProvider { get { return m_obj.PasswordEncryptionProvider; } }
 
-        public System.String Path { get { return m_obj.Path; } }
+        public global::System.String Path { get { return m_obj.Path; } }
 
         public Prirevia.Office.Framework.Core.Permission Permission { get { return Prirevia.Office.Core.Permission.Create(m_obj.Permission); } }
 
@@ -695,13 +695,13 @@ namespace Prirevia.Office.Word
             m_obj.PresentIt();
         }
 
-        public System.Boolean PrintFormsData
+        public global::System.Boolean PrintFormsData
         {
             get { return m_obj.PrintFormsData; }
             set { m_obj.PrintFormsData = value; }
         }
 
-        public System.Boolean PrintFractionalWidths
+        public global::System.Boolean PrintFractionalWidths
         {
             get { return m_obj.PrintFractionalWidths; }
             set { m_obj.PrintFractionalWidths = value; }
@@ -712,9 +712,9 @@ namespace Prirevia.Office.Word
         /// writes to that ref slot stays in rangeObj and is not copied back into Range. A null
         /// Range throws before printing starts.
         /// </summary>
-        public void PrintOut(ref System.Object Background, ref System.Object Append, ref Framework.Word.Range Range, ref System.Object OutputFileName, ref System.Object From, ref System.Object To, ref System.Object Item, ref System.Object Copies, ref System.Object Pages, ref System.Object PageType, ref System.Object PrintToFile, ref System.Object Collate, ref System.Object ActivePrinterMacGX, ref System.Object ManualDuplexPrint, ref System.Object PrintZoomColumn, ref System.Object PrintZoomRow, ref System.Object PrintZoomPaperWidth, ref System.Object PrintZoomPaperHeight)
+        public void PrintOut(ref global::System.Object Background, ref global::System.Object Append, ref Framework.Word.Range Range, ref global::System.Object OutputFileName, ref global::System.Object From, ref global::System.Object To, ref global::System.Object Item, ref global::System.Object Copies, ref global::System.Object Pages, ref global::System.Object PageType, ref global::System.Object PrintToFile, ref global::System.Object Collate, ref global::System.Object ActivePrinterMacGX, ref global::System.Object ManualDuplexPrint, ref global::System.Object PrintZoomColumn, ref global::System.Object PrintZoomRow, ref global::System.Object PrintZoomPaperWidth, ref global::System.Object PrintZoomPaperHeight)
         {
-            System.Object rangeObj = Range.UnderlyingCOMObject;
+            global::System.Object rangeObj = Range.UnderlyingCOMObject;
             ((Microsoft.Office.Interop.Word._Document)m_obj).PrintOut(ref Background, ref Append, ref rangeObj, ref OutputFileName, ref From, ref To, ref Item, ref Copies, ref Pages, ref PageType, ref PrintToFile, ref Collate, ref ActivePrinterMacGX, ref ManualDuplexPrint, ref PrintZoomColumn, ref PrintZoomRow, ref PrintZoomPaperWidth, ref PrintZoomPaperHeight);
 
 
@@ -723,9 +723,9 @@ namespace Prirevia.Office.Word
         /// <summary>
         /// Same unwrapping of Range as PrintOut. The other parameters pass straight through.
         /// </summary>
-        public void PrintOut2000(ref System.Object Background, ref System.Object Append, ref Framework.Word.Range Range, ref System.Object OutputFileName, ref System.Object From, ref System.Object To, ref System.Object Item, ref System.Object Copies, ref System.Object Pages, ref System.Object PageType, ref System.Object PrintToFile, ref System.Object Collate, ref System.Object ActivePrinterMacGX, ref System.Object ManualDuplexPrint, ref System.Object PrintZoomColumn, ref System.Object PrintZoomRow, ref System.Object PrintZoomPaperWidth, ref System.Object PrintZoomPaperHeight)
+        public void PrintOut2000(ref global::System.Object Background, ref global::System.Object Append, ref Framework.Word.Range Range, ref global::System.Object OutputFileName, ref global::System.Object From, ref global::System.Object To, ref global::System.Object Item, ref global::System.Object Copies, ref global::System.Object Pages, ref global::System.Object PageType, ref global::System.Object PrintToFile, ref global::System.Object Collate, ref global::System.Object ActivePrinterMacGX, ref global::System.Object ManualDuplexPrint, ref global::System.Object PrintZoomColumn, ref global::System.Object PrintZoomRow, ref global::System.Object PrintZoomPaperWidth, ref global::System.Object PrintZoomPaperHeight)
         {
-            System.Object rangeObj = Range.UnderlyingCOMObject;
+            global::System.Object rangeObj = Range.UnderlyingCOMObject;
             ((Microsoft.Office.Interop.Word._Document)m_obj).PrintOut2000(ref Background, ref Append, ref rangeObj, ref OutputFileName, ref From, ref To, ref Item, ref Copies, ref Pages, ref PageType, ref PrintToFile, ref Collate, ref ActivePrinterMacGX, ref ManualDuplexPrint, ref PrintZoomColumn, ref PrintZoomRow, ref PrintZoomPaperWidth, ref PrintZoomPaperHeight);
 
 
@@ -734,15 +734,15 @@ namespace Prirevia.Office.Word
         /// <summary>
         /// Same unwrapping of Range as PrintOut, with the shorter argument list.
         /// </summary>
-        public void PrintOutOld(ref System.Object Background, ref System.Object Append, ref Framework.Word.Range Range, ref System.Object OutputFileName, ref System.Object From, ref System.Object To, ref System.Object Item, ref System.Object Copies, ref System.Object Pages, ref System.Object PageType, ref System.Object PrintToFile, ref System.Object Collate, ref System.Object ActivePrinterMacGX, ref System.Object ManualDuplexPrint)
+        public void PrintOutOld(ref global::System.Object Background, ref global::System.Object Append, ref Framework.Word.Range Range, ref global::System.Object OutputFileName, ref global::System.Object From, ref global::System.Object To, ref global::System.Object Item, ref global::System.Object Copies, ref global::System.Object Pages, ref global::System.Object PageType, ref global::System.Object PrintToFile, ref global::System.Object Collate, ref global::System.Object ActivePrinterMacGX, ref global::System.Object ManualDuplexPrint)
         {
-            System.Object rangeObj = Range.UnderlyingCOMObject;
+            global::System.Object rangeObj = Range.UnderlyingCOMObject;
             ((Microsoft.Office.Interop.Word._Document)m_obj).PrintOutOld(ref Background, ref Append, ref rangeObj, ref OutputFileName, ref From, ref To, ref Item, ref Copies, ref Pages, ref PageType, ref PrintToFile, ref Collate, ref ActivePrinterMacGX, ref ManualDuplexPrint);
 
 
         }
 
-        public System.Boolean PrintPostScriptOverText
+        public global::System.Boolean PrintPostScriptOverText
         {
             get { return m_obj.PrintPostScriptOverText; }
             set { m_obj.PrintPostScriptOverText = value; }
@@ -753,33 +753,33 @@ namespace Prirevia.Office.Word
             m_obj.PrintPreview();
         }
 
-        public System.Boolean PrintRevisions
+        public global::System.Boolean PrintRevisions
         {
             get { return m_obj.PrintRevisions; }
             set { m_obj.PrintRevisions = value; }
         }
 
-        public void Protect(Framework.Word.WdProtectionType Type, ref System.Object NoReset, ref System.Object Password, ref System.Object UseIRM, ref System.Object EnforceStyleLock)
+        public void Protect(Framework.Word.WdProtectionType Type, ref global::System.Object NoReset, ref global::System.Object Password, ref global::System.Object UseIRM, ref global::System.Object EnforceStyleLock)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).Protect((Microsoft.Office.Interop.Word.WdProtectionType)Type, ref NoReset, ref Password, ref UseIRM, ref EnforceStyleLock);
         }
 
-        public void Protect2002(Framework.Word.WdProtectionType Type, ref System.Object NoReset, ref System.Object Password)
+        public void Protect2002(Framework.Word.WdProtectionType Type, ref global::System.Object NoReset, ref global::System.Object Password)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).Protect2002((Microsoft.Office.Interop.Word.WdProtectionType)Type, ref NoReset, ref Password);
         }
 
         public Prirevia.Office.Framework.Word.WdProtectionType ProtectionType { get { return (Framework.Word.WdProtectionType)m_obj.ProtectionType; } }
 
-        public Prirevia.Office.Framework.Word.Range Range(ref System.Object Start, ref System.Object End)
+        public Prirevia.Office.Framework.Word.Range Range(ref global::System.Object Start, ref global::System.Object End)
         {
             // Start and End pass by ref untouched. The returned interop range is wrapped.
             return Prirevia.Office.Word.Range.Create(((Microsoft.Office.Interop.Word._Document)m_obj).Range(ref Start, ref End));
         }
 
-        public System.Boolean ReadOnly { get { return m_obj.ReadOnly; } }
+        public global::System.Boolean ReadOnly { get { return m_obj.ReadOnly; } }
 
-        public System.Boolean ReadOnlyRecommended
+        public global::System.Boolean ReadOnlyRecommended
         {
             get { return m_obj.ReadOnlyRecommended; }
             set { m_obj.ReadOnlyRecommended = value; }
@@ -787,19 +787,19 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Word.ReadabilityStatistics ReadabilityStatistics { get { return Prirevia.Office.Word.ReadabilityStatistics.Create(m_obj.ReadabilityStatistics); } }
 
-        public System.Int32 ReadingLayoutSizeX
+        public global::System.Int32 ReadingLayoutSizeX
         {
             get { return m_obj.ReadingLayoutSizeX; }
             set { m_obj.ReadingLayoutSizeX = value; }
         }
 
-        public System.Int32 ReadingLayoutSizeY
+        public global::System.Int32 ReadingLayoutSizeY
         {
             get { return m_obj.ReadingLayoutSizeY; }
             set { m_obj.ReadingLayoutSizeY = value; }
         }
 
-        public System.Boolean ReadingModeLayoutFrozen
+        public global::System.Boolean ReadingModeLayoutFrozen
         {
             get { return m_obj.ReadingModeLayoutFrozen; }
             set { m_obj.ReadingModeLayoutFrozen = value; }
@@ -810,7 +810,7 @@ namespace Prirevia.Office.Word
             m_obj.RecheckSmartTags();
         }
 
-        public System.Boolean Redo(ref System.Object Times)
+        public global::System.Boolean Redo(ref global::System.Object Times)
         {
             return ((Microsoft.Office.Interop.Word._Document)m_obj).Redo(ref Times);
         }
@@ -835,13 +835,13 @@ namespace Prirevia.Office.Word
             m_obj.ReloadAs((Microsoft.Office.Core.MsoEncoding)Encoding);
         }
 
-        public System.Boolean RemoveDateAndTime
+        public global::System.Boolean RemoveDateAndTime
         {
             get { return m_obj.RemoveDateAndTime; }
             set { m_obj.RemoveDateAndTime = value; }
         }
 
-        public void RemoveDocumentWorkspaceHeader(System.String ID)
+        public void RemoveDocumentWorkspaceHeader(global::System.String ID)
         {
             m_obj.RemoveDocumentWorkspaceHeader(ID);
         }
@@ -851,12 +851,12 @@ namespace Prirevia.Office.Word
             m_obj.RemoveLockedStyles();
         }
 
-        public void RemoveNumbers(ref System.Object NumberType)
+        public void RemoveNumbers(ref global::System.Object NumberType)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).RemoveNumbers(ref NumberType);
         }
 
-        public System.Boolean RemovePersonalInformation
+        public global::System.Boolean RemovePersonalInformation
         {
             get { return m_obj.RemovePersonalInformation; }
             set { m_obj.RemovePersonalInformation = value; }
@@ -887,7 +887,7 @@ namespace Prirevia.Office.Word
             m_obj.ReplyAll();
         }
 
-        public void ReplyWithChanges(ref System.Object ShowMessage)
+        public void ReplyWithChanges(ref global::System.Object ShowMessage)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).ReplyWithChanges(ref ShowMessage);
         }
@@ -904,7 +904,7 @@ namespace Prirevia.Office.Word
             m_obj.Route();
         }
 
-        public System.Boolean Routed { get { return m_obj.Routed; } }
+        public global::System.Boolean Routed { get { return m_obj.Routed; } }
 
         public Prirevia.Office.Framework.Word.RoutingSlip RoutingSlip { get { return Prirevia.Office.Word.RoutingSlip.Create(m_obj.RoutingSlip); } }
 
@@ -913,7 +913,7 @@ namespace Prirevia.Office.Word
             m_obj.RunAutoMacro((Microsoft.Office.Interop.Word.WdAutoMacros)Which);
         }
 
-        public void RunLetterWizard(ref System.Object LetterContent, ref System.Object WizardMode)
+        public void RunLetterWizard(ref global::System.Object LetterContent, ref global::System.Object WizardMode)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).RunLetterWizard(ref LetterContent, ref WizardMode);
         }
@@ -923,12 +923,12 @@ namespace Prirevia.Office.Word
             m_obj.Save();
         }
 
-        public void SaveAs(ref System.Object FileName, ref System.Object FileFormat, ref System.Object LockComments, ref System.Object Password, ref System.Object AddToRecentFiles, ref System.Object WritePassword, ref System.Object ReadOnlyRecommended, ref System.Object EmbedTrueTypeFonts, ref System.Object SaveNativePictureFormat, ref System.Object SaveFormsData, ref System.Object SaveAsAOCELetter, ref System.Object Encoding, ref System.Object InsertLineBreaks, ref System.Object AllowSubstitutions, ref System.Object LineEnding, ref System.Object AddBiDiMarks)
+        public void SaveAs(ref global::System.Object FileName, ref global::System.Object FileFormat, ref global::System.Object LockComments, ref global::System.Object Password, ref global::System.Object AddToRecentFiles, ref global::System.Object WritePassword, ref global::System.Object ReadOnlyRecommended, ref global::System.Object EmbedTrueTypeFonts, ref global::System.Object SaveNativePictureFormat, ref global::System.Object SaveFormsData, ref global::System.Object SaveAsAOCELetter, ref global::System.Object Encoding, ref global::System.Object InsertLineBreaks, ref global::System.Object AllowSubstitutions, ref global::System.Object LineEnding, ref global::System.Object AddBiDiMarks)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).SaveAs(ref FileName, ref FileFormat, ref LockComments, ref Password, ref AddToRecentFiles, ref WritePassword, ref ReadOnlyRecommended, ref EmbedTrueTypeFonts, ref SaveNativePictureFormat, ref SaveFormsData, ref SaveAsAOCELetter, ref Encoding, ref InsertLineBreaks, ref AllowSubstitutions, ref LineEnding, ref AddBiDiMarks);
         }
 
-        public void SaveAs2000(ref System.Object FileName, ref System.Object FileFormat, ref System.Object LockComments, ref System.Object Password, ref System.Object AddToRecentFiles, ref System.Object WritePassword, ref System.Object ReadOnlyRecommended, ref System.Object EmbedTrueTypeFonts, ref System.Object SaveNativePictureFormat, ref System.Object SaveFormsData, ref System.Object SaveAsAOCELetter)
+        public void SaveAs2000(ref global::System.Object FileName, ref global::System.Object FileFormat, ref global::System.Object LockComments, ref global::System.Object Password, ref global::System.Object AddToRecentFiles, ref global::System.Object WritePassword, ref global::System.Object ReadOnlyRecommended, ref global::System.Object EmbedTrueTypeFonts, ref global::System.Object SaveNativePictureFormat, ref global::System.Object SaveFormsData, ref global::System.Object SaveAsAOCELetter)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).SaveAs2000(ref FileName, ref FileFormat, ref LockComments, ref Password, ref AddToRecentFiles, ref WritePassword, ref ReadOnlyRecommended, ref EmbedTrueTypeFonts, ref SaveNativePictureFormat, ref SaveFormsData, ref SaveAsAOCELetter);
         }
@@ -939,21 +939,21 @@ namespace Prirevia.Office.Word
             set { m_obj.SaveEncoding = (Microsoft.Office.Core.MsoEncoding)value; }
         }
 
-        public System.Int32 SaveFormat { get { return m_obj.SaveFormat; } }
+        public global::System.Int32 SaveFormat { get { return m_obj.SaveFormat; } }
 
-        public System.Boolean SaveFormsData
+        public global::System.Boolean SaveFormsData
         {
             get { return m_obj.SaveFormsData; }
             set { m_obj.SaveFormsData = value; }
         }
 
-        public System.Boolean SaveSubsetFonts
+        public global::System.Boolean SaveSubsetFonts
         {
             get { return m_obj.SaveSubsetFonts; }
             set { m_obj.SaveSubsetFonts = value; }
         }
 
-        public System.Boolean Saved
+        public global::System.Boolean Saved
         {
             get { return m_obj.Saved; }
             set { m_obj.Saved = value; }
@@ -968,32 +968,32 @@ namespace Prirevia.Office.Word
             m_obj.Select();
         }
 
-        public void SelectAllEditableRanges(ref System.Object EditorID)
+        public void SelectAllEditableRanges(ref global::System.Object EditorID)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).SelectAllEditableRanges(ref EditorID);
         }
 
-        public Prirevia.Office.Framework.Word.XMLNodes SelectNodes(System.String XPath, System.String PrefixMapping, System.Boolean FastSearchSkippingTextNodes)
+        public Prirevia.Office.Framework.Word.XMLNodes SelectNodes(global::System.String XPath, global::System.String PrefixMapping, global::System.Boolean FastSearchSkippingTextNodes)
         {
             return Prirevia.Office.Word.XMLNodes.Create(((Microsoft.Office.Interop.Word._Document)m_obj).SelectNodes(XPath, PrefixMapping, FastSearchSkippingTextNodes));
         }
 
-        public Prirevia.Office.Framework.Word.XMLNode SelectSingleNode(System.String XPath, System.String PrefixMapping, System.Boolean FastSearchSkippingTextNodes)
+        public Prirevia.Office.Framework.Word.XMLNode SelectSingleNode(global::System.String XPath, global::System.String PrefixMapping, global::System.Boolean FastSearchSkippingTextNodes)
         {
             return XMLNode.Create(((Microsoft.Office.Interop.Word._Document)m_obj).SelectSingleNode(XPath, PrefixMapping, FastSearchSkippingTextNodes));
         }
 
-        public void SendFax(System.String Address, ref System.Object Subject)
+        public void SendFax(global::System.String Address, ref global::System.Object Subject)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).SendFax(Address, ref Subject);
         }
 
-        public void SendFaxOverInternet(ref System.Object Recipients, ref System.Object Subject, ref System.Object ShowMessage)
+        public void SendFaxOverInternet(ref global::System.Object Recipients, ref global::System.Object Subject, ref global::System.Object ShowMessage)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).SendFaxOverInternet(ref Recipients, ref Subject, ref ShowMessage);
         }
 
-        public void SendForReview(ref System.Object Recipients, ref System.Object Subject, ref System.Object ShowMessage, ref System.Object IncludeAttachment)
+        public void SendForReview(ref global::System.Object Recipients, ref global::System.Object Subject, ref global::System.Object ShowMessage, ref global::System.Object IncludeAttachment)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).SendForReview(ref Recipients, ref Subject, ref ShowMessage, ref IncludeAttachment);
         }
@@ -1003,24 +1003,24 @@ namespace Prirevia.Office.Word
             m_obj.SendMail();
         }
 
-        public void SendMailer(ref System.Object FileFormat, ref System.Object Priority)
+        public void SendMailer(ref global::System.Object FileFormat, ref global::System.Object Priority)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).SendMailer(ref FileFormat, ref Priority);
         }
 
         public Prirevia.Office.Framework.Word.Sentences Sentences { get { return Prirevia.Office.Word.Sentences.Create(m_obj.Sentences); } }
 
-        public void SetDefaultTableStyle(ref System.Object Style, System.Boolean SetInTemplate)
+        public void SetDefaultTableStyle(ref global::System.Object Style, global::System.Boolean SetInTemplate)
         {
             m_obj.SetDefaultTableStyle(ref Style, SetInTemplate);
         }
 
-        public void SetLetterContent(ref System.Object LetterContent)
+        public void SetLetterContent(ref global::System.Object LetterContent)
         {
             m_obj.SetLetterContent(ref LetterContent);
         }
 
-        public void SetPasswordEncryptionOptions(System.String PasswordEncryptionProvider, System.String PasswordEncryptionAlgorithm, System.Int32 PasswordEncryptionKeyLength, ref System.Object PasswordEncryptionFileProperties)
+        public void SetPasswordEncryptionOptions(global::System.String PasswordEncryptionProvider, global::System.String PasswordEncryptionAlgorithm, global::System.Int32 PasswordEncryptionKeyLength, ref global::System.Object PasswordEncryptionFileProperties)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).SetPasswordEncryptionOptions(PasswordEncryptionProvider, PasswordEncryptionAlgorithm, PasswordEncryptionKeyLength, ref PasswordEncryptionFileProperties);
         }
@@ -1029,25 +1029,25 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Core.SharedWorkspace SharedWorkspace { get { return Prirevia.Office.Core.SharedWorkspace.Create(m_obj.SharedWorkspace); } }
 
-        public System.Boolean ShowGrammaticalErrors
+        public global::System.Boolean ShowGrammaticalErrors
         {
             get { return m_obj.ShowGrammaticalErrors; }
             set { m_obj.ShowGrammaticalErrors = value; }
         }
 
-        public System.Boolean ShowRevisions
+        public global::System.Boolean ShowRevisions
         {
             get { return m_obj.ShowRevisions; }
             set { m_obj.ShowRevisions = value; }
         }
 
-        public System.Boolean ShowSpellingErrors
+        public global::System.Boolean ShowSpellingErrors
         {
             get { return m_obj.ShowSpellingErrors; }
             set { m_obj.ShowSpellingErrors = value; }
         }
 
-        public System.Boolean ShowSummary
+        public global::System.Boolean ShowSummary
         {
             get { return m_obj.ShowSummary; }
             set { m_obj.ShowSummary = value; }
@@ -1059,25 +1059,25 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Word.SmartTags SmartTags { get { return Prirevia.Office.Word.SmartTags.Create(m_obj.SmartTags); } }
 
-        public System.Boolean SmartTagsAsXMLProps
+        public global::System.Boolean SmartTagsAsXMLProps
         {
             get { return m_obj.SmartTagsAsXMLProps; }
             set { m_obj.SmartTagsAsXMLProps = value; }
         }
 
-        public System.Boolean SnapToGrid
+        public global::System.Boolean SnapToGrid
         {
             get { return m_obj.SnapToGrid; }
             set { m_obj.SnapToGrid = value; }
         }
 
-        public System.Boolean SnapToShapes
+        public global::System.Boolean SnapToShapes
         {
             get { return m_obj.SnapToShapes; }
             set { m_obj.SnapToShapes = value; }
         }
 
-        public System.Boolean SpellingChecked
+        public global::System.Boolean SpellingChecked
         {
             get { return m_obj.SpellingChecked; }
             set { m_obj.SpellingChecked = value; }
@@ -1093,7 +1093,7 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Word.Subdocuments Subdocuments { get { return Prirevia.Office.Word.Subdocuments.Create(m_obj.Subdocuments); } }
 
-        public System.Int32 SummaryLength
+        public global::System.Int32 SummaryLength
         {
             get { return m_obj.SummaryLength; }
             set { m_obj.SummaryLength = value; }
@@ -1132,20 +1132,20 @@ namespace Prirevia.Office.Word
             m_obj.ToggleFormsDesign();
         }
 
-        public System.Boolean TrackRevisions
+        public global::System.Boolean TrackRevisions
         {
             get { return m_obj.TrackRevisions; }
             set { m_obj.TrackRevisions = value; }
         }
 
-        public void TransformDocument(System.String Path, System.Boolean DataOnly)
+        public void TransformDocument(global::System.String Path, global::System.Boolean DataOnly)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).TransformDocument(Path, DataOnly);
         }
 
         public Prirevia.Office.Framework.Word.WdDocumentType Type { get { return (Framework.Word.WdDocumentType)m_obj.Type; } }
 
-        public System.Boolean Undo(ref System.Object Times)
+        public global::System.Boolean Undo(ref global::System.Object Times)
         {
             return ((Microsoft.Office.Interop.Word._Document)m_obj).Undo(ref Times);
         }
@@ -1155,7 +1155,7 @@ namespace Prirevia.Office.Word
             m_obj.UndoClear();
         }
 
-        public void Unprotect(ref System.Object Password)
+        public void Unprotect(ref global::System.Object Password)
         {
             ((Microsoft.Office.Interop.Word._Document)m_obj).Unprotect(ref Password);
         }
@@ -1165,7 +1165,7 @@ namespace Prirevia.Office.Word
             m_obj.UpdateStyles();
         }
 
-        public System.Boolean UpdateStylesOnOpen
+        public global::System.Boolean UpdateStylesOnOpen
         {
             get { return m_obj.UpdateStylesOnOpen; }
             set { m_obj.UpdateStylesOnOpen = value; }
@@ -1176,13 +1176,13 @@ namespace Prirevia.Office.Word
             m_obj.UpdateSummaryProperties();
         }
 
-        public System.Boolean UserControl
+        public global::System.Boolean UserControl
         {
             get { return m_obj.UserControl; }
             set { m_obj.UserControl = value; }
         }
 
-        public System.Boolean VBASigned { get { return m_obj.VBASigned; } }
+        public global::System.Boolean VBASigned { get { return m_obj.VBASigned; } }
 
         public Prirevia.Office.Framework.Word.Variables Variables { get { return Prirevia.Office.Word.Variables.Create(m_obj.Variables); } }
 
@@ -1212,14 +1212,14 @@ namespace Prirevia.Office.Word
         /// <summary>
         /// Write-only, like Password.
         /// </summary>
-        public System.String WritePassword
+        public global::System.String WritePassword
         {
             set { m_obj.WritePassword = value; }
         }
 
-        public System.Boolean WriteReserved { get { return m_obj.WriteReserved; } }
+        public global::System.Boolean WriteReserved { get { return m_obj.WriteReserved; } }
 
-        public System.Boolean XMLHideNamespaces
+        public global::System.Boolean XMLHideNamespaces
         {
             get { return m_obj.XMLHideNamespaces; }
             set { m_obj.XMLHideNamespaces = value; }
@@ -1227,13 +1227,13 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Word.XMLNodes XMLNodes { get { return Prirevia.Office.Word.XMLNodes.Create(m_obj.XMLNodes); } }
 
-        public System.Boolean XMLSaveDataOnly
+        public global::System.Boolean XMLSaveDataOnly
         {
             get { return m_obj.XMLSaveDataOnly; }
             set { m_obj.XMLSaveDataOnly = value; }
         }
 
-        public System.String XMLSaveThroughXSLT
+        public global::System.String XMLSaveThroughXSLT
         {
             get { return m_obj.XMLSaveThroughXSLT; }
             set { m_obj.XMLSaveThroughXSLT = value; }
@@ -1243,55 +1243,55 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Word.XMLNodes XMLSchemaViolations { get { return Prirevia.Office.Word.XMLNodes.Create(m_obj.XMLSchemaViolations); } }
 
-        public System.Boolean XMLShowAdvancedErrors
+        public global::System.Boolean XMLShowAdvancedErrors
         {
             get { return m_obj.XMLShowAdvancedErrors; }
             set { m_obj.XMLShowAdvancedErrors = value; }
         }
 
-        public System.Boolean XMLUseXSLTWhenSaving
+        public global::System.Boolean XMLUseXSLTWhenSaving
         {
             get { return m_obj.XMLUseXSLTWhenSaving; }
             set { m_obj.XMLUseXSLTWhenSaving = value; }
         }
 
-        public System.String _CodeName
+        public global::System.String _CodeName
         {
             get { return m_obj._CodeName; }
             set { m_obj._CodeName = value; }
         }
 
-        public System.String get_ActiveWritingStyle(ref System.Object LanguageID)
+        public global::System.String get_ActiveWritingStyle(ref global::System.Object LanguageID)
         {
             return m_obj.get_ActiveWritingStyle(ref LanguageID);
         }
 
-        public System.Object get_AttachedTemplate()
+        public global::System.Object get_AttachedTemplate()
         {
             return m_obj.get_AttachedTemplate();
         }
 
-        public System.Object get_ClickAndTypeParagraphStyle()
+        public global::System.Object get_ClickAndTypeParagraphStyle()
         {
             return m_obj.get_ClickAndTypeParagraphStyle();
         }
 
-        public void sblt(System.String s)
+        public void sblt(global::System.String s)
         {
             m_obj.sblt(s);
         }
 
-        public void set_ActiveWritingStyle(ref System.Object LanguageID, System.String prop)
+        public void set_ActiveWritingStyle(ref global::System.Object LanguageID, global::System.String prop)
         {
             m_obj.set_ActiveWritingStyle(ref LanguageID, prop);
         }
 
-        public void set_AttachedTemplate(ref System.Object prop)
+        public void set_AttachedTemplate(ref global::System.Object prop)
         {
             m_obj.set_AttachedTemplate(ref prop);
         }
 
-        public void set_ClickAndTypeParagraphStyle(ref System.Object prop)
+        public void set_ClickAndTypeParagraphStyle(ref global::System.Object prop)
         {
             m_obj.set_ClickAndTypeParagraphStyle(ref prop);
         }
@@ -1312,7 +1312,7 @@ namespace Prirevia.Office.Word
                     m_DG_Open = new Microsoft.Office.Interop.Word.DocumentEvents2_OpenEventHandler(Open_Handler);
                     // ComAwareEventInfo hooks the event through the COM connection point of
                     // DocumentEvents2.
-                    new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "Open").AddEventHandler(m_obj, m_DG_Open);
+                    new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "Open").AddEventHandler(m_obj, m_DG_Open);
                 }
                 // Duplicates are kept, so a handler added twice runs twice and needs two removals.
                 m_List_Open.Add(value);
@@ -1326,7 +1326,7 @@ namespace Prirevia.Office.Word
                 // cleared so that the next add re-attaches it.
                 if (m_List_Open.Count == 0)
                 {
-                    new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "Open").RemoveEventHandler(m_obj, m_DG_Open);
+                    new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "Open").RemoveEventHandler(m_obj, m_DG_Open);
                     m_DG_Open = null;
                 }
             }
@@ -1339,7 +1339,7 @@ namespace Prirevia.Office.Word
         /// </summary>
         private void Open_Handler()
         {
-            foreach (Framework.Word.OpenEventHandler handler in new System.Collections.Generic.List<Framework.Word.OpenEventHandler>(m_List_Open))
+            foreach (Framework.Word.OpenEventHandler handler in new global::System.Collections.Generic.List<Framework.Word.OpenEventHandler>(m_List_Open))
             {
                 // Skips null entries, which the add accessor does not filter out.
                 if ((handler != null))
@@ -1359,7 +1359,7 @@ namespace Prirevia.Office.Word
                 {
                     // Created and attached only for the first subscriber, as with Open.
                     m_DG_New = new Microsoft.Office.Interop.Word.DocumentEvents2_NewEventHandler(New_Handler);
-                    new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "New").AddEventHandler(m_obj, m_DG_New);
+                    new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "New").AddEventHandler(m_obj, m_DG_New);
                 }
                 m_List_New.Add(value);
             }
@@ -1369,7 +1369,7 @@ namespace Prirevia.Office.Word
                 // Detaches the sink when the last handler leaves, as with Open.
                 if (m_List_New.Count == 0)
                 {
-                    new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "New").RemoveEventHandler(m_obj, m_DG_New);
+                    new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "New").RemoveEventHandler(m_obj, m_DG_New);
                     m_DG_New = null;
                 }
             }
@@ -1381,7 +1381,7 @@ namespace Prirevia.Office.Word
         /// </summary>
         private void New_Handler()
         {
-            foreach (Framework.Word.NewEventHandler handler in new System.Collections.Generic.List<Framework.Word.NewEventHandler>(m_List_New))
+            foreach (Framework.Word.NewEventHandler handler in new global::System.Collections.Generic.List<Framework.Word.NewEventHandler>(m_List_New))
             {
                 if ((handler != null))
                 {

@@ -11,7 +11,7 @@ namespace Prirevia.Office.Word {
 		/// Rebuilt on every call to GetEnumerator, so it holds only the snapshot from the most
 		/// recent enumeration.
 		/// </summary>
-		private System.Collections.Generic.List<Field> m_Enumerable;
+		private global::System.Collections.Generic.List<Field> m_Enumerable;
 		private static Prirevia.Office.Wrappers.WrapperDictionary<Fields> s_Instances = new Prirevia.Office.Wrappers.WrapperDictionary<Fields>();
 		/// <summary>
 		/// Returns null for a null argument, and reuses the registered wrapper for the same interop
@@ -102,10 +102,10 @@ namespace Prirevia.Office.Word {
 		/// <summary>
 		/// Enumerates the collection.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator() {
+		public global::System.Collections.IEnumerator GetEnumerator() {
 			// The list is replaced rather than cleared, so an enumerator handed out earlier keeps
 			// walking its own list.
-			m_Enumerable = new System.Collections.Generic.List<Field>();
+			m_Enumerable = new global::System.Collections.Generic.List<Field>();
 			// Every element is wrapped before enumeration starts; changes to the document made
 			// while the caller iterates are not seen.
 			foreach(Microsoft.Office.Interop.Word.Field obj in m_obj) {

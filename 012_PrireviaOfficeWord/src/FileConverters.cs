@@ -5,7 +5,7 @@ namespace Prirevia.Office.Word {
 	public class FileConverters: Prirevia.Office.Framework.IWrapperObject, Prirevia.Office.Framework.Word.FileConverters {
 		private Microsoft.Office.Interop.Word.FileConverters m_obj;
 		private Prirevia.Office.Wrappers.WeakWrapper<FileConverters> m_WeakWrapper;
-		private System.Collections.Generic.List<FileConverter> m_Enumerable;
+		private global::System.Collections.Generic.List<FileConverter> m_Enumerable;
 		private static Prirevia.Office.Wrappers.WrapperDictionary<FileConverters> s_Instances = new Prirevia.Office.Wrappers.WrapperDictionary<FileConverters>();
 		/// <summary>
 		/// Returns null for a null argument, and otherwise reuses any registered wrapper for the
@@ -83,10 +83,10 @@ namespace Prirevia.Office.Word {
 		/// <summary>
 		/// Enumerate the collecion.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator() {
+		public global::System.Collections.IEnumerator GetEnumerator() {
 			// A new list is built on every call; enumerators handed out earlier keep their own
 			// list.
-			m_Enumerable = new System.Collections.Generic.List<FileConverter>();
+			m_Enumerable = new global::System.Collections.Generic.List<FileConverter>();
 			// The whole collection is copied before the caller sees the first element.
 			foreach(Microsoft.Office.Interop.Word.FileConverter obj in m_obj) {
 				// Goes through Create, so a converter that already has a wrapper yields that same

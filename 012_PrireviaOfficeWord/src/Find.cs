@@ -97,7 +97,7 @@ namespace Prirevia.Office.Word {
 		/// <returns>
 		/// <see cref="bool"/>
 		/// </returns>
-		public bool Execute(ref System.Object FindText, ref System.Object MatchCase, ref System.Object MatchWholeWord, ref System.Object MatchWildcards, ref System.Object MatchSoundsLike, ref System.Object MatchAllWordForms, ref System.Object Forward, ref System.Object Wrap, ref System.Object Format, ref System.Object ReplaceWith, ref System.Object Replace, ref System.Object MatchKashida, ref System.Object MatchDiacritics, ref System.Object MatchAlefHamza, ref System.Object MatchControl) {
+		public bool Execute(ref global::System.Object FindText, ref global::System.Object MatchCase, ref global::System.Object MatchWholeWord, ref global::System.Object MatchWildcards, ref global::System.Object MatchSoundsLike, ref global::System.Object MatchAllWordForms, ref global::System.Object Forward, ref global::System.Object Wrap, ref global::System.Object Format, ref global::System.Object ReplaceWith, ref global::System.Object Replace, ref global::System.Object MatchKashida, ref global::System.Object MatchDiacritics, ref global::System.Object MatchAlefHamza, ref global::System.Object MatchControl) {
 			// All fifteen arguments are passed by reference, in the same order, straight to the
 			// interop call. The interop call may write values back into these references, so they
 			// belong to the caller.
@@ -112,7 +112,7 @@ namespace Prirevia.Office.Word {
 		/// <returns>
 		/// <see cref="bool"/>
 		/// </returns>
-		public bool ExecuteOld(ref System.Object FindText, ref System.Object MatchCase, ref System.Object MatchWholeWord, ref System.Object MatchWildcards, ref System.Object MatchSoundsLike, ref System.Object MatchAllWordForms, ref System.Object Forward, ref System.Object Wrap, ref System.Object Format, ref System.Object ReplaceWith, ref System.Object Replace) {
+		public bool ExecuteOld(ref global::System.Object FindText, ref global::System.Object MatchCase, ref global::System.Object MatchWholeWord, ref global::System.Object MatchWildcards, ref global::System.Object MatchSoundsLike, ref global::System.Object MatchAllWordForms, ref global::System.Object Forward, ref global::System.Object Wrap, ref global::System.Object Format, ref global::System.Object ReplaceWith, ref global::System.Object Replace) {
 			// Takes the first eleven arguments of Execute, without the four script-specific
 			// matching flags.
 			return m_obj.ExecuteOld(ref FindText, ref MatchCase, ref MatchWholeWord, ref MatchWildcards, ref MatchSoundsLike, ref MatchAllWordForms, ref Forward, ref Wrap, ref Format, ref ReplaceWith, ref Replace);

@@ -5,7 +5,7 @@ namespace Prirevia.Office.Word {
 	public class FirstLetterExceptions: Prirevia.Office.Framework.IWrapperObject, Prirevia.Office.Framework.Word.FirstLetterExceptions {
 		private Microsoft.Office.Interop.Word.FirstLetterExceptions m_obj;
 		private Prirevia.Office.Wrappers.WeakWrapper<FirstLetterExceptions> m_WeakWrapper;
-		private System.Collections.Generic.List<FirstLetterException> m_Enumerable;
+		private global::System.Collections.Generic.List<FirstLetterException> m_Enumerable;
 		private static Prirevia.Office.Wrappers.WrapperDictionary<FirstLetterExceptions> s_Instances = new Prirevia.Office.Wrappers.WrapperDictionary<FirstLetterExceptions>();
 		/// <summary>
 		/// Returns null for a null argument, and otherwise reuses any registered wrapper for the
@@ -89,9 +89,9 @@ namespace Prirevia.Office.Word {
 		/// <summary>
 		/// Enumerate the collecion.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator() {
+		public global::System.Collections.IEnumerator GetEnumerator() {
 			// A new list is built on every call, so earlier enumerators keep their own snapshot.
-			m_Enumerable = new System.Collections.Generic.List<FirstLetterException>();
+			m_Enumerable = new global::System.Collections.Generic.List<FirstLetterException>();
 			foreach(Microsoft.Office.Interop.Word.FirstLetterException obj in m_obj) {
 				// Goes through Create, so each exception that already has a wrapper yields that
 				// same instance.

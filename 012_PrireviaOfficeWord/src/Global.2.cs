@@ -122,7 +122,7 @@ namespace Prirevia.Office.Word
             }
         }
 
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             // Each call builds a fresh snapshot in m_Enumerable and replaces the previous one. The
             // returned enumerator walks that list, so ranges added to or removed from the document
@@ -1381,7 +1381,7 @@ namespace Prirevia.Office.Word
             m_obj.Delete( Index );
         }
 
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             // Same snapshot pattern as Sentences. The list is rebuilt on every call and the field
             // keeps only the latest one, so enumerations stay independent of later Insert or

@@ -90,7 +90,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Boolean AccentedLetters
+        public global::System.Boolean AccentedLetters
         {
             get
             {
@@ -112,7 +112,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Int32 Creator
+        public global::System.Int32 Creator
         {
             get
             {
@@ -161,7 +161,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Int32 NumberOfColumns
+        public global::System.Int32 NumberOfColumns
         {
             get
             {
@@ -173,7 +173,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Object Parent
+        public global::System.Object Parent
         {
             get
             {
@@ -189,7 +189,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Boolean RightAlignPageNumbers
+        public global::System.Boolean RightAlignPageNumbers
         {
             get
             {

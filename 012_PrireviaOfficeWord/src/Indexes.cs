@@ -72,7 +72,7 @@ namespace Prirevia.Office.Word
         /// arguments are handed to Word unchanged, so Word may write back into them. The new index
         /// goes through the Index cache.
         /// </summary>
-        public Prirevia.Office.Framework.Word.Index Add(Prirevia.Office.Framework.Word.Range Range, ref System.Object HeadingSeparator, ref System.Object RightAlignPageNumbers, ref System.Object Type, ref System.Object NumberOfColumns, ref System.Object AccentedLetters, ref System.Object SortBy, ref System.Object IndexLanguage)
+        public Prirevia.Office.Framework.Word.Index Add(Prirevia.Office.Framework.Word.Range Range, ref global::System.Object HeadingSeparator, ref global::System.Object RightAlignPageNumbers, ref global::System.Object Type, ref global::System.Object NumberOfColumns, ref global::System.Object AccentedLetters, ref global::System.Object SortBy, ref global::System.Object IndexLanguage)
         {
             return Index.Create(m_obj.Add(Range.UnderlyingCOMObject as Microsoft.Office.Interop.Word.Range, ref HeadingSeparator, ref RightAlignPageNumbers, ref Type, ref NumberOfColumns, ref AccentedLetters, ref SortBy, ref IndexLanguage));
         }
@@ -81,7 +81,7 @@ namespace Prirevia.Office.Word
         /// Same as Add, but it takes the shorter argument list of the older Word call and has no
         /// sort or language arguments.
         /// </summary>
-        public Prirevia.Office.Framework.Word.Index AddOld(Prirevia.Office.Framework.Word.Range Range, ref System.Object HeadingSeparator, ref System.Object RightAlignPageNumbers, ref System.Object Type, ref System.Object NumberOfColumns, ref System.Object AccentedLetters)
+        public Prirevia.Office.Framework.Word.Index AddOld(Prirevia.Office.Framework.Word.Range Range, ref global::System.Object HeadingSeparator, ref global::System.Object RightAlignPageNumbers, ref global::System.Object Type, ref global::System.Object NumberOfColumns, ref global::System.Object AccentedLetters)
         {
             return Index.Create(m_obj.AddOld(Range.UnderlyingCOMObject as Microsoft.Office.Interop.Word.Range, ref HeadingSeparator, ref RightAlignPageNumbers, ref Type, ref NumberOfColumns, ref AccentedLetters));
         }
@@ -94,12 +94,12 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public void  AutoMarkEntries(System.String ConcordanceFileName)
+        public void  AutoMarkEntries(global::System.String ConcordanceFileName)
         { 
             m_obj.AutoMarkEntries(ConcordanceFileName);
         }
         
-        public System.Int32 Count
+        public global::System.Int32 Count
         {
             get
             {
@@ -107,7 +107,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Int32 Creator
+        public global::System.Int32 Creator
         {
             get
             {
@@ -147,7 +147,7 @@ namespace Prirevia.Office.Word
             return m_Enumerable.GetEnumerator();        
         }
         
-        public void  MarkAllEntries(Prirevia.Office.Framework.Word.Range Range, ref System.Object Entry, ref System.Object EntryAutoText, ref System.Object CrossReference, ref System.Object CrossReferenceAutoText, ref System.Object BookmarkName, ref System.Object Bold, ref System.Object Italic)
+        public void  MarkAllEntries(Prirevia.Office.Framework.Word.Range Range, ref global::System.Object Entry, ref global::System.Object EntryAutoText, ref global::System.Object CrossReference, ref global::System.Object CrossReferenceAutoText, ref global::System.Object BookmarkName, ref global::System.Object Bold, ref global::System.Object Italic)
         { 
             m_obj.MarkAllEntries(Range.UnderlyingCOMObject as Microsoft.Office.Interop.Word.Range, ref Entry, ref EntryAutoText, ref CrossReference, ref CrossReferenceAutoText, ref BookmarkName, ref Bold, ref Italic);
         }
@@ -156,12 +156,12 @@ namespace Prirevia.Office.Word
         /// Range must be non-null. The field Word creates for the entry is returned through the
         /// Field cache.
         /// </summary>
-        public Prirevia.Office.Framework.Word.Field MarkEntry(Prirevia.Office.Framework.Word.Range Range, ref System.Object Entry, ref System.Object EntryAutoText, ref System.Object CrossReference, ref System.Object CrossReferenceAutoText, ref System.Object BookmarkName, ref System.Object Bold, ref System.Object Italic, ref System.Object Reading)
+        public Prirevia.Office.Framework.Word.Field MarkEntry(Prirevia.Office.Framework.Word.Range Range, ref global::System.Object Entry, ref global::System.Object EntryAutoText, ref global::System.Object CrossReference, ref global::System.Object CrossReferenceAutoText, ref global::System.Object BookmarkName, ref global::System.Object Bold, ref global::System.Object Italic, ref global::System.Object Reading)
         {
             return Field.Create(m_obj.MarkEntry(Range.UnderlyingCOMObject as Microsoft.Office.Interop.Word.Range, ref Entry, ref EntryAutoText, ref CrossReference, ref CrossReferenceAutoText, ref BookmarkName, ref Bold, ref Italic, ref Reading));
         }
         
-        public System.Object Parent
+        public global::System.Object Parent
         {
             get
             {

@@ -80,7 +80,7 @@ namespace Prirevia.Office.Word
             m_obj.Activate();
         }
         
-        public System.String AlternativeText
+        public global::System.String AlternativeText
         {
             get
             {
@@ -121,7 +121,7 @@ namespace Prirevia.Office.Word
             return Prirevia.Office.Word.Shape.Create(m_obj.ConvertToShape());
         }
         
-        public System.Int32 Creator
+        public global::System.Int32 Creator
         {
             get
             {
@@ -152,7 +152,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Single Height
+        public global::System.Single Height
         {
             get
             {
@@ -180,7 +180,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Boolean IsPictureBullet
+        public global::System.Boolean IsPictureBullet
         {
             get
             {
@@ -224,7 +224,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Int32 OWSAnchor
+        public global::System.Int32 OWSAnchor
         {
             get
             {
@@ -232,7 +232,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Object Parent
+        public global::System.Object Parent
         {
             get
             {
@@ -267,7 +267,7 @@ namespace Prirevia.Office.Word
             m_obj.Reset();
         }
         
-        public System.Single ScaleHeight
+        public global::System.Single ScaleHeight
         {
             get
             {
@@ -279,7 +279,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Single ScaleWidth
+        public global::System.Single ScaleWidth
         {
             get
             {
@@ -326,7 +326,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Single Width
+        public global::System.Single Width
         {
             get
             {

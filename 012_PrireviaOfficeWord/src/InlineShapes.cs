@@ -74,7 +74,7 @@ namespace Prirevia.Office.Word
         /// The interop call needs the range as a ref object. It is copied into a local, so the
         /// caller's Range reference is never replaced. Range must be non-null.
         /// </summary>
-        public Prirevia.Office.Framework.Word.InlineShape AddHorizontalLine(System.String FileName, ref Prirevia.Office.Framework.Word.Range Range)
+        public Prirevia.Office.Framework.Word.InlineShape AddHorizontalLine(global::System.String FileName, ref Prirevia.Office.Framework.Word.Range Range)
         {
             object arg2 = Range.UnderlyingCOMObject;
             return Prirevia.Office.Word.InlineShape.Create(m_obj.AddHorizontalLine(FileName, ref arg2));
@@ -87,13 +87,13 @@ namespace Prirevia.Office.Word
             return Prirevia.Office.Word.InlineShape.Create(m_obj.AddHorizontalLineStandard(ref arg1));
         }
         
-        public Prirevia.Office.Framework.Word.InlineShape AddOLEControl(ref System.Object ClassType, ref Prirevia.Office.Framework.Word.Range Range)
+        public Prirevia.Office.Framework.Word.InlineShape AddOLEControl(ref global::System.Object ClassType, ref Prirevia.Office.Framework.Word.Range Range)
         {
             object arg2 = Range.UnderlyingCOMObject;
             return Prirevia.Office.Word.InlineShape.Create(m_obj.AddOLEControl(ref ClassType, ref arg2));
         }
         
-        public Prirevia.Office.Framework.Word.InlineShape AddOLEObject(ref System.Object ClassType, ref System.Object FileName, ref System.Object LinkToFile, ref System.Object DisplayAsIcon, ref System.Object IconFileName, ref System.Object IconIndex, ref System.Object IconLabel, ref Prirevia.Office.Framework.Word.Range Range)
+        public Prirevia.Office.Framework.Word.InlineShape AddOLEObject(ref global::System.Object ClassType, ref global::System.Object FileName, ref global::System.Object LinkToFile, ref global::System.Object DisplayAsIcon, ref global::System.Object IconFileName, ref global::System.Object IconIndex, ref global::System.Object IconLabel, ref Prirevia.Office.Framework.Word.Range Range)
         {
             // The range is the eighth interop argument. Only that argument is copied, and the
             // other ref arguments pass straight through to Word.
@@ -101,7 +101,7 @@ namespace Prirevia.Office.Word
             return Prirevia.Office.Word.InlineShape.Create(m_obj.AddOLEObject(ref ClassType, ref FileName, ref LinkToFile, ref DisplayAsIcon, ref IconFileName, ref IconIndex, ref IconLabel, ref arg8));
         }
         
-        public Prirevia.Office.Framework.Word.InlineShape AddPicture(System.String FileName, ref System.Object LinkToFile, ref System.Object SaveWithDocument, ref Prirevia.Office.Framework.Word.Range Range)
+        public Prirevia.Office.Framework.Word.InlineShape AddPicture(global::System.String FileName, ref global::System.Object LinkToFile, ref global::System.Object SaveWithDocument, ref Prirevia.Office.Framework.Word.Range Range)
         {
             // LinkToFile and SaveWithDocument go to Word as they are. Only the range is copied
             // into a local.
@@ -109,7 +109,7 @@ namespace Prirevia.Office.Word
             return Prirevia.Office.Word.InlineShape.Create(m_obj.AddPicture(FileName, ref LinkToFile, ref SaveWithDocument, ref arg4));
         }
         
-        public Prirevia.Office.Framework.Word.InlineShape AddPictureBullet(System.String FileName, ref Prirevia.Office.Framework.Word.Range Range)
+        public Prirevia.Office.Framework.Word.InlineShape AddPictureBullet(global::System.String FileName, ref Prirevia.Office.Framework.Word.Range Range)
         {
             object arg2 = Range.UnderlyingCOMObject;
             return Prirevia.Office.Word.InlineShape.Create(m_obj.AddPictureBullet(FileName, ref arg2));
@@ -123,7 +123,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Int32 Count
+        public global::System.Int32 Count
         {
             get
             {
@@ -131,7 +131,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Int32 Creator
+        public global::System.Int32 Creator
         {
             get
             {
@@ -164,7 +164,7 @@ namespace Prirevia.Office.Word
             return Prirevia.Office.Word.InlineShape.Create(m_obj.New(Range.UnderlyingCOMObject as Microsoft.Office.Interop.Word.Range));
         }
         
-        public System.Object Parent
+        public global::System.Object Parent
         {
             get
             {

@@ -91,7 +91,7 @@ namespace Prirevia.Office.Word
             m_obj.Clear();
         }
         
-        public System.String Command
+        public global::System.String Command
         {
             get
             {
@@ -99,7 +99,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.String CommandParameter
+        public global::System.String CommandParameter
         {
             get
             {
@@ -107,7 +107,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Object Context
+        public global::System.Object Context
         {
             get
             {
@@ -115,7 +115,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Int32 Creator
+        public global::System.Int32 Creator
         {
             get
             {
@@ -141,7 +141,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Int32 KeyCode
+        public global::System.Int32 KeyCode
         {
             get
             {
@@ -149,7 +149,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Int32 KeyCode2
+        public global::System.Int32 KeyCode2
         {
             get
             {
@@ -157,7 +157,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.String KeyString
+        public global::System.String KeyString
         {
             get
             {
@@ -165,7 +165,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Object Parent
+        public global::System.Object Parent
         {
             get
             {
@@ -173,7 +173,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Boolean Protected
+        public global::System.Boolean Protected
         {
             get
             {
@@ -185,7 +185,7 @@ namespace Prirevia.Office.Word
         /// Changes what the existing binding runs. CommandParameter is passed by ref, so Word may
         /// write back into it.
         /// </summary>
-        public void  Rebind(Prirevia.Office.Framework.Word.WdKeyCategory KeyCategory, System.String Command, ref System.Object CommandParameter)
+        public void  Rebind(Prirevia.Office.Framework.Word.WdKeyCategory KeyCategory, global::System.String Command, ref global::System.Object CommandParameter)
         { 
             m_obj.Rebind(KeyCategory, Command, ref CommandParameter);
         }

@@ -73,7 +73,7 @@ namespace Prirevia.Office.Word
         /// KeyCode2 and CommandParameter are ref objects, so callers must pass variables. Word may
         /// write back into them.
         /// </summary>
-        public Prirevia.Office.Framework.Word.KeyBinding Add(Prirevia.Office.Framework.Word.WdKeyCategory KeyCategory, System.String Command, System.Int32 KeyCode, ref System.Object KeyCode2, ref System.Object CommandParameter)
+        public Prirevia.Office.Framework.Word.KeyBinding Add(Prirevia.Office.Framework.Word.WdKeyCategory KeyCategory, global::System.String Command, global::System.Int32 KeyCode, ref global::System.Object KeyCode2, ref global::System.Object CommandParameter)
         {
             return KeyBinding.Create(m_obj.Add(KeyCategory, Command, KeyCode, ref KeyCode2, ref CommandParameter));
         }
@@ -91,7 +91,7 @@ namespace Prirevia.Office.Word
             m_obj.ClearAll();
         }
         
-        public System.Object Context
+        public global::System.Object Context
         {
             get
             {
@@ -99,7 +99,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Int32 Count
+        public global::System.Int32 Count
         {
             get
             {
@@ -107,7 +107,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Int32 Creator
+        public global::System.Int32 Creator
         {
             get
             {
@@ -137,12 +137,12 @@ namespace Prirevia.Office.Word
         /// Looks a binding up by key code. Whatever Word returns goes through Create, so a null
         /// comes back as null.
         /// </summary>
-        public Prirevia.Office.Framework.Word.KeyBinding Key(System.Int32 KeyCode, ref System.Object KeyCode2)
+        public Prirevia.Office.Framework.Word.KeyBinding Key(global::System.Int32 KeyCode, ref global::System.Object KeyCode2)
         {
             return KeyBinding.Create(m_obj.Key(KeyCode, ref KeyCode2));
         }
         
-        public System.Object Parent
+        public global::System.Object Parent
         {
             get
             {

@@ -77,7 +77,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.String Command
+        public global::System.String Command
         {
             get
             {
@@ -85,7 +85,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.String CommandParameter
+        public global::System.String CommandParameter
         {
             get
             {
@@ -93,7 +93,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Object Context
+        public global::System.Object Context
         {
             get
             {
@@ -101,7 +101,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Int32 Count
+        public global::System.Int32 Count
         {
             get
             {
@@ -109,7 +109,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Int32 Creator
+        public global::System.Int32 Creator
         {
             get
             {
@@ -140,7 +140,7 @@ namespace Prirevia.Office.Word
         /// KeyCode2 is a ref object that Word may write back to. The result goes through the
         /// KeyBinding cache.
         /// </summary>
-        public Prirevia.Office.Framework.Word.KeyBinding Key(System.Int32 KeyCode, ref System.Object KeyCode2)
+        public Prirevia.Office.Framework.Word.KeyBinding Key(global::System.Int32 KeyCode, ref global::System.Object KeyCode2)
         {
             return KeyBinding.Create(m_obj.Key(KeyCode, ref KeyCode2));
         }
@@ -153,7 +153,7 @@ namespace Prirevia.Office.Word
             }
         }
         
-        public System.Object Parent
+        public global::System.Object Parent
         {
             get
             {

@@ -2,7 +2,7 @@ namespace Prirevia.Office.Word
 {
     using Microsoft.Office.Interop.Word;
 
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
 
     using Prirevia.Office.Framework;
     using Prirevia.Office.Framework.Core;
@@ -83,7 +83,7 @@ namespace Prirevia.Office.Word
         /// Holds the latest snapshot so the returned enumerator has a list to walk.
         /// </summary>
         List<Language> m_Enumerable;
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
         {
             // Each call builds a fresh snapshot and replaces the previous one, so changes in Word
             // after this point are not seen by an enumeration already started.

@@ -2,7 +2,7 @@ namespace Prirevia.Office.Word
 {
     using Microsoft.Office.Interop.Word;
 
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
 
     using Prirevia.Office.Framework;
     using Prirevia.Office.Framework.Core;

@@ -2,8 +2,8 @@ namespace Prirevia.Office.Word
 {
     using Microsoft.Office.Interop.Word;
 
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
 
     using Prirevia.Office.Framework;
     using Prirevia.Office.Framework.Core;
@@ -83,7 +83,7 @@ namespace Prirevia.Office.Word
         /// Snapshot list replaced on every GetEnumerator call.
         /// </summary>
         List<Line> m_Enumerable;
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
         {
             // A new list is built each time, so the enumerator reflects the collection as it was
             // when the call was made.

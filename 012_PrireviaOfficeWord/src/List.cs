@@ -2,8 +2,8 @@ namespace Prirevia.Office.Word
 {
     using Microsoft.Office.Interop.Word;
 
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
 
     using Prirevia.Office.Framework;
     using Prirevia.Office.Framework.Core;

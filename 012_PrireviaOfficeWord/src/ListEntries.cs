@@ -83,14 +83,14 @@ namespace Prirevia.Office.Word
 	    {
 		    get { return m_obj.Creator; }
 	    }
-        System.Collections.Generic.List<Prirevia.Office.Word.ListEntry> m_Enumerable;
+        global::System.Collections.Generic.List<Prirevia.Office.Word.ListEntry> m_Enumerable;
 	    /// <summary>
 	    /// Builds a fresh snapshot of wrappers on every call, so entries added or removed later are
 	    /// not seen by an enumerator already handed out.
 	    /// </summary>
-	    public System.Collections.IEnumerator GetEnumerator()
+	    public global::System.Collections.IEnumerator GetEnumerator()
 	    {
-		    m_Enumerable = new System.Collections.Generic.List<Prirevia.Office.Word.ListEntry>();
+		    m_Enumerable = new global::System.Collections.Generic.List<Prirevia.Office.Word.ListEntry>();
             foreach (Microsoft.Office.Interop.Word.ListEntry obj in m_obj)
             {
                 m_Enumerable.Add(Prirevia.Office.Word.ListEntry.Create(obj));

@@ -66,14 +66,14 @@ namespace Prirevia.Office.Word
 	    {
 		    get { return m_obj.Creator; }
 	    }
-        System.Collections.Generic.List<Prirevia.Office.Word.ListGallery> m_Enumerable;
+        global::System.Collections.Generic.List<Prirevia.Office.Word.ListGallery> m_Enumerable;
 	    /// <summary>
 	    /// Each call rebuilds the wrapper list, replacing the previous snapshot held in
 	    /// m_Enumerable.
 	    /// </summary>
-	    public System.Collections.IEnumerator GetEnumerator()
+	    public global::System.Collections.IEnumerator GetEnumerator()
 	    {
-		    m_Enumerable = new System.Collections.Generic.List<Prirevia.Office.Word.ListGallery>();
+		    m_Enumerable = new global::System.Collections.Generic.List<Prirevia.Office.Word.ListGallery>();
             foreach (Microsoft.Office.Interop.Word.ListGallery obj in m_obj)
             {
                 m_Enumerable.Add(Prirevia.Office.Word.ListGallery.Create(obj));

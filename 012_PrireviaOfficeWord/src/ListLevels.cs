@@ -65,14 +65,14 @@ namespace Prirevia.Office.Word
 	    {
 		    get { return m_obj.Creator; }
 	    }
-        System.Collections.Generic.List<Prirevia.Office.Word.ListLevel> m_Enumerable;
+        global::System.Collections.Generic.List<Prirevia.Office.Word.ListLevel> m_Enumerable;
 	    /// <summary>
 	    /// A new snapshot list is made per call, so levels changed afterwards are not reflected in
 	    /// an enumeration in progress.
 	    /// </summary>
-	    public System.Collections.IEnumerator GetEnumerator()
+	    public global::System.Collections.IEnumerator GetEnumerator()
 	    {
-		    m_Enumerable = new System.Collections.Generic.List<Prirevia.Office.Word.ListLevel>();
+		    m_Enumerable = new global::System.Collections.Generic.List<Prirevia.Office.Word.ListLevel>();
             foreach (Microsoft.Office.Interop.Word.ListLevel obj in m_obj)
             {
                 m_Enumerable.Add(Prirevia.Office.Word.ListLevel.Create(obj));

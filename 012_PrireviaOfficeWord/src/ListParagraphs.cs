@@ -65,13 +65,13 @@ namespace Prirevia.Office.Word
 	    {
 		    get { return m_obj.Creator; }
 	    }
-        System.Collections.Generic.List<Prirevia.Office.Word.Paragraph> m_Enumerable;
+        global::System.Collections.Generic.List<Prirevia.Office.Word.Paragraph> m_Enumerable;
 	    /// <summary>
 	    /// Rebuilds the wrapper snapshot on every call; the previous list is replaced.
 	    /// </summary>
-	    public System.Collections.IEnumerator GetEnumerator()
+	    public global::System.Collections.IEnumerator GetEnumerator()
 	    {
-		    m_Enumerable = new System.Collections.Generic.List<Prirevia.Office.Word.Paragraph>();
+		    m_Enumerable = new global::System.Collections.Generic.List<Prirevia.Office.Word.Paragraph>();
             foreach (Microsoft.Office.Interop.Word.Paragraph obj in m_obj)
             {
                 m_Enumerable.Add(Prirevia.Office.Word.Paragraph.Create(obj));

@@ -72,13 +72,13 @@ namespace Prirevia.Office.Word
 	    {
 		    get { return m_obj.Creator; }
 	    }
-        System.Collections.Generic.List<Prirevia.Office.Word.ListTemplate> m_Enumerable;
+        global::System.Collections.Generic.List<Prirevia.Office.Word.ListTemplate> m_Enumerable;
 	    /// <summary>
 	    /// Every call builds a new snapshot of wrapped templates, replacing the previous one.
 	    /// </summary>
-	    public System.Collections.IEnumerator GetEnumerator()
+	    public global::System.Collections.IEnumerator GetEnumerator()
 	    {
-		    m_Enumerable = new System.Collections.Generic.List<Prirevia.Office.Word.ListTemplate>();
+		    m_Enumerable = new global::System.Collections.Generic.List<Prirevia.Office.Word.ListTemplate>();
             foreach (Microsoft.Office.Interop.Word.ListTemplate obj in m_obj)
             {
                 m_Enumerable.Add(Prirevia.Office.Word.ListTemplate.Create(obj));

@@ -65,13 +65,13 @@ namespace Prirevia.Office.Word
 	    {
 		    get { return m_obj.Creator; }
 	    }
-        System.Collections.Generic.List<Prirevia.Office.Word.List> m_Enumerable;
+        global::System.Collections.Generic.List<Prirevia.Office.Word.List> m_Enumerable;
 	    /// <summary>
 	    /// Snapshot of wrappers taken at call time; later changes in the document are not seen.
 	    /// </summary>
-	    public System.Collections.IEnumerator GetEnumerator()
+	    public global::System.Collections.IEnumerator GetEnumerator()
 	    {
-		    m_Enumerable = new System.Collections.Generic.List<Prirevia.Office.Word.List>();
+		    m_Enumerable = new global::System.Collections.Generic.List<Prirevia.Office.Word.List>();
             foreach (Microsoft.Office.Interop.Word.List obj in m_obj)
             {
                 m_Enumerable.Add(Prirevia.Office.Word.List.Create(obj));

@@ -112,7 +112,7 @@ namespace Prirevia.Office.Word
         ///	<summary>
 		/// Get IEnumerator to iterate over the collection.
 		///	</summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// Builds a new list on every call, so the enumeration is a snapshot. Fields added or
 			// removed later are not seen by an enumerator already returned.

@@ -112,7 +112,7 @@ namespace Prirevia.Office.Word
         ///	<summary>
 		/// Get IEnumerator to iterate over the collection.
 		///	</summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// A new list is built on every call, so each enumeration reflects the names present at
 			// that moment and later changes are not seen.

@@ -105,7 +105,7 @@ namespace Prirevia.Office.Word
         /// replaces the first list. Each pane is wrapped through Pane.Create, so the items are the
         /// same cached wrappers the indexer returns.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             m_Enumerable = new List<Prirevia.Office.Framework.Word.Pane>();
             foreach (Microsoft.Office.Interop.Word.Pane fi in m_obj)

@@ -309,16 +309,16 @@ namespace Prirevia.Office.Word
         /// Holds the list from the most recent GetEnumerator call. Each call replaces it, so the
         /// field keeps only the latest snapshot alive.
         /// </summary>
-        private System.Collections.Generic.List<Paragraph> m_Enumerable;
+        private global::System.Collections.Generic.List<Paragraph> m_Enumerable;
 
         /// <summary>
         /// Takes a snapshot of every paragraph up front instead of streaming them. Paragraphs added
         /// or removed in Word afterwards do not show up in an enumeration that has already started,
         /// and building the snapshot costs one wrapper lookup per paragraph.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
-            m_Enumerable = new System.Collections.Generic.List<Paragraph>();
+            m_Enumerable = new global::System.Collections.Generic.List<Paragraph>();
 
             foreach (Interop.Paragraph obj in m_obj)
                 m_Enumerable.Add(Paragraph.Create(obj));

@@ -97,15 +97,15 @@ namespace Prirevia.Office.Word
                 return ((int)m_obj.Creator);
             }
         }
-        private System.Collections.Generic.List<Range> m_Enumerable;
+        private global::System.Collections.Generic.List<Range> m_Enumerable;
 
         /// <summary>
         /// Copies every error range into a new list before enumerating, so the result reflects the
         /// errors at the moment of the call. The field keeps only the latest list.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
-            m_Enumerable = new System.Collections.Generic.List<Range>();
+            m_Enumerable = new global::System.Collections.Generic.List<Range>();
 
             foreach (Interop.Range obj in m_obj)
                 m_Enumerable.Add(Range.Create(obj));

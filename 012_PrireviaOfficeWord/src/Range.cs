@@ -1,11 +1,11 @@
 namespace Prirevia.Office.Word
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Data;
-    using System.IO;
-    using System.Linq;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Data;
+    using global::System.IO;
+    using global::System.Linq;
+    using global::System.Xml.Serialization;
 
     using Fwk = Prirevia.Office.Framework;
     using Win = Prirevia.Office.Wrappers;

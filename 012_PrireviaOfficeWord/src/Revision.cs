@@ -121,7 +121,7 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Returns the date and time the selected tracked revision was created.
 		/// </summary>
-		public System.DateTime Date
+		public global::System.DateTime Date
 		{
 			get
 			{

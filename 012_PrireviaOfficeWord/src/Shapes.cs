@@ -137,7 +137,7 @@ namespace Prirevia.Office.Word
         {
             Range r = Anchor as Range;
             // Type.Missing makes Word treat the anchor as omitted.
-            object o = System.Type.Missing;
+            object o = global::System.Type.Missing;
             if (r != null)
             {
                 // Word expects the automation object, not the add-in's wrapper.

@@ -2,9 +2,9 @@ namespace Prirevia.Office.Word
 {
     using Prirevia.Office.Framework;
     using Prirevia.Office.Wrappers;
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
 
     /// <summary>
     /// Wrapper for the document's story ranges. Items are enumerated as Range wrappers.

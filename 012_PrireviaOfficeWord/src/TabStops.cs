@@ -1,6 +1,6 @@
 namespace Prirevia.Office.Word
 {
-	using System.Collections.Generic;
+	using global::System.Collections.Generic;
 
 	/// <summary>
 	/// Wraps a tab stop collection. Items handed out are also unique per underlying tab stop.
@@ -120,7 +120,7 @@ namespace Prirevia.Office.Word
 		/// Rebuilds the snapshot on every call and overwrites the previous list. The enumerator
 		/// walks that copy, so changes made to the tab stops during the loop are not seen.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			m_Enumerable = new List<TabStop>();
 			// Each item goes through Create, so the enumerated wrappers are the same instances

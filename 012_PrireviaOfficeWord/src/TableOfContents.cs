@@ -2,7 +2,7 @@
 
 namespace Prirevia.Office.Word
 {
-    using System;
+    using global::System;
     using Prirevia.Office.Framework;
     using Word = Microsoft.Office.Interop.Word;
 

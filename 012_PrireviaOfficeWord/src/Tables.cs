@@ -2,7 +2,7 @@
 
 namespace Prirevia.Office.Word
 {
-    using System;
+    using global::System;
     using Prirevia.Office.Framework;
     using Word = Microsoft.Office.Interop.Word;
 
@@ -20,7 +20,7 @@ namespace Prirevia.Office.Word
         private static WrapperDictionary<Tables> s_Instances =
             new WrapperDictionary<Tables>();
         private WeakWrapper<Tables> m_WeakWrapper;
-        private System.Collections.Generic.List<Table> m_Enumerable;
+        private global::System.Collections.Generic.List<Table> m_Enumerable;
         #endregion
         #region Public static methods
 
@@ -158,9 +158,9 @@ public Prirevia.Office.Framework.Word.Table AddOld(Prirevia.Office.Framework.Wor
         /// Builds a snapshot list on every call and stores it in a shared field. Each enumerator
         /// keeps iterating its own list even if GetEnumerator is called again.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
-            m_Enumerable = new System.Collections.Generic.List<Table>();
+            m_Enumerable = new global::System.Collections.Generic.List<Table>();
             foreach(Microsoft.Office.Interop.Word.Table item in m_obj)
             {
                 // Each item goes through Create, so enumeration yields the same wrappers as the

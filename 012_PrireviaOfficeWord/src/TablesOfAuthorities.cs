@@ -2,7 +2,7 @@
 
 namespace Prirevia.Office.Word
 {
-    using System;
+    using global::System;
     using Prirevia.Office.Framework;
     using Word = Microsoft.Office.Interop.Word;
 
@@ -20,7 +20,7 @@ namespace Prirevia.Office.Word
         private static WrapperDictionary<TablesOfAuthorities> s_Instances =
             new WrapperDictionary<TablesOfAuthorities>();
         private WeakWrapper<TablesOfAuthorities> m_WeakWrapper;
-        private System.Collections.Generic.List<TableOfAuthorities> m_Enumerable;
+        private global::System.Collections.Generic.List<TableOfAuthorities> m_Enumerable;
         #endregion
         #region Public static methods
 
@@ -173,9 +173,9 @@ public void NextCitation(string ShortCitation)
         /// A new snapshot is built on each call and stored in m_Enumerable. Tables added to the
         /// document afterwards do not appear in an enumeration already in progress.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
-            m_Enumerable = new System.Collections.Generic.List<TableOfAuthorities>();
+            m_Enumerable = new global::System.Collections.Generic.List<TableOfAuthorities>();
             foreach(Microsoft.Office.Interop.Word.TableOfAuthorities item in m_obj)
             {
                 m_Enumerable.Add(TableOfAuthorities.Create(item));

@@ -19,7 +19,7 @@ namespace Prirevia.Office.Word
         private static WrapperDictionary<TablesOfAuthoritiesCategories> s_Instances =
             new WrapperDictionary<TablesOfAuthoritiesCategories>();
         private WeakWrapper<TablesOfAuthoritiesCategories> m_WeakWrapper;
-        private System.Collections.Generic.List<TableOfAuthoritiesCategory> m_Enumerable;
+        private global::System.Collections.Generic.List<TableOfAuthoritiesCategory> m_Enumerable;
         #endregion
         #region Public static methods
 
@@ -124,9 +124,9 @@ namespace Prirevia.Office.Word
         /// Copies the categories into a fresh list on each call, wrapping each one through Create.
         /// The enumerator walks that snapshot, not the live collection.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
-            m_Enumerable = new System.Collections.Generic.List<TableOfAuthoritiesCategory>();
+            m_Enumerable = new global::System.Collections.Generic.List<TableOfAuthoritiesCategory>();
             foreach(Microsoft.Office.Interop.Word.TableOfAuthoritiesCategory item in m_obj)
             {
                 m_Enumerable.Add(TableOfAuthoritiesCategory.Create(item));

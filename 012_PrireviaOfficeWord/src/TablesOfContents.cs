@@ -2,7 +2,7 @@
 
 namespace Prirevia.Office.Word
 {
-    using System;
+    using global::System;
     using Prirevia.Office.Framework;
     using Word = Microsoft.Office.Interop.Word;
 
@@ -20,7 +20,7 @@ namespace Prirevia.Office.Word
         private static WrapperDictionary<TablesOfContents> s_Instances =
             new WrapperDictionary<TablesOfContents>();
         private WeakWrapper<TablesOfContents> m_WeakWrapper;
-        private System.Collections.Generic.List<TableOfContents> m_Enumerable;
+        private global::System.Collections.Generic.List<TableOfContents> m_Enumerable;
         #endregion
         #region Public static methods
 
@@ -169,9 +169,9 @@ public Prirevia.Office.Framework.Word.TableOfContents AddOld(Prirevia.Office.Fra
         /// Snapshots the collection into a new list per call. The enumerator does not see later
         /// additions or deletions.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
-            m_Enumerable = new System.Collections.Generic.List<TableOfContents>();
+            m_Enumerable = new global::System.Collections.Generic.List<TableOfContents>();
             foreach(Microsoft.Office.Interop.Word.TableOfContents item in m_obj)
             {
                 m_Enumerable.Add(TableOfContents.Create(item));

@@ -2,7 +2,7 @@
 
 namespace Prirevia.Office.Word
 {
-    using System;
+    using global::System;
     using Prirevia.Office.Framework;
     using Word = Microsoft.Office.Interop.Word;
 
@@ -20,7 +20,7 @@ namespace Prirevia.Office.Word
         private static WrapperDictionary<TablesOfFigures> s_Instances =
             new WrapperDictionary<TablesOfFigures>();
         private WeakWrapper<TablesOfFigures> m_WeakWrapper;
-        private System.Collections.Generic.List<TableOfFigures> m_Enumerable;
+        private global::System.Collections.Generic.List<TableOfFigures> m_Enumerable;
         #endregion
         #region Public static methods
 
@@ -161,9 +161,9 @@ public Prirevia.Office.Framework.Word.TableOfFigures AddOld(Prirevia.Office.Fram
         /// Builds a new snapshot list each call. Items are wrapped through Create, so they match
         /// the indexer's wrappers.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
-            m_Enumerable = new System.Collections.Generic.List<TableOfFigures>();
+            m_Enumerable = new global::System.Collections.Generic.List<TableOfFigures>();
             foreach(Microsoft.Office.Interop.Word.TableOfFigures item in m_obj)
             {
                 m_Enumerable.Add(TableOfFigures.Create(item));

@@ -1,6 +1,6 @@
 namespace Prirevia.Office.Word
 {
-	using System.Collections.Generic;
+	using global::System.Collections.Generic;
 
 	/// <summary>
 	/// Wraps the task pane collection. Panes handed out through the indexer and the enumerator
@@ -104,7 +104,7 @@ namespace Prirevia.Office.Word
 		/// Copies the panes into a new list on each call. The enumerator reads that snapshot, not
 		/// the live collection.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			m_Enumerable = new List<TaskPane>();
 			foreach( Microsoft.Office.Interop.Word.TaskPane item in m_obj )

@@ -1,6 +1,6 @@
 namespace Prirevia.Office.Word
 {
-	using System.Collections.Generic;
+	using global::System.Collections.Generic;
 
 	/// <summary>
 	/// Wraps the task collection, one wrapper per underlying collection object.
@@ -116,7 +116,7 @@ namespace Prirevia.Office.Word
 		/// Builds a fresh snapshot list on each call, replacing the previous one. Later changes to
 		/// the tasks are not reflected in an enumerator already handed out.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			m_Enumerable = new List<Task>();
 			foreach( Microsoft.Office.Interop.Word.Task item in m_obj )

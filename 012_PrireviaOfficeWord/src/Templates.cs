@@ -1,6 +1,6 @@
 namespace Prirevia.Office.Word
 {
-	using System.Collections.Generic;
+	using global::System.Collections.Generic;
 
 	/// <summary>
 	/// Wraps the template collection. Enumerated items are the same per-template wrappers that
@@ -107,7 +107,7 @@ namespace Prirevia.Office.Word
 		/// Snapshots the templates into a new list on every call. The enumerator walks that copy,
 		/// not the live collection.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			m_Enumerable = new List<Template>();
 			foreach( Microsoft.Office.Interop.Word.Template item in m_obj )

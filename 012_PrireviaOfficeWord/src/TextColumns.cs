@@ -76,7 +76,7 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.WdFlowDirection FlowDirection { get { return m_obj.FlowDirection; } set { m_obj.FlowDirection = value; } }
 
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// The list is rebuilt on every call, so each enumeration snapshots the columns as they
 			// are at that moment.

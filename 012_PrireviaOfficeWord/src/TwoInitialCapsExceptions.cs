@@ -69,7 +69,7 @@ namespace Prirevia.Office.Word
 		public Int32 Creator
 			=> m_obj.Creator;
 
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// Rebuilt on every call: each enumeration is a snapshot, and adds or deletes after it
 			// are not seen.

@@ -119,12 +119,12 @@ namespace Prirevia.Office.Word
 			}
 
 			private List<Variable> m_Enumerable;
-			public System.Collections.IEnumerator
+			public global::System.Collections.IEnumerator
 			GetEnumerator()
 			{
 				// Builds a fresh list on each call, so every enumeration snapshots the collection
 				// as it is at that moment.
-				m_Enumerable = new System.Collections.Generic.List<Variable>();
+				m_Enumerable = new global::System.Collections.Generic.List<Variable>();
 				foreach (Microsoft.Office.Interop.Word.Variable item in m_obj)
 				{
 					m_Enumerable.Add( Variable.Create( item ) );

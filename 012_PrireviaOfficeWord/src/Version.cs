@@ -128,7 +128,7 @@ namespace Prirevia.Office.Word
 				get{ return m_obj.Creator;}
 			}
 
-			public System.DateTime
+			public global::System.DateTime
 			Date
 			{
 				get{ return m_obj.Date;}

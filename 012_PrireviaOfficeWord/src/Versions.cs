@@ -125,12 +125,12 @@ namespace Prirevia.Office.Word
 			}
 
 			private List<Version> m_Enumerable;
-			public System.Collections.IEnumerator
+			public global::System.Collections.IEnumerator
 			GetEnumerator()
 			{
 				// Rebuilt on each call, so enumeration reflects the versions present when it
 				// starts.
-				m_Enumerable = new System.Collections.Generic.List<Version>();
+				m_Enumerable = new global::System.Collections.Generic.List<Version>();
 				foreach (Microsoft.Office.Interop.Word.Version item in m_obj)
 				{
 					m_Enumerable.Add( Version.Create( item ) );

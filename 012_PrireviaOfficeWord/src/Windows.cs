@@ -108,7 +108,7 @@ namespace Prirevia.Office.Word
         /// later are therefore not seen by an enumerator already handed out. An empty collection
         /// gives an empty enumerator.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             m_Enumerable = new List<Prirevia.Office.Word.Window>();
             foreach(Microsoft.Office.Interop.Word.Window elem in m_obj)

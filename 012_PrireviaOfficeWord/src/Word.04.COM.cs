@@ -193,7 +193,7 @@ namespace Prirevia.Office.Word
     /// enumeration reflects the collection as it was when GetEnumerator was called; later additions
     /// are not seen.
     /// </summary>
-    public System.Collections.IEnumerator GetEnumerator()
+    public global::System.Collections.IEnumerator GetEnumerator()
     {
       // create a wrapped copy of the collection
       m_Enumerable = new List<MailMergeField>();

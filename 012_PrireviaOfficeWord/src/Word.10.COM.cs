@@ -87,7 +87,7 @@ namespace Prirevia.Office.Word
     /// Each call replaces the cached list with a new snapshot of wrapped items, so changes made
     /// after the call are not seen by that enumeration.
     /// </summary>
-    public System.Collections.IEnumerator GetEnumerator()
+    public global::System.Collections.IEnumerator GetEnumerator()
     {
       // create a wrapped copy of the collection
       m_Enumerable = new List<MappedDataField>();

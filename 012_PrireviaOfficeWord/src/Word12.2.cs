@@ -229,14 +229,14 @@ namespace Prirevia.Office.Word
         /// <summary>
         /// Holds the list from the latest GetEnumerator call. Each call replaces it.
         /// </summary>
-        private System.Collections.Generic.List<Prirevia.Office.Word.OtherCorrectionsException> m_Enumerable;
+        private global::System.Collections.Generic.List<Prirevia.Office.Word.OtherCorrectionsException> m_Enumerable;
         /// <summary>
         /// Takes a snapshot. Every item is wrapped up front, so entries added or deleted after this
         /// call do not show up in the returned enumerator.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
-            m_Enumerable = new System.Collections.Generic.List<Prirevia.Office.Word.OtherCorrectionsException>();
+            m_Enumerable = new global::System.Collections.Generic.List<Prirevia.Office.Word.OtherCorrectionsException>();
             foreach (Microsoft.Office.Interop.Word.OtherCorrectionsException o in m_obj)
             {
                 // Each item goes through Create, so an item already wrapped elsewhere comes back
@@ -621,14 +621,14 @@ namespace Prirevia.Office.Word
                 m_obj.DoubleQuote = value;
             }
         }
-        private System.Collections.Generic.List<Prirevia.Office.Word.PageNumber> m_Enumerable;
+        private global::System.Collections.Generic.List<Prirevia.Office.Word.PageNumber> m_Enumerable;
         /// <summary>
         /// Snapshot enumeration, built the same way as in the other collection wrappers. Later
         /// changes to the page numbers are not reflected.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
-            m_Enumerable = new System.Collections.Generic.List<Prirevia.Office.Word.PageNumber>();
+            m_Enumerable = new global::System.Collections.Generic.List<Prirevia.Office.Word.PageNumber>();
             foreach (Microsoft.Office.Interop.Word.PageNumber o in m_obj)
             {
                 m_Enumerable.Add(Prirevia.Office.Word.PageNumber.Create(o));
@@ -805,14 +805,14 @@ namespace Prirevia.Office.Word
                 return m_obj.Creator;
             }
         }
-        private System.Collections.Generic.List<Prirevia.Office.Word.Page> m_Enumerable;
+        private global::System.Collections.Generic.List<Prirevia.Office.Word.Page> m_Enumerable;
         /// <summary>
         /// Wraps every page before returning. For a long document this does one interop call per
         /// page at the moment enumeration starts.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
-            m_Enumerable = new System.Collections.Generic.List<Prirevia.Office.Word.Page>();
+            m_Enumerable = new global::System.Collections.Generic.List<Prirevia.Office.Word.Page>();
             foreach (Microsoft.Office.Interop.Word.Page o in m_obj)
             {
                 m_Enumerable.Add(Prirevia.Office.Word.Page.Create(o));

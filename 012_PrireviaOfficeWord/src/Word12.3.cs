@@ -436,7 +436,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 		// IEnumerable 
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// Each call builds a fresh snapshot list and replaces the field, so an enumerator from
 			// an earlier call keeps walking its own list while later calls see the collection as
@@ -684,7 +684,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 		// IEnumerable 
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// A new list is built on every call, so the enumeration reflects the schema references
 			// present at that moment.
@@ -926,7 +926,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 		// IEnumerable 
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// A new list is built on every call, replacing the previous snapshot.
 			m_Enumerable = new List<XSLTransform>();	

@@ -16,7 +16,7 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Holds the snapshot built by the latest GetEnumerator call. Each call replaces it.
 		/// </summary>
-		private	System.Collections.Generic.List<Dictionary> m_Enumerable;
+		private	global::System.Collections.Generic.List<Dictionary> m_Enumerable;
 		
 		/// <summary>
 		/// A null input gives null. Otherwise the wrapper already registered under this object's
@@ -74,7 +74,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -147,14 +147,14 @@ namespace Prirevia.Office.Word
 		/// Wraps every element up front into a list, then enumerates that list. Changes made to the
 		/// document while the caller is iterating are not seen.
 		/// </summary>
-		public	System.Collections.IEnumerator	GetEnumerator()
+		public	global::System.Collections.IEnumerator	GetEnumerator()
 		{
-			m_Enumerable = new System.Collections.Generic.List<Dictionary>();
+			m_Enumerable = new global::System.Collections.Generic.List<Dictionary>();
 			foreach(Microsoft.Office.Interop.Word.Dictionary val in	m_obj)
 			{
 				m_Enumerable.Add(Dictionary.Create(val));
 			}
-			return	m_Enumerable.GetEnumerator() as System.Collections.IEnumerator;
+			return	m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator;
 		}
 
 
@@ -246,7 +246,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -274,7 +274,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.Boolean	Exists
+		public	global::System.Boolean	Exists
 		{
 			get
 			{
@@ -362,7 +362,7 @@ namespace Prirevia.Office.Word
 	{
 		private	Microsoft.Office.Interop.Word.HeadersFooters m_obj;
 		private	Prirevia.Office.Wrappers.WeakWrapper<HeadersFooters> m_WeakWrapper;
-		private	System.Collections.Generic.List<HeaderFooter> m_Enumerable;
+		private	global::System.Collections.Generic.List<HeaderFooter> m_Enumerable;
 		
 		/// <summary>
 		/// A null input gives null. An existing wrapper for the same interop object is returned in
@@ -412,7 +412,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -451,14 +451,14 @@ namespace Prirevia.Office.Word
 		/// Builds a complete list of element wrappers before iteration starts. Later edits to the
 		/// headers or footers are not reflected.
 		/// </summary>
-		public	System.Collections.IEnumerator	GetEnumerator()
+		public	global::System.Collections.IEnumerator	GetEnumerator()
 		{
-			m_Enumerable = new System.Collections.Generic.List<HeaderFooter>();
+			m_Enumerable = new global::System.Collections.Generic.List<HeaderFooter>();
 			foreach(Microsoft.Office.Interop.Word.HeaderFooter val in	m_obj)
 			{
 				m_Enumerable.Add(HeaderFooter.Create(val));
 			}
-			return	m_Enumerable.GetEnumerator() as System.Collections.IEnumerator;
+			return	m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator;
 		}
 
 		public	object	Parent
@@ -542,7 +542,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -576,7 +576,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.Int16	Level
+		public	global::System.Int16	Level
 		{
 			get
 			{
@@ -619,7 +619,7 @@ namespace Prirevia.Office.Word
 	{
 		private	Microsoft.Office.Interop.Word.HeadingStyles m_obj;
 		private	Prirevia.Office.Wrappers.WeakWrapper<HeadingStyles> m_WeakWrapper;
-		private	System.Collections.Generic.List<HeadingStyle> m_Enumerable;
+		private	global::System.Collections.Generic.List<HeadingStyle> m_Enumerable;
 		
 		/// <summary>
 		/// A null input gives null. Otherwise the registered wrapper is reused, or a new one is
@@ -666,7 +666,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -681,7 +681,7 @@ namespace Prirevia.Office.Word
 		/// Style is passed by reference straight to the interop call, so any value that call writes
 		/// back reaches the caller's variable.
 		/// </summary>
-		public	Prirevia.Office.Framework.Word.HeadingStyle	Add(ref object	Style, System.Int16 Level)
+		public	Prirevia.Office.Framework.Word.HeadingStyle	Add(ref object	Style, global::System.Int16 Level)
 		{
 			return	HeadingStyle.Create(m_obj.Add(ref Style, Level));
 		}
@@ -713,14 +713,14 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Snapshots every heading style into a list before enumerating it.
 		/// </summary>
-		public	System.Collections.IEnumerator	GetEnumerator()
+		public	global::System.Collections.IEnumerator	GetEnumerator()
 		{
-			m_Enumerable = new System.Collections.Generic.List<HeadingStyle>();
+			m_Enumerable = new global::System.Collections.Generic.List<HeadingStyle>();
 			foreach(Microsoft.Office.Interop.Word.HeadingStyle val in	m_obj)
 			{
 				m_Enumerable.Add(HeadingStyle.Create(val));
 			}
-			return	m_Enumerable.GetEnumerator() as System.Collections.IEnumerator;
+			return	m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator;
 		}
 
 
@@ -733,7 +733,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	Prirevia.Office.Framework.Word.HeadingStyle	this[System.Int32 Index]
+		public	Prirevia.Office.Framework.Word.HeadingStyle	this[global::System.Int32 Index]
 		{
 			get
 			{
@@ -802,7 +802,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -843,7 +843,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.Boolean	NoShade
+		public	global::System.Boolean	NoShade
 		{
 			get
 			{
@@ -865,7 +865,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.Single	PercentWidth
+		public	global::System.Single	PercentWidth
 		{
 			get
 			{
@@ -951,7 +951,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -1010,7 +1010,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 
-		public	System.Single	LeftIndent
+		public	global::System.Single	LeftIndent
 		{
 			get
 			{
@@ -1039,7 +1039,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 
-		public	System.Single	RightIndent
+		public	global::System.Single	RightIndent
 		{
 			get
 			{
@@ -1052,7 +1052,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.Single	SpaceAfter
+		public	global::System.Single	SpaceAfter
 		{
 			get
 			{
@@ -1065,7 +1065,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.Single	SpaceBefore
+		public	global::System.Single	SpaceBefore
 		{
 			get
 			{
@@ -1092,7 +1092,7 @@ namespace Prirevia.Office.Word
 	{
 		private	Microsoft.Office.Interop.Word.HTMLDivisions m_obj;
 		private	Prirevia.Office.Wrappers.WeakWrapper<HTMLDivisions> m_WeakWrapper;
-		private	System.Collections.Generic.List<HTMLDivision> m_Enumerable;
+		private	global::System.Collections.Generic.List<HTMLDivision> m_Enumerable;
 		
 		/// <summary>
 		/// A null input gives null. Otherwise the registered wrapper is reused, or a new one is
@@ -1139,7 +1139,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -1189,14 +1189,14 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Snapshots every division into a list before enumerating it.
 		/// </summary>
-		public	System.Collections.IEnumerator	GetEnumerator()
+		public	global::System.Collections.IEnumerator	GetEnumerator()
 		{
-			m_Enumerable = new System.Collections.Generic.List<HTMLDivision>();
+			m_Enumerable = new global::System.Collections.Generic.List<HTMLDivision>();
 			foreach(Microsoft.Office.Interop.Word.HTMLDivision val in	m_obj)
 			{
 				m_Enumerable.Add(HTMLDivision.Create(val));
 			}
-			return	m_Enumerable.GetEnumerator() as System.Collections.IEnumerator;
+			return	m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator;
 		}
 
 
@@ -1285,7 +1285,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -1302,7 +1302,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.String	Address
+		public	global::System.String	Address
 		{
 			get
 			{
@@ -1315,7 +1315,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.String	AddressOld
+		public	global::System.String	AddressOld
 		{
 			get
 			{
@@ -1331,7 +1331,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 
-		public	void	CreateNewDocument(System.String FileName, System.Boolean EditNow, System.Boolean Overwrite)
+		public	void	CreateNewDocument(global::System.String FileName, global::System.Boolean EditNow, global::System.Boolean Overwrite)
 		{
 			m_obj.CreateNewDocument(FileName, EditNow, Overwrite);
 		}
@@ -1351,7 +1351,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.String	EmailSubject
+		public	global::System.String	EmailSubject
 		{
 			get
 			{
@@ -1364,7 +1364,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.Boolean	ExtraInfoRequired
+		public	global::System.Boolean	ExtraInfoRequired
 		{
 			get
 			{
@@ -1381,7 +1381,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.String	Name
+		public	global::System.String	Name
 		{
 			get
 			{
@@ -1405,7 +1405,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 
-		public	System.String	ScreenTip
+		public	global::System.String	ScreenTip
 		{
 			get
 			{
@@ -1426,7 +1426,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 
-		public	System.String	SubAddress
+		public	global::System.String	SubAddress
 		{
 			get
 			{
@@ -1439,7 +1439,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.String	SubAddressOld
+		public	global::System.String	SubAddressOld
 		{
 			get
 			{
@@ -1447,7 +1447,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 
-		public	System.String	Target
+		public	global::System.String	Target
 		{
 			get
 			{
@@ -1460,7 +1460,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.String	TextToDisplay
+		public	global::System.String	TextToDisplay
 		{
 			get
 			{
@@ -1495,7 +1495,7 @@ namespace Prirevia.Office.Word
 	{
 		private	Microsoft.Office.Interop.Word.Hyperlinks m_obj;
 		private	Prirevia.Office.Wrappers.WeakWrapper<Hyperlinks> m_WeakWrapper;
-		private	System.Collections.Generic.List<Hyperlink> m_Enumerable;
+		private	global::System.Collections.Generic.List<Hyperlink> m_Enumerable;
 		
 		/// <summary>
 		/// A null input gives null. Otherwise the registered wrapper is reused, or a new one is
@@ -1542,7 +1542,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -1604,14 +1604,14 @@ namespace Prirevia.Office.Word
 		/// Snapshots every hyperlink into a list before enumerating it, so hyperlinks added or
 		/// deleted during the loop are not seen.
 		/// </summary>
-		public	System.Collections.IEnumerator	GetEnumerator()
+		public	global::System.Collections.IEnumerator	GetEnumerator()
 		{
-			m_Enumerable = new System.Collections.Generic.List<Hyperlink>();
+			m_Enumerable = new global::System.Collections.Generic.List<Hyperlink>();
 			foreach(Microsoft.Office.Interop.Word.Hyperlink val in	m_obj)
 			{
 				m_Enumerable.Add(Hyperlink.Create(val));
 			}
-			return	m_Enumerable.GetEnumerator() as System.Collections.IEnumerator;
+			return	m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator;
 		}
 
 		public	object	Parent

@@ -83,7 +83,7 @@ namespace Prirevia.Office.Word
         /// Wraps every word up front, so the whole cost is paid before the first MoveNext. Edits
         /// made to the document during the loop are not reflected in it.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             m_Enumerable = new List<Prirevia.Office.Word.Range>();
             foreach(Microsoft.Office.Interop.Word.Range elem in m_obj)

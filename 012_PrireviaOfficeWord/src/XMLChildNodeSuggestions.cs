@@ -84,7 +84,7 @@ namespace Prirevia.Office.Word
         /// time. Each element is passed through Create, so every suggestion keeps one shared
         /// wrapper.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             m_Enumerable = new List<Prirevia.Office.Word.XMLChildNodeSuggestion>();
             foreach(Microsoft.Office.Interop.Word.XMLChildNodeSuggestion elem in m_obj)

@@ -92,7 +92,7 @@ namespace Prirevia.Office.Word
         /// Snapshot enumeration: namespaces added after this call do not appear in the enumerator
         /// it returns.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             m_Enumerable = new List<Prirevia.Office.Word.XMLNamespace>();
             foreach(Microsoft.Office.Interop.Word.XMLNamespace elem in m_obj)
