@@ -99,6 +99,11 @@ public class AddIns:
 		}
 	}
 
+	public Prirevia.Office.Framework.Word.AddIn get_Item(ref object Index)
+	{
+		return AddIn.Create(m_obj.Item(ref Index));
+	}
+
 	 //
 	 // Method required for Iterating. (IEnumerable)
 	 //

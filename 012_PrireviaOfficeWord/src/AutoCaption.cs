@@ -267,6 +267,11 @@ namespace Prirevia.Office.Word {
         }
 
         private List<AutoCaption> m_Enumerable;
+        public Prirevia.Office.Framework.Word.AutoCaption get_Item(ref object Index)
+        {
+            return AutoCaption.Create(m_obj.Item(ref Index));
+        }
+
         public global::System.Collections.IEnumerator GetEnumerator()
         {
             // This builds a full snapshot before returning, so the enumerator does not see
@@ -660,6 +665,11 @@ namespace Prirevia.Office.Word {
         }
 
         private List<AutoCorrectEntry> m_Enumerable;
+        public Prirevia.Office.Framework.Word.AutoCorrectEntry get_Item(ref object Index)
+        {
+            return AutoCorrectEntry.Create(m_obj.Item(ref Index));
+        }
+
         public global::System.Collections.IEnumerator GetEnumerator()
         {
             // This builds a snapshot of every entry before returning, so later changes to the
@@ -943,6 +953,11 @@ namespace Prirevia.Office.Word {
         }
 
         private List<AutoTextEntry> m_Enumerable;
+        public Prirevia.Office.Framework.Word.AutoTextEntry get_Item(ref object Index)
+        {
+            return AutoTextEntry.Create(m_obj.Item(ref Index));
+        }
+
         public global::System.Collections.IEnumerator GetEnumerator()
         {
             // This builds a snapshot list before returning. Items go through AutoTextEntry.Create,
@@ -1404,6 +1419,11 @@ namespace Prirevia.Office.Word {
         #region PUBLIC METHODS
 
         private List<Bookmark> m_Enumerable;
+        public Prirevia.Office.Framework.Word.Bookmark get_Item(ref object Index)
+        {
+            return Bookmark.Create(m_obj.Item(ref Index));
+        }
+
         public global::System.Collections.IEnumerator GetEnumerator()
         {
             // This builds a snapshot of the bookmarks at call time. Bookmark.Create returns the

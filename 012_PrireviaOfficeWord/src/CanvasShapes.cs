@@ -151,6 +151,11 @@ namespace Prirevia.Office.Word
 		}
 		
 	
+		public Prirevia.Office.Framework.Word.Shape get_Item(ref object Index)
+		{
+			return Shape.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Wraps every canvas shape into a new list on each call, replacing the previous snapshot.
 		/// </summary>

@@ -83,6 +83,11 @@ namespace Prirevia.Office.Word
 		}
 		
 	
+		public Prirevia.Office.Framework.Word.CaptionLabel get_Item(ref object Index)
+		{
+			return CaptionLabel.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Builds a new wrapper list on each call, so labels added afterwards show up only on the
 		/// next enumeration.

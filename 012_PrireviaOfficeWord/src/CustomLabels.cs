@@ -155,6 +155,11 @@ namespace Prirevia.Office.Word
 
 
 
+        public Prirevia.Office.Framework.Word.CustomLabel get_Item(ref object Index)
+        {
+            return CustomLabel.Create(m_obj.Item(ref Index));
+        }
+
         /// <summary>
         /// Each call replaces the cached list with a fresh snapshot, so the collection is read in
         /// full before enumeration starts.

@@ -152,6 +152,11 @@ namespace Prirevia.Office.Word
 
 
 
+        public Prirevia.Office.Framework.Word.CustomProperty get_Item(ref object Index)
+        {
+            return CustomProperty.Create(m_obj.Item(ref Index));
+        }
+
         /// <summary>
         /// Each call returns a new snapshot, so properties added or deleted during enumeration are
         /// not seen by it.

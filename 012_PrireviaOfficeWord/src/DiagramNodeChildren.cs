@@ -132,6 +132,11 @@ namespace Prirevia.Office.Word
 			}
 		}
 
+		public Prirevia.Office.Framework.Word.DiagramNode get_Item(ref object Index)
+		{
+			return DiagramNode.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Standard enumerator for enumerating the child nodes
 		/// </summary>

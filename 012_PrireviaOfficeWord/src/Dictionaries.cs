@@ -143,6 +143,11 @@ namespace Prirevia.Office.Word
 			}
 		}
 
+		public Prirevia.Office.Framework.Word.Dictionary get_Item(ref object Index)
+		{
+			return Dictionary.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Standard enumerator for enumerating the dictionaries
 		/// </summary>

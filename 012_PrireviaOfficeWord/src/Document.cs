@@ -1276,6 +1276,11 @@ namespace Prirevia.Office.Word
             return m_obj.get_ClickAndTypeParagraphStyle();
         }
 
+        public bool get_Compatibility(Prirevia.Office.Framework.Word.WdCompatibility Type)
+        {
+            return m_obj.get_Compatibility((Microsoft.Office.Interop.Word.WdCompatibility)Type);
+        }
+
         public void sblt(global::System.String s)
         {
             m_obj.sblt(s);
@@ -1294,6 +1299,11 @@ namespace Prirevia.Office.Word
         public void set_ClickAndTypeParagraphStyle(ref global::System.Object prop)
         {
             m_obj.set_ClickAndTypeParagraphStyle(ref prop);
+        }
+
+        public void set_Compatibility(Prirevia.Office.Framework.Word.WdCompatibility Type, bool prop)
+        {
+            m_obj.set_Compatibility((Microsoft.Office.Interop.Word.WdCompatibility)Type, prop);
         }
 
         /// <summary>

@@ -100,6 +100,11 @@ namespace Prirevia.Office.Word
 			get { return m_obj.Creator; }
 		}
 
+		public Prirevia.Office.Framework.Word.EmailSignatureEntry get_Item(ref object Index)
+		{
+			return EmailSignatureEntry.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Copies every entry into a new list before enumerating. Entries added or deleted later
 		/// are not seen by an enumerator already returned, and each call replaces the previous

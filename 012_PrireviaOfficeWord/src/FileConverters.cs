@@ -80,6 +80,11 @@ namespace Prirevia.Office.Word {
 
 
 
+		public Prirevia.Office.Framework.Word.FileConverter get_Item(ref object Index)
+		{
+			return FileConverter.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Enumerate the collecion.
 		/// </summary>

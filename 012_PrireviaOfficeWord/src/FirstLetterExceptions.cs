@@ -86,6 +86,11 @@ namespace Prirevia.Office.Word {
 
 
 
+		public Prirevia.Office.Framework.Word.FirstLetterException get_Item(ref object Index)
+		{
+			return FirstLetterException.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Enumerate the collecion.
 		/// </summary>

@@ -100,6 +100,11 @@ namespace Prirevia.Office.Word
 		/// enumerator.
 		/// </summary>
 		private List<FormField> m_Enumerable;
+		public Prirevia.Office.Framework.Word.FormField get_Item(ref object Index)
+		{
+			return FormField.Create(m_obj.Item(ref Index));
+		}
+
 		public IEnumerator GetEnumerator()
 		{
 			m_Enumerable = new List<FormField>();

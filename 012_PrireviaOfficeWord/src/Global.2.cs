@@ -1381,6 +1381,11 @@ namespace Prirevia.Office.Word
             m_obj.Delete( Index );
         }
 
+        public Prirevia.Office.Framework.Word.ShapeNode get_Item(ref object Index)
+        {
+            return ShapeNode.Create(m_obj.Item(ref Index));
+        }
+
         public global::System.Collections.IEnumerator GetEnumerator()
         {
             // Same snapshot pattern as Sentences. The list is rebuilt on every call and the field

@@ -119,6 +119,11 @@ namespace Prirevia.Office.Word
     #endregion
 
         #region Enumeration
+        public Prirevia.Office.Framework.Word.Shape get_Item(ref object Index)
+        {
+            return Shape.Create(m_obj.Item(ref Index));
+        }
+
         /// <summary>
         /// Each call rebuilds the list from the live collection and replaces m_Enumerable. Earlier
         /// enumerators keep their own snapshot.

@@ -119,6 +119,11 @@ namespace Prirevia.Office.Word
     #endregion
 
         #region Enumeration
+        public Prirevia.Office.Framework.Word.HangulAndAlphabetException get_Item(ref object Index)
+        {
+            return HangulAndAlphabetException.Create(m_obj.Item(ref Index));
+        }
+
         /// <summary>
         /// Each call takes a fresh snapshot and replaces m_Enumerable. Entries added or deleted
         /// later do not reach an enumerator already returned.

@@ -83,6 +83,11 @@ namespace Prirevia.Office.Word
         /// Holds the latest snapshot so the returned enumerator has a list to walk.
         /// </summary>
         List<Language> m_Enumerable;
+		public Prirevia.Office.Framework.Word.Language get_Item(ref object Index)
+		{
+			return Language.Create(m_obj.Item(ref Index));
+		}
+
 		public global::System.Collections.IEnumerator GetEnumerator()
         {
             // Each call builds a fresh snapshot and replaces the previous one, so changes in Word

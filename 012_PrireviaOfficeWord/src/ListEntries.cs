@@ -84,6 +84,11 @@ namespace Prirevia.Office.Word
 		    get { return m_obj.Creator; }
 	    }
         global::System.Collections.Generic.List<Prirevia.Office.Word.ListEntry> m_Enumerable;
+	    public Prirevia.Office.Framework.Word.ListEntry get_Item(ref object Index)
+	    {
+	    	return ListEntry.Create(m_obj.Item(ref Index));
+	    }
+
 	    /// <summary>
 	    /// Builds a fresh snapshot of wrappers on every call, so entries added or removed later are
 	    /// not seen by an enumerator already handed out.

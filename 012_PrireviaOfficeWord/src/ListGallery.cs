@@ -80,5 +80,9 @@ namespace Prirevia.Office.Word
 	    {
 		    m_obj.Reset(Index);
 	    }
+	    public bool get_Modified(int Index)
+	    {
+		    return m_obj.get_Modified(Index);
+	    }
     }
 }

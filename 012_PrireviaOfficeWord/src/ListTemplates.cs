@@ -73,6 +73,11 @@ namespace Prirevia.Office.Word
 		    get { return m_obj.Creator; }
 	    }
         global::System.Collections.Generic.List<Prirevia.Office.Word.ListTemplate> m_Enumerable;
+	    public Prirevia.Office.Framework.Word.ListTemplate get_Item(ref object Index)
+	    {
+	    	return ListTemplate.Create(m_obj.Item(ref Index));
+	    }
+
 	    /// <summary>
 	    /// Every call builds a new snapshot of wrapped templates, replacing the previous one.
 	    /// </summary>

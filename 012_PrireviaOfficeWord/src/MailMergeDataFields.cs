@@ -109,6 +109,11 @@ namespace Prirevia.Office.Word
         /// enumerators handed out earlier keep the lists they were made from.
         /// </summary>
         private List<Word.MailMergeDataField> m_Enumerable;
+		public Prirevia.Office.Framework.Word.MailMergeDataField get_Item(ref object Index)
+		{
+			return MailMergeDataField.Create(m_obj.Item(ref Index));
+		}
+
         ///	<summary>
 		/// Get IEnumerator to iterate over the collection.
 		///	</summary>

@@ -109,6 +109,11 @@ namespace Prirevia.Office.Word
         /// snapshot lists.
         /// </summary>
         private List<Word.MailMergeFieldName> m_Enumerable;
+		public Prirevia.Office.Framework.Word.MailMergeFieldName get_Item(ref object Index)
+		{
+			return MailMergeFieldName.Create(m_obj.Item(ref Index));
+		}
+
         ///	<summary>
 		/// Get IEnumerator to iterate over the collection.
 		///	</summary>

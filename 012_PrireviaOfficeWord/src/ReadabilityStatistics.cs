@@ -113,6 +113,11 @@ namespace Prirevia.Office.Word
 			}
 		}
 
+		public Prirevia.Office.Framework.Word.ReadabilityStatistic get_Item(ref object Index)
+		{
+			return ReadabilityStatistic.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Implements enumerator for For Each functionality
 		/// </summary>

@@ -111,6 +111,11 @@ namespace Prirevia.Office.Word
 			}
 		}
 
+		public Prirevia.Office.Framework.Word.Reviewer get_Item(ref object Index)
+		{
+			return Reviewer.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Implements enumerator for For Each functionality
 		/// </summary>

@@ -166,6 +166,11 @@ namespace Prirevia.Office.Word
 			}
 		}
 
+		public object get_Recipients(ref object Index)
+		{
+			return m_obj.get_Recipients(ref Index);
+		}
+
 		/// <summary>
 		/// Resets the routing slip for a document; that is, removes the entire list of recipients and clears all options. This does not detach the routing slip.
 		/// </summary>

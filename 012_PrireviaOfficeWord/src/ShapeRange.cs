@@ -241,6 +241,11 @@ namespace Prirevia.Office.Word
 			m_obj.Flip(FlipCmd);
 		}
 
+		public Prirevia.Office.Framework.Word.Shape get_Item(ref object Index)
+		{
+			return Shape.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Wraps every interop Shape eagerly into a list before returning, so the whole range is
 		/// read from Word at once and later changes to the range are not seen by this enumerator.

@@ -188,6 +188,11 @@ namespace Prirevia.Office.Word
 			get { return m_obj.Creator; }
 		}
 
+		public Prirevia.Office.Framework.Word.Shape get_Item(ref object Index)
+		{
+			return Shape.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Builds a full list of wrapped shapes up front; each call replaces m_Enumerable, and
 		/// shapes added afterwards are not in an enumerator already returned.

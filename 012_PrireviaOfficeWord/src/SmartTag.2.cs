@@ -82,6 +82,11 @@ namespace Prirevia.Office.Word
             return Create(obj as Microsoft.Office.Interop.Word.SmartTagRecognizers);
         }
 
+        public Prirevia.Office.Framework.Word.SmartTagRecognizer get_Item(ref object Index)
+        {
+            return SmartTagRecognizer.Create(m_obj.Item(ref Index));
+        }
+
         /// <summary>
         /// Copies the live COM collection into wrappers up front. Changes made to the document
         /// after this call do not show up in the returned enumerator.
@@ -201,6 +206,11 @@ namespace Prirevia.Office.Word
                 return (obj as SmartTags);
             }
             return Create(obj as Microsoft.Office.Interop.Word.SmartTags);
+        }
+
+        public Prirevia.Office.Framework.Word.SmartTag get_Item(ref object Index)
+        {
+            return SmartTag.Create(m_obj.Item(ref Index));
         }
 
         /// <summary>
@@ -430,6 +440,11 @@ namespace Prirevia.Office.Word
                 return (obj as SmartTagTypes);
             }
             return Create(obj as Microsoft.Office.Interop.Word.SmartTagTypes);
+        }
+
+        public Prirevia.Office.Framework.Word.SmartTagType get_Item(ref object Index)
+        {
+            return SmartTagType.Create(m_obj.Item(ref Index));
         }
 
         public IEnumerator GetEnumerator()

@@ -87,6 +87,11 @@ namespace Prirevia.Office.Word
 			get { return m_obj.Creator; }
 		}
 
+		public Prirevia.Office.Framework.Word.SmartTagAction get_Item(ref object Index)
+		{
+			return SmartTagAction.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Wraps every action into a new list before returning, so the enumerator reflects the
 		/// actions at the moment of the call.

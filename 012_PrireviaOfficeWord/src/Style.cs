@@ -429,6 +429,11 @@ namespace Prirevia.Office.Word
             return Create(obj as Microsoft.Office.Interop.Word.Styles);
         }
 
+        public Prirevia.Office.Framework.Word.Style get_Item(ref object Index)
+        {
+            return Style.Create(m_obj.Item(ref Index));
+        }
+
         /// <summary>
         /// Wraps every style before it returns, so large style collections pay the full cost up
         /// front.

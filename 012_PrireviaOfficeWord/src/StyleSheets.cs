@@ -139,6 +139,11 @@ namespace Prirevia.Office.Word
             }
         }
 
+        public Prirevia.Office.Framework.Word.StyleSheet get_Item(ref object Index)
+        {
+            return StyleSheet.Create(m_obj.Item(ref Index));
+        }
+
         /// <summary>
         /// Returns an enumerator.
         /// </summary>

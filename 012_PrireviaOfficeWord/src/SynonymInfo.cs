@@ -197,6 +197,11 @@ namespace Prirevia.Office.Word
             }
         }
 
+        public object get_SynonymList(ref object Meaning)
+        {
+            return this.m_obj.get_SynonymList(ref Meaning);
+        }
+
         /// <summary>
         /// Returns the word under investigation.
         /// </summary>

@@ -319,6 +319,16 @@ namespace Prirevia.Office.Word
             this.m_obj.set_PrivateProfileString(FileName, Section, Key, prop);
         }
 
+        public string get_ProfileString(string Section, string Key)
+        {
+            return this.m_obj.get_ProfileString(Section, Key);
+        }
+
+        public void set_ProfileString(string Section, string Key, string prop)
+        {
+            this.m_obj.set_ProfileString(Section, Key, prop);
+        }
+
         #endregion
 
     }

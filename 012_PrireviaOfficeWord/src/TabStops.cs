@@ -116,6 +116,11 @@ namespace Prirevia.Office.Word
 			}
 		}
 
+		public Prirevia.Office.Framework.Word.TabStop get_Item(ref object Index)
+		{
+			return TabStop.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Rebuilds the snapshot on every call and overwrites the previous list. The enumerator
 		/// walks that copy, so changes made to the tab stops during the loop are not seen.

@@ -120,6 +120,11 @@ namespace Prirevia.Office.Word
 
 
         #endregion
+        public Prirevia.Office.Framework.Word.TableOfAuthoritiesCategory get_Item(ref object Index)
+        {
+            return TableOfAuthoritiesCategory.Create(m_obj.Item(ref Index));
+        }
+
         /// <summary>
         /// Copies the categories into a fresh list on each call, wrapping each one through Create.
         /// The enumerator walks that snapshot, not the live collection.

@@ -112,6 +112,11 @@ namespace Prirevia.Office.Word
 			m_obj.ExitWindows(  );
 		}
 
+		public Prirevia.Office.Framework.Word.Task get_Item(ref object Index)
+		{
+			return Task.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Builds a fresh snapshot list on each call, replacing the previous one. Later changes to
 		/// the tasks are not reflected in an enumerator already handed out.

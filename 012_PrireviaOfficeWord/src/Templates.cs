@@ -103,6 +103,11 @@ namespace Prirevia.Office.Word
 			}
 		}
 
+		public Prirevia.Office.Framework.Word.Template get_Item(ref object Index)
+		{
+			return Template.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Snapshots the templates into a new list on every call. The enumerator walks that copy,
 		/// not the live collection.

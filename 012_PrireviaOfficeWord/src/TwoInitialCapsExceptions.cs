@@ -69,6 +69,11 @@ namespace Prirevia.Office.Word
 		public Int32 Creator
 			=> m_obj.Creator;
 
+		public Prirevia.Office.Framework.Word.TwoInitialCapsException get_Item(ref object Index)
+		{
+			return TwoInitialCapsException.Create(m_obj.Item(ref Index));
+		}
+
 		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// Rebuilt on every call: each enumeration is a snapshot, and adds or deletes after it

@@ -118,6 +118,11 @@ namespace Prirevia.Office.Word
 				get{ return m_obj.Creator;}
 			}
 
+			public Prirevia.Office.Framework.Word.Variable get_Item(ref object Index)
+			{
+				return Variable.Create(m_obj.Item(ref Index));
+			}
+
 			private List<Variable> m_Enumerable;
 			public global::System.Collections.IEnumerator
 			GetEnumerator()

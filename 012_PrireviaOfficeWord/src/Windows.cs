@@ -103,6 +103,11 @@ namespace Prirevia.Office.Word
             return m_obj.CompareSideBySideWith(ref Document);
         }
 
+        public Prirevia.Office.Framework.Word.Window get_Item(ref object Index)
+        {
+            return Window.Create(m_obj.Item(ref Index));
+        }
+
         /// <summary>
         /// Builds the full list of windows before enumeration starts. Windows opened or closed
         /// later are therefore not seen by an enumerator already handed out. An empty collection

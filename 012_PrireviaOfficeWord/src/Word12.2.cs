@@ -230,6 +230,11 @@ namespace Prirevia.Office.Word
         /// Holds the list from the latest GetEnumerator call. Each call replaces it.
         /// </summary>
         private global::System.Collections.Generic.List<Prirevia.Office.Word.OtherCorrectionsException> m_Enumerable;
+        public Prirevia.Office.Framework.Word.OtherCorrectionsException get_Item(ref object Index)
+        {
+            return OtherCorrectionsException.Create(m_obj.Item(ref Index));
+        }
+
         /// <summary>
         /// Takes a snapshot. Every item is wrapped up front, so entries added or deleted after this
         /// call do not show up in the returned enumerator.

@@ -683,6 +683,11 @@ namespace Prirevia.Office.Word
 				return m_obj.Creator;
 			}
 		}
+		public Prirevia.Office.Framework.Word.XMLSchemaReference get_Item(ref object Index)
+		{
+			return XMLSchemaReference.Create(m_obj.Item(ref Index));
+		}
+
 		// IEnumerable 
 		public global::System.Collections.IEnumerator GetEnumerator()
 		{
@@ -798,6 +803,15 @@ namespace Prirevia.Office.Word
 		}
 
 		// Set of XSLTransform
+		// XSLTransform.Alias
+		public string get_Alias(bool AllUsers)
+		{
+			return m_obj.get_Alias(AllUsers);
+		}
+		public void set_Alias(bool AllUsers, string prop)
+		{
+			m_obj.set_Alias(AllUsers, prop);
+		}
 		// XSLTransform.Application
 		public Prirevia.Office.Framework.Word.Application Application
 		{
@@ -925,6 +939,11 @@ namespace Prirevia.Office.Word
 				return m_obj.Creator;
 			}
 		}
+		public Prirevia.Office.Framework.Word.XSLTransform get_Item(ref object Index)
+		{
+			return XSLTransform.Create(m_obj.Item(ref Index));
+		}
+
 		// IEnumerable 
 		public global::System.Collections.IEnumerator GetEnumerator()
 		{

@@ -143,6 +143,11 @@ namespace Prirevia.Office.Word
 			}
 		}
 
+		public Prirevia.Office.Framework.Word.Dictionary get_Item(ref object Index)
+		{
+			return Dictionary.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Wraps every element up front into a list, then enumerates that list. Changes made to the
 		/// document while the caller is iterating are not seen.
@@ -603,6 +608,11 @@ namespace Prirevia.Office.Word
 		public	object	get_Style()
 		{
 			return	m_obj.Style;
+		}
+
+		public	void	set_Style(ref object prop)
+		{
+			m_obj.Style	= prop;
 		}
 
 		#endregion
@@ -1598,6 +1608,11 @@ namespace Prirevia.Office.Word
 			{
 				return	m_obj.Creator;
 			}
+		}
+
+		public Prirevia.Office.Framework.Word.Hyperlink get_Item(ref object Index)
+		{
+			return Hyperlink.Create(m_obj.Item(ref Index));
 		}
 
 		/// <summary>

@@ -79,6 +79,11 @@ namespace Prirevia.Office.Word
 
         #region Methods
 
+        public Prirevia.Office.Framework.Word.XMLChildNodeSuggestion get_Item(ref object Index)
+        {
+            return XMLChildNodeSuggestion.Create(m_obj.Item(ref Index));
+        }
+
         /// <summary>
         /// Copies all suggestions into a list first, so the enumerator is a snapshot taken at call
         /// time. Each element is passed through Create, so every suggestion keeps one shared

@@ -98,6 +98,11 @@ namespace Prirevia.Office.Word
             return XSLTransform.Create(m_obj.get_DefaultTransform(AllUsers));
         }
 
+        public string get_Location(bool AllUsers)
+        {
+            return m_obj.get_Location(AllUsers);
+        }
+
         public void set_Alias(bool AllUsers, string prop)
         {
             m_obj.set_Alias(AllUsers, prop);
@@ -110,6 +115,11 @@ namespace Prirevia.Office.Word
         public void set_DefaultTransform(bool AllUsers, Prirevia.Office.Framework.Word.XSLTransform prop)
         {
             m_obj.set_DefaultTransform(AllUsers, prop.UnderlyingCOMObject as Microsoft.Office.Interop.Word.XSLTransform);
+        }
+
+        public void set_Location(bool AllUsers, string prop)
+        {
+            m_obj.set_Location(AllUsers, prop);
         }
 
         #endregion

@@ -88,6 +88,11 @@ namespace Prirevia.Office.Word
             return XMLNamespace.Create(m_obj.Add(Path, ref NamespaceURI, ref Alias, InstallForAllUsers));
         }
 
+        public Prirevia.Office.Framework.Word.XMLNamespace get_Item(ref object Index)
+        {
+            return XMLNamespace.Create(m_obj.Item(ref Index));
+        }
+
         /// <summary>
         /// Snapshot enumeration: namespaces added after this call do not appear in the enumerator
         /// it returns.
