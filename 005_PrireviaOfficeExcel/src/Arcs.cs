@@ -205,6 +205,11 @@ namespace Prirevia.Office.Excel
             }
         }
 
+        public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+        {
+            return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+        }
+
         /// <summary>  
         /// Checks the spelling of the text in the specified objects. Returns True if no spelling errors are found in the specified text. If spelling errors are found, this method displays the Spelling Checker dialog box and returns False.  
         /// </summary>  

@@ -94,6 +94,11 @@ namespace Prirevia.Office.Excel
 	
 	   public string Caption { get { return m_obj.Caption; } set { m_obj.Caption = value; } }
 	
+	   public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+	   {
+	       return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+	   }
+
 	   public Prirevia.Office.Framework.Excel.XlCreator Creator { get { return m_obj.Creator; } }
 	
 	   public object Delete() { return m_obj.Delete(); }

@@ -102,6 +102,11 @@ namespace Prirevia.Office.Excel
 	
 	   public string Caption { get { return m_obj.Caption; } set { m_obj.Caption = value; } }
 	
+	   public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+	   {
+	       return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+	   }
+
 	   /// <summary>
 	   /// Optional interop arguments are passed through as given, so the caller supplies any
 	   /// placeholder value the interop call expects.

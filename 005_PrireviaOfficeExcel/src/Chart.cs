@@ -355,6 +355,16 @@ namespace Prirevia.Office.Excel
 			return ((Microsoft.Office.Interop.Excel._Chart)m_obj).GroupObjects(Index);
 		}
 
+		public object get_HasAxis(object Index1, object Index2)
+		{
+			return ((Microsoft.Office.Interop.Excel._Chart)m_obj).get_HasAxis(Index1, Index2);
+		}
+
+		public void set_HasAxis(object Index1, object Index2, object RHS)
+		{
+			((Microsoft.Office.Interop.Excel._Chart)m_obj).set_HasAxis(Index1, Index2, RHS);
+		}
+
 		public bool HasDataTable
 		{
 			set { m_obj.HasDataTable = value; }

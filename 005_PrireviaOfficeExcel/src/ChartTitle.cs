@@ -126,6 +126,11 @@ namespace Prirevia.Office.Excel
 			}
 		}
 	
+		public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+		{
+			return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+		}
+
         /// <summary>
         /// Returns a 32-bit integer that indicates the application in which this object was created. For Microsoft Excel, this property always returns the 32-bit integer 1480803660, which is the hexadecimal value XCEL .
         /// </summary>

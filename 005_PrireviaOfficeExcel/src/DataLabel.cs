@@ -128,6 +128,11 @@ namespace Prirevia.Office.Excel
             }
         }
 
+        public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+        {
+            return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+        }
+
         public Framework.Excel.XlCreator Creator
         {
             get

@@ -118,6 +118,11 @@ public class DisplayUnitLabel : Prirevia.Office.Framework.IWrapperObject, Prirev
 		}
 	}
 
+	public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+	{
+		return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+	}
+
 	public Prirevia.Office.Framework.Excel.XlCreator Creator
 	{
 		get

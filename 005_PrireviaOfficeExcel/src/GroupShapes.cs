@@ -114,6 +114,11 @@ public  FWE.Shape Item(Object Index)
 	return  Prirevia.Office.Excel.Shape.Create(m_obj.Item(Index));
 }
 
+public FWE.ShapeRange get_Range(Object Index)
+{
+	return  Prirevia.Office.Excel.ShapeRange.Create(m_obj.get_Range(Index));
+}
+
 /// <summary>
 /// Same lookup as Item, through the default member. The result is wrapped through the Shape cache.
 /// </summary>

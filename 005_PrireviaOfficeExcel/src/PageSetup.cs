@@ -407,6 +407,15 @@ namespace Prirevia.Office.Excel
 				m_obj.PrintNotes = value;
 			}
 		}
+		public object get_PrintQuality(object Index)
+		{
+			return m_obj.get_PrintQuality(Index);
+		}
+		public void set_PrintQuality(object Index, object RHS)
+		{
+			m_obj.set_PrintQuality(Index, RHS);
+		}
+
 		public string PrintTitleColumns
 		{
 			get

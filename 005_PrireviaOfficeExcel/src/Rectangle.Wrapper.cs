@@ -115,6 +115,11 @@ namespace Prirevia.Office.Excel
 			get { return m_obj.Caption; }
 			set { m_obj.Caption = value; }
 		}
+		public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+		{
+			return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+		}
+
 		/// <summary>
 		/// Optional arguments are forwarded as variants exactly as given.
 		/// </summary>

@@ -85,6 +85,15 @@ namespace Prirevia.Office.Excel
 			get { return m_obj.Message; }
 			set { m_obj.Message = value; }
 		}
+		public object get_Recipients(object Index)
+		{
+			return m_obj.get_Recipients(Index);
+		}
+		public void set_Recipients(object Index, object RHS)
+		{
+			m_obj.set_Recipients(Index, RHS);
+		}
+
 		public object Reset()
 		{
 			return m_obj.Reset();

@@ -120,6 +120,10 @@ namespace Prirevia.Office.Excel
 		{
 			return m_obj.Show();
 		}
+		public object get_Values(object Index)
+		{
+			return m_obj.get_Values(Index);
+		}
 
 		#endregion
 	}

@@ -214,6 +214,11 @@ namespace Prirevia.Office.Excel
             return Shape.Create(m_obj.Item(Index));
         }
 
+        public Prirevia.Office.Framework.Excel.ShapeRange get_Range(object Index)
+        {
+            return ShapeRange.Create(m_obj.get_Range(Index));
+        }
+
         public void SelectAll()
         {
             m_obj.SelectAll();

@@ -417,6 +417,16 @@ namespace Prirevia.Office.Excel
             }
         }
 
+        public object get_Colors(object Index)
+        {
+            return ((Microsoft.Office.Interop.Excel._Workbook)m_obj).get_Colors(Index);
+        }
+
+        public void set_Colors(object Index, object RHS)
+        {
+            ((Microsoft.Office.Interop.Excel._Workbook)m_obj).set_Colors(Index, RHS);
+        }
+
         public global::Prirevia.Office.Framework.Core.CommandBars CommandBars
         {
             get

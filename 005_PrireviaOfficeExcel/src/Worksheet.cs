@@ -775,6 +775,19 @@ namespace Prirevia.Office.Excel
             }
         }
 
+        public Framework.Excel.Range get_Range(object Cell1, object Cell2)
+        {
+            using (new USCultureSwitcher())
+            {
+                if (Cell1 is Framework.Excel.Range)
+                    Cell1 = ((Framework.Excel.Range)Cell1).UnderlyingCOMObject;
+                if (Cell2 is Framework.Excel.Range)
+                    Cell2 = ((Framework.Excel.Range)Cell2).UnderlyingCOMObject;
+
+                return Range.Create(((PWorksheetInterface)m_obj).get_Range(Cell1, Cell2));
+            }
+        }
+
         public object Rectangles(object Index)
         {
             return ((PWorksheetInterface)m_obj).Rectangles(Index);
