@@ -1885,6 +1885,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_AddinInstallEventHandler AddinInstall
         {
+            add
+            {
+                m_List_AddinInstall.Add(value);
+                if (m_List_AddinInstall.Count == 1)
+                {
+                    m_DG_AddinInstall = new Microsoft.Office.Interop.Excel.WorkbookEvents_AddinInstallEventHandler(AddinInstall_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AddinInstall");
+                    evInfo.AddEventHandler(m_obj, m_DG_AddinInstall);
+                }
+            }
             remove
             {
                 // After Dispose there is no COM object to detach from, so removal is ignored and
@@ -1931,6 +1941,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_AddinUninstallEventHandler AddinUninstall
         {
+            add
+            {
+                m_List_AddinUninstall.Add(value);
+                if (m_List_AddinUninstall.Count == 1)
+                {
+                    m_DG_AddinUninstall = new Microsoft.Office.Interop.Excel.WorkbookEvents_AddinUninstallEventHandler(AddinUninstall_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AddinUninstall");
+                    evInfo.AddEventHandler(m_obj, m_DG_AddinUninstall);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -1965,6 +1985,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_AfterXmlExportEventHandler AfterXmlExport
         {
+            add
+            {
+                m_List_AfterXmlExport.Add(value);
+                if (m_List_AfterXmlExport.Count == 1)
+                {
+                    m_DG_AfterXmlExport = new Microsoft.Office.Interop.Excel.WorkbookEvents_AfterXmlExportEventHandler(AfterXmlExport_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AfterXmlExport");
+                    evInfo.AddEventHandler(m_obj, m_DG_AfterXmlExport);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2003,6 +2033,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_AfterXmlImportEventHandler AfterXmlImport
         {
+            add
+            {
+                m_List_AfterXmlImport.Add(value);
+                if (m_List_AfterXmlImport.Count == 1)
+                {
+                    m_DG_AfterXmlImport = new Microsoft.Office.Interop.Excel.WorkbookEvents_AfterXmlImportEventHandler(AfterXmlImport_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AfterXmlImport");
+                    evInfo.AddEventHandler(m_obj, m_DG_AfterXmlImport);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2041,6 +2081,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_BeforeCloseEventHandler BeforeClose
         {
+            add
+            {
+                m_List_BeforeClose.Add(value);
+                if (m_List_BeforeClose.Count == 1)
+                {
+                    m_DG_BeforeClose = new Microsoft.Office.Interop.Excel.WorkbookEvents_BeforeCloseEventHandler(BeforeClose_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeClose");
+                    evInfo.AddEventHandler(m_obj, m_DG_BeforeClose);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2078,6 +2128,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_BeforePrintEventHandler BeforePrint
         {
+            add
+            {
+                m_List_BeforePrint.Add(value);
+                if (m_List_BeforePrint.Count == 1)
+                {
+                    m_DG_BeforePrint = new Microsoft.Office.Interop.Excel.WorkbookEvents_BeforePrintEventHandler(BeforePrint_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforePrint");
+                    evInfo.AddEventHandler(m_obj, m_DG_BeforePrint);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2113,6 +2173,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_BeforeSaveEventHandler BeforeSave
         {
+            add
+            {
+                m_List_BeforeSave.Add(value);
+                if (m_List_BeforeSave.Count == 1)
+                {
+                    m_DG_BeforeSave = new Microsoft.Office.Interop.Excel.WorkbookEvents_BeforeSaveEventHandler(BeforeSave_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeSave");
+                    evInfo.AddEventHandler(m_obj, m_DG_BeforeSave);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2149,6 +2219,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_BeforeXmlExportEventHandler BeforeXmlExport
         {
+            add
+            {
+                m_List_BeforeXmlExport.Add(value);
+                if (m_List_BeforeXmlExport.Count == 1)
+                {
+                    m_DG_BeforeXmlExport = new Microsoft.Office.Interop.Excel.WorkbookEvents_BeforeXmlExportEventHandler(BeforeXmlExport_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeXmlExport");
+                    evInfo.AddEventHandler(m_obj, m_DG_BeforeXmlExport);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2186,6 +2266,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_BeforeXmlImportEventHandler BeforeXmlImport
         {
+            add
+            {
+                m_List_BeforeXmlImport.Add(value);
+                if (m_List_BeforeXmlImport.Count == 1)
+                {
+                    m_DG_BeforeXmlImport = new Microsoft.Office.Interop.Excel.WorkbookEvents_BeforeXmlImportEventHandler(BeforeXmlImport_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeXmlImport");
+                    evInfo.AddEventHandler(m_obj, m_DG_BeforeXmlImport);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2224,6 +2314,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_DeactivateEventHandler Deactivate
         {
+            add
+            {
+                m_List_Deactivate.Add(value);
+                if (m_List_Deactivate.Count == 1)
+                {
+                    m_DG_Deactivate = new Microsoft.Office.Interop.Excel.WorkbookEvents_DeactivateEventHandler(Deactivate_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "Deactivate");
+                    evInfo.AddEventHandler(m_obj, m_DG_Deactivate);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2257,6 +2357,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_NewSheetEventHandler NewSheet
         {
+            add
+            {
+                m_List_NewSheet.Add(value);
+                if (m_List_NewSheet.Count == 1)
+                {
+                    m_DG_NewSheet = new Microsoft.Office.Interop.Excel.WorkbookEvents_NewSheetEventHandler(NewSheet_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "NewSheet");
+                    evInfo.AddEventHandler(m_obj, m_DG_NewSheet);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2292,6 +2402,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_OpenEventHandler Open
         {
+            add
+            {
+                m_List_Open.Add(value);
+                if (m_List_Open.Count == 1)
+                {
+                    m_DG_Open = new Microsoft.Office.Interop.Excel.WorkbookEvents_OpenEventHandler(Open_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "Open");
+                    evInfo.AddEventHandler(m_obj, m_DG_Open);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2324,6 +2444,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_PivotTableCloseConnectionEventHandler PivotTableCloseConnection
         {
+            add
+            {
+                m_List_PivotTableCloseConnection.Add(value);
+                if (m_List_PivotTableCloseConnection.Count == 1)
+                {
+                    m_DG_PivotTableCloseConnection = new Microsoft.Office.Interop.Excel.WorkbookEvents_PivotTableCloseConnectionEventHandler(PivotTableCloseConnection_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "PivotTableCloseConnection");
+                    evInfo.AddEventHandler(m_obj, m_DG_PivotTableCloseConnection);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2358,6 +2488,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_PivotTableOpenConnectionEventHandler PivotTableOpenConnection
         {
+            add
+            {
+                m_List_PivotTableOpenConnection.Add(value);
+                if (m_List_PivotTableOpenConnection.Count == 1)
+                {
+                    m_DG_PivotTableOpenConnection = new Microsoft.Office.Interop.Excel.WorkbookEvents_PivotTableOpenConnectionEventHandler(PivotTableOpenConnection_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "PivotTableOpenConnection");
+                    evInfo.AddEventHandler(m_obj, m_DG_PivotTableOpenConnection);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2395,6 +2535,16 @@ namespace Prirevia.Office.Excel
         /// </summary>
         public event WorkbookEvents_SheetActivateEventHandler SheetActivate
         {
+            add
+            {
+                m_List_SheetActivate.Add(value);
+                if (m_List_SheetActivate.Count == 1)
+                {
+                    m_DG_SheetActivate = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetActivateEventHandler(SheetActivate_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetActivate");
+                    evInfo.AddEventHandler(m_obj, m_DG_SheetActivate);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2433,6 +2583,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_SheetBeforeDoubleClickEventHandler SheetBeforeDoubleClick
         {
+            add
+            {
+                m_List_SheetBeforeDoubleClick.Add(value);
+                if (m_List_SheetBeforeDoubleClick.Count == 1)
+                {
+                    m_DG_SheetBeforeDoubleClick = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetBeforeDoubleClickEventHandler(SheetBeforeDoubleClick_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetBeforeDoubleClick");
+                    evInfo.AddEventHandler(m_obj, m_DG_SheetBeforeDoubleClick);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2470,6 +2630,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_SheetBeforeRightClickEventHandler SheetBeforeRightClick
         {
+            add
+            {
+                m_List_SheetBeforeRightClick.Add(value);
+                if (m_List_SheetBeforeRightClick.Count == 1)
+                {
+                    m_DG_SheetBeforeRightClick = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetBeforeRightClickEventHandler(SheetBeforeRightClick_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetBeforeRightClick");
+                    evInfo.AddEventHandler(m_obj, m_DG_SheetBeforeRightClick);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2507,6 +2677,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_SheetCalculateEventHandler SheetCalculate
         {
+            add
+            {
+                m_List_SheetCalculate.Add(value);
+                if (m_List_SheetCalculate.Count == 1)
+                {
+                    m_DG_SheetCalculate = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetCalculateEventHandler(SheetCalculate_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetCalculate");
+                    evInfo.AddEventHandler(m_obj, m_DG_SheetCalculate);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2540,6 +2720,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_SheetChangeEventHandler SheetChange
         {
+            add
+            {
+                m_List_SheetChange.Add(value);
+                if (m_List_SheetChange.Count == 1)
+                {
+                    m_DG_SheetChange = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetChangeEventHandler(SheetChange_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetChange");
+                    evInfo.AddEventHandler(m_obj, m_DG_SheetChange);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2579,6 +2769,16 @@ namespace Prirevia.Office.Excel
         /// </summary>
         public event WorkbookEvents_SheetDeactivateEventHandler SheetDeactivate
         {
+            add
+            {
+                m_List_SheetDeactivate.Add(value);
+                if (m_List_SheetDeactivate.Count == 1)
+                {
+                    m_DG_SheetDeactivate = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetDeactivateEventHandler(SheetDeactivate_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetDeactivate");
+                    evInfo.AddEventHandler(m_obj, m_DG_SheetDeactivate);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2616,6 +2816,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_SheetFollowHyperlinkEventHandler SheetFollowHyperlink
         {
+            add
+            {
+                m_List_SheetFollowHyperlink.Add(value);
+                if (m_List_SheetFollowHyperlink.Count == 1)
+                {
+                    m_DG_SheetFollowHyperlink = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetFollowHyperlinkEventHandler(SheetFollowHyperlink_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetFollowHyperlink");
+                    evInfo.AddEventHandler(m_obj, m_DG_SheetFollowHyperlink);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2651,6 +2861,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_SheetPivotTableUpdateEventHandler SheetPivotTableUpdate
         {
+            add
+            {
+                m_List_SheetPivotTableUpdate.Add(value);
+                if (m_List_SheetPivotTableUpdate.Count == 1)
+                {
+                    m_DG_SheetPivotTableUpdate = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetPivotTableUpdateEventHandler(SheetPivotTableUpdate_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetPivotTableUpdate");
+                    evInfo.AddEventHandler(m_obj, m_DG_SheetPivotTableUpdate);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2685,6 +2905,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_SheetSelectionChangeEventHandler SheetSelectionChange
         {
+            add
+            {
+                m_List_SheetSelectionChange.Add(value);
+                if (m_List_SheetSelectionChange.Count == 1)
+                {
+                    m_DG_SheetSelectionChange = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetSelectionChangeEventHandler(SheetSelectionChange_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetSelectionChange");
+                    evInfo.AddEventHandler(m_obj, m_DG_SheetSelectionChange);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2720,6 +2950,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_WindowActivateEventHandler WindowActivate
         {
+            add
+            {
+                m_List_WindowActivate.Add(value);
+                if (m_List_WindowActivate.Count == 1)
+                {
+                    m_DG_WindowActivate = new Microsoft.Office.Interop.Excel.WorkbookEvents_WindowActivateEventHandler(WindowActivate_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "WindowActivate");
+                    evInfo.AddEventHandler(m_obj, m_DG_WindowActivate);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2754,6 +2994,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_WindowDeactivateEventHandler WindowDeactivate
         {
+            add
+            {
+                m_List_WindowDeactivate.Add(value);
+                if (m_List_WindowDeactivate.Count == 1)
+                {
+                    m_DG_WindowDeactivate = new Microsoft.Office.Interop.Excel.WorkbookEvents_WindowDeactivateEventHandler(WindowDeactivate_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "WindowDeactivate");
+                    evInfo.AddEventHandler(m_obj, m_DG_WindowDeactivate);
+                }
+            }
             remove
             {
                 if (m_obj == null)
@@ -2787,6 +3037,16 @@ namespace Prirevia.Office.Excel
 
         public event WorkbookEvents_WindowResizeEventHandler WindowResize
         {
+            add
+            {
+                m_List_WindowResize.Add(value);
+                if (m_List_WindowResize.Count == 1)
+                {
+                    m_DG_WindowResize = new Microsoft.Office.Interop.Excel.WorkbookEvents_WindowResizeEventHandler(WindowResize_Handler);
+                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "WindowResize");
+                    evInfo.AddEventHandler(m_obj, m_DG_WindowResize);
+                }
+            }
             remove
             {
                 if (m_obj == null)
