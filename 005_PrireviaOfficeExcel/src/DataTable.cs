@@ -2,7 +2,6 @@
 
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
-using Prirevia.Office.Runtime;
 using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Excel

@@ -3,7 +3,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
-using Prirevia.Office.Runtime;
 using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Excel

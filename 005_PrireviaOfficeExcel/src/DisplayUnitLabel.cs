@@ -1,6 +1,5 @@
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Excel;
-using Prirevia.Office.Framework.Excel.VBA;
 using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Excel

@@ -3,7 +3,6 @@ namespace Prirevia.Office.Excel
 	using System;
 	using System.Collections.Generic;
 	using System.Diagnostics;
-	using Prirevia.Office.Collections;
 	using Prirevia.Office.Framework;
 	using Prirevia.Office.Framework.Core;
 	using Prirevia.Office.Framework.Excel;

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 using System;
 using Microsoft.Office.Interop.Excel;
-using Res = Prirevia.Office.Framework.Resources.Messages;
 
 
 namespace Prirevia.Office.Excel

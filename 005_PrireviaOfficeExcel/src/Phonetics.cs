@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Office.Interop.Excel;
-using Res = Prirevia.Office.Framework.Resources.Messages;
 
 
 namespace Prirevia.Office.Excel

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 using Microsoft.Office.Interop.Excel;
-using Res = Prirevia.Office.Framework.Resources.Messages;
 
 
 namespace Prirevia.Office.Excel

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Threading;
 using Microsoft.Office.Interop.Excel;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Excel;
-using Prirevia.Office.Framework.Excel.Events;
 using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Excel

@@ -4,7 +4,6 @@ using Prirevia.Office.Wrappers;
 using Prirevia.Office.Framework.Excel;
 using Prirevia.Office.Framework.PowerPoint;
 using Prirevia.Office.Framework.Word;
-using Prirevia.Office.Framework.VBIDE;
 using XL=Microsoft.Office.Interop.Excel;
 using OFC=Microsoft.Office.Interop.Excel;
 using VBIDE=Microsoft.Vbe.Interop;
@@ -14,7 +13,6 @@ using System;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Office;
 using System.IO;
-using Prirevia.Office.Framework.Exceptions;
 using System.Diagnostics.CodeAnalysis;
 namespace Prirevia.Office.Excel
 {

@@ -7,7 +7,6 @@ using Prirevia.Office.Framework.Excel;
 using Prirevia.Office.Framework.PowerPoint;
 using Prirevia.Office.Framework.Word;
 using Prirevia.Office.Framework.Office;
-using Prirevia.Office.Framework.VBIDE;
 using XL=Microsoft.Office.Interop.Excel;
 using OFC=Microsoft.Office.Interop.Excel;
 using VBIDE=Microsoft.Vbe.Interop;

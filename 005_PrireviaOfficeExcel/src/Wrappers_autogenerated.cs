@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using Microsoft.Office.Interop.Excel;
 using System.Diagnostics.CodeAnalysis;
 
-using Framework_Types = Prirevia.Office.Framework.Types;
 using Framework_Core = Prirevia.Office.Framework.Core;
 using Framework_Excel = Prirevia.Office.Framework.Excel;
-using Framework_Types_Excel = Prirevia.Office.Framework.Types.Excel;
 
 namespace Prirevia.Office.Excel
 {
@@ -105,7 +103,7 @@ namespace Prirevia.Office.Excel
         #else
         public void OneColorGradient( Framework_Core.MsoGradientStyle Style, int Variant, float Degree )
         {
-            m_obj.OneColorGradient((Microsoft.Office.Interop.Office.MsoGradientStyle)Style, Variant, Degree);
+            m_obj.OneColorGradient((Microsoft.Office.Core.MsoGradientStyle)Style, Variant, Degree);
         }
         #endif
         #if USE_CAUTIOUS_INTERFACE
@@ -121,7 +119,7 @@ namespace Prirevia.Office.Excel
         #else
         public void Patterned( Framework_Core.MsoPatternType Pattern )
         {
-            m_obj.Patterned((Microsoft.Office.Interop.Office.MsoPatternType)Pattern);
+            m_obj.Patterned((Microsoft.Office.Core.MsoPatternType)Pattern);
         }
         #endif
         #if USE_CAUTIOUS_INTERFACE
@@ -132,7 +130,7 @@ namespace Prirevia.Office.Excel
         #else
         public void PresetGradient( Framework_Core.MsoGradientStyle Style, int Variant, Framework_Core.MsoPresetGradientType PresetGradientType )
         {
-            m_obj.PresetGradient((Microsoft.Office.Interop.Office.MsoGradientStyle)Style, Variant, (Microsoft.Office.Interop.Office.MsoPresetGradientType)PresetGradientType);
+            m_obj.PresetGradient((Microsoft.Office.Core.MsoGradientStyle)Style, Variant, (Microsoft.Office.Core.MsoPresetGradientType)PresetGradientType);
         }
         #endif
         #if USE_CAUTIOUS_INTERFACE
@@ -169,7 +167,7 @@ namespace Prirevia.Office.Excel
         #else
         public void TwoColorGradient( Framework_Core.MsoGradientStyle Style, int Variant )
         {
-            m_obj.TwoColorGradient((Microsoft.Office.Interop.Office.MsoGradientStyle)Style, Variant);
+            m_obj.TwoColorGradient((Microsoft.Office.Core.MsoGradientStyle)Style, Variant);
         }
         #endif
         #if USE_CAUTIOUS_INTERFACE
@@ -202,7 +200,7 @@ namespace Prirevia.Office.Excel
         #if USE_CAUTIOUS_INTERFACE
         Framework_Core.MsoTriState Framework_Excel.ChartFillFormat.Visible { get { return (Framework_Core.MsoTriState)m_obj.Visible; } set { m_obj.Visible = (Microsoft.Office.Interop.Office.MsoTriState)value; } }
         #else
-        public Framework_Core.MsoTriState Visible { get { return (Framework_Core.MsoTriState)m_obj.Visible; } set { m_obj.Visible = (Microsoft.Office.Interop.Office.MsoTriState)value; } }
+        public Framework_Core.MsoTriState Visible { get { return (Framework_Core.MsoTriState)m_obj.Visible; } set { m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value; } }
         #endif
     }
     #endregion ChartFillFormat

@@ -699,7 +699,7 @@ namespace Prirevia.Office.PowerPoint {
 			EApplication_PresentationSyncEventHandler[] all_handlers = new List<EApplication_PresentationSyncEventHandler>(m_List_PresentationSync).ToArray();
 			foreach (EApplication_PresentationSyncEventHandler handler in all_handlers) {
 				if (handler != null)
-					handler(Presentation.Create(Pres), SyncEventType);
+					handler(Presentation.Create(Pres), (MsoSyncEventType)SyncEventType);
 			}
 		}
 

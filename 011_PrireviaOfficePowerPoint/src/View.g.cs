@@ -7,7 +7,6 @@ using PPT = Microsoft.Office.Interop.PowerPoint;
 using Office = Prirevia.Office;
 using PowerPoint = Prirevia.Office.PowerPoint;
 using Prirevia.Office.Wrappers;
-using Prirevia.Office.Exceptions;
 
 namespace Prirevia.Office.PowerPoint {
 	public class View : Office::Framework.IWrapperObject, Office::Framework.PowerPoint.View {

@@ -1,7 +1,5 @@
 using System;
-using Prirevia.Office.Interop.Word12;
 using Framework = Prirevia.Office.Framework;
-using Extensibility = Prirevia.Office.Utility.Extensibility;
 namespace Prirevia.Office.Word
 {
 	/// <summary>

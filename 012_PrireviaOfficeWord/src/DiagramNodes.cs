@@ -1,6 +1,4 @@
-using Prirevia.Office.Interop.Word12;
 using Framework = Prirevia.Office.Framework;
-using Extensibility = Prirevia.Office.Utility.Extensibility;
 namespace Prirevia.Office.Word
 {
 	/// <summary>

@@ -78,8 +78,8 @@ namespace Prirevia.Office.Word
             )
         {
             m_obj.AddNodes(
-				(Microsoft.Office.Interop.MSO.MsoSegmentType)SegmentType, 
-				(Microsoft.Office.Interop.MSO.MsoEditingType)EditingType, 
+				(Microsoft.Office.Core.MsoSegmentType)SegmentType, 
+				(Microsoft.Office.Core.MsoEditingType)EditingType, 
 				(float)X1, (float)Y1, (float)X2, (float)Y2, (float)X3, (float)Y3
             );
         }

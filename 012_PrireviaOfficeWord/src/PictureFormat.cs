@@ -99,11 +99,11 @@ namespace Prirevia.Office.Word
         /// Core enums are converted by numeric value, so both enum types must keep matching values
         /// for each member.
         /// </summary>
-        public Core.MsoPictureColorType ColorType
+        public Framework.Core.MsoPictureColorType ColorType
         {
             get
             {
-                return ((Core.MsoPictureColorType)m_obj.ColorType);
+                return ((Framework.Core.MsoPictureColorType)m_obj.ColorType);
             }
             set
             {
@@ -212,11 +212,11 @@ namespace Prirevia.Office.Word
         /// <summary>
         /// Converted between the two MsoTriState enums by numeric value, like ColorType.
         /// </summary>
-        public Core.MsoTriState TransparentBackground
+        public Framework.Core.MsoTriState TransparentBackground
         {
             get
             {
-                return ((Core.MsoTriState)m_obj.TransparentBackground);
+                return ((Framework.Core.MsoTriState)m_obj.TransparentBackground);
             }
             set
             {

@@ -49,7 +49,7 @@ namespace Prirevia.Office.Word
             // Non-native input passes through as a System wrapper, or null if it is neither.
             if (!(obj is Microsoft.Office.Interop.Word.System))
             {
-                return obj as global::System;
+                return obj as System;
             }
             return Create(obj as Microsoft.Office.Interop.Word.System);
         }

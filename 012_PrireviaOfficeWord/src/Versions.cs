@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Prirevia.Office.Wrappers;
-using Word    = Prirevia.Office.Wrappers.Word;
 using Core    = Microsoft.Office.Core;
 using Core2   = Prirevia.Office.Framework.Core;
 using F       = Prirevia.Office.Framework;
 using Drawing = System.Drawing;
-using Custom  = Prirevia.Common;
 
 namespace Prirevia.Office.Word
 {

@@ -1176,6 +1176,9 @@ namespace Prirevia.Office.Word
 
 	#endregion LIST OF CLASSES
 }
+// Second copy of Office's own Microsoft.Office.Core types (embedded interop stubs): the one copy is
+// built by the Office stand-in (stubs/Office/office), so this block stays out of the build.
+#if EMBEDDED_OFFICE_CORE_COPY
 namespace Microsoft.Office.Core
 {
 	#region LIST	  of		  interfaces
@@ -1310,3 +1313,4 @@ namespace Microsoft.Office.Core
 	#endregion LIST OF ENUMERATIONS
 
 }
+#endif

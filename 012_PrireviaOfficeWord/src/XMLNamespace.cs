@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Wrappers;
-using Prirevia.Office.RCW;
 
 using Microsoft.Office.Interop.Word;
 
