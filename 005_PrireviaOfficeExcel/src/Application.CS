@@ -4356,7 +4356,7 @@ namespace Prirevia.Office.Excel
             {
                 if (item != null)
                 {
-                    item(Prirevia.Office.Excel.Workbook.Create(Wb), Prirevia.Office.Excel.XmlMap.Create(Map), Url, Result);
+                    item(Prirevia.Office.Excel.Workbook.Create(Wb), Prirevia.Office.Excel.XmlMap.Create(Map), Url, (Prirevia.Office.Framework.Excel.XlXmlExportResult)Result);
                 }
             }
         }
@@ -4386,7 +4386,7 @@ namespace Prirevia.Office.Excel
             {
                 if (item != null)
                 {
-                    item(Prirevia.Office.Excel.Workbook.Create(Wb), Prirevia.Office.Excel.XmlMap.Create(Map), IsRefresh, Result);
+                    item(Prirevia.Office.Excel.Workbook.Create(Wb), Prirevia.Office.Excel.XmlMap.Create(Map), IsRefresh, (Prirevia.Office.Framework.Excel.XlXmlImportResult)Result);
                 }
             }
         }
@@ -4729,7 +4729,7 @@ namespace Prirevia.Office.Excel
             {
                 if (item != null)
                 {
-                    item(Prirevia.Office.Excel.Workbook.Create(Wb), SyncEventType);
+                    item(Prirevia.Office.Excel.Workbook.Create(Wb), (Prirevia.Office.Framework.Core.MsoSyncEventType)SyncEventType);
                 }
             }
         }

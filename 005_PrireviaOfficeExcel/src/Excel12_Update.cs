@@ -622,7 +622,7 @@ namespace Prirevia.Office.Excel
         /// Read-only
         /// </summary>
         /// <value>Object</value>
-		public Object UnderlyingCOMObjectect
+		public Object Object
 		{
 			get
 			{
@@ -1017,7 +1017,7 @@ namespace Prirevia.Office.Excel
         /// Read-only
         /// </summary>
         /// <value>Object</value>
-		public Object UnderlyingCOMObjectect
+		public Object Object
 		{
 			get
 			{
