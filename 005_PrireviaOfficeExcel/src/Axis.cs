@@ -102,7 +102,7 @@ namespace Prirevia.Office.Excel
 	
 	   public bool AxisBetweenCategories { get { return m_obj.AxisBetweenCategories; } set { m_obj.AxisBetweenCategories = value; } }
 	
-	   public Prirevia.Office.Framework.Excel.XlAxisGroup AxisGroup { get { return m_obj.AxisGroup; } }
+	   public Prirevia.Office.Framework.Excel.XlAxisGroup AxisGroup { get { return (Prirevia.Office.Framework.Excel.XlAxisGroup)m_obj.AxisGroup; } }
 	
 	   /// <summary>
 	   /// The title is wrapped through the AxisTitle cache, so repeated reads give the same wrapper
@@ -110,7 +110,7 @@ namespace Prirevia.Office.Excel
 	   /// </summary>
 	   public Prirevia.Office.Framework.Excel.AxisTitle AxisTitle { get { return Prirevia.Office.Excel.AxisTitle.Create( m_obj.AxisTitle ); } }
 	
-	   public Prirevia.Office.Framework.Excel.XlTimeUnit BaseUnit { get { return m_obj.BaseUnit; } set { m_obj.BaseUnit = value; } }
+	   public Prirevia.Office.Framework.Excel.XlTimeUnit BaseUnit { get { return (Prirevia.Office.Framework.Excel.XlTimeUnit)m_obj.BaseUnit; } set { m_obj.BaseUnit = (Microsoft.Office.Interop.Excel.XlTimeUnit)value; } }
 	
 	   public bool BaseUnitIsAuto { get { return m_obj.BaseUnitIsAuto; } set { m_obj.BaseUnitIsAuto = value; } }
 	
@@ -118,11 +118,11 @@ namespace Prirevia.Office.Excel
 	
 	   public object CategoryNames { get { return m_obj.CategoryNames; } set { m_obj.CategoryNames = value; } }
 	
-	   public Prirevia.Office.Framework.Excel.XlCategoryType CategoryType { get { return m_obj.CategoryType; } set { m_obj.CategoryType = value; } }
+	   public Prirevia.Office.Framework.Excel.XlCategoryType CategoryType { get { return (Prirevia.Office.Framework.Excel.XlCategoryType)m_obj.CategoryType; } set { m_obj.CategoryType = (Microsoft.Office.Interop.Excel.XlCategoryType)value; } }
 	
-	   public Prirevia.Office.Framework.Excel.XlCreator Creator { get { return m_obj.Creator; } }
+	   public Prirevia.Office.Framework.Excel.XlCreator Creator { get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; } }
 	
-	   public Prirevia.Office.Framework.Excel.XlAxisCrosses Crosses { get { return m_obj.Crosses; } set { m_obj.Crosses = value; } }
+	   public Prirevia.Office.Framework.Excel.XlAxisCrosses Crosses { get { return (Prirevia.Office.Framework.Excel.XlAxisCrosses)m_obj.Crosses; } set { m_obj.Crosses = (Microsoft.Office.Interop.Excel.XlAxisCrosses)value; } }
 	
 	   public double CrossesAt { get { return m_obj.CrossesAt; } set { m_obj.CrossesAt = value; } }
 	
@@ -132,7 +132,7 @@ namespace Prirevia.Office.Excel
 	   /// </summary>
 	   public object Delete() { return m_obj.Delete(); }
 	
-	   public Prirevia.Office.Framework.Excel.XlDisplayUnit DisplayUnit { get { return m_obj.DisplayUnit; } set { m_obj.DisplayUnit = value; } }
+	   public Prirevia.Office.Framework.Excel.XlDisplayUnit DisplayUnit { get { return (Prirevia.Office.Framework.Excel.XlDisplayUnit)m_obj.DisplayUnit; } set { m_obj.DisplayUnit = (Microsoft.Office.Interop.Excel.XlDisplayUnit)value; } }
 	
 	   public double DisplayUnitCustom { get { return m_obj.DisplayUnitCustom; } set { m_obj.DisplayUnitCustom = value; } }
 	
@@ -152,13 +152,13 @@ namespace Prirevia.Office.Excel
 	
 	   public Prirevia.Office.Framework.Excel.Gridlines MajorGridlines { get { return Prirevia.Office.Excel.Gridlines.Create( m_obj.MajorGridlines ); } }
 	
-	   public Prirevia.Office.Framework.Excel.XlTickMark MajorTickMark { get { return m_obj.MajorTickMark; } set { m_obj.MajorTickMark = value; } }
+	   public Prirevia.Office.Framework.Excel.XlTickMark MajorTickMark { get { return (Prirevia.Office.Framework.Excel.XlTickMark)m_obj.MajorTickMark; } set { m_obj.MajorTickMark = (Microsoft.Office.Interop.Excel.XlTickMark)value; } }
 	
 	   public double MajorUnit { get { return m_obj.MajorUnit; } set { m_obj.MajorUnit = value; } }
 	
 	   public bool MajorUnitIsAuto { get { return m_obj.MajorUnitIsAuto; } set { m_obj.MajorUnitIsAuto = value; } }
 	
-	   public Prirevia.Office.Framework.Excel.XlTimeUnit MajorUnitScale { get { return m_obj.MajorUnitScale; } set { m_obj.MajorUnitScale = value; } }
+	   public Prirevia.Office.Framework.Excel.XlTimeUnit MajorUnitScale { get { return (Prirevia.Office.Framework.Excel.XlTimeUnit)m_obj.MajorUnitScale; } set { m_obj.MajorUnitScale = (Microsoft.Office.Interop.Excel.XlTimeUnit)value; } }
 	
 	   public double MaximumScale { get { return m_obj.MaximumScale; } set { m_obj.MaximumScale = value; } }
 	
@@ -170,21 +170,21 @@ namespace Prirevia.Office.Excel
 	
 	   public Prirevia.Office.Framework.Excel.Gridlines MinorGridlines { get { return Prirevia.Office.Excel.Gridlines.Create( m_obj.MinorGridlines ); } }
 	
-	   public Prirevia.Office.Framework.Excel.XlTickMark MinorTickMark { get { return m_obj.MinorTickMark; } set { m_obj.MinorTickMark = value; } }
+	   public Prirevia.Office.Framework.Excel.XlTickMark MinorTickMark { get { return (Prirevia.Office.Framework.Excel.XlTickMark)m_obj.MinorTickMark; } set { m_obj.MinorTickMark = (Microsoft.Office.Interop.Excel.XlTickMark)value; } }
 	
 	   public double MinorUnit { get { return m_obj.MinorUnit; } set { m_obj.MinorUnit = value; } }
 	
 	   public bool MinorUnitIsAuto { get { return m_obj.MinorUnitIsAuto; } set { m_obj.MinorUnitIsAuto = value; } }
 	
-	   public Prirevia.Office.Framework.Excel.XlTimeUnit MinorUnitScale { get { return m_obj.MinorUnitScale; } set { m_obj.MinorUnitScale = value; } }
+	   public Prirevia.Office.Framework.Excel.XlTimeUnit MinorUnitScale { get { return (Prirevia.Office.Framework.Excel.XlTimeUnit)m_obj.MinorUnitScale; } set { m_obj.MinorUnitScale = (Microsoft.Office.Interop.Excel.XlTimeUnit)value; } }
 	
 	   public bool ReversePlotOrder { get { return m_obj.ReversePlotOrder; } set { m_obj.ReversePlotOrder = value; } }
 	
-	   public Prirevia.Office.Framework.Excel.XlScaleType ScaleType { get { return m_obj.ScaleType; } set { m_obj.ScaleType = value; } }
+	   public Prirevia.Office.Framework.Excel.XlScaleType ScaleType { get { return (Prirevia.Office.Framework.Excel.XlScaleType)m_obj.ScaleType; } set { m_obj.ScaleType = (Microsoft.Office.Interop.Excel.XlScaleType)value; } }
 	
 	   public object Select() { return m_obj.Select(); }
 	
-	   public Prirevia.Office.Framework.Excel.XlTickLabelPosition TickLabelPosition { get { return m_obj.TickLabelPosition; } set { m_obj.TickLabelPosition = value; } }
+	   public Prirevia.Office.Framework.Excel.XlTickLabelPosition TickLabelPosition { get { return (Prirevia.Office.Framework.Excel.XlTickLabelPosition)m_obj.TickLabelPosition; } set { m_obj.TickLabelPosition = (Microsoft.Office.Interop.Excel.XlTickLabelPosition)value; } }
 	
 	   public int TickLabelSpacing { get { return m_obj.TickLabelSpacing; } set { m_obj.TickLabelSpacing = value; } }
 	
@@ -194,7 +194,7 @@ namespace Prirevia.Office.Excel
 	
 	   public double Top { get { return m_obj.Top; } }
 	
-	   public Prirevia.Office.Framework.Excel.XlAxisType Type { get { return m_obj.Type; } set { m_obj.Type = value; } }
+	   public Prirevia.Office.Framework.Excel.XlAxisType Type { get { return (Prirevia.Office.Framework.Excel.XlAxisType)m_obj.Type; } set { m_obj.Type = (Microsoft.Office.Interop.Excel.XlAxisType)value; } }
 	
 	   public double Width { get { return m_obj.Width; } }
 	

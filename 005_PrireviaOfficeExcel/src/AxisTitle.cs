@@ -99,7 +99,7 @@ namespace Prirevia.Office.Excel
 	       return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
 	   }
 
-	   public Prirevia.Office.Framework.Excel.XlCreator Creator { get { return m_obj.Creator; } }
+	   public Prirevia.Office.Framework.Excel.XlCreator Creator { get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; } }
 	
 	   public object Delete() { return m_obj.Delete(); }
 	

@@ -94,7 +94,7 @@ namespace Prirevia.Office.Excel
 	   /// </summary>
 	   public object ColorIndex { get { using(new Prirevia.Office.Framework.Office.USCultureSwitcher()) { return m_obj.ColorIndex; } } set { using(new Prirevia.Office.Framework.Office.USCultureSwitcher()) { m_obj.ColorIndex = value; } } }
 	
-	   public Prirevia.Office.Framework.Excel.XlCreator Creator { get { return m_obj.Creator; } }
+	   public Prirevia.Office.Framework.Excel.XlCreator Creator { get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; } }
 	
 	   public object LineStyle { get { using(new Prirevia.Office.Framework.Office.USCultureSwitcher()) { return m_obj.LineStyle; } } set { using(new Prirevia.Office.Framework.Office.USCultureSwitcher()) { m_obj.LineStyle = value; } } }
 	

@@ -93,7 +93,7 @@ namespace Prirevia.Office.Excel
 	
 	   public int Count { get { return m_obj.Count; } }
 	
-	   public Prirevia.Office.Framework.Excel.XlCreator Creator { get { return m_obj.Creator; } }
+	   public Prirevia.Office.Framework.Excel.XlCreator Creator { get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; } }
 	
 	   /// <summary>
 	   /// Walks the interop collection lazily and wraps each item as it is reached, so an item
@@ -111,7 +111,7 @@ namespace Prirevia.Office.Excel
 	   /// The index goes to the interop collection unchanged, and the Border found there is wrapped
 	   /// through the shared cache.
 	   /// </summary>
-	   public Prirevia.Office.Framework.Excel.Border this[Prirevia.Office.Framework.Excel.XlBordersIndex Index] { get { return Prirevia.Office.Excel.Border.Create( m_obj[Index] ); } }
+	   public Prirevia.Office.Framework.Excel.Border this[Prirevia.Office.Framework.Excel.XlBordersIndex Index] { get { return Prirevia.Office.Excel.Border.Create( m_obj[(Microsoft.Office.Interop.Excel.XlBordersIndex)Index] ); } }
 	
 		
 		#endregion

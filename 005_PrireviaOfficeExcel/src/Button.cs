@@ -115,9 +115,9 @@ namespace Prirevia.Office.Excel
 	
 	   public object Copy() { return m_obj.Copy(); }
 	
-	   public object CopyPicture(Prirevia.Office.Framework.Excel.XlPictureAppearance Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat Format) { return m_obj.CopyPicture(Appearance, Format); }
+	   public object CopyPicture(Prirevia.Office.Framework.Excel.XlPictureAppearance Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat Format) { return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format); }
 	
-	   public Prirevia.Office.Framework.Excel.XlCreator Creator { get { return m_obj.Creator; } }
+	   public Prirevia.Office.Framework.Excel.XlCreator Creator { get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; } }
 	
 	   public object Cut() { return m_obj.Cut(); }
 	

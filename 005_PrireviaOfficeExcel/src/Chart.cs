@@ -113,12 +113,12 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		public void ApplyCustomType(Prirevia.Office.Framework.Excel.XlChartType ChartType, object TypeName)
 		{
-			((Microsoft.Office.Interop.Excel._Chart)m_obj).ApplyCustomType(ChartType, TypeName);
+			((Microsoft.Office.Interop.Excel._Chart)m_obj).ApplyCustomType((Microsoft.Office.Interop.Excel.XlChartType)ChartType, TypeName);
 		}
 
 		public void ApplyDataLabels(Prirevia.Office.Framework.Excel.XlDataLabelsType Type, object LegendKey, object AutoText, object HasLeaderLines, object ShowSeriesName, object ShowCategoryName, object ShowValue, object ShowPercentage, object ShowBubbleSize, object Separator)
 		{
-			((Microsoft.Office.Interop.Excel._Chart)m_obj).ApplyDataLabels(Type, LegendKey, AutoText, HasLeaderLines, ShowSeriesName, ShowCategoryName, ShowValue, ShowPercentage, ShowBubbleSize, Separator);
+			((Microsoft.Office.Interop.Excel._Chart)m_obj).ApplyDataLabels((Microsoft.Office.Interop.Excel.XlDataLabelsType)Type, LegendKey, AutoText, HasLeaderLines, ShowSeriesName, ShowCategoryName, ShowValue, ShowPercentage, ShowBubbleSize, Separator);
 		}
 
 		/// <summary>
@@ -153,7 +153,7 @@ namespace Prirevia.Office.Excel
 
 		public object Axes(object Type, Prirevia.Office.Framework.Excel.XlAxisGroup AxisGroup)
 		{
-			return ((Microsoft.Office.Interop.Excel._Chart)m_obj).Axes(Type, AxisGroup);
+			return ((Microsoft.Office.Interop.Excel._Chart)m_obj).Axes(Type, (Microsoft.Office.Interop.Excel.XlAxisGroup)AxisGroup);
 		}
 
 		public Prirevia.Office.Framework.Excel.ChartGroup Bar3DGroup
@@ -168,8 +168,8 @@ namespace Prirevia.Office.Excel
 
 		public Prirevia.Office.Framework.Excel.XlBarShape BarShape
 		{
-			set { m_obj.BarShape = value; }
-			get { return m_obj.BarShape; }
+			set { m_obj.BarShape = (Microsoft.Office.Interop.Excel.XlBarShape)value; }
+			get { return (Prirevia.Office.Framework.Excel.XlBarShape)m_obj.BarShape; }
 		}
 
 		public object Buttons(object Index)
@@ -199,8 +199,8 @@ namespace Prirevia.Office.Excel
 
 		public Prirevia.Office.Framework.Excel.XlChartType ChartType
 		{
-			set { m_obj.ChartType = value; }
-			get { return m_obj.ChartType; }
+			set { m_obj.ChartType = (Microsoft.Office.Interop.Excel.XlChartType)value; }
+			get { return (Prirevia.Office.Framework.Excel.XlChartType)m_obj.ChartType; }
 		}
 
 		public void ChartWizard(object Source, object Gallery, object Format, object PlotBy, object CategoryLabels, object SeriesLabels, object HasLegend, object Title, object CategoryTitle, object ValueTitle, object ExtraTitle)
@@ -245,7 +245,7 @@ namespace Prirevia.Office.Excel
 
 		public void CopyPicture(Prirevia.Office.Framework.Excel.XlPictureAppearance Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat Format, Prirevia.Office.Framework.Excel.XlPictureAppearance Size)
 		{
-			((Microsoft.Office.Interop.Excel._Chart)m_obj).CopyPicture(Appearance, Format, Size);
+			((Microsoft.Office.Interop.Excel._Chart)m_obj).CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format, (Microsoft.Office.Interop.Excel.XlPictureAppearance)Size);
 		}
 
 		public Prirevia.Office.Framework.Excel.Corners Corners
@@ -255,12 +255,12 @@ namespace Prirevia.Office.Excel
 
 		public void CreatePublisher(object Edition, Prirevia.Office.Framework.Excel.XlPictureAppearance Appearance, Prirevia.Office.Framework.Excel.XlPictureAppearance Size, object ContainsPICT, object ContainsBIFF, object ContainsRTF, object ContainsVALU)
 		{
-			((Microsoft.Office.Interop.Excel._Chart)m_obj).CreatePublisher(Edition, Appearance, Size, ContainsPICT, ContainsBIFF, ContainsRTF, ContainsVALU);
+			((Microsoft.Office.Interop.Excel._Chart)m_obj).CreatePublisher(Edition, (Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlPictureAppearance)Size, ContainsPICT, ContainsBIFF, ContainsRTF, ContainsVALU);
 		}
 
 		public Prirevia.Office.Framework.Excel.XlCreator Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		public Prirevia.Office.Framework.Excel.DataTable DataTable
@@ -286,8 +286,8 @@ namespace Prirevia.Office.Excel
 
 		public Prirevia.Office.Framework.Excel.XlDisplayBlanksAs DisplayBlanksAs
 		{
-			set { m_obj.DisplayBlanksAs = value; }
-			get { return m_obj.DisplayBlanksAs; }
+			set { m_obj.DisplayBlanksAs = (Microsoft.Office.Interop.Excel.XlDisplayBlanksAs)value; }
+			get { return (Prirevia.Office.Framework.Excel.XlDisplayBlanksAs)m_obj.DisplayBlanksAs; }
 		}
 
 		public object DoughnutGroups(object Index)
@@ -441,7 +441,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		public Prirevia.Office.Framework.Excel.Chart Location(Prirevia.Office.Framework.Excel.XlChartLocation Where, object Name)
 		{
-			return Prirevia.Office.Excel.Chart.Create(((Microsoft.Office.Interop.Excel._Chart)m_obj).Location(Where, Name));
+			return Prirevia.Office.Excel.Chart.Create(((Microsoft.Office.Interop.Excel._Chart)m_obj).Location((Microsoft.Office.Interop.Excel.XlChartLocation)Where, Name));
 		}
 
 		public Prirevia.Office.Framework.Core.MsoEnvelope MailEnvelope
@@ -546,8 +546,8 @@ namespace Prirevia.Office.Excel
 
 		public Prirevia.Office.Framework.Excel.XlRowCol PlotBy
 		{
-			set { m_obj.PlotBy = value; }
-			get { return m_obj.PlotBy; }
+			set { m_obj.PlotBy = (Microsoft.Office.Interop.Excel.XlRowCol)value; }
+			get { return (Prirevia.Office.Framework.Excel.XlRowCol)m_obj.PlotBy; }
 		}
 
 		public bool PlotVisibleOnly
@@ -737,8 +737,8 @@ namespace Prirevia.Office.Excel
 
 		public Prirevia.Office.Framework.Excel.XlSheetVisibility Visible
 		{
-			set { m_obj.Visible = value; }
-			get { return m_obj.Visible; }
+			set { m_obj.Visible = (Microsoft.Office.Interop.Excel.XlSheetVisibility)value; }
+			get { return (Prirevia.Office.Framework.Excel.XlSheetVisibility)m_obj.Visible; }
 		}
 
 		public Prirevia.Office.Framework.Excel.Walls Walls
@@ -759,7 +759,7 @@ namespace Prirevia.Office.Excel
 
 		public void _ApplyDataLabels(Prirevia.Office.Framework.Excel.XlDataLabelsType Type, object LegendKey, object AutoText, object HasLeaderLines)
 		{
-			((Microsoft.Office.Interop.Excel._Chart)m_obj)._ApplyDataLabels(Type, LegendKey, AutoText, HasLeaderLines);
+			((Microsoft.Office.Interop.Excel._Chart)m_obj)._ApplyDataLabels((Microsoft.Office.Interop.Excel.XlDataLabelsType)Type, LegendKey, AutoText, HasLeaderLines);
 		}
 
 		public System.String _CodeName

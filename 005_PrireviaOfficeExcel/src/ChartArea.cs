@@ -121,7 +121,7 @@ namespace Prirevia.Office.Excel
 
 		public Prirevia.Office.Framework.Excel.XlCreator Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		public Prirevia.Office.Framework.Excel.ChartFillFormat Fill

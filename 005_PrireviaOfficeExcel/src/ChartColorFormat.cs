@@ -88,7 +88,7 @@ namespace Prirevia.Office.Excel
 
 		public Prirevia.Office.Framework.Excel.XlCreator Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		public int RGB

@@ -98,7 +98,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
 
@@ -106,7 +106,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.CubeFieldType;
+                return (Framework.Excel.XlCubeFieldType)m_obj.CubeFieldType;
             }
         }
 
@@ -215,11 +215,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.LayoutForm;
+                return (Framework.Excel.XlLayoutFormType)m_obj.LayoutForm;
             }
             set
             {
-                m_obj.LayoutForm = value;
+                m_obj.LayoutForm = (Microsoft.Office.Interop.Excel.XlLayoutFormType)value;
             }
         }
 
@@ -227,11 +227,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.LayoutSubtotalLocation;
+                return (Framework.Excel.XlSubtototalLocationType)m_obj.LayoutSubtotalLocation;
             }
             set
             {
-                m_obj.LayoutSubtotalLocation = value;
+                m_obj.LayoutSubtotalLocation = (Microsoft.Office.Interop.Excel.XlSubtototalLocationType)value;
             }
         }
 
@@ -247,11 +247,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Orientation;
+                return (Framework.Excel.XlPivotFieldOrientation)m_obj.Orientation;
             }
             set
             {
-                m_obj.Orientation = value;
+                m_obj.Orientation = (Microsoft.Office.Interop.Excel.XlPivotFieldOrientation)value;
             }
         }
 

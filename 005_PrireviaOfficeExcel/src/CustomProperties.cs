@@ -97,7 +97,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
 

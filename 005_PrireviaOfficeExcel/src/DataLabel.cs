@@ -137,7 +137,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
 
@@ -264,11 +264,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Position;
+                return (Framework.Excel.XlDataLabelPosition)m_obj.Position;
             }
             set
             {
-                m_obj.Position = value;
+                m_obj.Position = (Microsoft.Office.Interop.Excel.XlDataLabelPosition)value;
             }
         }
 

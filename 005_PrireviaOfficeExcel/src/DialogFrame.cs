@@ -116,14 +116,14 @@ public object CheckSpelling(object CustomDictionary, object IgnoreUppercase, obj
 
 public object CopyPicture(Excel.XlPictureAppearance Appearance, Excel.XlCopyPictureFormat Format)
 {
-    return m_obj.CopyPicture(Appearance, Format);
+    return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 }
 
 public Excel.XlCreator Creator
 {
     get
     {
-        return m_obj.Creator;
+        return (Excel.XlCreator)m_obj.Creator;
     }
 }
 

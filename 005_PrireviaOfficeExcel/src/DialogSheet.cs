@@ -160,7 +160,7 @@ public Excel.XlCreator Creator
 {
     get
     {
-        return m_obj.Creator;
+        return (Excel.XlCreator)m_obj.Creator;
     }
 }
 
@@ -315,12 +315,12 @@ public Excel.XlEnableSelection EnableSelection
 {
     get
     {
-        return m_obj.EnableSelection;
+        return (Excel.XlEnableSelection)m_obj.EnableSelection;
     }
 
     set
     {
-        m_obj.EnableSelection = value;
+        m_obj.EnableSelection = (Microsoft.Office.Interop.Excel.XlEnableSelection)value;
     }
 }
 
@@ -693,12 +693,12 @@ public Excel.XlSheetVisibility Visible
 {
     get
     {
-        return m_obj.Visible;
+        return (Excel.XlSheetVisibility)m_obj.Visible;
     }
 
     set
     {
-        m_obj.Visible = value;
+        m_obj.Visible = (Microsoft.Office.Interop.Excel.XlSheetVisibility)value;
     }
 }
 

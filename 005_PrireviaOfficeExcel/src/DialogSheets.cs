@@ -107,7 +107,7 @@ public Excel.XlCreator Creator
 {
     get
     {
-        return m_obj.Creator;
+        return (Excel.XlCreator)m_obj.Creator;
     }
 }
 

@@ -97,7 +97,7 @@ public Excel.XlCreator Creator
 {
     get
     {
-        return m_obj.Creator;
+        return (Excel.XlCreator)m_obj.Creator;
     }
 }
 
@@ -123,7 +123,7 @@ public Excel.Dialog this[Excel.XlBuiltInDialog Index]
     {
         // The indexer takes a built-in dialog enum instead of a position, and the result is
         // wrapped before it is returned.
-        return Dialog.Create(m_obj[Index]);
+        return Dialog.Create(m_obj[(Microsoft.Office.Interop.Excel.XlBuiltInDialog)Index]);
     }
 }
 

@@ -126,7 +126,7 @@ public class DisplayUnitLabel : Prirevia.Office.Framework.IWrapperObject, Prirev
 	{
 		get
 		{
-			return m_obj.Creator;
+			return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 		}
 	}
 

@@ -89,7 +89,7 @@ public class DownBars : Prirevia.Office.Framework.IWrapperObject, Prirevia.Offic
 	{
 		get
 		{
-			return m_obj.Creator;
+			return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 		}
 	}
 

@@ -183,14 +183,14 @@ public class Drawing : Prirevia.Office.Framework.IWrapperObject, Prirevia.Office
 	/// </summary>
 	public object CopyPicture(Prirevia.Office.Framework.Excel.XlPictureAppearance Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat Format)
 	{
-		return m_obj.CopyPicture(Appearance, Format);
+		return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 	}
 
 	public Prirevia.Office.Framework.Excel.XlCreator Creator
 	{
 		get
 		{
-			return m_obj.Creator;
+			return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 		}
 	}
 

@@ -220,7 +220,7 @@ public class DrawingObjects : Prirevia.Office.Framework.IWrapperObject, Prirevia
 	/// </summary>
 	public object CopyPicture(Prirevia.Office.Framework.Excel.XlPictureAppearance Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat Format)
 	{
-		return m_obj.CopyPicture(Appearance, Format);
+		return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 	}
 
 	public int Count
@@ -235,7 +235,7 @@ public class DrawingObjects : Prirevia.Office.Framework.IWrapperObject, Prirevia
 	{
 		get
 		{
-			return m_obj.Creator;
+			return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 		}
 	}
 

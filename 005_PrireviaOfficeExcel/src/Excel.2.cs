@@ -141,7 +141,7 @@ namespace Prirevia.Office.Excel {
 		}
 
 		public object CopyPicture(Prirevia.Office.Framework.Excel.XlPictureAppearance Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat Format) {
-			return m_obj.CopyPicture(Appearance, Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 
 		public int Count {
@@ -152,7 +152,7 @@ namespace Prirevia.Office.Excel {
 
 		public Prirevia.Office.Framework.Excel.XlCreator Creator {
 			get {
-				return m_obj.Creator;
+				return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 			}
 		}
 
@@ -464,7 +464,7 @@ namespace Prirevia.Office.Excel {
 
 		public Prirevia.Office.Framework.Excel.XlCreator Creator {
 			get {
-				return m_obj.Creator;
+				return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 			}
 		}
 
@@ -574,7 +574,7 @@ namespace Prirevia.Office.Excel {
 
 		public Prirevia.Office.Framework.Excel.XlCreator Creator {
 			get {
-				return m_obj.Creator;
+				return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 			}
 		}
 
@@ -584,10 +584,10 @@ namespace Prirevia.Office.Excel {
 
 		public Prirevia.Office.Framework.Excel.XlEndStyleCap EndStyle {
 			get {
-				return m_obj.EndStyle;
+				return (Prirevia.Office.Framework.Excel.XlEndStyleCap)m_obj.EndStyle;
 			}
 			set {
-				m_obj.EndStyle = value;
+				m_obj.EndStyle = (Microsoft.Office.Interop.Excel.XlEndStyleCap)value;
 			}
 		}
 
@@ -687,7 +687,7 @@ namespace Prirevia.Office.Excel {
 
 		public Prirevia.Office.Framework.Excel.XlCreator Creator {
 			get {
-				return m_obj.Creator;
+				return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 			}
 		}
 
@@ -720,10 +720,10 @@ namespace Prirevia.Office.Excel {
 
 		public Prirevia.Office.Framework.Excel.XlColorIndex IndicatorColorIndex {
 			get {
-				return m_obj.IndicatorColorIndex;
+				return (Prirevia.Office.Framework.Excel.XlColorIndex)m_obj.IndicatorColorIndex;
 			}
 			set {
-				m_obj.IndicatorColorIndex = value;
+				m_obj.IndicatorColorIndex = (Microsoft.Office.Interop.Excel.XlColorIndex)value;
 			}
 		}
 
@@ -848,7 +848,7 @@ namespace Prirevia.Office.Excel {
 
 		public Prirevia.Office.Framework.Excel.XlCreator Creator {
 			get {
-				return m_obj.Creator;
+				return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 			}
 		}
 
@@ -974,7 +974,7 @@ namespace Prirevia.Office.Excel {
 
 		public Prirevia.Office.Framework.Core.MsoGradientColorType GradientColorType {
 			get {
-				return m_obj.GradientColorType;
+				return (Prirevia.Office.Framework.Core.MsoGradientColorType)m_obj.GradientColorType;
 			}
 		}
 
@@ -986,7 +986,7 @@ namespace Prirevia.Office.Excel {
 
 		public Prirevia.Office.Framework.Core.MsoGradientStyle GradientStyle {
 			get {
-				return m_obj.GradientStyle;
+				return (Prirevia.Office.Framework.Core.MsoGradientStyle)m_obj.GradientStyle;
 			}
 		}
 
@@ -997,26 +997,26 @@ namespace Prirevia.Office.Excel {
 		}
 
 		public void OneColorGradient(Prirevia.Office.Framework.Core.MsoGradientStyle Style, int Variant, float Degree) {
-			m_obj.OneColorGradient(Style, Variant, Degree);
+			m_obj.OneColorGradient((Microsoft.Office.Core.MsoGradientStyle)Style, Variant, Degree);
 		}
 
 		public Prirevia.Office.Framework.Core.MsoPatternType Pattern {
 			get {
-				return m_obj.Pattern;
+				return (Prirevia.Office.Framework.Core.MsoPatternType)m_obj.Pattern;
 			}
 		}
 
 		public void Patterned(Prirevia.Office.Framework.Core.MsoPatternType Pattern) {
-			m_obj.Patterned(Pattern);
+			m_obj.Patterned((Microsoft.Office.Core.MsoPatternType)Pattern);
 		}
 
 		public void PresetGradient(Prirevia.Office.Framework.Core.MsoGradientStyle Style, int Variant, Prirevia.Office.Framework.Core.MsoPresetGradientType PresetGradientType) {
-			m_obj.PresetGradient(Style, Variant, PresetGradientType);
+			m_obj.PresetGradient((Microsoft.Office.Core.MsoGradientStyle)Style, Variant, (Microsoft.Office.Core.MsoPresetGradientType)PresetGradientType);
 		}
 
 		public Prirevia.Office.Framework.Core.MsoPresetGradientType PresetGradientType {
 			get {
-				return m_obj.PresetGradientType;
+				return (Prirevia.Office.Framework.Core.MsoPresetGradientType)m_obj.PresetGradientType;
 			}
 		}
 
@@ -1032,7 +1032,7 @@ namespace Prirevia.Office.Excel {
 
 		public Prirevia.Office.Framework.Core.MsoTextureType TextureType {
 			get {
-				return m_obj.TextureType;
+				return (Prirevia.Office.Framework.Core.MsoTextureType)m_obj.TextureType;
 			}
 		}
 
@@ -1046,12 +1046,12 @@ namespace Prirevia.Office.Excel {
 		}
 
 		public void TwoColorGradient(Prirevia.Office.Framework.Core.MsoGradientStyle Style, int Variant) {
-			m_obj.TwoColorGradient(Style, Variant);
+			m_obj.TwoColorGradient((Microsoft.Office.Core.MsoGradientStyle)Style, Variant);
 		}
 
 		public Prirevia.Office.Framework.Core.MsoFillType Type {
 			get {
-				return m_obj.Type;
+				return (Prirevia.Office.Framework.Core.MsoFillType)m_obj.Type;
 			}
 		}
 
@@ -1065,10 +1065,10 @@ namespace Prirevia.Office.Excel {
 
 		public Prirevia.Office.Framework.Core.MsoTriState Visible {
 			get {
-				return m_obj.Visible;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible;
 			}
 			set {
-				m_obj.Visible = value;
+				m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value;
 			}
 		}
 	}
@@ -1148,7 +1148,7 @@ namespace Prirevia.Office.Excel {
 
 		public Prirevia.Office.Framework.Excel.XlCreator Creator {
 			get {
-				return m_obj.Creator;
+				return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 			}
 		}
 
@@ -1175,7 +1175,7 @@ namespace Prirevia.Office.Excel {
 
 		public Prirevia.Office.Framework.Excel.XlAutoFilterOperator Operator {
 			get {
-				return m_obj.Operator;
+				return (Prirevia.Office.Framework.Excel.XlAutoFilterOperator)m_obj.Operator;
 			}
 		}
 	}
@@ -1261,7 +1261,7 @@ namespace Prirevia.Office.Excel {
 
 		public Prirevia.Office.Framework.Excel.XlCreator Creator {
 			get {
-				return m_obj.Creator;
+				return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 			}
 		}
 
@@ -1379,7 +1379,7 @@ namespace Prirevia.Office.Excel {
 
 		public Prirevia.Office.Framework.Excel.XlCreator Creator {
 			get {
-				return m_obj.Creator;
+				return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 			}
 		}
 

@@ -147,7 +147,7 @@ namespace Prirevia.Office.Excel
 
 		public object  CopyPicture( Prirevia.Office.Framework.Excel.XlPictureAppearance  Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat  Format )
 		{
-			return m_obj.CopyPicture(Appearance,Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance,(Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 
 		public int  Count
@@ -157,7 +157,7 @@ namespace Prirevia.Office.Excel
 
 		public Prirevia.Office.Framework.Excel.XlCreator  Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		public object  Cut()
@@ -491,12 +491,12 @@ namespace Prirevia.Office.Excel
 
 		public object  CopyPicture( Prirevia.Office.Framework.Excel.XlPictureAppearance  Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat  Format )
 		{
-			return m_obj.CopyPicture(Appearance,Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance,(Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 
 		public Prirevia.Office.Framework.Excel.XlCreator  Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		public object  Cut()
@@ -822,7 +822,7 @@ namespace Prirevia.Office.Excel
 
 		public object  CopyPicture( Prirevia.Office.Framework.Excel.XlPictureAppearance  Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat  Format )
 		{
-			return m_obj.CopyPicture(Appearance,Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance,(Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 
 		public int  Count
@@ -832,7 +832,7 @@ namespace Prirevia.Office.Excel
 
 		public Prirevia.Office.Framework.Excel.XlCreator  Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		public object  Cut()
@@ -1171,7 +1171,7 @@ namespace Prirevia.Office.Excel
 
 		public Prirevia.Office.Framework.Excel.XlCreator  Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		public object  Delete()
@@ -1304,12 +1304,12 @@ namespace Prirevia.Office.Excel
 
 		public object  CopyPicture( Prirevia.Office.Framework.Excel.XlPictureAppearance  Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat  Format )
 		{
-			return m_obj.CopyPicture(Appearance,Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance,(Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 
 		public Prirevia.Office.Framework.Excel.XlCreator  Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		public object  Cut()

@@ -115,7 +115,7 @@ namespace Prirevia.Office.Excel
     {
       get
       {
-        return m_obj.Creator;
+        return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
       }
     }
 
@@ -249,7 +249,7 @@ namespace Prirevia.Office.Excel
     {
       get
       {
-        return m_obj.Creator;
+        return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
       }
     }
 
@@ -425,7 +425,7 @@ namespace Prirevia.Office.Excel
     {
       get
       {
-        return m_obj.Creator;
+        return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
       }
     }
 
@@ -547,7 +547,7 @@ namespace Prirevia.Office.Excel
     {
       get
       {
-        return m_obj.Creator;
+        return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
       }
     }
 
@@ -670,7 +670,7 @@ namespace Prirevia.Office.Excel
     {
       get
       {
-        return m_obj.Creator;
+        return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
       }
     }
 
@@ -821,11 +821,11 @@ namespace Prirevia.Office.Excel
     {
       set
       {
-        m_obj.Visible = value;
+        m_obj.Visible = (Microsoft.Office.Interop.Excel.XlSheetVisibility)value;
       }
       get
       {
-        return m_obj.Visible;
+        return (Prirevia.Office.Framework.Excel.XlSheetVisibility)m_obj.Visible;
       }
     }
 
@@ -967,7 +967,7 @@ namespace Prirevia.Office.Excel
     {
       get
       {
-        return m_obj.Creator;
+        return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
       }
     }
 
@@ -1164,7 +1164,7 @@ namespace Prirevia.Office.Excel
     {
       get
       {
-        return m_obj.Creator;
+        return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
       }
     }
 
@@ -1185,11 +1185,11 @@ namespace Prirevia.Office.Excel
     {
       set
       {
-        m_obj.MacroType = value;
+        m_obj.MacroType = (Microsoft.Office.Interop.Excel.XlXLMMacroType)value;
       }
       get
       {
-        return m_obj.MacroType;
+        return (Prirevia.Office.Framework.Excel.XlXLMMacroType)m_obj.MacroType;
       }
     }
 
@@ -1433,7 +1433,7 @@ namespace Prirevia.Office.Excel
     {
       get
       {
-        return m_obj.Creator;
+        return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
       }
     }
 
@@ -1538,7 +1538,7 @@ namespace Prirevia.Office.Excel
     {
       get
       {
-        return m_obj.Creator;
+        return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
       }
     }
 

@@ -126,7 +126,7 @@ namespace Prirevia.Office.Excel
 		{
 			get
 			{
-				return m_obj.Creator;
+				return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 			}
 		}
 
@@ -279,7 +279,7 @@ namespace Prirevia.Office.Excel
 		{
 			get
 			{
-				return m_obj.Creator;
+				return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 			}
 		}
 
@@ -469,7 +469,7 @@ namespace Prirevia.Office.Excel
 		{
 			get
 			{
-				return m_obj.Creator;
+				return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 			}
 		}
 
@@ -613,7 +613,7 @@ namespace Prirevia.Office.Excel
 		{
 			get
 			{
-				return m_obj.Creator;
+				return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 			}
 		}
 
@@ -850,7 +850,7 @@ namespace Prirevia.Office.Excel
 		{
 			get
 			{
-				return m_obj.Creator;
+				return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 			}
 		}
 
@@ -1246,7 +1246,7 @@ namespace Prirevia.Office.Excel
 		{
 			// The call is made through the _OLEObject interface, and the enum arguments are passed
 			// through unchanged.
-			return ((Microsoft.Office.Interop.Excel._OLEObject)m_obj).CopyPicture(Appearance, Format);
+			return ((Microsoft.Office.Interop.Excel._OLEObject)m_obj).CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 
 		/// <summary>
@@ -1305,7 +1305,7 @@ namespace Prirevia.Office.Excel
 		public Object Verb(Prirevia.Office.Framework.Excel.XlOLEVerb Verb)
 		{
 			// Dispatched through the _OLEObject interface, with the verb value passed unchanged.
-			return ((Microsoft.Office.Interop.Excel._OLEObject)m_obj).Verb(Verb);
+			return ((Microsoft.Office.Interop.Excel._OLEObject)m_obj).Verb((Microsoft.Office.Interop.Excel.XlOLEVerb)Verb);
 		}
         
 
@@ -1559,7 +1559,7 @@ namespace Prirevia.Office.Excel
 		{
 			get
 			{
-				return m_obj.Creator;
+				return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 			}
 		}
 
@@ -1857,7 +1857,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		public Object CopyPicture(Prirevia.Office.Framework.Excel.XlPictureAppearance Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat Format)
 		{
-			return m_obj.CopyPicture(Appearance, Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 
 		/// <summary>
@@ -2197,7 +2197,7 @@ namespace Prirevia.Office.Excel
 		{
 			get
 			{
-				return m_obj.Creator;
+				return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 			}
 		}
 
@@ -2625,7 +2625,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		public Object CopyPicture(Prirevia.Office.Framework.Excel.XlPictureAppearance Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat Format)
 		{
-			return m_obj.CopyPicture(Appearance, Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 
 		/// <summary>

@@ -106,11 +106,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.ColorType;
+                return (Framework.Core.MsoPictureColorType)m_obj.ColorType;
             }
             set
             {
-                m_obj.ColorType = value;
+                m_obj.ColorType = (Microsoft.Office.Core.MsoPictureColorType)value;
             }
         }
         public float Contrast
@@ -128,7 +128,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
         public float CropBottom
@@ -201,11 +201,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.LockAspectRatio;
+                return (Framework.Core.MsoTriState)m_obj.LockAspectRatio;
             }
             set
             {
-                m_obj.LockAspectRatio = value;
+                m_obj.LockAspectRatio = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         public float Width

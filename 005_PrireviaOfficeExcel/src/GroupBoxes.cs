@@ -131,7 +131,7 @@ namespace Prirevia.Office.Excel
         }
         public object CopyPicture(Framework.Excel.XlPictureAppearance Appearance, Framework.Excel.XlCopyPictureFormat Format)
         {
-            return m_obj.CopyPicture(Appearance, Format);
+            return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
         }
         public int Count
         {
@@ -144,7 +144,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
         public object Cut()

@@ -174,13 +174,13 @@ namespace Prirevia.Office.Excel
         }
         public object CopyPicture(Framework.Excel.XlPictureAppearance Appearance, Framework.Excel.XlCopyPictureFormat Format)
         {
-            return m_obj.CopyPicture(Appearance, Format);
+            return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
         }
         public Framework.Excel.XlCreator Creator
         {
             get
             {
-                return m_obj.Creator;
+                return (Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
         public object Cut()

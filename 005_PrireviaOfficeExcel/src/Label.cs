@@ -102,11 +102,11 @@ public object Copy()
 		}
 public object CopyPicture(Prirevia.Office.Framework.Excel.XlPictureAppearance Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat Format)
 { 
-			return m_obj.CopyPicture(Appearance, Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 public Prirevia.Office.Framework.Excel.XlCreator Creator
 {
-get => m_obj.Creator;}
+get => (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;}
 public object Cut()
 { 
 			return m_obj.Cut();

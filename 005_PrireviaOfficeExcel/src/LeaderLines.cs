@@ -66,7 +66,7 @@ public Prirevia.Office.Framework.Excel.Border Border
 get => Excel.Border.Create(m_obj.Border);}
 public Prirevia.Office.Framework.Excel.XlCreator Creator
 {
-get => m_obj.Creator;}
+get => (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;}
 /// <summary>
 /// Delete and Select return nothing here, unlike the object-returning versions on the label
 /// wrappers.

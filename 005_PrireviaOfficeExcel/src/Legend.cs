@@ -72,7 +72,7 @@ public object Clear()
 		}
 public Prirevia.Office.Framework.Excel.XlCreator Creator
 {
-get => m_obj.Creator;}
+get => (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;}
 public object Delete()
 { 
 			return m_obj.Delete();
@@ -110,8 +110,8 @@ public string Name
 get => m_obj.Name;}
 public Prirevia.Office.Framework.Excel.XlLegendPosition Position
 {
-get => m_obj.Position;
-set => m_obj.Position = value;}
+get => (Prirevia.Office.Framework.Excel.XlLegendPosition)m_obj.Position;
+set => m_obj.Position = (Microsoft.Office.Interop.Excel.XlLegendPosition)value;}
 public object Select()
 { 
 			return m_obj.Select();

@@ -68,7 +68,7 @@ public int Count
 get => m_obj.Count;}
 public Prirevia.Office.Framework.Excel.XlCreator Creator
 {
-get => m_obj.Creator;}
+get => (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;}
 /// <summary>
 /// Wraps every entry up front, so the count is fixed at the moment of the call.
 /// </summary>

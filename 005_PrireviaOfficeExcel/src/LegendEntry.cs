@@ -65,7 +65,7 @@ get => m_obj.AutoScaleFont;
 set => m_obj.AutoScaleFont = value;}
 public Prirevia.Office.Framework.Excel.XlCreator Creator
 {
-get => m_obj.Creator;}
+get => (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;}
 public object Delete()
 { 
 			return m_obj.Delete();

@@ -72,7 +72,7 @@ public object ClearFormats()
 		}
 public Prirevia.Office.Framework.Excel.XlCreator Creator
 {
-get => m_obj.Creator;}
+get => (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;}
 public object Delete()
 { 
 			return m_obj.Delete();
@@ -105,24 +105,24 @@ get => m_obj.MarkerBackgroundColor;
 set => m_obj.MarkerBackgroundColor = value;}
 public Prirevia.Office.Framework.Excel.XlColorIndex MarkerBackgroundColorIndex
 {
-get => m_obj.MarkerBackgroundColorIndex;
-set => m_obj.MarkerBackgroundColorIndex = value;}
+get => (Prirevia.Office.Framework.Excel.XlColorIndex)m_obj.MarkerBackgroundColorIndex;
+set => m_obj.MarkerBackgroundColorIndex = (Microsoft.Office.Interop.Excel.XlColorIndex)value;}
 public int MarkerForegroundColor
 {
 get => m_obj.MarkerForegroundColor;
 set => m_obj.MarkerForegroundColor = value;}
 public Prirevia.Office.Framework.Excel.XlColorIndex MarkerForegroundColorIndex
 {
-get => m_obj.MarkerForegroundColorIndex;
-set => m_obj.MarkerForegroundColorIndex = value;}
+get => (Prirevia.Office.Framework.Excel.XlColorIndex)m_obj.MarkerForegroundColorIndex;
+set => m_obj.MarkerForegroundColorIndex = (Microsoft.Office.Interop.Excel.XlColorIndex)value;}
 public int MarkerSize
 {
 get => m_obj.MarkerSize;
 set => m_obj.MarkerSize = value;}
 public Prirevia.Office.Framework.Excel.XlMarkerStyle MarkerStyle
 {
-get => m_obj.MarkerStyle;
-set => m_obj.MarkerStyle = value;}
+get => (Prirevia.Office.Framework.Excel.XlMarkerStyle)m_obj.MarkerStyle;
+set => m_obj.MarkerStyle = (Microsoft.Office.Interop.Excel.XlMarkerStyle)value;}
 /// <summary>
 /// Values are passed through as plain int with no range checks in this wrapper.
 /// </summary>

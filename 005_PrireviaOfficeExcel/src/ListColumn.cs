@@ -86,7 +86,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
         public void Delete()
@@ -140,11 +140,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.TotalsCalculation;
+                return (Prirevia.Office.Framework.Excel.XlTotalsCalculation)m_obj.TotalsCalculation;
             }
             set
             {
-                m_obj.TotalsCalculation = value;
+                m_obj.TotalsCalculation = (Microsoft.Office.Interop.Excel.XlTotalsCalculation)value;
             }
         }
         public Prirevia.Office.Framework.Excel.XPath XPath

@@ -100,7 +100,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
         public int DecimalPlaces
@@ -163,7 +163,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Type;
+                return (Prirevia.Office.Framework.Excel.XlListDataType)m_obj.Type;
             }
         }
         /// <summary>
@@ -173,7 +173,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj._Default;
+                return (Prirevia.Office.Framework.Excel.XlListDataType)m_obj._Default;
             }
         }
         public int lcid

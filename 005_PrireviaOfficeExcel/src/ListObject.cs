@@ -87,7 +87,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
         /// <summary>
@@ -219,7 +219,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.SourceType;
+                return (Prirevia.Office.Framework.Excel.XlListObjectSourceType)m_obj.SourceType;
             }
         }
         public Prirevia.Office.Framework.Excel.Range TotalsRowRange
@@ -242,7 +242,7 @@ namespace Prirevia.Office.Excel
         /// </summary>
         public void UpdateChanges(Prirevia.Office.Framework.Excel.XlListConflict iConflictType)
         {
-            m_obj.UpdateChanges(iConflictType);
+            m_obj.UpdateChanges((Microsoft.Office.Interop.Excel.XlListConflict)iConflictType);
         }
         public Prirevia.Office.Framework.Excel.XmlMap XmlMap
         {

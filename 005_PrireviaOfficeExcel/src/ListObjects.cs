@@ -95,7 +95,7 @@ namespace Prirevia.Office.Excel
 
             // The created table is wrapped through the table cache, so it matches the wrapper
             // later returned by indexing or enumeration.
-            return Prirevia.Office.Excel.ListObject.Create(m_obj.Add(SourceType, obj0, obj1, XlListObjectHasHeaders, obj2));
+            return Prirevia.Office.Excel.ListObject.Create(m_obj.Add((Microsoft.Office.Interop.Excel.XlListObjectSourceType)SourceType, obj0, obj1, (Microsoft.Office.Interop.Excel.XlYesNoGuess)XlListObjectHasHeaders, obj2));
         }
 
         public Prirevia.Office.Framework.Excel.Application Application
@@ -116,7 +116,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
         /// <summary>

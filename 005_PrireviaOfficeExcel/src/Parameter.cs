@@ -73,17 +73,17 @@ namespace Prirevia.Office.Excel
 
         // [COS_MS_CODEGEN_XL_CREATOR]
 		public Prirevia.Office.Framework.Excel.XlCreator Creator { get {
-			return m_obj.Creator;
+			return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 		}}
 
         // [COS_MS_CODEGEN_READWRITE] [COS_MS_CODEGEN_ENUM_WRITE]
 		public Prirevia.Office.Framework.Excel.XlParameterDataType DataType { 
             get {
-			    return m_obj.DataType;
+			    return (Prirevia.Office.Framework.Excel.XlParameterDataType)m_obj.DataType;
 		    }
             set {
 			    // The wrapper's enum is assigned straight to the interop property.
-			    m_obj.DataType = value;
+			    m_obj.DataType = (Microsoft.Office.Interop.Excel.XlParameterDataType)value;
 		    }
         }
         
@@ -120,7 +120,7 @@ namespace Prirevia.Office.Excel
 		{
 			// Type and Value go through unchanged; whether the value fits the type is for Excel to
 			// judge.
-			m_obj.SetParam(Type, Value);
+			m_obj.SetParam((Microsoft.Office.Interop.Excel.XlParameterType)Type, Value);
 		}
 
         // [COS_MS_CODEGEN_READ] [COS_MS_CODEGEN_WRAP_OBJECT]
@@ -131,7 +131,7 @@ namespace Prirevia.Office.Excel
 
         // [COS_MS_CODEGEN_READ] [COS_MS_CODEGEN_ENUM_READ]
 		public Prirevia.Office.Framework.Excel.XlParameterType Type { get {
-			return m_obj.Type;
+			return (Prirevia.Office.Framework.Excel.XlParameterType)m_obj.Type;
 		}}
 
         // [COS_MS_CODEGEN_READ]

@@ -108,7 +108,7 @@ namespace Prirevia.Office.Excel
 
         // [COS_MS_CODEGEN_XL_CREATOR]
 		public Prirevia.Office.Framework.Excel.XlCreator Creator { get {
-			return m_obj.Creator;
+			return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 		}}
 
         // [COS_MS_CODEGEN_FUNCTION]

@@ -97,12 +97,12 @@ namespace Prirevia.Office.Excel
         // [COS_MS_CODEGEN_FUNCTION]
 		public object CopyPicture(Prirevia.Office.Framework.Excel.XlPictureAppearance Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat Format)
 		{
-			return m_obj.CopyPicture(Appearance, Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 
         // [COS_MS_CODEGEN_XL_CREATOR]
 		public Prirevia.Office.Framework.Excel.XlCreator Creator { get {
-			return m_obj.Creator;
+			return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 		}}
 
         // [COS_MS_CODEGEN_FUNCTION]

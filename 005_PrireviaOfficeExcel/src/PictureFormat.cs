@@ -86,10 +86,10 @@ namespace Prirevia.Office.Excel
         // [COS_MS_CODEGEN_READWRITE] [COS_MS_CODEGEN_ENUM_WRITE]
 		public Prirevia.Office.Framework.Core.MsoPictureColorType ColorType { 
             get {
-                return m_obj.ColorType;
+                return (Prirevia.Office.Framework.Core.MsoPictureColorType)m_obj.ColorType;
 		    }
             set {
-                m_obj.ColorType = value;
+                m_obj.ColorType = (Microsoft.Office.Core.MsoPictureColorType)value;
 		    }
         }
         
@@ -185,10 +185,10 @@ namespace Prirevia.Office.Excel
 		public Prirevia.Office.Framework.Core.MsoTriState TransparentBackground { 
             get {
                 // A tri-state enum is used here rather than a bool.
-                return m_obj.TransparentBackground;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.TransparentBackground;
 		    }
             set {
-                m_obj.TransparentBackground = value;
+                m_obj.TransparentBackground = (Microsoft.Office.Core.MsoTriState)value;
 		    }
         }
     }

@@ -139,8 +139,8 @@ namespace Prirevia.Office.Excel
 		/// </summary>
         public Prirevia.Office.Framework.Excel.XlCmdType CommandType
 		{
-			get	{  return m_obj.CommandType;  }
-			set	{  m_obj.CommandType = value;  }
+			get	{  return (Prirevia.Office.Framework.Excel.XlCmdType)m_obj.CommandType;  }
+			set	{  m_obj.CommandType = (Microsoft.Office.Interop.Excel.XlCmdType)value;  }
 		}
 
 		/// <summary>
@@ -169,7 +169,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
 
@@ -237,8 +237,8 @@ namespace Prirevia.Office.Excel
 		/// </summary>
         public Prirevia.Office.Framework.Excel.XlPivotTableMissingItems MissingItemsLimit
 		{
-			get	{  return m_obj.MissingItemsLimit;  }
-			set	{  m_obj.MissingItemsLimit = value;  }
+			get	{  return (Prirevia.Office.Framework.Excel.XlPivotTableMissingItems)m_obj.MissingItemsLimit;  }
+			set	{  m_obj.MissingItemsLimit = (Microsoft.Office.Interop.Excel.XlPivotTableMissingItems)value;  }
 		}
 
 		/// <summary>
@@ -263,7 +263,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
         public Prirevia.Office.Framework.Excel.XlQueryType QueryType
 		{
-			get	{  return m_obj.QueryType;  }
+			get	{  return (Prirevia.Office.Framework.Excel.XlQueryType)m_obj.QueryType;  }
 		}
 
 		/// <summary>
@@ -338,8 +338,8 @@ namespace Prirevia.Office.Excel
 		/// </summary>
         public Prirevia.Office.Framework.Excel.XlRobustConnect RobustConnect
 		{
-			get	{  return m_obj.RobustConnect;  }
-			set	{  m_obj.RobustConnect = value;  }
+			get	{  return (Prirevia.Office.Framework.Excel.XlRobustConnect)m_obj.RobustConnect;  }
+			set	{  m_obj.RobustConnect = (Microsoft.Office.Interop.Excel.XlRobustConnect)value;  }
 		}
 
 		/// <summary>
@@ -390,7 +390,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
         public Prirevia.Office.Framework.Excel.XlPivotTableSourceType SourceType
 		{
-			get	{  return m_obj.SourceType;  }
+			get	{  return (Prirevia.Office.Framework.Excel.XlPivotTableSourceType)m_obj.SourceType;  }
 		}
 
 		/// <summary>

@@ -86,7 +86,7 @@ namespace Prirevia.Office.Excel
         {
             // The new cache is wrapped through PivotCache.Create, so it joins that type's lookup
             // table.
-            return Prirevia.Office.Excel.PivotCache.Create(m_obj.Add(SourceType, SourceData));
+            return Prirevia.Office.Excel.PivotCache.Create(m_obj.Add((Microsoft.Office.Interop.Excel.XlPivotTableSourceType)SourceType, SourceData));
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
 

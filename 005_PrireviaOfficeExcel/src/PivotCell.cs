@@ -108,7 +108,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
 
@@ -117,7 +117,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
         public Prirevia.Office.Framework.Excel.XlConsolidationFunction CustomSubtotalFunction
 		{
-			get	{  return m_obj.CustomSubtotalFunction;  }
+			get	{  return (Prirevia.Office.Framework.Excel.XlConsolidationFunction)m_obj.CustomSubtotalFunction;  }
 		}
 
 		/// <summary>
@@ -146,7 +146,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
         public Prirevia.Office.Framework.Excel.XlPivotCellType PivotCellType
 		{
-			get	{  return m_obj.PivotCellType;  }
+			get	{  return (Prirevia.Office.Framework.Excel.XlPivotCellType)m_obj.PivotCellType;  }
 		}
 
 		/// <summary>

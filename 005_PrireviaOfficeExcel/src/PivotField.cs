@@ -197,8 +197,8 @@ namespace Prirevia.Office.Excel
 		/// </summary>
         public Prirevia.Office.Framework.Excel.XlPivotFieldCalculation Calculation
 		{
-			get	{  return m_obj.Calculation;  }
-			set	{  m_obj.Calculation = value;  }
+			get	{  return (Prirevia.Office.Framework.Excel.XlPivotFieldCalculation)m_obj.Calculation;  }
+			set	{  m_obj.Calculation = (Microsoft.Office.Interop.Excel.XlPivotFieldCalculation)value;  }
 		}
 
 		/// <summary>
@@ -226,7 +226,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
 
@@ -284,7 +284,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
         public Prirevia.Office.Framework.Excel.XlPivotFieldDataType DataType
 		{
-			get	{  return m_obj.DataType;  }
+			get	{  return (Prirevia.Office.Framework.Excel.XlPivotFieldDataType)m_obj.DataType;  }
 		}
 
 		/// <summary>
@@ -381,8 +381,8 @@ namespace Prirevia.Office.Excel
 		/// </summary>
         public Prirevia.Office.Framework.Excel.XlConsolidationFunction Function
 		{
-			get	{  return m_obj.Function;  }
-			set	{  m_obj.Function = value;  }
+			get	{  return (Prirevia.Office.Framework.Excel.XlConsolidationFunction)m_obj.Function;  }
+			set	{  m_obj.Function = (Microsoft.Office.Interop.Excel.XlConsolidationFunction)value;  }
 		}
 
 		/// <summary>
@@ -443,8 +443,8 @@ namespace Prirevia.Office.Excel
 		/// </summary>
         public Prirevia.Office.Framework.Excel.XlLayoutFormType LayoutForm
 		{
-			get	{  return m_obj.LayoutForm;  }
-			set	{  m_obj.LayoutForm = value;  }
+			get	{  return (Prirevia.Office.Framework.Excel.XlLayoutFormType)m_obj.LayoutForm;  }
+			set	{  m_obj.LayoutForm = (Microsoft.Office.Interop.Excel.XlLayoutFormType)value;  }
 		}
 
 		/// <summary>
@@ -461,8 +461,8 @@ namespace Prirevia.Office.Excel
 		/// </summary>
         public Prirevia.Office.Framework.Excel.XlSubtototalLocationType LayoutSubtotalLocation
 		{
-			get	{  return m_obj.LayoutSubtotalLocation;  }
-			set	{  m_obj.LayoutSubtotalLocation = value;  }
+			get	{  return (Prirevia.Office.Framework.Excel.XlSubtototalLocationType)m_obj.LayoutSubtotalLocation;  }
+			set	{  m_obj.LayoutSubtotalLocation = (Microsoft.Office.Interop.Excel.XlSubtototalLocationType)value;  }
 		}
 
 		/// <summary>
@@ -496,8 +496,8 @@ namespace Prirevia.Office.Excel
 		/// </summary>
         public Prirevia.Office.Framework.Excel.XlPivotFieldOrientation Orientation
 		{
-			get	{  return m_obj.Orientation;  }
-			set	{  m_obj.Orientation = value;  }
+			get	{  return (Prirevia.Office.Framework.Excel.XlPivotFieldOrientation)m_obj.Orientation;  }
+			set	{  m_obj.Orientation = (Microsoft.Office.Interop.Excel.XlPivotFieldOrientation)value;  }
 		}
 
 		/// <summary>

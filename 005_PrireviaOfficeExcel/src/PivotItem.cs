@@ -90,7 +90,7 @@ namespace Prirevia.Office.Excel
 
         public XlCreator Creator
         {
-            get { return m_obj.Creator; }
+            get { return (XlCreator)m_obj.Creator; }
         }
 
         public Prirevia.Office.Framework.Excel.Range DataRange

@@ -140,7 +140,7 @@ namespace Prirevia.Office.Excel
 
         public XlCreator Creator
         {
-            get { return m_obj.Creator; }
+            get { return (XlCreator)m_obj.Creator; }
         }
 
         public Prirevia.Office.Framework.Excel.CubeFields CubeFields
@@ -249,7 +249,7 @@ namespace Prirevia.Office.Excel
         /// </summary>
         public void Format(Prirevia.Office.Framework.Excel.XlPivotFormatType Format)
         {
-            m_obj.Format(Format);
+            m_obj.Format((Microsoft.Office.Interop.Excel.XlPivotFormatType)Format);
         }
 
         public Double GetData(String Name)
@@ -375,7 +375,7 @@ namespace Prirevia.Office.Excel
         /// </summary>
         public void PivotSelect(String Name, Prirevia.Office.Framework.Excel.XlPTSelectionMode Mode, object UseStandardName)
         {
-            m_obj.PivotSelect(Name, Mode, UseStandardName);
+            m_obj.PivotSelect(Name, (Microsoft.Office.Interop.Excel.XlPTSelectionMode)Mode, UseStandardName);
         }
 
         public String PivotSelection
@@ -454,8 +454,8 @@ namespace Prirevia.Office.Excel
         /// </summary>
         public Prirevia.Office.Framework.Excel.XlPTSelectionMode SelectionMode
         {
-            get { return m_obj.SelectionMode; }
-            set { m_obj.SelectionMode = value; }
+            get { return (Prirevia.Office.Framework.Excel.XlPTSelectionMode)m_obj.SelectionMode; }
+            set { m_obj.SelectionMode = (Microsoft.Office.Interop.Excel.XlPTSelectionMode)value; }
         }
 
         public Boolean ShowCellBackgroundFromOLAP
@@ -543,7 +543,7 @@ namespace Prirevia.Office.Excel
         /// </summary>
         public Prirevia.Office.Framework.Excel.XlPivotTableVersionList Version
         {
-            get { return m_obj.Version; }
+            get { return (Prirevia.Office.Framework.Excel.XlPivotTableVersionList)m_obj.Version; }
         }
 
         public Boolean ViewCalculatedMembers
@@ -566,7 +566,7 @@ namespace Prirevia.Office.Excel
 
         public void _PivotSelect(String Name, Prirevia.Office.Framework.Excel.XlPTSelectionMode Mode)
         {
-            m_obj._PivotSelect(Name, Mode);
+            m_obj._PivotSelect(Name, (Microsoft.Office.Interop.Excel.XlPTSelectionMode)Mode);
         }
 
         /// <summary>

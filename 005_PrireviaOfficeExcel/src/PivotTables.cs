@@ -88,7 +88,7 @@ namespace Prirevia.Office.Excel
 
         public XlCreator Creator
         {
-            get { return m_obj.Creator; }
+            get { return (XlCreator)m_obj.Creator; }
         }
 
         /// <summary>

@@ -97,7 +97,7 @@ public class PlotArea : IWrapperObject, Framework.Excel.PlotArea
 	
 	public Framework.Excel.XlCreator Creator
 	{
-	get { return m_obj.Creator; }
+	get { return (Framework.Excel.XlCreator)m_obj.Creator; }
 
 	}
 	

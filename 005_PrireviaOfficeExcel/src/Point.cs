@@ -85,7 +85,7 @@ public class Point : IWrapperObject, Framework.Excel.Point
 	/// </summary>
 	public Object ApplyDataLabels(Framework.Excel.XlDataLabelsType Type, Object LegendKey, Object AutoText, Object HasLeaderLines, Object ShowSeriesName, Object ShowCategoryName, Object ShowValue, Object ShowPercentage, Object ShowBubbleSize, Object Separator)
 	{
-		return m_obj.ApplyDataLabels(Type, LegendKey, AutoText, HasLeaderLines, ShowSeriesName, ShowCategoryName, ShowValue, ShowPercentage, ShowBubbleSize, Separator);
+		return m_obj.ApplyDataLabels((Microsoft.Office.Interop.Excel.XlDataLabelsType)Type, LegendKey, AutoText, HasLeaderLines, ShowSeriesName, ShowCategoryName, ShowValue, ShowPercentage, ShowBubbleSize, Separator);
 	}
 	
 	
@@ -134,7 +134,7 @@ public class Point : IWrapperObject, Framework.Excel.Point
 	
 	public Framework.Excel.XlCreator Creator
 	{
-	get { return m_obj.Creator; }
+	get { return (Framework.Excel.XlCreator)m_obj.Creator; }
 
 	}
 	
@@ -204,8 +204,8 @@ public class Point : IWrapperObject, Framework.Excel.Point
 	
 	public Framework.Excel.XlColorIndex MarkerBackgroundColorIndex
 	{
-	get { return m_obj.MarkerBackgroundColorIndex; }
-	set { m_obj.MarkerBackgroundColorIndex = value; }
+	get { return (Framework.Excel.XlColorIndex)m_obj.MarkerBackgroundColorIndex; }
+	set { m_obj.MarkerBackgroundColorIndex = (Microsoft.Office.Interop.Excel.XlColorIndex)value; }
 
 	}
 	
@@ -220,8 +220,8 @@ public class Point : IWrapperObject, Framework.Excel.Point
 	
 	public Framework.Excel.XlColorIndex MarkerForegroundColorIndex
 	{
-	get { return m_obj.MarkerForegroundColorIndex; }
-	set { m_obj.MarkerForegroundColorIndex = value; }
+	get { return (Framework.Excel.XlColorIndex)m_obj.MarkerForegroundColorIndex; }
+	set { m_obj.MarkerForegroundColorIndex = (Microsoft.Office.Interop.Excel.XlColorIndex)value; }
 
 	}
 	
@@ -236,8 +236,8 @@ public class Point : IWrapperObject, Framework.Excel.Point
 	
 	public Framework.Excel.XlMarkerStyle MarkerStyle
 	{
-	get { return m_obj.MarkerStyle; }
-	set { m_obj.MarkerStyle = value; }
+	get { return (Framework.Excel.XlMarkerStyle)m_obj.MarkerStyle; }
+	set { m_obj.MarkerStyle = (Microsoft.Office.Interop.Excel.XlMarkerStyle)value; }
 
 	}
 	
@@ -250,8 +250,8 @@ public class Point : IWrapperObject, Framework.Excel.Point
 	
 	public Framework.Excel.XlChartPictureType PictureType
 	{
-	get { return m_obj.PictureType; }
-	set { m_obj.PictureType = value; }
+	get { return (Framework.Excel.XlChartPictureType)m_obj.PictureType; }
+	set { m_obj.PictureType = (Microsoft.Office.Interop.Excel.XlChartPictureType)value; }
 
 	}
 	
@@ -292,7 +292,7 @@ public class Point : IWrapperObject, Framework.Excel.Point
 	/// </summary>
 	public Object _ApplyDataLabels(Framework.Excel.XlDataLabelsType Type, Object LegendKey, Object AutoText, Object HasLeaderLines)
 	{
-		return m_obj._ApplyDataLabels(Type, LegendKey, AutoText, HasLeaderLines);
+		return m_obj._ApplyDataLabels((Microsoft.Office.Interop.Excel.XlDataLabelsType)Type, LegendKey, AutoText, HasLeaderLines);
 	}
 	
 	

@@ -76,7 +76,7 @@ public class Points : IWrapperObject, Framework.Excel.Points
 	
 	public Framework.Excel.XlCreator Creator
 	{
-	get { return m_obj.Creator; }
+	get { return (Framework.Excel.XlCreator)m_obj.Creator; }
 
 	}
 	

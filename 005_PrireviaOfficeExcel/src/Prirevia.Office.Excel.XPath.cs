@@ -85,7 +85,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return this.m_obj.Creator;
+                return (Prirevia.Office.Framework.Excel.XlCreator)this.m_obj.Creator;
             }
         }
 

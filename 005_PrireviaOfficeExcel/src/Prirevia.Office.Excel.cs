@@ -98,7 +98,7 @@ namespace Prirevia.Office.Excel
 
         public Prirevia.Office.Framework.Excel.XlCreator Creator
         {
-            get { return m_obj.Creator; }
+            get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
         }
 
         public string FullName
@@ -219,7 +219,7 @@ namespace Prirevia.Office.Excel
 
         public Prirevia.Office.Framework.Excel.XlCreator Creator
         {
-            get { return m_obj.Creator; }
+            get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
         }
 
         /// <summary>
@@ -651,12 +651,12 @@ namespace Prirevia.Office.Excel
         /// </summary>
         public void WorkbookAfterXmlExport(Prirevia.Office.Framework.Excel.Workbook Wb, Prirevia.Office.Framework.Excel.XmlMap Map, string Url, Prirevia.Office.Framework.Excel.XlXmlExportResult Result)
         {
-            m_obj.WorkbookAfterXmlExport(Wb.UnderlyingCOMObject as Microsoft.Office.Interop.Excel.Workbook, Map.UnderlyingCOMObject as Microsoft.Office.Interop.Excel.XmlMap, Url, Result);
+            m_obj.WorkbookAfterXmlExport(Wb.UnderlyingCOMObject as Microsoft.Office.Interop.Excel.Workbook, Map.UnderlyingCOMObject as Microsoft.Office.Interop.Excel.XmlMap, Url, (Microsoft.Office.Interop.Excel.XlXmlExportResult)Result);
         }
 
         public void WorkbookAfterXmlImport(Prirevia.Office.Framework.Excel.Workbook Wb, Prirevia.Office.Framework.Excel.XmlMap Map, bool IsRefresh, Prirevia.Office.Framework.Excel.XlXmlImportResult Result)
         {
-            m_obj.WorkbookAfterXmlImport(Wb.UnderlyingCOMObject as Microsoft.Office.Interop.Excel.Workbook, Map.UnderlyingCOMObject as Microsoft.Office.Interop.Excel.XmlMap, IsRefresh, Result);
+            m_obj.WorkbookAfterXmlImport(Wb.UnderlyingCOMObject as Microsoft.Office.Interop.Excel.Workbook, Map.UnderlyingCOMObject as Microsoft.Office.Interop.Excel.XmlMap, IsRefresh, (Microsoft.Office.Interop.Excel.XlXmlImportResult)Result);
         }
 
         /// <summary>
@@ -722,7 +722,7 @@ namespace Prirevia.Office.Excel
         /// </summary>
         public void WorkbookSync(Prirevia.Office.Framework.Excel.Workbook Wb, Prirevia.Office.Framework.Core.MsoSyncEventType SyncEventType)
         {
-            m_obj.WorkbookSync(Wb.UnderlyingCOMObject as Microsoft.Office.Interop.Excel.Workbook, SyncEventType);
+            m_obj.WorkbookSync(Wb.UnderlyingCOMObject as Microsoft.Office.Interop.Excel.Workbook, (Microsoft.Office.Core.MsoSyncEventType)SyncEventType);
         }
 
         Microsoft.Office.Interop.Excel.AppEvents m_obj;

@@ -108,8 +108,8 @@ internal class ProtectedViewWindow : IWrapperObject, Framework.Excel.ProtectedVi
 	
 	public Framework.Excel.XlProtectedViewWindowState WindowState
 	{
-	get { return m_obj.WindowState; }
-	set { m_obj.WindowState = value; }
+	get { return (Framework.Excel.XlProtectedViewWindowState)m_obj.WindowState; }
+	set { m_obj.WindowState = (Microsoft.Office.Interop.Excel.XlProtectedViewWindowState)value; }
 
 	}
 	

@@ -84,7 +84,7 @@ public class ProtectedViewWindows : IWrapperObject, Framework.Excel.ProtectedVie
 	
 	public Framework.Excel.XlCreator Creator
 	{
-	get { return m_obj.Creator; }
+	get { return (Framework.Excel.XlCreator)m_obj.Creator; }
 
 	}
 	

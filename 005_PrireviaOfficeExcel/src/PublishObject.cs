@@ -78,7 +78,7 @@ public class PublishObject : IWrapperObject, Framework.Excel.PublishObject
 	
 	public Framework.Excel.XlCreator Creator
 	{
-	get { return m_obj.Creator; }
+	get { return (Framework.Excel.XlCreator)m_obj.Creator; }
 
 	}
 	
@@ -110,8 +110,8 @@ public class PublishObject : IWrapperObject, Framework.Excel.PublishObject
 	
 	public Framework.Excel.XlHtmlType HtmlType
 	{
-	get { return m_obj.HtmlType; }
-	set { m_obj.HtmlType = value; }
+	get { return (Framework.Excel.XlHtmlType)m_obj.HtmlType; }
+	set { m_obj.HtmlType = (Microsoft.Office.Interop.Excel.XlHtmlType)value; }
 
 	}
 	
@@ -141,7 +141,7 @@ public class PublishObject : IWrapperObject, Framework.Excel.PublishObject
 	
 	public Framework.Excel.XlSourceType SourceType
 	{
-	get { return m_obj.SourceType; }
+	get { return (Framework.Excel.XlSourceType)m_obj.SourceType; }
 
 	}
 	

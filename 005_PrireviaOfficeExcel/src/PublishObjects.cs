@@ -65,7 +65,7 @@ public class PublishObjects : IWrapperObject, Framework.Excel.PublishObjects
 	/// </summary>
 	public Framework.Excel.PublishObject Add(Framework.Excel.XlSourceType SourceType, string Filename, Object Sheet, Object Source, Object HtmlType, Object DivID, Object Title)
 	{
-		return PublishObject.Create(m_obj.Add(SourceType, Filename, Sheet, Source, HtmlType, DivID, Title));
+		return PublishObject.Create(m_obj.Add((Microsoft.Office.Interop.Excel.XlSourceType)SourceType, Filename, Sheet, Source, HtmlType, DivID, Title));
 	}
 	
 	
@@ -85,7 +85,7 @@ public class PublishObjects : IWrapperObject, Framework.Excel.PublishObjects
 	
 	public Framework.Excel.XlCreator Creator
 	{
-	get { return m_obj.Creator; }
+	get { return (Framework.Excel.XlCreator)m_obj.Creator; }
 
 	}
 	

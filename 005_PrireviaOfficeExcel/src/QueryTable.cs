@@ -119,7 +119,7 @@ namespace Prirevia.Office.Excel
         /// <summary>
         /// Returns or sets the type of command for the query.
         /// </summary>
-        public Framework.Excel.XlCmdType CommandType { get { return m_obj.CommandType; } set { m_obj.CommandType = value; } }
+        public Framework.Excel.XlCmdType CommandType { get { return (Framework.Excel.XlCmdType)m_obj.CommandType; } set { m_obj.CommandType = (Microsoft.Office.Interop.Excel.XlCmdType)value; } }
 
         /// <summary>
         /// Returns or sets the connection string for an external database.
@@ -130,7 +130,7 @@ namespace Prirevia.Office.Excel
         /// Returns the number that indicates the application in which the
         /// object was created.
         /// </summary>
-        public Framework.Excel.XlCreator Creator { get { return m_obj.Creator; } }
+        public Framework.Excel.XlCreator Creator { get { return (Framework.Excel.XlCreator)m_obj.Creator; } }
 
         /// <summary>
         /// Deletes the QueryTable object.
@@ -233,7 +233,7 @@ namespace Prirevia.Office.Excel
         /// <summary>
         /// Gets the type of data source for the query table.
         /// </summary>
-        public Framework.Excel.XlQueryType QueryType { get { return m_obj.QueryType; } }
+        public Framework.Excel.XlQueryType QueryType { get { return (Framework.Excel.XlQueryType)m_obj.QueryType; } }
 
         /// <summary>
         /// Gets a Recordset object that stores data returned from the external
@@ -270,7 +270,7 @@ namespace Prirevia.Office.Excel
         /// Returns or sets an value that indicates how cells that match the
         /// query results layout are inserted into the results range.
         /// </summary>
-        public Framework.Excel.XlCellInsertionMode RefreshStyle { get { return m_obj.RefreshStyle; } set { m_obj.RefreshStyle = value; } }
+        public Framework.Excel.XlCellInsertionMode RefreshStyle { get { return (Framework.Excel.XlCellInsertionMode)m_obj.RefreshStyle; } set { m_obj.RefreshStyle = (Microsoft.Office.Interop.Excel.XlCellInsertionMode)value; } }
 
         /// <summary>
         /// Gets a value that indicates whether the QueryTable is queried with
@@ -312,7 +312,7 @@ namespace Prirevia.Office.Excel
         /// Returns or sets a value that determines whether Microsoft Excel uses
         /// robust connections to external SQL Server database data.
         /// </summary>
-        public Framework.Excel.XlRobustConnect RobustConnect { get { return m_obj.RobustConnect; } set { m_obj.RobustConnect = value; } }
+        public Framework.Excel.XlRobustConnect RobustConnect { get { return (Framework.Excel.XlRobustConnect)m_obj.RobustConnect; } set { m_obj.RobustConnect = (Microsoft.Office.Interop.Excel.XlRobustConnect)value; } }
 
         /// <summary>
         /// Returns or sets a value that indicates whether the query results
@@ -403,7 +403,7 @@ namespace Prirevia.Office.Excel
         /// being imported in a Microsoft Excel list is delimited or fixed
         /// width.
         /// </summary>
-        public Framework.Excel.XlTextParsingType TextFileParseType { get { return m_obj.TextFileParseType; } set { m_obj.TextFileParseType = value; } }
+        public Framework.Excel.XlTextParsingType TextFileParseType { get { return (Framework.Excel.XlTextParsingType)m_obj.TextFileParseType; } set { m_obj.TextFileParseType = (Microsoft.Office.Interop.Excel.XlTextParsingType)value; } }
 
         /// <summary>
         /// Returns or sets the text file origin.
@@ -443,7 +443,7 @@ namespace Prirevia.Office.Excel
         /// <summary>
         /// Returns or sets the text qualifier for a text file.
         /// </summary>
-        public Framework.Excel.XlTextQualifier TextFileTextQualifier { get { return m_obj.TextFileTextQualifier; } set { m_obj.TextFileTextQualifier = value; } }
+        public Framework.Excel.XlTextQualifier TextFileTextQualifier { get { return (Framework.Excel.XlTextQualifier)m_obj.TextFileTextQualifier; } set { m_obj.TextFileTextQualifier = (Microsoft.Office.Interop.Excel.XlTextQualifier)value; } }
 
         /// <summary>
         /// Returns or sets the character Microsoft Excel uses as the thousands
@@ -461,7 +461,7 @@ namespace Prirevia.Office.Excel
         /// visually presented as right-to-left or left-to-right in accordance
         /// with the host language and layout language.
         /// </summary>
-        public Framework.Excel.XlTextVisualLayoutType TextFileVisualLayout { get { return m_obj.TextFileVisualLayout; } set { m_obj.TextFileVisualLayout = value; } }
+        public Framework.Excel.XlTextVisualLayoutType TextFileVisualLayout { get { return (Framework.Excel.XlTextVisualLayoutType)m_obj.TextFileVisualLayout; } set { m_obj.TextFileVisualLayout = (Microsoft.Office.Interop.Excel.XlTextVisualLayoutType)value; } }
 
         /// <summary>
         /// Returns or sets whether delimiters are treated as individual
@@ -485,7 +485,7 @@ namespace Prirevia.Office.Excel
         /// Returns or sets a constant indicating the amount of formatting
         /// retrieved with HTML data.
         /// </summary>
-        public Framework.Excel.XlWebFormatting WebFormatting { get { return m_obj.WebFormatting; } set { m_obj.WebFormatting = value; } }
+        public Framework.Excel.XlWebFormatting WebFormatting { get { return (Framework.Excel.XlWebFormatting)m_obj.WebFormatting; } set { m_obj.WebFormatting = (Microsoft.Office.Interop.Excel.XlWebFormatting)value; } }
 
         /// <summary>
         /// Returns or sets True to parse any preformatted (&lt;PRE&gt;)
@@ -497,7 +497,7 @@ namespace Prirevia.Office.Excel
         /// Returns or sets a constant indicating the part of the source
         /// document to be used when Excel queries the source for tables.
         /// </summary>
-        public Framework.Excel.XlWebSelectionType WebSelectionType { get { return m_obj.WebSelectionType; } set { m_obj.WebSelectionType = value; } }
+        public Framework.Excel.XlWebSelectionType WebSelectionType { get { return (Framework.Excel.XlWebSelectionType)m_obj.WebSelectionType; } set { m_obj.WebSelectionType = (Microsoft.Office.Interop.Excel.XlWebSelectionType)value; } }
 
         /// <summary>
         /// Returns or sets True to import text into a single cell in a Web

@@ -94,7 +94,7 @@ namespace Prirevia.Office.Excel
         /// Returns the number that indicates the application in which the
         /// object was created.
         /// </summary>
-        public Framework.Excel.XlCreator Creator { get { return m_obj.Creator; } }
+        public Framework.Excel.XlCreator Creator { get { return (Framework.Excel.XlCreator)m_obj.Creator; } }
 
         private List<QueryTable> m_Enumerable;
         /// <summary>

@@ -80,7 +80,7 @@ namespace Prirevia.Office.Excel
 		}
 		public F.XlCreator Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (F.XlCreator)m_obj.Creator; }
 		}
 		/// <summary>
 		/// Builds the whole list up front, so the enumerator holds a snapshot and does not see

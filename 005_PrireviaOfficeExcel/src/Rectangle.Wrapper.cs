@@ -138,11 +138,11 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		public object CopyPicture(F.XlPictureAppearance Appearance, F.XlCopyPictureFormat Format)
 		{
-			return m_obj.CopyPicture(Appearance, Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 		public F.XlCreator Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (F.XlCreator)m_obj.Creator; }
 		}
 		public object Cut()
 		{

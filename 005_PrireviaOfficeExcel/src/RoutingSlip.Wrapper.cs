@@ -70,12 +70,12 @@ namespace Prirevia.Office.Excel
 		}
 		public F.XlCreator Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (F.XlCreator)m_obj.Creator; }
 		}
 		public F.XlRoutingSlipDelivery Delivery
 		{
-			get { return m_obj.Delivery; }
-			set { m_obj.Delivery = value; }
+			get { return (F.XlRoutingSlipDelivery)m_obj.Delivery; }
+			set { m_obj.Delivery = (Microsoft.Office.Interop.Excel.XlRoutingSlipDelivery)value; }
 		}
 		/// <summary>
 		/// Message and Subject are variants and pass through unconverted.
@@ -108,7 +108,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		public F.XlRoutingSlipStatus Status
 		{
-			get { return m_obj.Status; }
+			get { return (F.XlRoutingSlipStatus)m_obj.Status; }
 		}
 		public object Subject
 		{

@@ -91,7 +91,7 @@ namespace Prirevia.Office.Excel
 		}
 		public F.XlCreator Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (F.XlCreator)m_obj.Creator; }
 		}
 		public object Delete()
 		{

@@ -103,12 +103,12 @@ namespace Prirevia.Office.Excel
 
     public object CreateSummary(Prirevia.Office.Framework.Excel.XlSummaryReportType ReportType, object ResultCells)
     {
-      return m_obj.CreateSummary(ReportType, ResultCells);
+      return m_obj.CreateSummary((Microsoft.Office.Interop.Excel.XlSummaryReportType)ReportType, ResultCells);
     }
 
     public Prirevia.Office.Framework.Excel.XlCreator Creator
     {
-      get { return m_obj.Creator; }
+      get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
     }
 
     /// <summary>

@@ -111,7 +111,7 @@ namespace Prirevia.Office.Excel
 
     public object CopyPicture(Prirevia.Office.Framework.Excel.XlPictureAppearance Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat Format)
     {
-      return m_obj.CopyPicture(Appearance, Format);
+      return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
     }
 
     public Int32 Count
@@ -121,7 +121,7 @@ namespace Prirevia.Office.Excel
 
     public Prirevia.Office.Framework.Excel.XlCreator Creator
     {
-      get { return m_obj.Creator; }
+      get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
     }
 
     public object Cut()

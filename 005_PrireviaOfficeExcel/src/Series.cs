@@ -88,12 +88,12 @@ namespace Prirevia.Office.Excel
 
     public void ApplyCustomType(Prirevia.Office.Framework.Excel.XlChartType ChartType)
     {
-      m_obj.ApplyCustomType(ChartType);
+      m_obj.ApplyCustomType((Microsoft.Office.Interop.Excel.XlChartType)ChartType);
     }
 
     public object ApplyDataLabels(Prirevia.Office.Framework.Excel.XlDataLabelsType Type, object LegendKey, object AutoText, object HasLeaderLines, object ShowSeriesName, object ShowCategoryName, object ShowValue, object ShowPercentage, object ShowBubbleSize, object Separator)
     {
-      return m_obj.ApplyDataLabels(Type, LegendKey, AutoText, HasLeaderLines, ShowSeriesName, ShowCategoryName, ShowValue, ShowPercentage, ShowBubbleSize, Separator);
+      return m_obj.ApplyDataLabels((Microsoft.Office.Interop.Excel.XlDataLabelsType)Type, LegendKey, AutoText, HasLeaderLines, ShowSeriesName, ShowCategoryName, ShowValue, ShowPercentage, ShowBubbleSize, Separator);
     }
 
     public bool ApplyPictToEnd
@@ -116,14 +116,14 @@ namespace Prirevia.Office.Excel
 
     public Prirevia.Office.Framework.Excel.XlAxisGroup AxisGroup
     {
-      get { return m_obj.AxisGroup; }
-      set { m_obj.AxisGroup = value; }
+      get { return (Prirevia.Office.Framework.Excel.XlAxisGroup)m_obj.AxisGroup; }
+      set { m_obj.AxisGroup = (Microsoft.Office.Interop.Excel.XlAxisGroup)value; }
     }
 
     public Prirevia.Office.Framework.Excel.XlBarShape BarShape
     {
-      get { return m_obj.BarShape; }
-      set { m_obj.BarShape = value; }
+      get { return (Prirevia.Office.Framework.Excel.XlBarShape)m_obj.BarShape; }
+      set { m_obj.BarShape = (Microsoft.Office.Interop.Excel.XlBarShape)value; }
     }
 
     /// <summary>
@@ -143,8 +143,8 @@ namespace Prirevia.Office.Excel
 
     public Prirevia.Office.Framework.Excel.XlChartType ChartType
     {
-      get { return m_obj.ChartType; }
-      set { m_obj.ChartType = value; }
+      get { return (Prirevia.Office.Framework.Excel.XlChartType)m_obj.ChartType; }
+      set { m_obj.ChartType = (Microsoft.Office.Interop.Excel.XlChartType)value; }
     }
 
     public object ClearFormats()
@@ -159,7 +159,7 @@ namespace Prirevia.Office.Excel
 
     public Prirevia.Office.Framework.Excel.XlCreator Creator
     {
-      get { return m_obj.Creator; }
+      get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
     }
 
     /// <summary>
@@ -178,7 +178,7 @@ namespace Prirevia.Office.Excel
 
     public object ErrorBar(Prirevia.Office.Framework.Excel.XlErrorBarDirection Direction, Prirevia.Office.Framework.Excel.XlErrorBarInclude Include, Prirevia.Office.Framework.Excel.XlErrorBarType Type, object Amount, object MinusValues)
     {
-      return m_obj.ErrorBar(Direction, Include, Type, Amount, MinusValues);
+      return m_obj.ErrorBar((Microsoft.Office.Interop.Excel.XlErrorBarDirection)Direction, (Microsoft.Office.Interop.Excel.XlErrorBarInclude)Include, (Microsoft.Office.Interop.Excel.XlErrorBarType)Type, Amount, MinusValues);
     }
 
     public Prirevia.Office.Framework.Excel.ErrorBars ErrorBars
@@ -273,8 +273,8 @@ namespace Prirevia.Office.Excel
 
     public Prirevia.Office.Framework.Excel.XlColorIndex MarkerBackgroundColorIndex
     {
-      get { return m_obj.MarkerBackgroundColorIndex; }
-      set { m_obj.MarkerBackgroundColorIndex = value; }
+      get { return (Prirevia.Office.Framework.Excel.XlColorIndex)m_obj.MarkerBackgroundColorIndex; }
+      set { m_obj.MarkerBackgroundColorIndex = (Microsoft.Office.Interop.Excel.XlColorIndex)value; }
     }
 
     public Int32 MarkerForegroundColor
@@ -285,8 +285,8 @@ namespace Prirevia.Office.Excel
 
     public Prirevia.Office.Framework.Excel.XlColorIndex MarkerForegroundColorIndex
     {
-      get { return m_obj.MarkerForegroundColorIndex; }
-      set { m_obj.MarkerForegroundColorIndex = value; }
+      get { return (Prirevia.Office.Framework.Excel.XlColorIndex)m_obj.MarkerForegroundColorIndex; }
+      set { m_obj.MarkerForegroundColorIndex = (Microsoft.Office.Interop.Excel.XlColorIndex)value; }
     }
 
     public Int32 MarkerSize
@@ -297,8 +297,8 @@ namespace Prirevia.Office.Excel
 
     public Prirevia.Office.Framework.Excel.XlMarkerStyle MarkerStyle
     {
-      get { return m_obj.MarkerStyle; }
-      set { m_obj.MarkerStyle = value; }
+      get { return (Prirevia.Office.Framework.Excel.XlMarkerStyle)m_obj.MarkerStyle; }
+      set { m_obj.MarkerStyle = (Microsoft.Office.Interop.Excel.XlMarkerStyle)value; }
     }
 
     public string Name
@@ -314,8 +314,8 @@ namespace Prirevia.Office.Excel
 
     public Prirevia.Office.Framework.Excel.XlChartPictureType PictureType
     {
-      get { return m_obj.PictureType; }
-      set { m_obj.PictureType = value; }
+      get { return (Prirevia.Office.Framework.Excel.XlChartPictureType)m_obj.PictureType; }
+      set { m_obj.PictureType = (Microsoft.Office.Interop.Excel.XlChartPictureType)value; }
     }
 
     public Int32 PictureUnit
@@ -383,7 +383,7 @@ namespace Prirevia.Office.Excel
     /// </summary>
     public object _ApplyDataLabels(Prirevia.Office.Framework.Excel.XlDataLabelsType Type, object LegendKey, object AutoText, object HasLeaderLines)
     {
-      return m_obj._ApplyDataLabels(Type, LegendKey, AutoText, HasLeaderLines);
+      return m_obj._ApplyDataLabels((Microsoft.Office.Interop.Excel.XlDataLabelsType)Type, LegendKey, AutoText, HasLeaderLines);
     }
 
   }

@@ -83,7 +83,7 @@ namespace Prirevia.Office.Excel
 
     public Prirevia.Office.Framework.Excel.Series Add(object Source, Prirevia.Office.Framework.Excel.XlRowCol Rowcol, object SeriesLabels, object CategoryLabels, object Replace)
     {
-      return Prirevia.Office.Excel.Series.Create(m_obj.Add(Source, Rowcol, SeriesLabels, CategoryLabels, Replace));
+      return Prirevia.Office.Excel.Series.Create(m_obj.Add(Source, (Microsoft.Office.Interop.Excel.XlRowCol)Rowcol, SeriesLabels, CategoryLabels, Replace));
     }
 
     public Prirevia.Office.Framework.Excel.Application Application
@@ -98,7 +98,7 @@ namespace Prirevia.Office.Excel
 
     public Prirevia.Office.Framework.Excel.XlCreator Creator
     {
-      get { return m_obj.Creator; }
+      get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
     }
 
     /// <summary>
@@ -135,7 +135,7 @@ namespace Prirevia.Office.Excel
 
     public object Paste(Prirevia.Office.Framework.Excel.XlRowCol Rowcol, object SeriesLabels, object CategoryLabels, object Replace, object NewSeries)
     {
-      return m_obj.Paste(Rowcol, SeriesLabels, CategoryLabels, Replace, NewSeries);
+      return m_obj.Paste((Microsoft.Office.Interop.Excel.XlRowCol)Rowcol, SeriesLabels, CategoryLabels, Replace, NewSeries);
     }
 
   }

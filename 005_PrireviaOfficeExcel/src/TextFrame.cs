@@ -142,7 +142,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
         
@@ -150,11 +150,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.HorizontalAlignment;
+                return (Prirevia.Office.Framework.Excel.XlHAlign)m_obj.HorizontalAlignment;
             }
             set
             {
-                m_obj.HorizontalAlignment = value;
+                m_obj.HorizontalAlignment = (Microsoft.Office.Interop.Excel.XlHAlign)value;
             }
         }
         
@@ -210,11 +210,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Orientation;
+                return (Prirevia.Office.Framework.Core.MsoTextOrientation)m_obj.Orientation;
             }
             set
             {
-                m_obj.Orientation = value;
+                m_obj.Orientation = (Microsoft.Office.Core.MsoTextOrientation)value;
             }
         }
         
@@ -234,11 +234,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.VerticalAlignment;
+                return (Prirevia.Office.Framework.Excel.XlVAlign)m_obj.VerticalAlignment;
             }
             set
             {
-                m_obj.VerticalAlignment = value;
+                m_obj.VerticalAlignment = (Microsoft.Office.Interop.Excel.XlVAlign)value;
             }
         }
     }

@@ -136,11 +136,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.ExtrusionColorType;
+                return (Prirevia.Office.Framework.Core.MsoExtrusionColorType)m_obj.ExtrusionColorType;
             }
             set
             {
-                m_obj.ExtrusionColorType = value;
+                m_obj.ExtrusionColorType = (Microsoft.Office.Core.MsoExtrusionColorType)value;
             }
         }
         
@@ -161,11 +161,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Perspective;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Perspective;
             }
             set
             {
-                m_obj.Perspective = value;
+                m_obj.Perspective = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         
@@ -176,7 +176,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.PresetExtrusionDirection;
+                return (Prirevia.Office.Framework.Core.MsoPresetExtrusionDirection)m_obj.PresetExtrusionDirection;
             }
         }
         
@@ -184,11 +184,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.PresetLightingSoftness;
+                return (Prirevia.Office.Framework.Core.MsoPresetLightingSoftness)m_obj.PresetLightingSoftness;
             }
             set
             {
-                m_obj.PresetLightingSoftness = value;
+                m_obj.PresetLightingSoftness = (Microsoft.Office.Core.MsoPresetLightingSoftness)value;
             }
         }
         
@@ -196,11 +196,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.PresetMaterial;
+                return (Prirevia.Office.Framework.Core.MsoPresetMaterial)m_obj.PresetMaterial;
             }
             set
             {
-                m_obj.PresetMaterial = value;
+                m_obj.PresetMaterial = (Microsoft.Office.Core.MsoPresetMaterial)value;
             }
         }
         
@@ -211,7 +211,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.PresetThreeDFormat;
+                return (Prirevia.Office.Framework.Core.MsoPresetThreeDFormat)m_obj.PresetThreeDFormat;
             }
         }
         
@@ -241,23 +241,23 @@ namespace Prirevia.Office.Excel
         
         public void SetExtrusionDirection(Prirevia.Office.Framework.Core.MsoPresetExtrusionDirection PresetExtrusionDirection)
         {
-            m_obj.SetExtrusionDirection(PresetExtrusionDirection);
+            m_obj.SetExtrusionDirection((Microsoft.Office.Core.MsoPresetExtrusionDirection)PresetExtrusionDirection);
         }
         
         public void SetThreeDFormat(Prirevia.Office.Framework.Core.MsoPresetThreeDFormat PresetThreeDFormat)
         {
-            m_obj.SetThreeDFormat(PresetThreeDFormat);
+            m_obj.SetThreeDFormat((Microsoft.Office.Core.MsoPresetThreeDFormat)PresetThreeDFormat);
         }
         
         public Prirevia.Office.Framework.Core.MsoTriState Visible
         {
             get
             {
-                return m_obj.Visible;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible;
             }
             set
             {
-                m_obj.Visible = value;
+                m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
     }

@@ -118,7 +118,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
         
@@ -210,11 +210,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Orientation;
+                return (Prirevia.Office.Framework.Excel.XlTickLabelOrientation)m_obj.Orientation;
             }
             set
             {
-                m_obj.Orientation = value;
+                m_obj.Orientation = (Microsoft.Office.Interop.Excel.XlTickLabelOrientation)value;
             }
         }
         

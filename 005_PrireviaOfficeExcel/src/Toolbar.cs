@@ -102,7 +102,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
         
@@ -163,11 +163,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Protection;
+                return (Prirevia.Office.Framework.Excel.XlToolbarProtection)m_obj.Protection;
             }
             set
             {
-                m_obj.Protection = value;
+                m_obj.Protection = (Microsoft.Office.Interop.Excel.XlToolbarProtection)value;
             }
         }
         

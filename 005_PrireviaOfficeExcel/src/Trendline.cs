@@ -123,7 +123,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
         
@@ -279,11 +279,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Type;
+                return (Prirevia.Office.Framework.Excel.XlTrendlineType)m_obj.Type;
             }
             set
             {
-                m_obj.Type = value;
+                m_obj.Type = (Microsoft.Office.Interop.Excel.XlTrendlineType)value;
             }
         }
     }

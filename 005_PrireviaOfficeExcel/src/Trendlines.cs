@@ -83,7 +83,7 @@ namespace Prirevia.Office.Excel
 
     public Prirevia.Office.Framework.Excel.Trendline Add(Prirevia.Office.Framework.Excel.XlTrendlineType Type, object Order, object Period, object Forward, object Backward, object Intercept, object DisplayEquation, object DisplayRSquared, object Name)
     {
-      return Trendline.Create(m_obj.Add(Type, Order, Period, Forward, Backward, Intercept, DisplayEquation, DisplayRSquared, Name));
+      return Trendline.Create(m_obj.Add((Microsoft.Office.Interop.Excel.XlTrendlineType)Type, Order, Period, Forward, Backward, Intercept, DisplayEquation, DisplayRSquared, Name));
     }
 
 
@@ -124,7 +124,7 @@ namespace Prirevia.Office.Excel
     {
       get
       {
-        return m_obj.Creator;
+        return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
       }
     }
 

@@ -90,7 +90,7 @@ namespace Prirevia.Office.Excel
     {
       get
       {
-        return m_obj.Creator;
+        return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
       }
     }
 
@@ -116,7 +116,7 @@ namespace Prirevia.Office.Excel
     /// </summary>
     public void DragOff(Prirevia.Office.Framework.Excel.XlDirection Direction, int RegionIndex)
     {
-      m_obj.DragOff(Direction, RegionIndex);
+      m_obj.DragOff((Microsoft.Office.Interop.Excel.XlDirection)Direction, RegionIndex);
     }
 
 
@@ -129,7 +129,7 @@ namespace Prirevia.Office.Excel
     {
       get
       {
-        return m_obj.Extent;
+        return (Prirevia.Office.Framework.Excel.XlPageBreakExtent)m_obj.Extent;
       }
     }
 
@@ -179,11 +179,11 @@ namespace Prirevia.Office.Excel
     {
       get
       {
-        return m_obj.Type;
+        return (Prirevia.Office.Framework.Excel.XlPageBreak)m_obj.Type;
       }
       set
       {
-        m_obj.Type = value;
+        m_obj.Type = (Microsoft.Office.Interop.Excel.XlPageBreak)value;
       }
     }
 

@@ -77,7 +77,7 @@ namespace Prirevia.Office.Excel
     /// </summary>
     public void Add(Prirevia.Office.Framework.Excel.XlDVType Type, object AlertStyle, object Operator, object Formula1, object Formula2)
     {
-      m_obj.Add(Type, AlertStyle, Operator, Formula1, Formula2);
+      m_obj.Add((Microsoft.Office.Interop.Excel.XlDVType)Type, AlertStyle, Operator, Formula1, Formula2);
     }
 
 
@@ -121,7 +121,7 @@ namespace Prirevia.Office.Excel
     {
       get
       {
-        return m_obj.Creator;
+        return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
       }
     }
 

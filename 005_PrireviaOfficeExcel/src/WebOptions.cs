@@ -59,15 +59,15 @@ namespace Prirevia.Office.Excel {
             get { return Prirevia.Office.Excel.Application.Create(m_obj.Application); }
         }
         public Prirevia.Office.Framework.Excel.XlCreator Creator {
-            get { return m_obj.Creator; }
+            get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
         }
         public bool DownloadComponents {
             get { return m_obj.DownloadComponents; }
             set { m_obj.DownloadComponents = value; }
         }
         public Prirevia.Office.Framework.Core.MsoEncoding Encoding {
-            get { return m_obj.Encoding; }
-            set { m_obj.Encoding = value; }
+            get { return (Prirevia.Office.Framework.Core.MsoEncoding)m_obj.Encoding; }
+            set { m_obj.Encoding = (Microsoft.Office.Core.MsoEncoding)value; }
         }
         public string FolderSuffix {
             get { return m_obj.FolderSuffix; }
@@ -93,12 +93,12 @@ namespace Prirevia.Office.Excel {
             set { m_obj.RelyOnVML = value; }
         }
         public Prirevia.Office.Framework.Core.MsoScreenSize ScreenSize {
-            get { return m_obj.ScreenSize; }
-            set { m_obj.ScreenSize = value; }
+            get { return (Prirevia.Office.Framework.Core.MsoScreenSize)m_obj.ScreenSize; }
+            set { m_obj.ScreenSize = (Microsoft.Office.Core.MsoScreenSize)value; }
         }
         public Prirevia.Office.Framework.Core.MsoTargetBrowser TargetBrowser {
-            get { return m_obj.TargetBrowser; }
-            set { m_obj.TargetBrowser = value; }
+            get { return (Prirevia.Office.Framework.Core.MsoTargetBrowser)m_obj.TargetBrowser; }
+            set { m_obj.TargetBrowser = (Microsoft.Office.Core.MsoTargetBrowser)value; }
         }
         // Methods of WebOptions
         public void UseDefaultFolderSuffix() {

@@ -88,7 +88,7 @@ namespace Prirevia.Office.Excel {
             return m_obj.Close(SaveChanges, Filename, RouteWorkbook);
         }
         public Prirevia.Office.Framework.Excel.XlCreator Creator {
-            get { return m_obj.Creator; }
+            get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
         }
         public bool DisplayFormulas {
             get {
@@ -233,12 +233,12 @@ namespace Prirevia.Office.Excel {
         public Prirevia.Office.Framework.Excel.XlColorIndex GridlineColorIndex {
             get {
                 using (new USCultureSwitcher()) {
-                    return m_obj.GridlineColorIndex;
+                    return (Prirevia.Office.Framework.Excel.XlColorIndex)m_obj.GridlineColorIndex;
                 }
             }
             set {
                 using (new USCultureSwitcher()) {
-                    m_obj.GridlineColorIndex = value;
+                    m_obj.GridlineColorIndex = (Microsoft.Office.Interop.Excel.XlColorIndex)value;
                 }
             }
         }
@@ -451,7 +451,7 @@ namespace Prirevia.Office.Excel {
         public Prirevia.Office.Framework.Excel.XlWindowType Type {
             get {
                 using (new USCultureSwitcher()) {
-                    return m_obj.Type;
+                    return (Prirevia.Office.Framework.Excel.XlWindowType)m_obj.Type;
                 }
             }
         }
@@ -470,8 +470,8 @@ namespace Prirevia.Office.Excel {
             }
         }
         public Prirevia.Office.Framework.Excel.XlWindowView View {
-            get { return m_obj.View; }
-            set { m_obj.View = value; }
+            get { return (Prirevia.Office.Framework.Excel.XlWindowView)m_obj.View; }
+            set { m_obj.View = (Microsoft.Office.Interop.Excel.XlWindowView)value; }
         }
         public bool Visible {
             get { return m_obj.Visible; }
@@ -502,12 +502,12 @@ namespace Prirevia.Office.Excel {
         public Prirevia.Office.Framework.Excel.XlWindowState WindowState {
             get {
                 using (new USCultureSwitcher()) {
-                    return m_obj.WindowState;
+                    return (Prirevia.Office.Framework.Excel.XlWindowState)m_obj.WindowState;
                 }
             }
             set {
                 using (new USCultureSwitcher()) {
-                    m_obj.WindowState = value;
+                    m_obj.WindowState = (Microsoft.Office.Interop.Excel.XlWindowState)value;
                 }
             }
         }

@@ -46,7 +46,7 @@ namespace Prirevia.Office.Excel {
         }
         // Methods of Windows
         public object Arrange(Prirevia.Office.Framework.Excel.XlArrangeStyle ArrangeStyle, Object ActiveWorkbook, Object SyncHorizontal, Object SyncVertical) {
-            return m_obj.Arrange(ArrangeStyle, ActiveWorkbook, SyncHorizontal, SyncVertical);
+            return m_obj.Arrange((Microsoft.Office.Interop.Excel.XlArrangeStyle)ArrangeStyle, ActiveWorkbook, SyncHorizontal, SyncVertical);
         }
         public bool BreakSideBySide() {
             return m_obj.BreakSideBySide();
@@ -58,7 +58,7 @@ namespace Prirevia.Office.Excel {
             get { return m_obj.Count; }
         }
         public Prirevia.Office.Framework.Excel.XlCreator Creator {
-            get { return m_obj.Creator; }
+            get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
         }
         /// <summary>
         /// An iterator: nothing runs until the first MoveNext, and each item is wrapped as it is

@@ -85,12 +85,12 @@ namespace Prirevia.Office.Excel
     /// </summary>
     public void AfterXmlExport(AO.Framework.Excel.XmlMap Map, string Url, AO.Framework.Excel.XlXmlExportResult Result)
     {
-      this.m_obj.AfterXmlExport(Map.UnderlyingCOMObject as Microsoft.Office.Interop.Excel.XmlMap, Url, Result);
+      this.m_obj.AfterXmlExport(Map.UnderlyingCOMObject as Microsoft.Office.Interop.Excel.XmlMap, Url, (Microsoft.Office.Interop.Excel.XlXmlExportResult)Result);
     }
 
     public void AfterXmlImport(AO.Framework.Excel.XmlMap Map, bool IsRefresh, AO.Framework.Excel.XlXmlImportResult Result)
     {
-      this.m_obj.AfterXmlImport(Map.UnderlyingCOMObject as Microsoft.Office.Interop.Excel.XmlMap, IsRefresh, Result);
+      this.m_obj.AfterXmlImport(Map.UnderlyingCOMObject as Microsoft.Office.Interop.Excel.XmlMap, IsRefresh, (Microsoft.Office.Interop.Excel.XlXmlImportResult)Result);
     }
 
     /// <summary>
@@ -194,7 +194,7 @@ namespace Prirevia.Office.Excel
 
     public void Sync(AO.Framework.Core.MsoSyncEventType SyncEventType)
     {
-      this.m_obj.Sync(SyncEventType);
+      this.m_obj.Sync((Microsoft.Office.Core.MsoSyncEventType)SyncEventType);
     }
 
     public void WindowActivate(AO.Framework.Excel.Window Wn)

@@ -106,7 +106,7 @@ namespace Prirevia.Office.Excel
     {
       get
       {
-        return this.m_obj.Creator;
+        return (AO::Framework.Excel.XlCreator)this.m_obj.Creator;
       }
     }
 
@@ -139,7 +139,7 @@ namespace Prirevia.Office.Excel
 
     public void OpenText(string Filename, object Origin, object StartRow, object DataType, AO::Framework.Excel.XlTextQualifier TextQualifier, object ConsecutiveDelimiter, object Tab, object Semicolon, object Comma, object Space, object Other, object OtherChar, object FieldInfo, object TextVisualLayout, object DecimalSeparator, object ThousandsSeparator, object TrailingMinusNumbers, object Local)
     {
-      this.m_obj.OpenText(Filename, Origin, StartRow, DataType, TextQualifier, ConsecutiveDelimiter, Tab, Semicolon, Comma, Space, Other, OtherChar, FieldInfo, TextVisualLayout, DecimalSeparator, ThousandsSeparator, TrailingMinusNumbers, Local);
+      this.m_obj.OpenText(Filename, Origin, StartRow, DataType, (Microsoft.Office.Interop.Excel.XlTextQualifier)TextQualifier, ConsecutiveDelimiter, Tab, Semicolon, Comma, Space, Other, OtherChar, FieldInfo, TextVisualLayout, DecimalSeparator, ThousandsSeparator, TrailingMinusNumbers, Local);
     }
 
     public AO::Framework.Excel.Workbook OpenXML(string Filename, object Stylesheets, object LoadOption)
@@ -166,7 +166,7 @@ namespace Prirevia.Office.Excel
 
     public void _OpenText(string Filename, object Origin, object StartRow, object DataType, AO::Framework.Excel.XlTextQualifier TextQualifier, object ConsecutiveDelimiter, object Tab, object Semicolon, object Comma, object Space, object Other, object OtherChar, object FieldInfo, object TextVisualLayout, object DecimalSeparator, object ThousandsSeparator)
     {
-      this.m_obj._OpenText(Filename, Origin, StartRow, DataType, TextQualifier, ConsecutiveDelimiter, Tab, Semicolon, Comma, Space, Other, OtherChar, FieldInfo, TextVisualLayout, DecimalSeparator, ThousandsSeparator);
+      this.m_obj._OpenText(Filename, Origin, StartRow, DataType, (Microsoft.Office.Interop.Excel.XlTextQualifier)TextQualifier, ConsecutiveDelimiter, Tab, Semicolon, Comma, Space, Other, OtherChar, FieldInfo, TextVisualLayout, DecimalSeparator, ThousandsSeparator);
     }
 
     public AO::Framework.Excel.Workbook _OpenXML(string Filename, object Stylesheets)
@@ -176,7 +176,7 @@ namespace Prirevia.Office.Excel
 
     public void __OpenText(string Filename, object Origin, object StartRow, object DataType, AO::Framework.Excel.XlTextQualifier TextQualifier, object ConsecutiveDelimiter, object Tab, object Semicolon, object Comma, object Space, object Other, object OtherChar, object FieldInfo, object TextVisualLayout)
     {
-      this.m_obj.__OpenText(Filename, Origin, StartRow, DataType, TextQualifier, ConsecutiveDelimiter, Tab, Semicolon, Comma, Space, Other, OtherChar, FieldInfo, TextVisualLayout);
+      this.m_obj.__OpenText(Filename, Origin, StartRow, DataType, (Microsoft.Office.Interop.Excel.XlTextQualifier)TextQualifier, ConsecutiveDelimiter, Tab, Semicolon, Comma, Space, Other, OtherChar, FieldInfo, TextVisualLayout);
     }
     
     /// <summary>

@@ -133,7 +133,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		public fw.Excel.XlCreator Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (fw.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		/// <summary>
@@ -153,7 +153,7 @@ namespace Prirevia.Office.Excel
 		{
 			// Range must not be null because UnderlyingCOMObject is read from it directly; a Range
 			// wrapper over something other than a core.Range passes null to the interop call.
-			m_obj.FillAcrossSheets(Range.UnderlyingCOMObject as core.Range, Type);
+			m_obj.FillAcrossSheets(Range.UnderlyingCOMObject as core.Range, (Microsoft.Office.Interop.Excel.XlFillWith)Type);
 		}
 
 		/// <summary>

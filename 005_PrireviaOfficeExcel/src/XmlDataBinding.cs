@@ -97,7 +97,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		public fw.Excel.XlCreator Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (fw.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		/// <summary>
@@ -117,7 +117,7 @@ namespace Prirevia.Office.Excel
 		{
 			// The import result is handed straight through from the interop call and is never
 			// checked here, so callers must inspect it themselves.
-			return m_obj.Refresh();
+			return (fw.Excel.XlXmlImportResult)m_obj.Refresh();
 		}
 
 		/// <summary>

@@ -106,7 +106,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		public fw.Excel.XlCreator Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (fw.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		/// <summary>
@@ -137,7 +137,7 @@ namespace Prirevia.Office.Excel
 		{
 			// Overwrite goes through as an object, so an optional-argument marker can be passed;
 			// the result is returned without any check.
-			return m_obj.Export(Url, Overwrite);
+			return (fw.Excel.XlXmlExportResult)m_obj.Export(Url, Overwrite);
 		}
 
 		/// <summary>
@@ -149,7 +149,7 @@ namespace Prirevia.Office.Excel
 		{
 			// Data is assigned only by the interop call, and whatever the call produces comes back
 			// through the out parameter.
-			return m_obj.ExportXml(out Data);
+			return (fw.Excel.XlXmlExportResult)m_obj.ExportXml(out Data);
 		}
 
 		/// <summary>
@@ -162,7 +162,7 @@ namespace Prirevia.Office.Excel
 		{
 			// Import failures show up only in the returned result; nothing here throws on a
 			// non-success value.
-			return m_obj.Import(Url, Overwrite);
+			return (fw.Excel.XlXmlImportResult)m_obj.Import(Url, Overwrite);
 		}
 
 		/// <summary>
@@ -173,7 +173,7 @@ namespace Prirevia.Office.Excel
 		/// <returns>If not successful, the XlXmlImportResult or the XmlValidationError object</returns>
 		public fw.Excel.XlXmlImportResult ImportXml(string XmlData, object Overwrite)
 		{
-			return m_obj.ImportXml(XmlData, Overwrite);
+			return (fw.Excel.XlXmlImportResult)m_obj.ImportXml(XmlData, Overwrite);
 		}
 
 		/// <summary>

@@ -88,7 +88,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		public fw.Excel.XlCreator Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (fw.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		/// <summary>

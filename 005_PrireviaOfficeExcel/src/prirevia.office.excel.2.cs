@@ -128,10 +128,10 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.Obscured;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Obscured;                  }
             set
                 {
-                m_obj.Obscured = value;                    }
+                m_obj.Obscured = (Microsoft.Office.Core.MsoTriState)value;                    }
             }
 
 
@@ -172,10 +172,10 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.Type;                  }
+                return (Prirevia.Office.Framework.Core.MsoShadowType)m_obj.Type;                  }
             set
                 {
-                m_obj.Type = value;                    }
+                m_obj.Type = (Microsoft.Office.Core.MsoShadowType)value;                    }
             }
 
 
@@ -183,10 +183,10 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.Visible;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible;                  }
             set
                 {
-                m_obj.Visible = value;                    }
+                m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value;                    }
             }
 
 /// <summary>
@@ -302,10 +302,10 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.AutoShapeType;                  }
+                return (Prirevia.Office.Framework.Core.MsoAutoShapeType)m_obj.AutoShapeType;                  }
             set
                 {
-                m_obj.AutoShapeType = value;                    }
+                m_obj.AutoShapeType = (Microsoft.Office.Core.MsoAutoShapeType)value;                    }
             }
 
 
@@ -313,10 +313,10 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.BlackWhiteMode;                  }
+                return (Prirevia.Office.Framework.Core.MsoBlackWhiteMode)m_obj.BlackWhiteMode;                  }
             set
                 {
-                m_obj.BlackWhiteMode = value;                    }
+                m_obj.BlackWhiteMode = (Microsoft.Office.Core.MsoBlackWhiteMode)value;                    }
             }
 
 
@@ -382,7 +382,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.Child;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Child;                  }
             }
 
 
@@ -398,7 +398,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.Connector;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Connector;                  }
             }
 
 
@@ -438,7 +438,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.Creator;                  }
+                return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;                  }
             }
 
 
@@ -498,7 +498,7 @@ namespace Prirevia.Office.Excel {
 
         public void Flip(Prirevia.Office.Framework.Core.MsoFlipCmd FlipCmd)
             {
-                m_obj.Flip(FlipCmd);
+                m_obj.Flip((Microsoft.Office.Core.MsoFlipCmd)FlipCmd);
             }
 
 
@@ -506,7 +506,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.FormControlType;                  }
+                return (Prirevia.Office.Framework.Excel.XlFormControl)m_obj.FormControlType;                  }
             }
 
 
@@ -526,7 +526,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.HasDiagram;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HasDiagram;                  }
             }
 
 
@@ -534,7 +534,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.HasDiagramNode;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HasDiagramNode;                  }
             }
 
 
@@ -553,7 +553,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.HorizontalFlip;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HorizontalFlip;                  }
             }
 
 
@@ -622,10 +622,10 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.LockAspectRatio;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.LockAspectRatio;                  }
             set
                 {
-                m_obj.LockAspectRatio = value;                    }
+                m_obj.LockAspectRatio = (Microsoft.Office.Core.MsoTriState)value;                    }
             }
 
 
@@ -723,10 +723,10 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.Placement;                  }
+                return (Prirevia.Office.Framework.Excel.XlPlacement)m_obj.Placement;                  }
             set
                 {
-                m_obj.Placement = value;                    }
+                m_obj.Placement = (Microsoft.Office.Interop.Excel.XlPlacement)value;                    }
             }
 
 
@@ -753,13 +753,13 @@ namespace Prirevia.Office.Excel {
         /// </summary>
         public void ScaleHeight(float Factor, Prirevia.Office.Framework.Core.MsoTriState RelativeToOriginalSize, object Scale)
             {
-                m_obj.ScaleHeight(Factor, RelativeToOriginalSize, Scale);
+                m_obj.ScaleHeight(Factor, (Microsoft.Office.Core.MsoTriState)RelativeToOriginalSize, Scale);
             }
 
 
         public void ScaleWidth(float Factor, Prirevia.Office.Framework.Core.MsoTriState RelativeToOriginalSize, object Scale)
             {
-                m_obj.ScaleWidth(Factor, RelativeToOriginalSize, Scale);
+                m_obj.ScaleWidth(Factor, (Microsoft.Office.Core.MsoTriState)RelativeToOriginalSize, Scale);
             }
 
 
@@ -845,7 +845,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.Type;                  }
+                return (Prirevia.Office.Framework.Core.MsoShapeType)m_obj.Type;                  }
             }
 
 
@@ -863,7 +863,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.VerticalFlip;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.VerticalFlip;                  }
             }
 
 
@@ -882,10 +882,10 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.Visible;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible;                  }
             set
                 {
-                m_obj.Visible = value;                    }
+                m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value;                    }
             }
 
 
@@ -902,7 +902,7 @@ namespace Prirevia.Office.Excel {
 
         public void ZOrder(Prirevia.Office.Framework.Core.MsoZOrderCmd ZOrderCmd)
             {
-                m_obj.ZOrder(ZOrderCmd);
+                m_obj.ZOrder((Microsoft.Office.Core.MsoZOrderCmd)ZOrderCmd);
             }
 
 
@@ -1003,7 +1003,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.EditingType;                  }
+                return (Prirevia.Office.Framework.Core.MsoEditingType)m_obj.EditingType;                  }
             }
 
 
@@ -1022,7 +1022,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.SegmentType;                  }
+                return (Prirevia.Office.Framework.Core.MsoSegmentType)m_obj.SegmentType;                  }
             }
 
 private Microsoft.Office.Interop.Excel.ShapeNode m_obj = null;
@@ -1138,7 +1138,7 @@ namespace Prirevia.Office.Excel {
         /// </summary>
         public void Insert(int Index, Prirevia.Office.Framework.Core.MsoSegmentType SegmentType, Prirevia.Office.Framework.Core.MsoEditingType EditingType, float X1, float Y1, float X2, float Y2, float X3, float Y3)
             {
-                m_obj.Insert(Index, SegmentType, EditingType, X1, Y1, X2, Y2, X3, Y3);
+                m_obj.Insert(Index, (Microsoft.Office.Core.MsoSegmentType)SegmentType, (Microsoft.Office.Core.MsoEditingType)EditingType, X1, Y1, X2, Y2, X3, Y3);
             }
 
 
@@ -1157,7 +1157,7 @@ namespace Prirevia.Office.Excel {
         /// </summary>
         public void SetEditingType(int Index, Prirevia.Office.Framework.Core.MsoEditingType EditingType)
             {
-                m_obj.SetEditingType(Index, EditingType);
+                m_obj.SetEditingType(Index, (Microsoft.Office.Core.MsoEditingType)EditingType);
             }
 
 
@@ -1169,7 +1169,7 @@ namespace Prirevia.Office.Excel {
 
         public void SetSegmentType(int Index, Prirevia.Office.Framework.Core.MsoSegmentType SegmentType)
             {
-                m_obj.SetSegmentType(Index, SegmentType);
+                m_obj.SetSegmentType(Index, (Microsoft.Office.Core.MsoSegmentType)SegmentType);
             }
 
 /// <summary>
@@ -1256,7 +1256,7 @@ namespace Prirevia.Office.Excel {
 
         public void Align(Prirevia.Office.Framework.Core.MsoAlignCmd AlignCmd, Prirevia.Office.Framework.Core.MsoTriState RelativeTo)
             {
-                m_obj.Align(AlignCmd, RelativeTo);
+                m_obj.Align((Microsoft.Office.Core.MsoAlignCmd)AlignCmd, (Microsoft.Office.Core.MsoTriState)RelativeTo);
             }
 
 
@@ -1289,10 +1289,10 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.AutoShapeType;                  }
+                return (Prirevia.Office.Framework.Core.MsoAutoShapeType)m_obj.AutoShapeType;                  }
             set
                 {
-                m_obj.AutoShapeType = value;                    }
+                m_obj.AutoShapeType = (Microsoft.Office.Core.MsoAutoShapeType)value;                    }
             }
 
 
@@ -1300,10 +1300,10 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.BlackWhiteMode;                  }
+                return (Prirevia.Office.Framework.Core.MsoBlackWhiteMode)m_obj.BlackWhiteMode;                  }
             set
                 {
-                m_obj.BlackWhiteMode = value;                    }
+                m_obj.BlackWhiteMode = (Microsoft.Office.Core.MsoBlackWhiteMode)value;                    }
             }
 
 
@@ -1351,7 +1351,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.Child;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Child;                  }
             }
 
 
@@ -1367,7 +1367,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.Connector;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Connector;                  }
             }
 
 
@@ -1391,7 +1391,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.Creator;                  }
+                return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;                  }
             }
 
 
@@ -1419,7 +1419,7 @@ namespace Prirevia.Office.Excel {
 
         public void Distribute(Prirevia.Office.Framework.Core.MsoDistributeCmd DistributeCmd, Prirevia.Office.Framework.Core.MsoTriState RelativeTo)
             {
-                m_obj.Distribute(DistributeCmd, RelativeTo);
+                m_obj.Distribute((Microsoft.Office.Core.MsoDistributeCmd)DistributeCmd, (Microsoft.Office.Core.MsoTriState)RelativeTo);
             }
 
 
@@ -1442,7 +1442,7 @@ namespace Prirevia.Office.Excel {
 
         public void Flip(Prirevia.Office.Framework.Core.MsoFlipCmd FlipCmd)
             {
-                m_obj.Flip(FlipCmd);
+                m_obj.Flip((Microsoft.Office.Core.MsoFlipCmd)FlipCmd);
             }
 
 
@@ -1480,7 +1480,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.HasDiagram;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HasDiagram;                  }
             }
 
 
@@ -1488,7 +1488,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.HasDiagramNode;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HasDiagramNode;                  }
             }
 
 
@@ -1507,7 +1507,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.HorizontalFlip;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HorizontalFlip;                  }
             }
 
 
@@ -1569,10 +1569,10 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.LockAspectRatio;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.LockAspectRatio;                  }
             set
                 {
-                m_obj.LockAspectRatio = value;                    }
+                m_obj.LockAspectRatio = (Microsoft.Office.Core.MsoTriState)value;                    }
             }
 
 
@@ -1649,13 +1649,13 @@ namespace Prirevia.Office.Excel {
 
         public void ScaleHeight(float Factor, Prirevia.Office.Framework.Core.MsoTriState RelativeToOriginalSize, object Scale)
             {
-                m_obj.ScaleHeight(Factor, RelativeToOriginalSize, Scale);
+                m_obj.ScaleHeight(Factor, (Microsoft.Office.Core.MsoTriState)RelativeToOriginalSize, Scale);
             }
 
 
         public void ScaleWidth(float Factor, Prirevia.Office.Framework.Core.MsoTriState RelativeToOriginalSize, object Scale)
             {
-                m_obj.ScaleWidth(Factor, RelativeToOriginalSize, Scale);
+                m_obj.ScaleWidth(Factor, (Microsoft.Office.Core.MsoTriState)RelativeToOriginalSize, Scale);
             }
 
 
@@ -1718,7 +1718,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.Type;                  }
+                return (Prirevia.Office.Framework.Core.MsoShapeType)m_obj.Type;                  }
             }
 
 
@@ -1735,7 +1735,7 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.VerticalFlip;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.VerticalFlip;                  }
             }
 
 
@@ -1751,10 +1751,10 @@ namespace Prirevia.Office.Excel {
             {
             get
                 {
-                return m_obj.Visible;                  }
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible;                  }
             set
                 {
-                m_obj.Visible = value;                    }
+                m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value;                    }
             }
 
 
@@ -1771,7 +1771,7 @@ namespace Prirevia.Office.Excel {
 
         public void ZOrder(Prirevia.Office.Framework.Core.MsoZOrderCmd ZOrderCmd)
             {
-                m_obj.ZOrder(ZOrderCmd);
+                m_obj.ZOrder((Microsoft.Office.Core.MsoZOrderCmd)ZOrderCmd);
             }
 
 

@@ -77,7 +77,7 @@ namespace Prirevia.Office.PowerPoint {
 			m_obj.Activate();
 		}
 
-		public MsoTriState Active { get { return m_obj.Active; } }
+		public MsoTriState Active { get { return (MsoTriState)m_obj.Active; } }
 
 		/// <summary>
 		/// A fresh interop reference comes back on each read, and it is wrapped through
@@ -101,7 +101,7 @@ namespace Prirevia.Office.PowerPoint {
 		/// The incoming framework value is cast to the Office Core enum before it is assigned. The
 		/// getter returns the native value directly.
 		/// </summary>
-		public MsoAutomationSecurity AutomationSecurity { get { return m_obj.AutomationSecurity; } set { m_obj.AutomationSecurity = (Microsoft.Office.Core.MsoAutomationSecurity)value; } }
+		public MsoAutomationSecurity AutomationSecurity { get { return (MsoAutomationSecurity)m_obj.AutomationSecurity; } set { m_obj.AutomationSecurity = (Microsoft.Office.Core.MsoAutomationSecurity)value; } }
 
 		public string Build { get { return m_obj.Build; } }
 
@@ -115,11 +115,11 @@ namespace Prirevia.Office.PowerPoint {
 
 		public object Dialogs { get { return m_obj.Dialogs; } }
 
-		public PpAlertLevel DisplayAlerts { get { return m_obj.DisplayAlerts; } set { m_obj.DisplayAlerts = value; } }
+		public PpAlertLevel DisplayAlerts { get { return (PpAlertLevel)m_obj.DisplayAlerts; } set { m_obj.DisplayAlerts = (Microsoft.Office.Interop.PowerPoint.PpAlertLevel)value; } }
 
-		public MsoTriState DisplayGridLines { get { return m_obj.DisplayGridLines; } set { m_obj.DisplayGridLines = value; } }
+		public MsoTriState DisplayGridLines { get { return (MsoTriState)m_obj.DisplayGridLines; } set { m_obj.DisplayGridLines = (Microsoft.Office.Core.MsoTriState)value; } }
 
-		public MsoFeatureInstall FeatureInstall { get { return m_obj.FeatureInstall; } set { m_obj.FeatureInstall = value; } }
+		public MsoFeatureInstall FeatureInstall { get { return (MsoFeatureInstall)m_obj.FeatureInstall; } set { m_obj.FeatureInstall = (Microsoft.Office.Core.MsoFeatureInstall)value; } }
 
 		public Prirevia.Office.Framework.Core.FileDialog get_FileDialog(Prirevia.Office.Framework.Core.MsoFileDialogType Type) { return Prirevia.Office.Core.FileDialog.Create(m_obj.get_FileDialog((Microsoft.Office.Core.MsoFileDialogType)Type)); }
 
@@ -195,9 +195,9 @@ namespace Prirevia.Office.PowerPoint {
 			m_obj.SetPerfMarker(Marker);
 		}
 
-		public MsoTriState ShowStartupDialog { get { return m_obj.ShowStartupDialog; } set { m_obj.ShowStartupDialog = value; } }
+		public MsoTriState ShowStartupDialog { get { return (MsoTriState)m_obj.ShowStartupDialog; } set { m_obj.ShowStartupDialog = (Microsoft.Office.Core.MsoTriState)value; } }
 
-		public MsoTriState ShowWindowsInTaskbar { get { return m_obj.ShowWindowsInTaskbar; } set { m_obj.ShowWindowsInTaskbar = value; } }
+		public MsoTriState ShowWindowsInTaskbar { get { return (MsoTriState)m_obj.ShowWindowsInTaskbar; } set { m_obj.ShowWindowsInTaskbar = (Microsoft.Office.Core.MsoTriState)value; } }
 
 		public Prirevia.Office.Framework.PowerPoint.SlideShowWindows SlideShowWindows { get { return Prirevia.Office.PowerPoint.SlideShowWindows.Create(m_obj.SlideShowWindows); } }
 
@@ -209,7 +209,7 @@ namespace Prirevia.Office.PowerPoint {
 		/// </summary>
 		public string Version { get { using (new USCultureSwitcher()) return m_obj.Version; } }
 
-		public MsoTriState Visible { get { return m_obj.Visible; } set { m_obj.Visible = value; } }
+		public MsoTriState Visible { get { return (MsoTriState)m_obj.Visible; } set { m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value; } }
 
 		public float Width { get { return m_obj.Width; } set { m_obj.Width = value; } }
 

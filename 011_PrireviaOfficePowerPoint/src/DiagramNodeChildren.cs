@@ -11,7 +11,7 @@ namespace Prirevia.Office.PowerPoint
         /// </summary>
         public Prirevia.Office.Framework.PowerPoint.DiagramNode AddNode(object Index, Prirevia.Office.Framework.Core.MsoDiagramNodeType NodeType)
         {
-            return Prirevia.Office.PowerPoint.DiagramNode.Create(m_obj.AddNode(Index, NodeType));
+            return Prirevia.Office.PowerPoint.DiagramNode.Create(m_obj.AddNode(Index, (Microsoft.Office.Core.MsoDiagramNodeType)NodeType));
         }
 
         public object Application

@@ -33,7 +33,7 @@ namespace Prirevia.Office.PowerPoint
             }
             set
             {
-                m_obj.BlackAndWhite = value;
+                m_obj.BlackAndWhite = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
 
@@ -135,7 +135,7 @@ namespace Prirevia.Office.PowerPoint
 
         public void ScrollIntoView(float Left, float Top, float Width, float Height, Prirevia.Office.Framework.Core.MsoTriState Start)
         {
-            m_obj.ScrollIntoView(Left, Top, Width, Height, Start);
+            m_obj.ScrollIntoView(Left, Top, Width, Height, (Microsoft.Office.Core.MsoTriState)Start);
         }
 
         public Prirevia.Office.Framework.PowerPoint.Selection Selection
@@ -197,7 +197,7 @@ namespace Prirevia.Office.PowerPoint
             }
             set
             {
-                m_obj.ViewType = value;
+                m_obj.ViewType = (Microsoft.Office.Interop.PowerPoint.PpViewType)value;
             }
         }
 
@@ -221,7 +221,7 @@ namespace Prirevia.Office.PowerPoint
             }
             set
             {
-                m_obj.WindowState = value;
+                m_obj.WindowState = (Microsoft.Office.Interop.PowerPoint.PpWindowState)value;
             }
         }
     }

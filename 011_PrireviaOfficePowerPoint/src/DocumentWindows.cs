@@ -12,7 +12,7 @@ namespace Prirevia.Office.PowerPoint
 
         public void Arrange(Prirevia.Office.Framework.PowerPoint.PpArrangeStyle arrangeStyle)
         {
-            m_obj.Arrange(arrangeStyle);
+            m_obj.Arrange((Microsoft.Office.Interop.PowerPoint.PpArrangeStyle)arrangeStyle);
         }
 
         public int Count

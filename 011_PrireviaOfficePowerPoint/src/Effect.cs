@@ -42,7 +42,7 @@ namespace Prirevia.Office.PowerPoint
             }
             set
             {
-                m_obj.EffectType = value;
+                m_obj.EffectType = (Microsoft.Office.Interop.PowerPoint.MsoAnimEffect)value;
             }
         }
 
@@ -54,7 +54,7 @@ namespace Prirevia.Office.PowerPoint
             }
             set
             {
-                m_obj.Exit = value;
+                m_obj.Exit = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
 

@@ -36,7 +36,7 @@ namespace Prirevia.Office.PowerPoint
             }
             set
             {
-                m_obj.Direction = value;
+                m_obj.Direction = (Microsoft.Office.Interop.PowerPoint.MsoAnimDirection)value;
             }
         }
 
@@ -65,7 +65,7 @@ namespace Prirevia.Office.PowerPoint
             }
             set
             {
-                m_obj.Relative = value;
+                m_obj.Relative = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
 

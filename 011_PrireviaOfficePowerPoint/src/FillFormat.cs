@@ -151,7 +151,7 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.GradientColorType;
+                return (Prirevia.Office.Framework.Core.MsoGradientColorType)m_obj.GradientColorType;
             }
         }
         
@@ -167,7 +167,7 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.GradientStyle;
+                return (Prirevia.Office.Framework.Core.MsoGradientStyle)m_obj.GradientStyle;
             }
         }
         
@@ -181,7 +181,7 @@ namespace Prirevia.Office.PowerPoint
         
         public void OneColorGradient(Prirevia.Office.Framework.Core.MsoGradientStyle Style, int Variant, float Degree)
         {
-            m_obj.OneColorGradient(Style, Variant, Degree);
+            m_obj.OneColorGradient((Microsoft.Office.Core.MsoGradientStyle)Style, Variant, Degree);
         }
         
         public object Parent
@@ -196,25 +196,25 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Pattern;
+                return (Prirevia.Office.Framework.Core.MsoPatternType)m_obj.Pattern;
             }
         }
         
         public void Patterned(Prirevia.Office.Framework.Core.MsoPatternType Pattern)
         {
-            m_obj.Patterned(Pattern);
+            m_obj.Patterned((Microsoft.Office.Core.MsoPatternType)Pattern);
         }
         
         public void PresetGradient(Prirevia.Office.Framework.Core.MsoGradientStyle Style, int Variant, Prirevia.Office.Framework.Core.MsoPresetGradientType PresetGradientType)
         {
-            m_obj.PresetGradient(Style, Variant, PresetGradientType);
+            m_obj.PresetGradient((Microsoft.Office.Core.MsoGradientStyle)Style, Variant, (Microsoft.Office.Core.MsoPresetGradientType)PresetGradientType);
         }
         
         public Prirevia.Office.Framework.Core.MsoPresetGradientType PresetGradientType
         {
             get
             {
-                return m_obj.PresetGradientType;
+                return (Prirevia.Office.Framework.Core.MsoPresetGradientType)m_obj.PresetGradientType;
             }
         }
         
@@ -222,13 +222,13 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.PresetTexture;
+                return (Prirevia.Office.Framework.Core.MsoPresetTexture)m_obj.PresetTexture;
             }
         }
         
         public void PresetTextured(Prirevia.Office.Framework.Core.MsoPresetTexture PresetTexture)
         {
-            m_obj.PresetTextured(PresetTexture);
+            m_obj.PresetTextured((Microsoft.Office.Core.MsoPresetTexture)PresetTexture);
         }
         
         public void Solid()
@@ -248,7 +248,7 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.TextureType;
+                return (Prirevia.Office.Framework.Core.MsoTextureType)m_obj.TextureType;
             }
         }
         
@@ -266,14 +266,14 @@ namespace Prirevia.Office.PowerPoint
         
         public void TwoColorGradient(Prirevia.Office.Framework.Core.MsoGradientStyle Style, int Variant)
         {
-            m_obj.TwoColorGradient(Style, Variant);
+            m_obj.TwoColorGradient((Microsoft.Office.Core.MsoGradientStyle)Style, Variant);
         }
         
         public Prirevia.Office.Framework.Core.MsoFillType Type
         {
             get
             {
-                return m_obj.Type;
+                return (Prirevia.Office.Framework.Core.MsoFillType)m_obj.Type;
             }
         }
         
@@ -291,11 +291,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Visible;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible;
             }
             set
             {
-                m_obj.Visible = value;
+                m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
     }

@@ -106,11 +106,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Reveal;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Reveal;
             }
             set
             {
-                m_obj.Reveal = value;
+                m_obj.Reveal = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         
@@ -118,11 +118,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Subtype;
+                return (Prirevia.Office.Framework.PowerPoint.MsoAnimFilterEffectSubtype)m_obj.Subtype;
             }
             set
             {
-                m_obj.Subtype = value;
+                m_obj.Subtype = (Microsoft.Office.Interop.PowerPoint.MsoAnimFilterEffectSubtype)value;
             }
         }
         
@@ -130,11 +130,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Type;
+                return (Prirevia.Office.Framework.PowerPoint.MsoAnimFilterEffectType)m_obj.Type;
             }
             set
             {
-                m_obj.Type = value;
+                m_obj.Type = (Microsoft.Office.Interop.PowerPoint.MsoAnimFilterEffectType)value;
             }
         }
     }

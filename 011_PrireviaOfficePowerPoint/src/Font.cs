@@ -97,11 +97,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.AutoRotateNumbers;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.AutoRotateNumbers;
             }
             set
             {
-                m_obj.AutoRotateNumbers = value;
+                m_obj.AutoRotateNumbers = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         
@@ -121,11 +121,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Bold;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Bold;
             }
             set
             {
-                m_obj.Bold = value;
+                m_obj.Bold = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         
@@ -145,7 +145,7 @@ namespace Prirevia.Office.PowerPoint
             {
                 // Embeddable and Embedded are read-only here, because the wrapper exposes no
                 // setters for them.
-                return m_obj.Embeddable;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Embeddable;
             }
         }
         
@@ -153,7 +153,7 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Embedded;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Embedded;
             }
         }
         
@@ -161,11 +161,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Emboss;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Emboss;
             }
             set
             {
-                m_obj.Emboss = value;
+                m_obj.Emboss = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         
@@ -173,11 +173,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Italic;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Italic;
             }
             set
             {
-                m_obj.Italic = value;
+                m_obj.Italic = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         
@@ -256,11 +256,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Shadow;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Shadow;
             }
             set
             {
-                m_obj.Shadow = value;
+                m_obj.Shadow = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         
@@ -280,11 +280,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Subscript;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Subscript;
             }
             set
             {
-                m_obj.Subscript = value;
+                m_obj.Subscript = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         
@@ -292,11 +292,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Superscript;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Superscript;
             }
             set
             {
-                m_obj.Superscript = value;
+                m_obj.Superscript = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         
@@ -304,11 +304,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Underline;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Underline;
             }
             set
             {
-                m_obj.Underline = value;
+                m_obj.Underline = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
     }

@@ -86,7 +86,7 @@ namespace Prirevia.Office.PowerPoint
         /// </summary>
         public void AddNodes(Prirevia.Office.Framework.Core.MsoSegmentType SegmentType, Prirevia.Office.Framework.Core.MsoEditingType EditingType, float X1, float Y1, float X2, float Y2, float X3, float Y3)
         {
-            m_obj.AddNodes(SegmentType, EditingType, X1, Y1, X2, Y2, X3, Y3);
+            m_obj.AddNodes((Microsoft.Office.Core.MsoSegmentType)SegmentType, (Microsoft.Office.Core.MsoEditingType)EditingType, X1, Y1, X2, Y2, X3, Y3);
         }
         
         public object Application

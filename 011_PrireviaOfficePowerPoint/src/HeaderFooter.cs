@@ -93,11 +93,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Format;
+                return (Prirevia.Office.Framework.PowerPoint.PpDateTimeFormat)m_obj.Format;
             }
             set
             {
-                m_obj.Format = value;
+                m_obj.Format = (Microsoft.Office.Interop.PowerPoint.PpDateTimeFormat)value;
             }
         }
         
@@ -129,11 +129,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.UseFormat;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.UseFormat;
             }
             set
             {
-                m_obj.UseFormat = value;
+                m_obj.UseFormat = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         
@@ -141,11 +141,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Visible;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible;
             }
             set
             {
-                m_obj.Visible = value;
+                m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
     }

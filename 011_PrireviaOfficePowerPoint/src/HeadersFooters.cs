@@ -106,11 +106,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.DisplayOnTitleSlide;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.DisplayOnTitleSlide;
             }
             set
             {
-                m_obj.DisplayOnTitleSlide = value;
+                m_obj.DisplayOnTitleSlide = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         

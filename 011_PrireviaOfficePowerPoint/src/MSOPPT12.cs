@@ -455,11 +455,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.FollowColors;
+                return (Prirevia.Office.Framework.PowerPoint.PpFollowColors)m_obj.FollowColors;
             }
             set
             {
-                m_obj.FollowColors = value;
+                m_obj.FollowColors = (Microsoft.Office.Interop.PowerPoint.PpFollowColors)value;
             }
         }
         /// <summary>
@@ -572,13 +572,13 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.DisplayPasteOptions;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.DisplayPasteOptions;
             }
             set
             {
                 // MsoTriState is a tri-state value, so a mixed state can be read back. Setting it
                 // is left entirely to the native property.
-                m_obj.DisplayPasteOptions = value;
+                m_obj.DisplayPasteOptions = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
     }
@@ -673,11 +673,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.NotesOrientation;
+                return (Prirevia.Office.Framework.Core.MsoOrientation)m_obj.NotesOrientation;
             }
             set
             {
-                m_obj.NotesOrientation = value;
+                m_obj.NotesOrientation = (Microsoft.Office.Core.MsoOrientation)value;
             }
         }
         /// <summary>
@@ -716,11 +716,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.SlideOrientation;
+                return (Prirevia.Office.Framework.Core.MsoOrientation)m_obj.SlideOrientation;
             }
             set
             {
-                m_obj.SlideOrientation = value;
+                m_obj.SlideOrientation = (Microsoft.Office.Core.MsoOrientation)value;
             }
         }
         /// <summary>
@@ -730,11 +730,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.SlideSize;
+                return (Prirevia.Office.Framework.PowerPoint.PpSlideSizeType)m_obj.SlideSize;
             }
             set
             {
-                m_obj.SlideSize = value;
+                m_obj.SlideSize = (Microsoft.Office.Interop.PowerPoint.PpSlideSizeType)value;
             }
         }
         /// <summary>
@@ -825,7 +825,7 @@ namespace Prirevia.Office.PowerPoint
             {
                 // MsoTriState, not bool, so callers should compare against its constants rather
                 // than assume two states.
-                return m_obj.Active;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Active;
             }
         }
         /// <summary>
@@ -857,7 +857,7 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.ViewType;
+                return (Prirevia.Office.Framework.PowerPoint.PpViewType)m_obj.ViewType;
             }
         }
     }
@@ -1049,11 +1049,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Alignment;
+                return (Prirevia.Office.Framework.PowerPoint.PpParagraphAlignment)m_obj.Alignment;
             }
             set
             {
-                m_obj.Alignment = value;
+                m_obj.Alignment = (Microsoft.Office.Interop.PowerPoint.PpParagraphAlignment)value;
             }
         }
         /// <summary>
@@ -1074,11 +1074,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.BaseLineAlignment;
+                return (Prirevia.Office.Framework.PowerPoint.PpBaselineAlignment)m_obj.BaseLineAlignment;
             }
             set
             {
-                m_obj.BaseLineAlignment = value;
+                m_obj.BaseLineAlignment = (Microsoft.Office.Interop.PowerPoint.PpBaselineAlignment)value;
             }
         }
         /// <summary>
@@ -1100,11 +1100,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.FarEastLineBreakControl;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.FarEastLineBreakControl;
             }
             set
             {
-                m_obj.FarEastLineBreakControl = value;
+                m_obj.FarEastLineBreakControl = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         /// <summary>
@@ -1114,11 +1114,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.HangingPunctuation;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HangingPunctuation;
             }
             set
             {
-                m_obj.HangingPunctuation = value;
+                m_obj.HangingPunctuation = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         /// <summary>
@@ -1128,14 +1128,14 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.LineRuleAfter;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.LineRuleAfter;
             }
             set
             {
                 // The LineRule flags and the Space values are independent native properties. This
                 // wrapper writes each one as given, and how a flag changes the meaning of a
                 // spacing value is left to the native object.
-                m_obj.LineRuleAfter = value;
+                m_obj.LineRuleAfter = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         /// <summary>
@@ -1145,11 +1145,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.LineRuleBefore;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.LineRuleBefore;
             }
             set
             {
-                m_obj.LineRuleBefore = value;
+                m_obj.LineRuleBefore = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         /// <summary>
@@ -1159,11 +1159,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.LineRuleWithin;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.LineRuleWithin;
             }
             set
             {
-                m_obj.LineRuleWithin = value;
+                m_obj.LineRuleWithin = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
         /// <summary>
@@ -1228,11 +1228,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.TextDirection;
+                return (Prirevia.Office.Framework.PowerPoint.PpDirection)m_obj.TextDirection;
             }
             set
             {
-                m_obj.TextDirection = value;
+                m_obj.TextDirection = (Microsoft.Office.Interop.PowerPoint.PpDirection)value;
             }
         }
         /// <summary>
@@ -1242,11 +1242,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.WordWrap;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.WordWrap;
             }
             set
             {
-                m_obj.WordWrap = value;
+                m_obj.WordWrap = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
     }
@@ -1341,11 +1341,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.ColorType;
+                return (Prirevia.Office.Framework.Core.MsoPictureColorType)m_obj.ColorType;
             }
             set
             {
-                m_obj.ColorType = value;
+                m_obj.ColorType = (Microsoft.Office.Core.MsoPictureColorType)value;
             }
         }
         /// <summary>
@@ -1475,11 +1475,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.TransparentBackground;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.TransparentBackground;
             }
             set
             {
-                m_obj.TransparentBackground = value;
+                m_obj.TransparentBackground = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
     }
@@ -1567,7 +1567,7 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Type;
+                return (Prirevia.Office.Framework.PowerPoint.PpPlaceholderType)m_obj.Type;
             }
         }
     }

@@ -77,7 +77,7 @@ namespace Prirevia.Office.PowerPoint
 		
 		public Framework.Core.MsoTriState Active
         {
-            get { return m_obj.Active; }
+            get { return (Framework.Core.MsoTriState)m_obj.Active; }
 		}
 
 		public Framework.PowerPoint.Application Application
@@ -106,7 +106,7 @@ namespace Prirevia.Office.PowerPoint
 
 		public Prirevia.Office.Framework.Core.MsoTriState IsFullScreen
         {
-            get { return m_obj.IsFullScreen; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.IsFullScreen; }
 		}
 
 		public float Left
@@ -364,11 +364,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Type;
+                return (Prirevia.Office.Framework.PowerPoint.PpSoundEffectType)m_obj.Type;
             }
             set
             {
-                m_obj.Type = value;
+                m_obj.Type = (Microsoft.Office.Interop.PowerPoint.PpSoundEffectType)value;
             }
 		}
         #region Implementation
@@ -432,7 +432,7 @@ namespace Prirevia.Office.PowerPoint
 		/// </summary>
 		public Prirevia.Office.Framework.PowerPoint.PpSoundFormatType Export(string FileName)
         {
-			return this.m_obj.Export(FileName);
+			return (Prirevia.Office.Framework.PowerPoint.PpSoundFormatType)this.m_obj.Export(FileName);
 		}
 
 		public void Import(string FileName)
@@ -452,7 +452,7 @@ namespace Prirevia.Office.PowerPoint
 
 		public Prirevia.Office.Framework.PowerPoint.PpSoundFormatType Type
         {
-            get { return m_obj.Type; }
+            get { return (Prirevia.Office.Framework.PowerPoint.PpSoundFormatType)m_obj.Type; }
 		}
         #region Implementation
 
@@ -549,11 +549,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.TableDirection;
+                return (Prirevia.Office.Framework.PowerPoint.PpDirection)m_obj.TableDirection;
             }
             set
             {
-                m_obj.TableDirection = value;
+                m_obj.TableDirection = (Microsoft.Office.Interop.PowerPoint.PpDirection)value;
             }
 		}
         #region Implementation
@@ -647,11 +647,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Type;
+                return (Prirevia.Office.Framework.PowerPoint.PpTabStopType)m_obj.Type;
             }
             set
             {
-                m_obj.Type = value;
+                m_obj.Type = (Microsoft.Office.Interop.PowerPoint.PpTabStopType)value;
             }
 		}
         #region Implementation
@@ -720,7 +720,7 @@ namespace Prirevia.Office.PowerPoint
 		/// </summary>
 		public Prirevia.Office.Framework.PowerPoint.TabStop Add(Prirevia.Office.Framework.PowerPoint.PpTabStopType Type, float Position)
         {
-			return Office.PowerPoint.TabStop.Create(m_obj.Add(Type, Position));
+			return Office.PowerPoint.TabStop.Create(m_obj.Add((Microsoft.Office.Interop.PowerPoint.PpTabStopType)Type, Position));
 		}
 
 		public Framework.PowerPoint.Application Application
@@ -950,11 +950,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Alignment;
+                return (Prirevia.Office.Framework.Core.MsoTextEffectAlignment)m_obj.Alignment;
             }
             set
             {
-                m_obj.Alignment = value;
+                m_obj.Alignment = (Microsoft.Office.Core.MsoTextEffectAlignment)value;
             }
 		}
 
@@ -976,11 +976,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.FontBold;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.FontBold;
             }
             set
             {
-                m_obj.FontBold = value;
+                m_obj.FontBold = (Microsoft.Office.Core.MsoTriState)value;
             }
 		}
 
@@ -988,11 +988,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.FontItalic;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.FontItalic;
             }
             set
             {
-                m_obj.FontItalic = value;
+                m_obj.FontItalic = (Microsoft.Office.Core.MsoTriState)value;
             }
 		}
 
@@ -1024,11 +1024,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.KernedPairs;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.KernedPairs;
             }
             set
             {
-                m_obj.KernedPairs = value;
+                m_obj.KernedPairs = (Microsoft.Office.Core.MsoTriState)value;
             }
 		}
 
@@ -1036,11 +1036,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.NormalizedHeight;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.NormalizedHeight;
             }
             set
             {
-                m_obj.NormalizedHeight = value;
+                m_obj.NormalizedHeight = (Microsoft.Office.Core.MsoTriState)value;
             }
 		}
 
@@ -1053,11 +1053,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.PresetShape;
+                return (Prirevia.Office.Framework.Core.MsoPresetTextEffectShape)m_obj.PresetShape;
             }
             set
             {
-                m_obj.PresetShape = value;
+                m_obj.PresetShape = (Microsoft.Office.Core.MsoPresetTextEffectShape)value;
             }
 		}
 
@@ -1065,11 +1065,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.PresetTextEffect;
+                return (Prirevia.Office.Framework.Core.MsoPresetTextEffect)m_obj.PresetTextEffect;
             }
             set
             {
-                m_obj.PresetTextEffect = value;
+                m_obj.PresetTextEffect = (Microsoft.Office.Core.MsoPresetTextEffect)value;
             }
 		}
 
@@ -1077,11 +1077,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.RotatedChars;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.RotatedChars;
             }
             set
             {
-                m_obj.RotatedChars = value;
+                m_obj.RotatedChars = (Microsoft.Office.Core.MsoTriState)value;
             }
 		}
 
@@ -1183,11 +1183,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.AutoSize;
+                return (Prirevia.Office.Framework.PowerPoint.PpAutoSize)m_obj.AutoSize;
             }
             set
             {
-                m_obj.AutoSize = value;
+                m_obj.AutoSize = (Microsoft.Office.Interop.PowerPoint.PpAutoSize)value;
             }
 		}
 
@@ -1207,18 +1207,18 @@ namespace Prirevia.Office.PowerPoint
 
 		public Prirevia.Office.Framework.Core.MsoTriState HasText
         {
-            get { return m_obj.HasText; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HasText; }
 		}
 
 		public Prirevia.Office.Framework.Core.MsoHorizontalAnchor HorizontalAnchor
         {
             get
             {
-                return m_obj.HorizontalAnchor;
+                return (Prirevia.Office.Framework.Core.MsoHorizontalAnchor)m_obj.HorizontalAnchor;
             }
             set
             {
-                m_obj.HorizontalAnchor = value;
+                m_obj.HorizontalAnchor = (Microsoft.Office.Core.MsoHorizontalAnchor)value;
             }
 		}
 
@@ -1274,11 +1274,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.Orientation;
+                return (Prirevia.Office.Framework.Core.MsoTextOrientation)m_obj.Orientation;
             }
             set
             {
-                m_obj.Orientation = value;
+                m_obj.Orientation = (Microsoft.Office.Core.MsoTextOrientation)value;
             }
 		}
 
@@ -1305,11 +1305,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.VerticalAnchor;
+                return (Prirevia.Office.Framework.Core.MsoVerticalAnchor)m_obj.VerticalAnchor;
             }
             set
             {
-                m_obj.VerticalAnchor = value;
+                m_obj.VerticalAnchor = (Microsoft.Office.Core.MsoVerticalAnchor)value;
             }
 		}
 
@@ -1317,11 +1317,11 @@ namespace Prirevia.Office.PowerPoint
         {
             get
             {
-                return m_obj.WordWrap;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.WordWrap;
             }
             set
             {
-                m_obj.WordWrap = value;
+                m_obj.WordWrap = (Microsoft.Office.Core.MsoTriState)value;
             }
 		}
         #region Implementation

@@ -135,11 +135,11 @@ namespace Prirevia.Office.PowerPoint
  	{
  	    get
         {
-            return  m_obj.Property;
+            return  (MsoAnimProperty)m_obj.Property;
         }
  	    set
         {
-             m_obj.Property = value;
+             m_obj.Property = (Microsoft.Office.Interop.PowerPoint.MsoAnimProperty)value;
         }
  	}
 

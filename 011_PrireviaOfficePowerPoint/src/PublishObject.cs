@@ -113,11 +113,11 @@ namespace Prirevia.Office.PowerPoint
  	{
  	    get
         {
-            return  m_obj.HTMLVersion;
+            return  (PpHTMLVersion)m_obj.HTMLVersion;
         }
  	    set
         {
-             m_obj.HTMLVersion = value;
+             m_obj.HTMLVersion = (Microsoft.Office.Interop.PowerPoint.PpHTMLVersion)value;
         }
  	}
 	/// <summary>
@@ -193,11 +193,11 @@ namespace Prirevia.Office.PowerPoint
  	{
  	    get
         {
-            return  m_obj.SourceType;
+            return  (PpPublishSourceType)m_obj.SourceType;
         }
  	    set
         {
-             m_obj.SourceType = value;
+             m_obj.SourceType = (Microsoft.Office.Interop.PowerPoint.PpPublishSourceType)value;
         }
  	}
 
@@ -208,13 +208,13 @@ namespace Prirevia.Office.PowerPoint
  	{
  	    get
         {
-            return  m_obj.SpeakerNotes;
+            return  (MsoTriState)m_obj.SpeakerNotes;
         }
  	    set
         {
              // A tri-state value rather than a bool, so values other than true or false reach the
              // COM object as they are.
-             m_obj.SpeakerNotes = value;
+             m_obj.SpeakerNotes = (Microsoft.Office.Core.MsoTriState)value;
         }
  	}
  

@@ -138,7 +138,7 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.Type;
+				return (Prirevia.Office.Framework.PowerPoint.PpSelectionType)m_obj.Type;
 			}
 		}
 

@@ -75,7 +75,7 @@ namespace Prirevia.Office.PowerPoint
 		/// </summary>
 		public Prirevia.Office.Framework.PowerPoint.Effect AddEffect(Prirevia.Office.Framework.PowerPoint.Shape Shape, Prirevia.Office.Framework.PowerPoint.MsoAnimEffect effectId, Prirevia.Office.Framework.PowerPoint.MsoAnimateByLevel Level, Prirevia.Office.Framework.PowerPoint.MsoAnimTriggerType trigger, int Index)
 		{
-			return Prirevia.Office.PowerPoint.Effect.Create(m_obj.AddEffect(Shape.UnderlyingCOMObject as Microsoft.Office.Interop.PowerPoint.Shape, effectId, Level, trigger, Index));
+			return Prirevia.Office.PowerPoint.Effect.Create(m_obj.AddEffect(Shape.UnderlyingCOMObject as Microsoft.Office.Interop.PowerPoint.Shape, (Microsoft.Office.Interop.PowerPoint.MsoAnimEffect)effectId, (Microsoft.Office.Interop.PowerPoint.MsoAnimateByLevel)Level, (Microsoft.Office.Interop.PowerPoint.MsoAnimTriggerType)trigger, Index));
 		}
 
 		public Prirevia.Office.Framework.PowerPoint.Application Application
@@ -97,27 +97,27 @@ namespace Prirevia.Office.PowerPoint
 
 		public Prirevia.Office.Framework.PowerPoint.Effect ConvertToAfterEffect(Prirevia.Office.Framework.PowerPoint.Effect Effect, Prirevia.Office.Framework.PowerPoint.MsoAnimAfterEffect After, int DimColor, Prirevia.Office.Framework.PowerPoint.PpColorSchemeIndex DimSchemeColor)
 		{
-			return Prirevia.Office.PowerPoint.Effect.Create(m_obj.ConvertToAfterEffect(Effect.UnderlyingCOMObject as Microsoft.Office.Interop.PowerPoint.Effect, After, DimColor, DimSchemeColor));
+			return Prirevia.Office.PowerPoint.Effect.Create(m_obj.ConvertToAfterEffect(Effect.UnderlyingCOMObject as Microsoft.Office.Interop.PowerPoint.Effect, (Microsoft.Office.Interop.PowerPoint.MsoAnimAfterEffect)After, DimColor, (Microsoft.Office.Interop.PowerPoint.PpColorSchemeIndex)DimSchemeColor));
 		}
 
 		public Prirevia.Office.Framework.PowerPoint.Effect ConvertToAnimateBackground(Prirevia.Office.Framework.PowerPoint.Effect Effect, Prirevia.Office.Framework.Core.MsoTriState AnimateBackground)
 		{
-			return Prirevia.Office.PowerPoint.Effect.Create(m_obj.ConvertToAnimateBackground(Effect.UnderlyingCOMObject as Microsoft.Office.Interop.PowerPoint.Effect, AnimateBackground));
+			return Prirevia.Office.PowerPoint.Effect.Create(m_obj.ConvertToAnimateBackground(Effect.UnderlyingCOMObject as Microsoft.Office.Interop.PowerPoint.Effect, (Microsoft.Office.Core.MsoTriState)AnimateBackground));
 		}
 
 		public Prirevia.Office.Framework.PowerPoint.Effect ConvertToAnimateInReverse(Prirevia.Office.Framework.PowerPoint.Effect Effect, Prirevia.Office.Framework.Core.MsoTriState animateInReverse)
 		{
-			return Prirevia.Office.PowerPoint.Effect.Create(m_obj.ConvertToAnimateInReverse(Effect.UnderlyingCOMObject as Microsoft.Office.Interop.PowerPoint.Effect, animateInReverse));
+			return Prirevia.Office.PowerPoint.Effect.Create(m_obj.ConvertToAnimateInReverse(Effect.UnderlyingCOMObject as Microsoft.Office.Interop.PowerPoint.Effect, (Microsoft.Office.Core.MsoTriState)animateInReverse));
 		}
 
 		public Prirevia.Office.Framework.PowerPoint.Effect ConvertToBuildLevel(Prirevia.Office.Framework.PowerPoint.Effect Effect, Prirevia.Office.Framework.PowerPoint.MsoAnimateByLevel Level)
 		{
-			return Prirevia.Office.PowerPoint.Effect.Create(m_obj.ConvertToBuildLevel(Effect.UnderlyingCOMObject as Microsoft.Office.Interop.PowerPoint.Effect, Level));
+			return Prirevia.Office.PowerPoint.Effect.Create(m_obj.ConvertToBuildLevel(Effect.UnderlyingCOMObject as Microsoft.Office.Interop.PowerPoint.Effect, (Microsoft.Office.Interop.PowerPoint.MsoAnimateByLevel)Level));
 		}
 
 		public Prirevia.Office.Framework.PowerPoint.Effect ConvertToTextUnitEffect(Prirevia.Office.Framework.PowerPoint.Effect Effect, Prirevia.Office.Framework.PowerPoint.MsoAnimTextUnitEffect unitEffect)
 		{
-			return Prirevia.Office.PowerPoint.Effect.Create(m_obj.ConvertToTextUnitEffect(Effect.UnderlyingCOMObject as Microsoft.Office.Interop.PowerPoint.Effect, unitEffect));
+			return Prirevia.Office.PowerPoint.Effect.Create(m_obj.ConvertToTextUnitEffect(Effect.UnderlyingCOMObject as Microsoft.Office.Interop.PowerPoint.Effect, (Microsoft.Office.Interop.PowerPoint.MsoAnimTextUnitEffect)unitEffect));
 		}
 
 		public int Count

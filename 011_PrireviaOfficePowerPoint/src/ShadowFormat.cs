@@ -110,11 +110,11 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.Obscured;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Obscured;
 			}
 			set
 			{
-				m_obj.Obscured = value;
+				m_obj.Obscured = (Microsoft.Office.Core.MsoTriState)value;
 			}
 		}
 
@@ -166,11 +166,11 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.Type;
+				return (Prirevia.Office.Framework.Core.MsoShadowType)m_obj.Type;
 			}
 			set
 			{
-				m_obj.Type = value;
+				m_obj.Type = (Microsoft.Office.Core.MsoShadowType)value;
 			}
 		}
 
@@ -178,11 +178,11 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.Visible;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible;
 			}
 			set
 			{
-				m_obj.Visible = value;
+				m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value;
 			}
 		}
 

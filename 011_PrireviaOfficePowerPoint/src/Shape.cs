@@ -119,11 +119,11 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.AutoShapeType;
+				return (Prirevia.Office.Framework.Core.MsoAutoShapeType)m_obj.AutoShapeType;
 			}
 			set
 			{
-				m_obj.AutoShapeType = value;
+				m_obj.AutoShapeType = (Microsoft.Office.Core.MsoAutoShapeType)value;
 			}
 		}
 
@@ -131,11 +131,11 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.BlackWhiteMode;
+				return (Prirevia.Office.Framework.Core.MsoBlackWhiteMode)m_obj.BlackWhiteMode;
 			}
 			set
 			{
-				m_obj.BlackWhiteMode = value;
+				m_obj.BlackWhiteMode = (Microsoft.Office.Core.MsoBlackWhiteMode)value;
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.Child;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Child;
 			}
 		}
 
@@ -198,7 +198,7 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.Connector;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Connector;
 			}
 		}
 
@@ -263,7 +263,7 @@ namespace Prirevia.Office.PowerPoint
 		/// </summary>
 		public void Export(string PathName, Prirevia.Office.Framework.PowerPoint.PpShapeFormat Filter, int ScaleWidth, int ScaleHeight, Prirevia.Office.Framework.PowerPoint.PpExportMode ExportMode)
 		{
-			m_obj.Export(PathName, Filter, ScaleWidth, ScaleHeight, ExportMode);
+			m_obj.Export(PathName, (Microsoft.Office.Interop.PowerPoint.PpShapeFormat)Filter, ScaleWidth, ScaleHeight, (Microsoft.Office.Interop.PowerPoint.PpExportMode)ExportMode);
 		}
 
 		public Prirevia.Office.Framework.PowerPoint.FillFormat Fill
@@ -276,7 +276,7 @@ namespace Prirevia.Office.PowerPoint
 
 		public void Flip(Prirevia.Office.Framework.Core.MsoFlipCmd FlipCmd)
 		{
-			m_obj.Flip(FlipCmd);
+			m_obj.Flip((Microsoft.Office.Core.MsoFlipCmd)FlipCmd);
 		}
 
 		public Prirevia.Office.Framework.PowerPoint.GroupShapes GroupItems
@@ -291,7 +291,7 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.HasDiagram;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HasDiagram;
 			}
 		}
 
@@ -299,7 +299,7 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.HasDiagramNode;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HasDiagramNode;
 			}
 		}
 
@@ -307,7 +307,7 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.HasTable;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HasTable;
 			}
 		}
 
@@ -315,7 +315,7 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.HasTextFrame;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HasTextFrame;
 			}
 		}
 
@@ -335,7 +335,7 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.HorizontalFlip;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HorizontalFlip;
 			}
 		}
 
@@ -398,11 +398,11 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.LockAspectRatio;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.LockAspectRatio;
 			}
 			set
 			{
-				m_obj.LockAspectRatio = value;
+				m_obj.LockAspectRatio = (Microsoft.Office.Core.MsoTriState)value;
 			}
 		}
 
@@ -410,7 +410,7 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.MediaType;
+				return (Prirevia.Office.Framework.PowerPoint.PpMediaType)m_obj.MediaType;
 			}
 		}
 
@@ -518,12 +518,12 @@ namespace Prirevia.Office.PowerPoint
 		/// </summary>
 		public void ScaleHeight(float Factor, Prirevia.Office.Framework.Core.MsoTriState RelativeToOriginalSize, Prirevia.Office.Framework.Core.MsoScaleFrom fScale)
 		{
-			m_obj.ScaleHeight(Factor, RelativeToOriginalSize, fScale);
+			m_obj.ScaleHeight(Factor, (Microsoft.Office.Core.MsoTriState)RelativeToOriginalSize, (Microsoft.Office.Core.MsoScaleFrom)fScale);
 		}
 
 		public void ScaleWidth(float Factor, Prirevia.Office.Framework.Core.MsoTriState RelativeToOriginalSize, Prirevia.Office.Framework.Core.MsoScaleFrom fScale)
 		{
-			m_obj.ScaleWidth(Factor, RelativeToOriginalSize, fScale);
+			m_obj.ScaleWidth(Factor, (Microsoft.Office.Core.MsoTriState)RelativeToOriginalSize, (Microsoft.Office.Core.MsoScaleFrom)fScale);
 		}
 
 		public Prirevia.Office.Framework.Core.Script Script
@@ -538,7 +538,7 @@ namespace Prirevia.Office.PowerPoint
 
 		public void Select(Prirevia.Office.Framework.Core.MsoTriState Replace)
 		{
-			m_obj.Select(Replace);
+			m_obj.Select((Microsoft.Office.Core.MsoTriState)Replace);
 		}
 
 		public void SetShapesDefaultProperties()
@@ -618,7 +618,7 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.Type;
+				return (Prirevia.Office.Framework.Core.MsoShapeType)m_obj.Type;
 			}
 		}
 
@@ -634,7 +634,7 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.VerticalFlip;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.VerticalFlip;
 			}
 		}
 
@@ -653,11 +653,11 @@ namespace Prirevia.Office.PowerPoint
 		{
 			get
 			{
-				return m_obj.Visible;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible;
 			}
 			set
 			{
-				m_obj.Visible = value;
+				m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value;
 			}
 		}
 
@@ -678,7 +678,7 @@ namespace Prirevia.Office.PowerPoint
 		/// </summary>
 		public void ZOrder(Prirevia.Office.Framework.Core.MsoZOrderCmd ZOrderCmd)
 		{
-			m_obj.ZOrder(ZOrderCmd);
+			m_obj.ZOrder((Microsoft.Office.Core.MsoZOrderCmd)ZOrderCmd);
 		}
 
 		public int ZOrderPosition

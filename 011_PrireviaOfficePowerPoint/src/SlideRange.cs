@@ -73,13 +73,13 @@ namespace Prirevia.Office.PowerPoint {
 		/// The value must be a wrapper whose UnderlyingCOMObject is an interop Design. Null throws.
 		/// </summary>
 		public Prirevia.Office.Framework.PowerPoint.Design Design { get { return Prirevia.Office.PowerPoint.Design.Create(m_obj.Design); } set {  m_obj.Design = (Microsoft.Office.Interop.PowerPoint.Design)value.UnderlyingCOMObject; }}
-		public Prirevia.Office.Framework.Core.MsoTriState DisplayMasterShapes { get { return m_obj.DisplayMasterShapes; } set {  m_obj.DisplayMasterShapes = value; }}
+		public Prirevia.Office.Framework.Core.MsoTriState DisplayMasterShapes { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.DisplayMasterShapes; } set {  m_obj.DisplayMasterShapes = (Microsoft.Office.Core.MsoTriState)value; }}
 		/// <summary>
 		/// Duplicate yields a new interop range, so it usually gets a new wrapper from the cache.
 		/// </summary>
 		public Prirevia.Office.Framework.PowerPoint.SlideRange Duplicate() { return Create(m_obj.Duplicate()); }
 		public void Export(string FileName, string FilterName, int ScaleWidth, int ScaleHeight) { m_obj.Export(FileName, FilterName, ScaleWidth, ScaleHeight); }
-		public Prirevia.Office.Framework.Core.MsoTriState FollowMasterBackground { get { return m_obj.FollowMasterBackground; } set {  m_obj.FollowMasterBackground = value; }}
+		public Prirevia.Office.Framework.Core.MsoTriState FollowMasterBackground { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.FollowMasterBackground; } set {  m_obj.FollowMasterBackground = (Microsoft.Office.Core.MsoTriState)value; }}
 
 		/// <summary>
 		/// Holds the slide wrappers from the most recent enumeration and is replaced on each
@@ -102,7 +102,7 @@ namespace Prirevia.Office.PowerPoint {
 		
 		public Prirevia.Office.Framework.PowerPoint.HeadersFooters HeadersFooters { get { return Prirevia.Office.PowerPoint.HeadersFooters.Create(m_obj.HeadersFooters); }}
 		public Prirevia.Office.Framework.PowerPoint.Hyperlinks Hyperlinks { get { return Prirevia.Office.PowerPoint.Hyperlinks.Create(m_obj.Hyperlinks); }}
-		public Prirevia.Office.Framework.PowerPoint.PpSlideLayout Layout { get { return m_obj.Layout; } set {  m_obj.Layout = value; }}
+		public Prirevia.Office.Framework.PowerPoint.PpSlideLayout Layout { get { return (Prirevia.Office.Framework.PowerPoint.PpSlideLayout)m_obj.Layout; } set {  m_obj.Layout = (Microsoft.Office.Interop.PowerPoint.PpSlideLayout)value; }}
 		public Prirevia.Office.Framework.PowerPoint.Master Master { get { return Prirevia.Office.PowerPoint.Master.Create(m_obj.Master); }}
 		public void MoveTo(int toPos) { m_obj.MoveTo(toPos); }
 		public string Name { get { return m_obj.Name; } set {  m_obj.Name = value; }}

@@ -55,26 +55,26 @@ namespace Prirevia.Office.PowerPoint {
 			get { return m_obj; }
 		}
 		
-		public Prirevia.Office.Framework.PowerPoint.PpSlideShowAdvanceMode AdvanceMode { get { return m_obj.AdvanceMode; } set {  m_obj.AdvanceMode = value; }}
+		public Prirevia.Office.Framework.PowerPoint.PpSlideShowAdvanceMode AdvanceMode { get { return (Prirevia.Office.Framework.PowerPoint.PpSlideShowAdvanceMode)m_obj.AdvanceMode; } set {  m_obj.AdvanceMode = (Microsoft.Office.Interop.PowerPoint.PpSlideShowAdvanceMode)value; }}
 		public Prirevia.Office.Framework.PowerPoint.Application Application { get { return Prirevia.Office.PowerPoint.Application.Create(m_obj.Application); }}
 		/// <summary>
 		/// Passed straight to interop. The range and the order relative to StartingSlide are
 		/// enforced there, not here.
 		/// </summary>
 		public int EndingSlide { get { return m_obj.EndingSlide; } set {  m_obj.EndingSlide = value; }}
-		public Prirevia.Office.Framework.Core.MsoTriState LoopUntilStopped { get { return m_obj.LoopUntilStopped; } set {  m_obj.LoopUntilStopped = value; }}
+		public Prirevia.Office.Framework.Core.MsoTriState LoopUntilStopped { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.LoopUntilStopped; } set {  m_obj.LoopUntilStopped = (Microsoft.Office.Core.MsoTriState)value; }}
 		public Prirevia.Office.Framework.PowerPoint.NamedSlideShows NamedSlideShows { get { return Prirevia.Office.PowerPoint.NamedSlideShows.Create(m_obj.NamedSlideShows); }}
 		public object Parent { get { return m_obj.Parent; }}
 		public Prirevia.Office.Framework.PowerPoint.ColorFormat PointerColor { get { return ColorFormat.Create(m_obj.PointerColor); }}
-		public Prirevia.Office.Framework.PowerPoint.PpSlideShowRangeType RangeType { get { return m_obj.RangeType; } set {  m_obj.RangeType = value; }}
+		public Prirevia.Office.Framework.PowerPoint.PpSlideShowRangeType RangeType { get { return (Prirevia.Office.Framework.PowerPoint.PpSlideShowRangeType)m_obj.RangeType; } set {  m_obj.RangeType = (Microsoft.Office.Interop.PowerPoint.PpSlideShowRangeType)value; }}
 		/// <summary>
 		/// Starts the show and wraps the returned window, which is null if interop returns null.
 		/// </summary>
 		public Prirevia.Office.Framework.PowerPoint.SlideShowWindow Run() { return SlideShowWindow.Create(m_obj.Run()); }
-		public Prirevia.Office.Framework.Core.MsoTriState ShowScrollbar { get { return m_obj.ShowScrollbar; } set {  m_obj.ShowScrollbar = value; }}
-		public Prirevia.Office.Framework.PowerPoint.PpSlideShowType ShowType { get { return m_obj.ShowType; } set {  m_obj.ShowType = value; }}
-		public Prirevia.Office.Framework.Core.MsoTriState ShowWithAnimation { get { return m_obj.ShowWithAnimation; } set {  m_obj.ShowWithAnimation = value; }}
-		public Prirevia.Office.Framework.Core.MsoTriState ShowWithNarration { get { return m_obj.ShowWithNarration; } set {  m_obj.ShowWithNarration = value; }}
+		public Prirevia.Office.Framework.Core.MsoTriState ShowScrollbar { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.ShowScrollbar; } set {  m_obj.ShowScrollbar = (Microsoft.Office.Core.MsoTriState)value; }}
+		public Prirevia.Office.Framework.PowerPoint.PpSlideShowType ShowType { get { return (Prirevia.Office.Framework.PowerPoint.PpSlideShowType)m_obj.ShowType; } set {  m_obj.ShowType = (Microsoft.Office.Interop.PowerPoint.PpSlideShowType)value; }}
+		public Prirevia.Office.Framework.Core.MsoTriState ShowWithAnimation { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.ShowWithAnimation; } set {  m_obj.ShowWithAnimation = (Microsoft.Office.Core.MsoTriState)value; }}
+		public Prirevia.Office.Framework.Core.MsoTriState ShowWithNarration { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.ShowWithNarration; } set {  m_obj.ShowWithNarration = (Microsoft.Office.Core.MsoTriState)value; }}
 		public string SlideShowName { get { return m_obj.SlideShowName; } set {  m_obj.SlideShowName = value; }}
 		public int StartingSlide { get { return m_obj.StartingSlide; } set {  m_obj.StartingSlide = value; }}
 

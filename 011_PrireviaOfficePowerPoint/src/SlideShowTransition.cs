@@ -56,19 +56,19 @@ namespace Prirevia.Office.PowerPoint {
 			get { return m_obj; }
 		}
 		
-		public Prirevia.Office.Framework.Core.MsoTriState AdvanceOnClick { get { return m_obj.AdvanceOnClick; } set {  m_obj.AdvanceOnClick = value; }}
-		public Prirevia.Office.Framework.Core.MsoTriState AdvanceOnTime { get { return m_obj.AdvanceOnTime; } set {  m_obj.AdvanceOnTime = value; }}
+		public Prirevia.Office.Framework.Core.MsoTriState AdvanceOnClick { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.AdvanceOnClick; } set {  m_obj.AdvanceOnClick = (Microsoft.Office.Core.MsoTriState)value; }}
+		public Prirevia.Office.Framework.Core.MsoTriState AdvanceOnTime { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.AdvanceOnTime; } set {  m_obj.AdvanceOnTime = (Microsoft.Office.Core.MsoTriState)value; }}
 		/// <summary>
 		/// A float, passed unchanged to interop.
 		/// </summary>
 		public float AdvanceTime { get { return m_obj.AdvanceTime; } set {  m_obj.AdvanceTime = value; }}
 		public Prirevia.Office.Framework.PowerPoint.Application Application { get { return Prirevia.Office.PowerPoint.Application.Create(m_obj.Application); }}
-		public Prirevia.Office.Framework.PowerPoint.PpEntryEffect EntryEffect { get { return m_obj.EntryEffect; } set {  m_obj.EntryEffect = value; }}
-		public Prirevia.Office.Framework.Core.MsoTriState Hidden { get { return m_obj.Hidden; } set {  m_obj.Hidden = value; }}
-		public Prirevia.Office.Framework.Core.MsoTriState LoopSoundUntilNext { get { return m_obj.LoopSoundUntilNext; } set {  m_obj.LoopSoundUntilNext = value; }}
+		public Prirevia.Office.Framework.PowerPoint.PpEntryEffect EntryEffect { get { return (Prirevia.Office.Framework.PowerPoint.PpEntryEffect)m_obj.EntryEffect; } set {  m_obj.EntryEffect = (Microsoft.Office.Interop.PowerPoint.PpEntryEffect)value; }}
+		public Prirevia.Office.Framework.Core.MsoTriState Hidden { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Hidden; } set {  m_obj.Hidden = (Microsoft.Office.Core.MsoTriState)value; }}
+		public Prirevia.Office.Framework.Core.MsoTriState LoopSoundUntilNext { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.LoopSoundUntilNext; } set {  m_obj.LoopSoundUntilNext = (Microsoft.Office.Core.MsoTriState)value; }}
 		public object Parent { get { return m_obj.Parent; }}
 		public Prirevia.Office.Framework.PowerPoint.SoundEffect SoundEffect { get { return Prirevia.Office.PowerPoint.SoundEffect.Create(m_obj.SoundEffect); }}
-		public Prirevia.Office.Framework.PowerPoint.PpTransitionSpeed Speed { get { return m_obj.Speed; } set {  m_obj.Speed = value; }}
+		public Prirevia.Office.Framework.PowerPoint.PpTransitionSpeed Speed { get { return (Prirevia.Office.Framework.PowerPoint.PpTransitionSpeed)m_obj.Speed; } set {  m_obj.Speed = (Microsoft.Office.Interop.PowerPoint.PpTransitionSpeed)value; }}
 
 		private Microsoft.Office.Interop.PowerPoint.SlideShowTransition m_obj;
 		private WeakWrapper<Prirevia.Office.PowerPoint.SlideShowTransition> m_WeakWrapper;

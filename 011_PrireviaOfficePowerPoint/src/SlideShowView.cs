@@ -56,11 +56,11 @@ namespace Prirevia.Office.PowerPoint {
 			get { return m_obj; }
 		}
 		
-		public Prirevia.Office.Framework.Core.MsoTriState AcceleratorsEnabled { get { return m_obj.AcceleratorsEnabled; } set {  m_obj.AcceleratorsEnabled = value; }}
+		public Prirevia.Office.Framework.Core.MsoTriState AcceleratorsEnabled { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.AcceleratorsEnabled; } set {  m_obj.AcceleratorsEnabled = (Microsoft.Office.Core.MsoTriState)value; }}
 		/// <summary>
 		/// Read-only here, while SlideShowSettings.AdvanceMode can also be set.
 		/// </summary>
-		public Prirevia.Office.Framework.PowerPoint.PpSlideShowAdvanceMode AdvanceMode { get { return m_obj.AdvanceMode; }}
+		public Prirevia.Office.Framework.PowerPoint.PpSlideShowAdvanceMode AdvanceMode { get { return (Prirevia.Office.Framework.PowerPoint.PpSlideShowAdvanceMode)m_obj.AdvanceMode; }}
 		public Prirevia.Office.Framework.PowerPoint.Application Application { get { return Prirevia.Office.PowerPoint.Application.Create(m_obj.Application); }}
 		public int CurrentShowPosition { get { return m_obj.CurrentShowPosition; }}
 		public void DrawLine(float BeginX, float BeginY, float EndX, float EndY) { m_obj.DrawLine(BeginX, BeginY, EndX, EndY); }
@@ -69,19 +69,19 @@ namespace Prirevia.Office.PowerPoint {
 		public void Exit() { m_obj.Exit(); }
 		public void First() { m_obj.First(); }
 		public void GotoNamedShow(string SlideShowName) { m_obj.GotoNamedShow(SlideShowName); }
-		public void GotoSlide(int Index, Prirevia.Office.Framework.Core.MsoTriState ResetSlide) { m_obj.GotoSlide (Index, ResetSlide); }
+		public void GotoSlide(int Index, Prirevia.Office.Framework.Core.MsoTriState ResetSlide) { m_obj.GotoSlide (Index, (Microsoft.Office.Core.MsoTriState)ResetSlide); }
 		/// <summary>
 		/// The tracker is unwrapped with as, so a wrapper over any other type passes null to
 		/// interop. A null pTracker throws before the call.
 		/// </summary>
-		public void InstallTracker(Prirevia.Office.Framework.PowerPoint.MouseTracker pTracker, Prirevia.Office.Framework.Core.MsoTriState Presenter) { m_obj.InstallTracker (pTracker.UnderlyingCOMObject as Microsoft.Office.Interop.PowerPoint.MouseTracker, Presenter); }
-		public Prirevia.Office.Framework.Core.MsoTriState IsNamedShow { get { return m_obj.IsNamedShow; }}
+		public void InstallTracker(Prirevia.Office.Framework.PowerPoint.MouseTracker pTracker, Prirevia.Office.Framework.Core.MsoTriState Presenter) { m_obj.InstallTracker (pTracker.UnderlyingCOMObject as Microsoft.Office.Interop.PowerPoint.MouseTracker, (Microsoft.Office.Core.MsoTriState)Presenter); }
+		public Prirevia.Office.Framework.Core.MsoTriState IsNamedShow { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.IsNamedShow; }}
 		public void Last() { m_obj.Last(); }
 		public Prirevia.Office.Framework.PowerPoint.Slide LastSlideViewed { get { return Prirevia.Office.PowerPoint.Slide.Create(m_obj.LastSlideViewed); }}
 		public void Next() { m_obj.Next(); }
 		public object Parent { get { return m_obj.Parent; }}
 		public Prirevia.Office.Framework.PowerPoint.ColorFormat PointerColor { get { return ColorFormat.Create(m_obj.PointerColor); }}
-		public Prirevia.Office.Framework.PowerPoint.PpSlideShowPointerType PointerType { get { return m_obj.PointerType; } set {  m_obj.PointerType = value; }}
+		public Prirevia.Office.Framework.PowerPoint.PpSlideShowPointerType PointerType { get { return (Prirevia.Office.Framework.PowerPoint.PpSlideShowPointerType)m_obj.PointerType; } set {  m_obj.PointerType = (Microsoft.Office.Interop.PowerPoint.PpSlideShowPointerType)value; }}
 		public float PresentationElapsedTime { get { return m_obj.PresentationElapsedTime; }}
 		public void Previous() { m_obj.Previous(); }
 		public void ResetSlideTime() { m_obj.ResetSlideTime(); }
@@ -92,7 +92,7 @@ namespace Prirevia.Office.PowerPoint {
 		public Prirevia.Office.Framework.PowerPoint.Slide Slide { get { return Prirevia.Office.PowerPoint.Slide.Create(m_obj.Slide); }}
 		public float SlideElapsedTime { get { return m_obj.SlideElapsedTime; } set {  m_obj.SlideElapsedTime = value; }}
 		public string SlideShowName { get { return m_obj.SlideShowName; }}
-		public Prirevia.Office.Framework.PowerPoint.PpSlideShowState State { get { return m_obj.State; } set {  m_obj.State = value; }}
+		public Prirevia.Office.Framework.PowerPoint.PpSlideShowState State { get { return (Prirevia.Office.Framework.PowerPoint.PpSlideShowState)m_obj.State; } set {  m_obj.State = (Microsoft.Office.Interop.PowerPoint.PpSlideShowState)value; }}
 		public int Zoom { get { return m_obj.Zoom; }}
 
 		private Microsoft.Office.Interop.PowerPoint.SlideShowView m_obj;

@@ -58,7 +58,7 @@ namespace Prirevia.Office.PowerPoint {
 			get { return m_obj; }
 		}
 		
-		public Prirevia.Office.Framework.PowerPoint.Slide Add(int Index, Prirevia.Office.Framework.PowerPoint.PpSlideLayout Layout) { return Prirevia.Office.PowerPoint.Slide.Create(m_obj.Add(Index, Layout)); }
+		public Prirevia.Office.Framework.PowerPoint.Slide Add(int Index, Prirevia.Office.Framework.PowerPoint.PpSlideLayout Layout) { return Prirevia.Office.PowerPoint.Slide.Create(m_obj.Add(Index, (Microsoft.Office.Interop.PowerPoint.PpSlideLayout)Layout)); }
 		public Prirevia.Office.Framework.PowerPoint.Application Application { get { return Prirevia.Office.PowerPoint.Application.Create(m_obj.Application); }}
 		public int Count { get { return m_obj.Count; }}
 		public Prirevia.Office.Framework.PowerPoint.Slide FindBySlideID(int SlideID) { return Prirevia.Office.PowerPoint.Slide.Create(m_obj.FindBySlideID(SlideID)); }

@@ -107,7 +107,7 @@ namespace Prirevia.Office.PowerPoint
 
         public void ChangeCase(Prirevia.Office.Framework.PowerPoint.PpChangeCase Type)
         {
-            m_obj.ChangeCase(Type);
+            m_obj.ChangeCase((Microsoft.Office.Interop.PowerPoint.PpChangeCase)Type);
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace Prirevia.Office.PowerPoint
         /// </summary>
         public Prirevia.Office.Framework.PowerPoint.TextRange Find(string FindWhat, int After, Prirevia.Office.Framework.Core.MsoTriState MatchCase, Prirevia.Office.Framework.Core.MsoTriState WholeWords)
         {
-            return Prirevia.Office.PowerPoint.TextRange.Create(m_obj.Find(FindWhat, After, MatchCase, WholeWords));
+            return Prirevia.Office.PowerPoint.TextRange.Create(m_obj.Find(FindWhat, After, (Microsoft.Office.Core.MsoTriState)MatchCase, (Microsoft.Office.Core.MsoTriState)WholeWords));
         }
 
         public Prirevia.Office.Framework.PowerPoint.Font Font
@@ -170,7 +170,7 @@ namespace Prirevia.Office.PowerPoint
 
         public Prirevia.Office.Framework.PowerPoint.TextRange InsertDateTime(Prirevia.Office.Framework.PowerPoint.PpDateTimeFormat DateTimeFormat, Prirevia.Office.Framework.Core.MsoTriState InsertAsField)
         {
-            return Prirevia.Office.PowerPoint.TextRange.Create(m_obj.InsertDateTime(DateTimeFormat, InsertAsField));
+            return Prirevia.Office.PowerPoint.TextRange.Create(m_obj.InsertDateTime((Microsoft.Office.Interop.PowerPoint.PpDateTimeFormat)DateTimeFormat, (Microsoft.Office.Core.MsoTriState)InsertAsField));
         }
 
         public Prirevia.Office.Framework.PowerPoint.TextRange InsertSlideNumber()
@@ -180,13 +180,13 @@ namespace Prirevia.Office.PowerPoint
 
         public Prirevia.Office.Framework.PowerPoint.TextRange InsertSymbol(string FontName, int CharNumber, Prirevia.Office.Framework.Core.MsoTriState Unicode)
         {
-            return Prirevia.Office.PowerPoint.TextRange.Create(m_obj.InsertSymbol(FontName, CharNumber, Unicode));
+            return Prirevia.Office.PowerPoint.TextRange.Create(m_obj.InsertSymbol(FontName, CharNumber, (Microsoft.Office.Core.MsoTriState)Unicode));
         }
 
         public Prirevia.Office.Framework.Core.MsoLanguageID LanguageID
         {
-            set { m_obj.LanguageID = value; }
-            get { return m_obj.LanguageID; }
+            set { m_obj.LanguageID = (Microsoft.Office.Core.MsoLanguageID)value; }
+            get { return (Prirevia.Office.Framework.Core.MsoLanguageID)m_obj.LanguageID; }
         }
 
         public int Length
@@ -229,7 +229,7 @@ namespace Prirevia.Office.PowerPoint
 
         public Prirevia.Office.Framework.PowerPoint.TextRange PasteSpecial(Prirevia.Office.Framework.PowerPoint.PpPasteDataType DataType, Prirevia.Office.Framework.Core.MsoTriState DisplayAsIcon, string IconFileName, int IconIndex, string IconLabel, Prirevia.Office.Framework.Core.MsoTriState Link)
         {
-            return Prirevia.Office.PowerPoint.TextRange.Create(m_obj.PasteSpecial(DataType, DisplayAsIcon, IconFileName, IconIndex, IconLabel, Link));
+            return Prirevia.Office.PowerPoint.TextRange.Create(m_obj.PasteSpecial((Microsoft.Office.Interop.PowerPoint.PpPasteDataType)DataType, (Microsoft.Office.Core.MsoTriState)DisplayAsIcon, IconFileName, IconIndex, IconLabel, (Microsoft.Office.Core.MsoTriState)Link));
         }
 
         public void RemovePeriods()
@@ -239,7 +239,7 @@ namespace Prirevia.Office.PowerPoint
 
         public Prirevia.Office.Framework.PowerPoint.TextRange Replace(string FindWhat, string ReplaceWhat, int After, Prirevia.Office.Framework.Core.MsoTriState MatchCase, Prirevia.Office.Framework.Core.MsoTriState WholeWords)
         {
-            return Prirevia.Office.PowerPoint.TextRange.Create(m_obj.Replace(FindWhat, ReplaceWhat, After, MatchCase, WholeWords));
+            return Prirevia.Office.PowerPoint.TextRange.Create(m_obj.Replace(FindWhat, ReplaceWhat, After, (Microsoft.Office.Core.MsoTriState)MatchCase, (Microsoft.Office.Core.MsoTriState)WholeWords));
         }
 
         /// <summary>

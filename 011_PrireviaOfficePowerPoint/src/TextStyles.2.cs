@@ -93,7 +93,7 @@ namespace Prirevia.Office.PowerPoint
         public Prirevia.Office.Framework.PowerPoint.TextStyle this[Prirevia.Office.Framework.PowerPoint.PpTextStyleType Type]
         {
             // The style type is passed through unchanged to the interop indexer.
-            get { return Prirevia.Office.PowerPoint.TextStyle.Create(m_obj[Type]); }
+            get { return Prirevia.Office.PowerPoint.TextStyle.Create(m_obj[(Microsoft.Office.Interop.PowerPoint.PpTextStyleType)Type]); }
         }
 
     }

@@ -99,8 +99,8 @@ namespace Prirevia.Office.PowerPoint
 
         public Prirevia.Office.Framework.Core.MsoTriState Perspective
         {
-            set { m_obj.Perspective = value; }
-            get { return m_obj.Perspective; }
+            set { m_obj.Perspective = (Microsoft.Office.Core.MsoTriState)value; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Perspective; }
         }
 
         /// <summary>
@@ -108,25 +108,25 @@ namespace Prirevia.Office.PowerPoint
         /// </summary>
         public Prirevia.Office.Framework.Core.MsoPresetExtrusionDirection PresetExtrusionDirection
         {
-            get { return m_obj.PresetExtrusionDirection; }
+            get { return (Prirevia.Office.Framework.Core.MsoPresetExtrusionDirection)m_obj.PresetExtrusionDirection; }
         }
 
         public Prirevia.Office.Framework.Core.MsoPresetLightingDirection PresetLightingDirection
         {
-            set { m_obj.PresetLightingDirection = value; }
-            get { return m_obj.PresetLightingDirection; }
+            set { m_obj.PresetLightingDirection = (Microsoft.Office.Core.MsoPresetLightingDirection)value; }
+            get { return (Prirevia.Office.Framework.Core.MsoPresetLightingDirection)m_obj.PresetLightingDirection; }
         }
 
         public Prirevia.Office.Framework.Core.MsoPresetLightingSoftness PresetLightingSoftness
         {
-            set { m_obj.PresetLightingSoftness = value; }
-            get { return m_obj.PresetLightingSoftness; }
+            set { m_obj.PresetLightingSoftness = (Microsoft.Office.Core.MsoPresetLightingSoftness)value; }
+            get { return (Prirevia.Office.Framework.Core.MsoPresetLightingSoftness)m_obj.PresetLightingSoftness; }
         }
 
         public Prirevia.Office.Framework.Core.MsoPresetMaterial PresetMaterial
         {
-            set { m_obj.PresetMaterial = value; }
-            get { return m_obj.PresetMaterial; }
+            set { m_obj.PresetMaterial = (Microsoft.Office.Core.MsoPresetMaterial)value; }
+            get { return (Prirevia.Office.Framework.Core.MsoPresetMaterial)m_obj.PresetMaterial; }
         }
 
         /// <summary>
@@ -134,17 +134,17 @@ namespace Prirevia.Office.PowerPoint
         /// </summary>
         public Prirevia.Office.Framework.Core.MsoPresetThreeDFormat PresetThreeDFormat
         {
-            get { return m_obj.PresetThreeDFormat; }
+            get { return (Prirevia.Office.Framework.Core.MsoPresetThreeDFormat)m_obj.PresetThreeDFormat; }
         }
 
         public void SetExtrusionDirection(Prirevia.Office.Framework.Core.MsoPresetExtrusionDirection PresetExtrusionDirection)
         {
-            m_obj.SetExtrusionDirection(PresetExtrusionDirection);
+            m_obj.SetExtrusionDirection((Microsoft.Office.Core.MsoPresetExtrusionDirection)PresetExtrusionDirection);
         }
 
         public void SetThreeDFormat(Prirevia.Office.Framework.Core.MsoPresetThreeDFormat PresetThreeDFormat)
         {
-            m_obj.SetThreeDFormat(PresetThreeDFormat);
+            m_obj.SetThreeDFormat((Microsoft.Office.Core.MsoPresetThreeDFormat)PresetThreeDFormat);
         }
 
         public float RotationX
@@ -161,8 +161,8 @@ namespace Prirevia.Office.PowerPoint
 
         public Prirevia.Office.Framework.Core.MsoTriState Visible
         {
-            set { m_obj.Visible = value; }
-            get { return m_obj.Visible; }
+            set { m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible; }
         }
 
         public Prirevia.Office.Framework.PowerPoint.ColorFormat ExtrusionColor
@@ -172,8 +172,8 @@ namespace Prirevia.Office.PowerPoint
 
         public Prirevia.Office.Framework.Core.MsoExtrusionColorType ExtrusionColorType
         {
-            set { m_obj.ExtrusionColorType = value; }
-            get { return m_obj.ExtrusionColorType; }
+            set { m_obj.ExtrusionColorType = (Microsoft.Office.Core.MsoExtrusionColorType)value; }
+            get { return (Prirevia.Office.Framework.Core.MsoExtrusionColorType)m_obj.ExtrusionColorType; }
         }
 
     }

@@ -71,8 +71,8 @@ namespace Prirevia.Office.PowerPoint
 
         public Prirevia.Office.Framework.Core.MsoTriState AutoReverse
         {
-            set { m_obj.AutoReverse = value; }
-            get { return m_obj.AutoReverse; }
+            set { m_obj.AutoReverse = (Microsoft.Office.Core.MsoTriState)value; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.AutoReverse; }
         }
 
         public float Decelerate
@@ -106,26 +106,26 @@ namespace Prirevia.Office.PowerPoint
 
         public Prirevia.Office.Framework.PowerPoint.MsoAnimEffectRestart Restart
         {
-            set { m_obj.Restart = value; }
-            get { return m_obj.Restart; }
+            set { m_obj.Restart = (Microsoft.Office.Interop.PowerPoint.MsoAnimEffectRestart)value; }
+            get { return (Prirevia.Office.Framework.PowerPoint.MsoAnimEffectRestart)m_obj.Restart; }
         }
 
         public Prirevia.Office.Framework.Core.MsoTriState RewindAtEnd
         {
-            set { m_obj.RewindAtEnd = value; }
-            get { return m_obj.RewindAtEnd; }
+            set { m_obj.RewindAtEnd = (Microsoft.Office.Core.MsoTriState)value; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.RewindAtEnd; }
         }
 
         public Prirevia.Office.Framework.Core.MsoTriState SmoothEnd
         {
-            set { m_obj.SmoothEnd = value; }
-            get { return m_obj.SmoothEnd; }
+            set { m_obj.SmoothEnd = (Microsoft.Office.Core.MsoTriState)value; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.SmoothEnd; }
         }
 
         public Prirevia.Office.Framework.Core.MsoTriState SmoothStart
         {
-            set { m_obj.SmoothStart = value; }
-            get { return m_obj.SmoothStart; }
+            set { m_obj.SmoothStart = (Microsoft.Office.Core.MsoTriState)value; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.SmoothStart; }
         }
 
         public float Speed
@@ -153,8 +153,8 @@ namespace Prirevia.Office.PowerPoint
 
         public Prirevia.Office.Framework.PowerPoint.MsoAnimTriggerType TriggerType
         {
-            set { m_obj.TriggerType = value; }
-            get { return m_obj.TriggerType; }
+            set { m_obj.TriggerType = (Microsoft.Office.Interop.PowerPoint.MsoAnimTriggerType)value; }
+            get { return (Prirevia.Office.Framework.PowerPoint.MsoAnimTriggerType)m_obj.TriggerType; }
         }
 
     }

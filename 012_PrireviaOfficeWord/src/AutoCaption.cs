@@ -1274,7 +1274,7 @@ namespace Prirevia.Office.Word {
 
         public Prirevia.Office.Framework.Word.WdStoryType StoryType{
             get{
-                return m_obj.StoryType;
+                return (Prirevia.Office.Framework.Word.WdStoryType)m_obj.StoryType;
             }
         }
         #endregion PUBLIC PROPERTIES
@@ -1388,10 +1388,10 @@ namespace Prirevia.Office.Word {
 
         public Prirevia.Office.Framework.Word.WdBookmarkSortBy DefaultSorting{
             get{
-                return m_obj.DefaultSorting;
+                return (Prirevia.Office.Framework.Word.WdBookmarkSortBy)m_obj.DefaultSorting;
             }
             set{
-                m_obj.DefaultSorting = value;
+                m_obj.DefaultSorting = (Microsoft.Office.Interop.Word.WdBookmarkSortBy)value;
             }
         }
 
@@ -1524,10 +1524,10 @@ namespace Prirevia.Office.Word {
 
         public Prirevia.Office.Framework.Word.WdPageBorderArt ArtStyle{
             get{
-                return m_obj.ArtStyle;
+                return (Prirevia.Office.Framework.Word.WdPageBorderArt)m_obj.ArtStyle;
             }
             set{
-                m_obj.ArtStyle = value;
+                m_obj.ArtStyle = (Microsoft.Office.Interop.Word.WdPageBorderArt)value;
             }
         }
 
@@ -1542,19 +1542,19 @@ namespace Prirevia.Office.Word {
 
         public Prirevia.Office.Framework.Word.WdColor Color{
             get{
-                return m_obj.Color;
+                return (Prirevia.Office.Framework.Word.WdColor)m_obj.Color;
             }
             set{
-                m_obj.Color = value;
+                m_obj.Color = (Microsoft.Office.Interop.Word.WdColor)value;
             }
         }
 
         public Prirevia.Office.Framework.Word.WdColorIndex ColorIndex{
             get{
-                return m_obj.ColorIndex;
+                return (Prirevia.Office.Framework.Word.WdColorIndex)m_obj.ColorIndex;
             }
             set{
-                m_obj.ColorIndex = value;
+                m_obj.ColorIndex = (Microsoft.Office.Interop.Word.WdColorIndex)value;
             }
         }
 
@@ -1572,19 +1572,19 @@ namespace Prirevia.Office.Word {
 
         public Prirevia.Office.Framework.Word.WdLineStyle LineStyle{
             get{
-                return m_obj.LineStyle;
+                return (Prirevia.Office.Framework.Word.WdLineStyle)m_obj.LineStyle;
             }
             set{
-                m_obj.LineStyle = value;
+                m_obj.LineStyle = (Microsoft.Office.Interop.Word.WdLineStyle)value;
             }
         }
 
         public Prirevia.Office.Framework.Word.WdLineWidth LineWidth{
             get{
-                return m_obj.LineWidth;
+                return (Prirevia.Office.Framework.Word.WdLineWidth)m_obj.LineWidth;
             }
             set{
-                m_obj.LineWidth = value;
+                m_obj.LineWidth = (Microsoft.Office.Interop.Word.WdLineWidth)value;
             }
         }
 

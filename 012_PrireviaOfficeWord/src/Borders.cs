@@ -112,11 +112,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.DistanceFrom;
+				return (Prirevia.Office.Framework.Word.WdBorderDistanceFrom)m_obj.DistanceFrom;
 			}
 			set
 			{
-				m_obj.DistanceFrom = value;
+				m_obj.DistanceFrom = (Microsoft.Office.Interop.Word.WdBorderDistanceFrom)value;
 			}
 		}
 		
@@ -244,11 +244,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.InsideColor;
+				return (Prirevia.Office.Framework.Word.WdColor)m_obj.InsideColor;
 			}
 			set
 			{
-				m_obj.InsideColor = value;
+				m_obj.InsideColor = (Microsoft.Office.Interop.Word.WdColor)value;
 			}
 		}
 	
@@ -256,11 +256,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.InsideColorIndex;
+				return (Prirevia.Office.Framework.Word.WdColorIndex)m_obj.InsideColorIndex;
 			}
 			set
 			{
-				m_obj.InsideColorIndex = value;
+				m_obj.InsideColorIndex = (Microsoft.Office.Interop.Word.WdColorIndex)value;
 			}
 		}
 	
@@ -268,11 +268,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.InsideLineStyle;
+				return (Prirevia.Office.Framework.Word.WdLineStyle)m_obj.InsideLineStyle;
 			}
 			set
 			{
-				m_obj.InsideLineStyle = value;
+				m_obj.InsideLineStyle = (Microsoft.Office.Interop.Word.WdLineStyle)value;
 			}
 		}
 	
@@ -280,11 +280,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.InsideLineWidth;
+				return (Prirevia.Office.Framework.Word.WdLineWidth)m_obj.InsideLineWidth;
 			}
 			set
 			{
-				m_obj.InsideLineWidth = value;
+				m_obj.InsideLineWidth = (Microsoft.Office.Interop.Word.WdLineWidth)value;
 			}
 		}
 	
@@ -304,11 +304,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.OutsideColor;
+				return (Prirevia.Office.Framework.Word.WdColor)m_obj.OutsideColor;
 			}
 			set
 			{
-				m_obj.OutsideColor = value;
+				m_obj.OutsideColor = (Microsoft.Office.Interop.Word.WdColor)value;
 			}
 		}
 	
@@ -316,11 +316,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.OutsideColorIndex;
+				return (Prirevia.Office.Framework.Word.WdColorIndex)m_obj.OutsideColorIndex;
 			}
 			set
 			{
-				m_obj.OutsideColorIndex = value;
+				m_obj.OutsideColorIndex = (Microsoft.Office.Interop.Word.WdColorIndex)value;
 			}
 		}
 	
@@ -328,11 +328,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.OutsideLineStyle;
+				return (Prirevia.Office.Framework.Word.WdLineStyle)m_obj.OutsideLineStyle;
 			}
 			set
 			{
-				m_obj.OutsideLineStyle = value;
+				m_obj.OutsideLineStyle = (Microsoft.Office.Interop.Word.WdLineStyle)value;
 			}
 		}
 	
@@ -340,11 +340,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.OutsideLineWidth;
+				return (Prirevia.Office.Framework.Word.WdLineWidth)m_obj.OutsideLineWidth;
 			}
 			set
 			{
-				m_obj.OutsideLineWidth = value;
+				m_obj.OutsideLineWidth = (Microsoft.Office.Interop.Word.WdLineWidth)value;
 			}
 		}
 		
@@ -400,7 +400,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return Border.Create(m_obj[Index]);
+				return Border.Create(m_obj[(Microsoft.Office.Interop.Word.WdBorderType)Index]);
 			}
 		}
 		

@@ -90,11 +90,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.Target;
+				return (Prirevia.Office.Framework.Word.WdBrowseTarget)m_obj.Target;
 			}
 			set
 			{
-				m_obj.Target = value;
+				m_obj.Target = (Microsoft.Office.Interop.Word.WdBrowseTarget)value;
 			}
 		}
 		

@@ -62,11 +62,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.Accent;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Accent;
 			}
 			set
 			{
-				m_obj.Accent = value;
+				m_obj.Accent = (Microsoft.Office.Core.MsoTriState)value;
 			}
 		}
 	
@@ -74,11 +74,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.Angle;
+				return (Prirevia.Office.Framework.Core.MsoCalloutAngleType)m_obj.Angle;
 			}
 			set
 			{
-				m_obj.Angle = value;
+				m_obj.Angle = (Microsoft.Office.Core.MsoCalloutAngleType)value;
 			}
 		}
 	
@@ -94,11 +94,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.AutoAttach;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.AutoAttach;
 			}
 			set
 			{
-				m_obj.AutoAttach = value;
+				m_obj.AutoAttach = (Microsoft.Office.Core.MsoTriState)value;
 			}
 		}
 		
@@ -108,7 +108,7 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public Prirevia.Office.Framework.Core.MsoTriState AutoLength
 		{
-			get{return m_obj.AutoLength;}
+			get{return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.AutoLength;}
 		}
 		
 	
@@ -121,11 +121,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.Border;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Border;
 			}
 			set
 			{
-				m_obj.Border = value;
+				m_obj.Border = (Microsoft.Office.Core.MsoTriState)value;
 			}
 		}
 		
@@ -157,7 +157,7 @@ namespace Prirevia.Office.Word
 	
 		public Prirevia.Office.Framework.Core.MsoCalloutDropType DropType
 		{
-			get{return m_obj.DropType;}
+			get{return (Prirevia.Office.Framework.Core.MsoCalloutDropType)m_obj.DropType;}
 		}
 		
 	
@@ -188,18 +188,18 @@ namespace Prirevia.Office.Word
 	
 		public void PresetDrop(Prirevia.Office.Framework.Core.MsoCalloutDropType DropType)
 		{
-			m_obj.PresetDrop(DropType);
+			m_obj.PresetDrop((Microsoft.Office.Core.MsoCalloutDropType)DropType);
 		}
 	
 		public Prirevia.Office.Framework.Core.MsoCalloutType Type
 		{
 			get
 			{
-				return m_obj.Type;
+				return (Prirevia.Office.Framework.Core.MsoCalloutType)m_obj.Type;
 			}
 			set
 			{
-				m_obj.Type = value;
+				m_obj.Type = (Microsoft.Office.Core.MsoCalloutType)value;
 			}
 		}
 		

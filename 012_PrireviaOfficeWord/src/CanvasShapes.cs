@@ -64,12 +64,12 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public Prirevia.Office.Framework.Word.Shape AddCallout(Prirevia.Office.Framework.Core.MsoCalloutType Type, float Left, float Top, float Width, float Height)
 		{
-			return Prirevia.Office.Word.Shape.Create(m_obj.AddCallout(Type, Left, Top, Width, Height));
+			return Prirevia.Office.Word.Shape.Create(m_obj.AddCallout((Microsoft.Office.Core.MsoCalloutType)Type, Left, Top, Width, Height));
 		}
 	
 		public Prirevia.Office.Framework.Word.Shape AddConnector(Prirevia.Office.Framework.Core.MsoConnectorType Type, float BeginX, float BeginY, float EndX, float EndY)
 		{
-			return Prirevia.Office.Word.Shape.Create(m_obj.AddConnector(Type, BeginX, BeginY, EndX, EndY));
+			return Prirevia.Office.Word.Shape.Create(m_obj.AddConnector((Microsoft.Office.Core.MsoConnectorType)Type, BeginX, BeginY, EndX, EndY));
 		}
 	
 		/// <summary>
@@ -83,7 +83,7 @@ namespace Prirevia.Office.Word
 	
 		public Prirevia.Office.Framework.Word.Shape AddLabel(Prirevia.Office.Framework.Core.MsoTextOrientation Orientation, float Left, float Top, float Width, float Height)
 		{
-			return Prirevia.Office.Word.Shape.Create(m_obj.AddLabel(Orientation, Left, Top, Width, Height));
+			return Prirevia.Office.Word.Shape.Create(m_obj.AddLabel((Microsoft.Office.Core.MsoTextOrientation)Orientation, Left, Top, Width, Height));
 		}
 	
 		public Prirevia.Office.Framework.Word.Shape AddLine(float BeginX, float BeginY, float EndX, float EndY)
@@ -112,12 +112,12 @@ namespace Prirevia.Office.Word
 	
 		public Prirevia.Office.Framework.Word.Shape AddTextEffect(Prirevia.Office.Framework.Core.MsoPresetTextEffect PresetTextEffect, string Text, string FontName, float FontSize, Prirevia.Office.Framework.Core.MsoTriState FontBold, Prirevia.Office.Framework.Core.MsoTriState FontItalic, float Left, float Top)
 		{
-			return Prirevia.Office.Word.Shape.Create(m_obj.AddTextEffect(PresetTextEffect, Text, FontName, FontSize, FontBold, FontItalic, Left, Top));
+			return Prirevia.Office.Word.Shape.Create(m_obj.AddTextEffect((Microsoft.Office.Core.MsoPresetTextEffect)PresetTextEffect, Text, FontName, FontSize, (Microsoft.Office.Core.MsoTriState)FontBold, (Microsoft.Office.Core.MsoTriState)FontItalic, Left, Top));
 		}
 	
 		public Prirevia.Office.Framework.Word.Shape AddTextbox(Prirevia.Office.Framework.Core.MsoTextOrientation Orientation, float Left, float Top, float Width, float Height)
 		{
-			return Prirevia.Office.Word.Shape.Create(m_obj.AddTextbox(Orientation, Left, Top, Width, Height));
+			return Prirevia.Office.Word.Shape.Create(m_obj.AddTextbox((Microsoft.Office.Core.MsoTextOrientation)Orientation, Left, Top, Width, Height));
 		}
 	
 		public Prirevia.Office.Framework.Word.Application Application
@@ -134,7 +134,7 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public Prirevia.Office.Framework.Word.FreeformBuilder BuildFreeform(Prirevia.Office.Framework.Core.MsoEditingType EditingType, float X1, float Y1)
 		{
-			return Prirevia.Office.Word.FreeformBuilder.Create(m_obj.BuildFreeform(EditingType, X1, Y1));
+			return Prirevia.Office.Word.FreeformBuilder.Create(m_obj.BuildFreeform((Microsoft.Office.Core.MsoEditingType)EditingType, X1, Y1));
 		}
 	
 		public int Count

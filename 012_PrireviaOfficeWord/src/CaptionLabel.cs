@@ -102,7 +102,7 @@ namespace Prirevia.Office.Word
 	
 		public Prirevia.Office.Framework.Word.WdCaptionLabelID ID
 		{
-			get{return m_obj.ID;}
+			get{return (Prirevia.Office.Framework.Word.WdCaptionLabelID)m_obj.ID;}
 		}
 		
 	
@@ -128,11 +128,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.NumberStyle;
+				return (Prirevia.Office.Framework.Word.WdCaptionNumberStyle)m_obj.NumberStyle;
 			}
 			set
 			{
-				m_obj.NumberStyle = value;
+				m_obj.NumberStyle = (Microsoft.Office.Interop.Word.WdCaptionNumberStyle)value;
 			}
 		}
 	
@@ -146,11 +146,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.Position;
+				return (Prirevia.Office.Framework.Word.WdCaptionPosition)m_obj.Position;
 			}
 			set
 			{
-				m_obj.Position = value;
+				m_obj.Position = (Microsoft.Office.Interop.Word.WdCaptionPosition)value;
 			}
 		}
 	
@@ -158,11 +158,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.Separator;
+				return (Prirevia.Office.Framework.Word.WdSeparatorType)m_obj.Separator;
 			}
 			set
 			{
-				m_obj.Separator = value;
+				m_obj.Separator = (Microsoft.Office.Interop.Word.WdSeparatorType)value;
 			}
 		}
 		

@@ -146,9 +146,9 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.WdRowHeightRule HeightRule
 		{
-			get { return m_obj.HeightRule; }
+			get { return (Prirevia.Office.Framework.Word.WdRowHeightRule)m_obj.HeightRule; }
 
-			set { m_obj.HeightRule = value; }
+			set { m_obj.HeightRule = (Microsoft.Office.Interop.Word.WdRowHeightRule)value; }
 		}
 
 		public string ID
@@ -197,9 +197,9 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.WdPreferredWidthType PreferredWidthType
 		{
-			get { return m_obj.PreferredWidthType; }
+			get { return (Prirevia.Office.Framework.Word.WdPreferredWidthType)m_obj.PreferredWidthType; }
 
-			set { m_obj.PreferredWidthType = value; }
+			set { m_obj.PreferredWidthType = (Microsoft.Office.Interop.Word.WdPreferredWidthType)value; }
 		}
 
 		public Prirevia.Office.Framework.Word.Cell Previous
@@ -236,12 +236,12 @@ namespace Prirevia.Office.Word
 
 		public void SetHeight(ref object RowHeight, Prirevia.Office.Framework.Word.WdRowHeightRule HeightRule)
 		{
-			m_obj.SetHeight(ref RowHeight, HeightRule);
+			m_obj.SetHeight(ref RowHeight, (Microsoft.Office.Interop.Word.WdRowHeightRule)HeightRule);
 		}
 
 		public void SetWidth(float ColumnWidth, Prirevia.Office.Framework.Word.WdRulerStyle RulerStyle)
 		{
-			m_obj.SetWidth(ColumnWidth, RulerStyle);
+			m_obj.SetWidth(ColumnWidth, (Microsoft.Office.Interop.Word.WdRulerStyle)RulerStyle);
 		}
 
 		public Prirevia.Office.Framework.Word.Shading Shading
@@ -268,9 +268,9 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.WdCellVerticalAlignment VerticalAlignment
 		{
-			get { return m_obj.VerticalAlignment; }
+			get { return (Prirevia.Office.Framework.Word.WdCellVerticalAlignment)m_obj.VerticalAlignment; }
 
-			set { m_obj.VerticalAlignment = value; }
+			set { m_obj.VerticalAlignment = (Microsoft.Office.Interop.Word.WdCellVerticalAlignment)value; }
 		}
 
 		public float Width

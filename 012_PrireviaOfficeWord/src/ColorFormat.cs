@@ -106,9 +106,9 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Core.MsoTriState OverPrint
 		{
-			get { return m_obj.OverPrint; }
+			get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.OverPrint; }
 
-			set { m_obj.OverPrint = value; }
+			set { m_obj.OverPrint = (Microsoft.Office.Core.MsoTriState)value; }
 		}
 
 		public object Parent
@@ -147,7 +147,7 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Core.MsoColorType Type
 		{
-			get { return m_obj.Type; }
+			get { return (Prirevia.Office.Framework.Core.MsoColorType)m_obj.Type; }
 		}
 
 		public int Yellow

@@ -159,9 +159,9 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.WdPreferredWidthType PreferredWidthType
 		{
-			get { return m_obj.PreferredWidthType; }
+			get { return (Prirevia.Office.Framework.Word.WdPreferredWidthType)m_obj.PreferredWidthType; }
 
-			set { m_obj.PreferredWidthType = value; }
+			set { m_obj.PreferredWidthType = (Microsoft.Office.Interop.Word.WdPreferredWidthType)value; }
 		}
 
 		public void Select()
@@ -171,7 +171,7 @@ namespace Prirevia.Office.Word
 
 		public void SetWidth(float ColumnWidth, Prirevia.Office.Framework.Word.WdRulerStyle RulerStyle)
 		{
-			m_obj.SetWidth(ColumnWidth, RulerStyle);
+			m_obj.SetWidth(ColumnWidth, (Microsoft.Office.Interop.Word.WdRulerStyle)RulerStyle);
 		}
 
 		public Prirevia.Office.Framework.Word.Shading Shading

@@ -155,7 +155,7 @@ namespace Prirevia.Office.Word {
 		/// <summary>
 		/// Returns the field's general location relative to the <codeInline>Code</codeInline> and <codeInline>Result</codeInline> properties. Read-only <see cref="Prirevia.Office.Framework.Word.WdFieldKind"/>.
 		/// </summary>
-		public Prirevia.Office.Framework.Word.WdFieldKind Kind { get { return m_obj.Kind; } }
+		public Prirevia.Office.Framework.Word.WdFieldKind Kind { get { return (Prirevia.Office.Framework.Word.WdFieldKind)m_obj.Kind; } }
 
 
 
@@ -228,7 +228,7 @@ namespace Prirevia.Office.Word {
 		/// <summary>
 		/// Returns the type of field—that is, the kind of information that the field is likely to display. Read-only <see cref="Prirevia.Office.Framework.Word.WdFieldType"/>.
 		/// </summary>
-		public Prirevia.Office.Framework.Word.WdFieldType Type { get { return m_obj.Type; } }
+		public Prirevia.Office.Framework.Word.WdFieldType Type { get { return (Prirevia.Office.Framework.Word.WdFieldType)m_obj.Type; } }
 
 
 

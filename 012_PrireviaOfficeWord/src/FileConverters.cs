@@ -60,7 +60,7 @@ namespace Prirevia.Office.Word {
 		/// <summary>
 		/// Returns or sets whether chevron characters in documents from Word for the Macintosh are converted. Read-write <see cref="Prirevia.Office.Framework.Word.WdChevronConvertRule"/>.
 		/// </summary>
-		public Prirevia.Office.Framework.Word.WdChevronConvertRule ConvertMacWordChevrons { get { return m_obj.ConvertMacWordChevrons; } set { m_obj.ConvertMacWordChevrons = value; } }
+		public Prirevia.Office.Framework.Word.WdChevronConvertRule ConvertMacWordChevrons { get { return (Prirevia.Office.Framework.Word.WdChevronConvertRule)m_obj.ConvertMacWordChevrons; } set { m_obj.ConvertMacWordChevrons = (Microsoft.Office.Interop.Word.WdChevronConvertRule)value; } }
 
 
 

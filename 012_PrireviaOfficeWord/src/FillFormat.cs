@@ -99,7 +99,7 @@ public Prirevia.Office.Framework.Word.ColorFormat ForeColor{ get { return Prirev
 /// <summary>
 /// GradientColorType property
 /// </summary>
-public Prirevia.Office.Framework.Core.MsoGradientColorType GradientColorType{ get { return m_obj.GradientColorType; } }
+public Prirevia.Office.Framework.Core.MsoGradientColorType GradientColorType{ get { return (Prirevia.Office.Framework.Core.MsoGradientColorType)m_obj.GradientColorType; } }
 
 
 
@@ -113,7 +113,7 @@ public float GradientDegree{ get { return m_obj.GradientDegree; } }
 /// <summary>
 /// GradientStyle property
 /// </summary>
-public Prirevia.Office.Framework.Core.MsoGradientStyle GradientStyle{ get { return m_obj.GradientStyle; } }
+public Prirevia.Office.Framework.Core.MsoGradientStyle GradientStyle{ get { return (Prirevia.Office.Framework.Core.MsoGradientStyle)m_obj.GradientStyle; } }
 
 
 
@@ -130,7 +130,7 @@ public int GradientVariant{ get { return m_obj.GradientVariant; } }
 public void OneColorGradient(Prirevia.Office.Framework.Core.MsoGradientStyle Style,int Variant,float Degree){
 
 // Style, Variant and Degree are passed unchanged; any range checking is left to the interop call.
-m_obj.OneColorGradient(Style,Variant,Degree);
+m_obj.OneColorGradient((Microsoft.Office.Core.MsoGradientStyle)Style,Variant,Degree);
 }
 
 
@@ -145,7 +145,7 @@ public object Parent{ get { return m_obj.Parent; } }
 /// <summary>
 /// Pattern property
 /// </summary>
-public Prirevia.Office.Framework.Core.MsoPatternType Pattern{ get { return m_obj.Pattern; } }
+public Prirevia.Office.Framework.Core.MsoPatternType Pattern{ get { return (Prirevia.Office.Framework.Core.MsoPatternType)m_obj.Pattern; } }
 
 
 
@@ -154,7 +154,7 @@ public Prirevia.Office.Framework.Core.MsoPatternType Pattern{ get { return m_obj
 /// </summary>
 public void Patterned(Prirevia.Office.Framework.Core.MsoPatternType Pattern){
 
-m_obj.Patterned(Pattern);
+m_obj.Patterned((Microsoft.Office.Core.MsoPatternType)Pattern);
 }
 
 
@@ -165,7 +165,7 @@ m_obj.Patterned(Pattern);
 public void PresetGradient(Prirevia.Office.Framework.Core.MsoGradientStyle Style,int Variant,Prirevia.Office.Framework.Core.MsoPresetGradientType PresetGradientType){
 
 // Arguments are passed through unchanged.
-m_obj.PresetGradient(Style,Variant,PresetGradientType);
+m_obj.PresetGradient((Microsoft.Office.Core.MsoGradientStyle)Style,Variant,(Microsoft.Office.Core.MsoPresetGradientType)PresetGradientType);
 }
 
 
@@ -173,14 +173,14 @@ m_obj.PresetGradient(Style,Variant,PresetGradientType);
 /// <summary>
 /// PresetGradientType property
 /// </summary>
-public Prirevia.Office.Framework.Core.MsoPresetGradientType PresetGradientType{ get { return m_obj.PresetGradientType; } }
+public Prirevia.Office.Framework.Core.MsoPresetGradientType PresetGradientType{ get { return (Prirevia.Office.Framework.Core.MsoPresetGradientType)m_obj.PresetGradientType; } }
 
 
 
 /// <summary>
 /// PresetTexture property
 /// </summary>
-public Prirevia.Office.Framework.Core.MsoPresetTexture PresetTexture{ get { return m_obj.PresetTexture; } }
+public Prirevia.Office.Framework.Core.MsoPresetTexture PresetTexture{ get { return (Prirevia.Office.Framework.Core.MsoPresetTexture)m_obj.PresetTexture; } }
 
 
 
@@ -189,7 +189,7 @@ public Prirevia.Office.Framework.Core.MsoPresetTexture PresetTexture{ get { retu
 /// </summary>
 public void PresetTextured(Prirevia.Office.Framework.Core.MsoPresetTexture PresetTexture){
 
-m_obj.PresetTextured(PresetTexture);
+m_obj.PresetTextured((Microsoft.Office.Core.MsoPresetTexture)PresetTexture);
 }
 
 
@@ -214,7 +214,7 @@ public string TextureName{ get { return m_obj.TextureName; } }
 /// <summary>
 /// TextureType property
 /// </summary>
-public Prirevia.Office.Framework.Core.MsoTextureType TextureType{ get { return m_obj.TextureType; } }
+public Prirevia.Office.Framework.Core.MsoTextureType TextureType{ get { return (Prirevia.Office.Framework.Core.MsoTextureType)m_obj.TextureType; } }
 
 
 
@@ -230,7 +230,7 @@ public float Transparency{ get{return m_obj.Transparency; } set { m_obj.Transpar
 /// </summary>
 public void TwoColorGradient(Prirevia.Office.Framework.Core.MsoGradientStyle Style,int Variant){
 
-m_obj.TwoColorGradient(Style,Variant);
+m_obj.TwoColorGradient((Microsoft.Office.Core.MsoGradientStyle)Style,Variant);
 }
 
 
@@ -238,7 +238,7 @@ m_obj.TwoColorGradient(Style,Variant);
 /// <summary>
 /// Type property
 /// </summary>
-public Prirevia.Office.Framework.Core.MsoFillType Type{ get { return m_obj.Type; } }
+public Prirevia.Office.Framework.Core.MsoFillType Type{ get { return (Prirevia.Office.Framework.Core.MsoFillType)m_obj.Type; } }
 
 
 
@@ -267,7 +267,7 @@ m_obj.UserTextured(TextureFile);
 /// <summary>
 /// Visible property
 /// </summary>
-public Prirevia.Office.Framework.Core.MsoTriState Visible{ get{return m_obj.Visible; } set { m_obj.Visible = value; } }
+public Prirevia.Office.Framework.Core.MsoTriState Visible{ get{return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible; } set { m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value; } }
 
 
 

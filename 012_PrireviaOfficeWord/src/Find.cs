@@ -165,21 +165,21 @@ namespace Prirevia.Office.Word {
 		/// <summary>
 		/// Returns a Long value that specifies which language is being used to find or replace text or that specifies a language property to be found or to be replaced. Read-write <see cref="Prirevia.Office.Framework.Word.WdLanguageID"/>.
 		/// </summary>
-		public Prirevia.Office.Framework.Word.WdLanguageID LanguageID { get { return m_obj.LanguageID; } set { m_obj.LanguageID = value; } }
+		public Prirevia.Office.Framework.Word.WdLanguageID LanguageID { get { return (Prirevia.Office.Framework.Word.WdLanguageID)m_obj.LanguageID; } set { m_obj.LanguageID = (Microsoft.Office.Interop.Word.WdLanguageID)value; } }
 
 
 
 		/// <summary>
 		/// Returns a Long value indicating the East Asian-language version of the Microsoft Word application. Read-write <see cref="Prirevia.Office.Framework.Word.WdLanguageID"/>.
 		/// </summary>
-		public Prirevia.Office.Framework.Word.WdLanguageID LanguageIDFarEast { get { return m_obj.LanguageIDFarEast; } set { m_obj.LanguageIDFarEast = value; } }
+		public Prirevia.Office.Framework.Word.WdLanguageID LanguageIDFarEast { get { return (Prirevia.Office.Framework.Word.WdLanguageID)m_obj.LanguageIDFarEast; } set { m_obj.LanguageIDFarEast = (Microsoft.Office.Interop.Word.WdLanguageID)value; } }
 
 
 
 		/// <summary>
 		/// Returns a Long value indicating the non-East Asian-language version of the Microsoft Word application. Read-write <see cref="Prirevia.Office.Framework.Word.WdLanguageID"/>.
 		/// </summary>
-		public Prirevia.Office.Framework.Word.WdLanguageID LanguageIDOther { get { return m_obj.LanguageIDOther; } set { m_obj.LanguageIDOther = value; } }
+		public Prirevia.Office.Framework.Word.WdLanguageID LanguageIDOther { get { return (Prirevia.Office.Framework.Word.WdLanguageID)m_obj.LanguageIDOther; } set { m_obj.LanguageIDOther = (Microsoft.Office.Interop.Word.WdLanguageID)value; } }
 
 
 
@@ -308,7 +308,7 @@ namespace Prirevia.Office.Word {
 		/// <summary>
 		/// Returns or sets a value that determines whether the search ends if Microsoft Word doesn't find the search item. Read-write <see cref="Prirevia.Office.Framework.Word.WdFindWrap"/>.
 		/// </summary>
-		public Prirevia.Office.Framework.Word.WdFindWrap Wrap { get { return m_obj.Wrap; } set { m_obj.Wrap = value; } }
+		public Prirevia.Office.Framework.Word.WdFindWrap Wrap { get { return (Prirevia.Office.Framework.Word.WdFindWrap)m_obj.Wrap; } set { m_obj.Wrap = (Microsoft.Office.Interop.Word.WdFindWrap)value; } }
 
 
 

@@ -250,11 +250,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.BackgroundPatternColor;
+                return (Framework.Word.WdColor)m_obj.BackgroundPatternColor;
             }
             set
             {
-                m_obj.BackgroundPatternColor = value;
+                m_obj.BackgroundPatternColor = (Microsoft.Office.Interop.Word.WdColor)value;
             }
         }
 
@@ -262,11 +262,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.BackgroundPatternColorIndex;
+                return (Framework.Word.WdColorIndex)m_obj.BackgroundPatternColorIndex;
             }
             set
             {
-                m_obj.BackgroundPatternColorIndex = value;
+                m_obj.BackgroundPatternColorIndex = (Microsoft.Office.Interop.Word.WdColorIndex)value;
             }
         }
 
@@ -282,11 +282,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.ForegroundPatternColor;
+                return (Framework.Word.WdColor)m_obj.ForegroundPatternColor;
             }
             set
             {
-                m_obj.ForegroundPatternColor = value;
+                m_obj.ForegroundPatternColor = (Microsoft.Office.Interop.Word.WdColor)value;
             }
         }
 
@@ -294,11 +294,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.ForegroundPatternColorIndex;
+                return (Framework.Word.WdColorIndex)m_obj.ForegroundPatternColorIndex;
             }
             set
             {
-                m_obj.ForegroundPatternColorIndex = value;
+                m_obj.ForegroundPatternColorIndex = (Microsoft.Office.Interop.Word.WdColorIndex)value;
             }
         }
 
@@ -314,11 +314,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.Texture;
+                return (Framework.Word.WdTextureIndex)m_obj.Texture;
             }
             set
             {
-                m_obj.Texture = value;
+                m_obj.Texture = (Microsoft.Office.Interop.Word.WdTextureIndex)value;
             }
         }
 
@@ -429,11 +429,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.Obscured;
+                return (Framework.Core.MsoTriState)m_obj.Obscured;
             }
             set
             {
-                m_obj.Obscured = value;
+                m_obj.Obscured = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
 
@@ -485,11 +485,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.Type;
+                return (Framework.Core.MsoShadowType)m_obj.Type;
             }
             set
             {
-                m_obj.Type = value;
+                m_obj.Type = (Microsoft.Office.Core.MsoShadowType)value;
             }
         }
 
@@ -497,11 +497,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.Visible;
+                return (Framework.Core.MsoTriState)m_obj.Visible;
             }
             set
             {
-                m_obj.Visible = value;
+                m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
 
@@ -616,11 +616,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.AutoShapeType;
+                return (Framework.Core.MsoAutoShapeType)m_obj.AutoShapeType;
             }
             set
             {
-                m_obj.AutoShapeType = value;
+                m_obj.AutoShapeType = (Microsoft.Office.Core.MsoAutoShapeType)value;
             }
         }
 
@@ -664,7 +664,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.Child;
+                return (Framework.Core.MsoTriState)m_obj.Child;
             }
         }
 
@@ -680,7 +680,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.Connector;
+                return (Framework.Core.MsoTriState)m_obj.Connector;
             }
         }
 
@@ -763,7 +763,7 @@ namespace Prirevia.Office.Word
 
         public void Flip(Framework.Core.MsoFlipCmd FlipCmd)
         {
-            m_obj.Flip( FlipCmd );
+            m_obj.Flip( (Microsoft.Office.Core.MsoFlipCmd)FlipCmd );
         }
 
         public Framework.Word.GroupShapes GroupItems
@@ -778,7 +778,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.HasDiagram;
+                return (Framework.Core.MsoTriState)m_obj.HasDiagram;
             }
         }
 
@@ -786,7 +786,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.HasDiagramNode;
+                return (Framework.Core.MsoTriState)m_obj.HasDiagramNode;
             }
         }
 
@@ -806,7 +806,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.HorizontalFlip;
+                return (Framework.Core.MsoTriState)m_obj.HorizontalFlip;
             }
         }
 
@@ -897,11 +897,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.LockAspectRatio;
+                return (Framework.Core.MsoTriState)m_obj.LockAspectRatio;
             }
             set
             {
-                m_obj.LockAspectRatio = value;
+                m_obj.LockAspectRatio = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
 
@@ -981,11 +981,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.RelativeHorizontalPosition;
+                return (Framework.Word.WdRelativeHorizontalPosition)m_obj.RelativeHorizontalPosition;
             }
             set
             {
-                m_obj.RelativeHorizontalPosition = value;
+                m_obj.RelativeHorizontalPosition = (Microsoft.Office.Interop.Word.WdRelativeHorizontalPosition)value;
             }
         }
 
@@ -993,11 +993,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.RelativeVerticalPosition;
+                return (Framework.Word.WdRelativeVerticalPosition)m_obj.RelativeVerticalPosition;
             }
             set
             {
-                m_obj.RelativeVerticalPosition = value;
+                m_obj.RelativeVerticalPosition = (Microsoft.Office.Interop.Word.WdRelativeVerticalPosition)value;
             }
         }
 
@@ -1020,12 +1020,12 @@ namespace Prirevia.Office.Word
 
         public void ScaleHeight(float Factor, Framework.Core.MsoTriState RelativeToOriginalSize, Framework.Core.MsoScaleFrom Scale)
         {
-            m_obj.ScaleHeight( Factor, RelativeToOriginalSize, Scale );
+            m_obj.ScaleHeight( Factor, (Microsoft.Office.Core.MsoTriState)RelativeToOriginalSize, (Microsoft.Office.Core.MsoScaleFrom)Scale );
         }
 
         public void ScaleWidth(float Factor, Framework.Core.MsoTriState RelativeToOriginalSize, Framework.Core.MsoScaleFrom Scale)
         {
-            m_obj.ScaleWidth( Factor, RelativeToOriginalSize, Scale );
+            m_obj.ScaleWidth( Factor, (Microsoft.Office.Core.MsoTriState)RelativeToOriginalSize, (Microsoft.Office.Core.MsoScaleFrom)Scale );
         }
 
         public Framework.Core.Script Script
@@ -1098,7 +1098,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.Type;
+                return (Framework.Core.MsoShapeType)m_obj.Type;
             }
         }
 
@@ -1114,7 +1114,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.VerticalFlip;
+                return (Framework.Core.MsoTriState)m_obj.VerticalFlip;
             }
         }
 
@@ -1133,11 +1133,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.Visible;
+                return (Framework.Core.MsoTriState)m_obj.Visible;
             }
             set
             {
-                m_obj.Visible = value;
+                m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
 
@@ -1163,7 +1163,7 @@ namespace Prirevia.Office.Word
 
         public void ZOrder(Framework.Core.MsoZOrderCmd ZOrderCmd)
         {
-            m_obj.ZOrder( ZOrderCmd );
+            m_obj.ZOrder( (Microsoft.Office.Core.MsoZOrderCmd)ZOrderCmd );
         }
 
         public int ZOrderPosition
@@ -1255,7 +1255,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.EditingType;
+                return (Framework.Core.MsoEditingType)m_obj.EditingType;
             }
         }
 
@@ -1282,7 +1282,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.SegmentType;
+                return (Framework.Core.MsoSegmentType)m_obj.SegmentType;
             }
         }
 
@@ -1407,7 +1407,7 @@ namespace Prirevia.Office.Word
         /// </summary>
         public void Insert(int Index, Framework.Core.MsoSegmentType SegmentType, Framework.Core.MsoEditingType EditingType, float X1, float Y1, float X2, float Y2, float X3, float Y3)
         {
-            m_obj.Insert( Index, SegmentType, EditingType, X1, Y1, X2, Y2, X3, Y3 );
+            m_obj.Insert( Index, (Microsoft.Office.Core.MsoSegmentType)SegmentType, (Microsoft.Office.Core.MsoEditingType)EditingType, X1, Y1, X2, Y2, X3, Y3 );
         }
 
         public object Parent
@@ -1420,7 +1420,7 @@ namespace Prirevia.Office.Word
 
         public void SetEditingType(int Index, Framework.Core.MsoEditingType EditingType)
         {
-            m_obj.SetEditingType( Index, EditingType );
+            m_obj.SetEditingType( Index, (Microsoft.Office.Core.MsoEditingType)EditingType );
         }
 
         public void SetPosition(int Index, float X1, float Y1)
@@ -1430,7 +1430,7 @@ namespace Prirevia.Office.Word
 
         public void SetSegmentType(int Index, Framework.Core.MsoSegmentType SegmentType)
         {
-            m_obj.SetSegmentType( Index, SegmentType );
+            m_obj.SetSegmentType( Index, (Microsoft.Office.Core.MsoSegmentType)SegmentType );
         }
 
         #endregion

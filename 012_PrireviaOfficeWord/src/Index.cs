@@ -129,11 +129,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.Filter;
+                return (Prirevia.Office.Framework.Word.WdIndexFilter)m_obj.Filter;
             }
             set
             {
-                m_obj.Filter = value; 
+                m_obj.Filter = (Microsoft.Office.Interop.Word.WdIndexFilter)value; 
             }
         }
         
@@ -141,11 +141,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.HeadingSeparator;
+                return (Prirevia.Office.Framework.Word.WdHeadingSeparator)m_obj.HeadingSeparator;
             }
             set
             {
-                m_obj.HeadingSeparator = value; 
+                m_obj.HeadingSeparator = (Microsoft.Office.Interop.Word.WdHeadingSeparator)value; 
             }
         }
         
@@ -153,11 +153,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.IndexLanguage;
+                return (Prirevia.Office.Framework.Word.WdLanguageID)m_obj.IndexLanguage;
             }
             set
             {
-                m_obj.IndexLanguage = value; 
+                m_obj.IndexLanguage = (Microsoft.Office.Interop.Word.WdLanguageID)value; 
             }
         }
         
@@ -205,11 +205,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.SortBy;
+                return (Prirevia.Office.Framework.Word.WdIndexSortBy)m_obj.SortBy;
             }
             set
             {
-                m_obj.SortBy = value; 
+                m_obj.SortBy = (Microsoft.Office.Interop.Word.WdIndexSortBy)value; 
             }
         }
         
@@ -217,11 +217,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.TabLeader;
+                return (Prirevia.Office.Framework.Word.WdTabLeader)m_obj.TabLeader;
             }
             set
             {
-                m_obj.TabLeader = value; 
+                m_obj.TabLeader = (Microsoft.Office.Interop.Word.WdTabLeader)value; 
             }
         }
         
@@ -229,11 +229,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.Type;
+                return (Prirevia.Office.Framework.Word.WdIndexType)m_obj.Type;
             }
             set
             {
-                m_obj.Type = value; 
+                m_obj.Type = (Microsoft.Office.Interop.Word.WdIndexType)value; 
             }
         }
         

@@ -119,11 +119,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.Format;
+                return (Prirevia.Office.Framework.Word.WdIndexFormat)m_obj.Format;
             }
             set
             {
-                m_obj.Format = value; 
+                m_obj.Format = (Microsoft.Office.Interop.Word.WdIndexFormat)value; 
             }
         }
         

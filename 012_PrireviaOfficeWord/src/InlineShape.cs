@@ -208,11 +208,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.LockAspectRatio;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.LockAspectRatio;
             }
             set
             {
-                m_obj.LockAspectRatio = value; 
+                m_obj.LockAspectRatio = (Microsoft.Office.Core.MsoTriState)value; 
             }
         }
         
@@ -322,7 +322,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.Type;
+                return (Prirevia.Office.Framework.Word.WdInlineShapeType)m_obj.Type;
             }
         }
         

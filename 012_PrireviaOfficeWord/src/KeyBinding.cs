@@ -137,7 +137,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.KeyCategory;
+                return (Prirevia.Office.Framework.Word.WdKeyCategory)m_obj.KeyCategory;
             }
         }
         
@@ -187,7 +187,7 @@ namespace Prirevia.Office.Word
         /// </summary>
         public void  Rebind(Prirevia.Office.Framework.Word.WdKeyCategory KeyCategory, global::System.String Command, ref global::System.Object CommandParameter)
         { 
-            m_obj.Rebind(KeyCategory, Command, ref CommandParameter);
+            m_obj.Rebind((Microsoft.Office.Interop.Word.WdKeyCategory)KeyCategory, Command, ref CommandParameter);
         }
         
     } // end of class

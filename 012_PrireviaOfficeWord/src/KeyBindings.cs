@@ -75,7 +75,7 @@ namespace Prirevia.Office.Word
         /// </summary>
         public Prirevia.Office.Framework.Word.KeyBinding Add(Prirevia.Office.Framework.Word.WdKeyCategory KeyCategory, global::System.String Command, global::System.Int32 KeyCode, ref global::System.Object KeyCode2, ref global::System.Object CommandParameter)
         {
-            return KeyBinding.Create(m_obj.Add(KeyCategory, Command, KeyCode, ref KeyCode2, ref CommandParameter));
+            return KeyBinding.Create(m_obj.Add((Microsoft.Office.Interop.Word.WdKeyCategory)KeyCategory, Command, KeyCode, ref KeyCode2, ref CommandParameter));
         }
         
         public Prirevia.Office.Framework.Word.Application Application

@@ -149,7 +149,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return m_obj.KeyCategory;
+                return (Prirevia.Office.Framework.Word.WdKeyCategory)m_obj.KeyCategory;
             }
         }
         

@@ -117,7 +117,7 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public Prirevia.Office.Framework.Word.WdLanguageID ID
         {
-			get { return m_obj.ID; }
+			get { return (Prirevia.Office.Framework.Word.WdLanguageID)m_obj.ID; }
 		}
 
 		public string Name
@@ -137,8 +137,8 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.WdDictionaryType SpellingDictionaryType
         {
-			get { return m_obj.SpellingDictionaryType; }
-			set { m_obj.SpellingDictionaryType = value; }
+			get { return (Prirevia.Office.Framework.Word.WdDictionaryType)m_obj.SpellingDictionaryType; }
+			set { m_obj.SpellingDictionaryType = (Microsoft.Office.Interop.Word.WdDictionaryType)value; }
 		}
 
 		/// <summary>

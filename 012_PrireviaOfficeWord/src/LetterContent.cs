@@ -134,8 +134,8 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.WdLetterStyle LetterStyle
         {
-			get { return m_obj.LetterStyle; }
-			set { m_obj.LetterStyle = value; }
+			get { return (Prirevia.Office.Framework.Word.WdLetterStyle)m_obj.LetterStyle; }
+			set { m_obj.LetterStyle = (Microsoft.Office.Interop.Word.WdLetterStyle)value; }
 		}
 
 		public bool Letterhead
@@ -146,8 +146,8 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.WdLetterheadLocation LetterheadLocation
         {
-			get { return m_obj.LetterheadLocation; }
-			set { m_obj.LetterheadLocation = value; }
+			get { return (Prirevia.Office.Framework.Word.WdLetterheadLocation)m_obj.LetterheadLocation; }
+			set { m_obj.LetterheadLocation = (Microsoft.Office.Interop.Word.WdLetterheadLocation)value; }
 		}
 
 		/// <summary>
@@ -194,8 +194,8 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public Prirevia.Office.Framework.Word.WdSalutationGender RecipientGender
         {
-			get { return m_obj.RecipientGender; }
-			set { m_obj.RecipientGender = value; }
+			get { return (Prirevia.Office.Framework.Word.WdSalutationGender)m_obj.RecipientGender; }
+			set { m_obj.RecipientGender = (Microsoft.Office.Interop.Word.WdSalutationGender)value; }
 		}
 
 		public string RecipientName
@@ -230,8 +230,8 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.WdSalutationType SalutationType
         {
-			get { return m_obj.SalutationType; }
-			set { m_obj.SalutationType = value; }
+			get { return (Prirevia.Office.Framework.Word.WdSalutationType)m_obj.SalutationType; }
+			set { m_obj.SalutationType = (Microsoft.Office.Interop.Word.WdSalutationType)value; }
 		}
 
 		public string SenderCity
@@ -254,8 +254,8 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.WdSalutationGender SenderGender
         {
-			get { return m_obj.SenderGender; }
-			set { m_obj.SenderGender = value; }
+			get { return (Prirevia.Office.Framework.Word.WdSalutationGender)m_obj.SenderGender; }
+			set { m_obj.SenderGender = (Microsoft.Office.Interop.Word.WdSalutationGender)value; }
 		}
 
 		public string SenderInitials

@@ -92,7 +92,7 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.WdLineType LineType
         {
-			get { return m_obj.LineType; }
+			get { return (Prirevia.Office.Framework.Word.WdLineType)m_obj.LineType; }
 		}
 
 		public object Parent

@@ -80,20 +80,20 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Core.MsoArrowheadLength BeginArrowheadLength
         {
-			get { return m_obj.BeginArrowheadLength; }
-			set { m_obj.BeginArrowheadLength = value; }
+			get { return (Prirevia.Office.Framework.Core.MsoArrowheadLength)m_obj.BeginArrowheadLength; }
+			set { m_obj.BeginArrowheadLength = (Microsoft.Office.Core.MsoArrowheadLength)value; }
 		}
 
 		public Prirevia.Office.Framework.Core.MsoArrowheadStyle BeginArrowheadStyle
         {
-			get { return m_obj.BeginArrowheadStyle; }
-			set { m_obj.BeginArrowheadStyle = value; }
+			get { return (Prirevia.Office.Framework.Core.MsoArrowheadStyle)m_obj.BeginArrowheadStyle; }
+			set { m_obj.BeginArrowheadStyle = (Microsoft.Office.Core.MsoArrowheadStyle)value; }
 		}
 
 		public Prirevia.Office.Framework.Core.MsoArrowheadWidth BeginArrowheadWidth
         {
-			get { return m_obj.BeginArrowheadWidth; }
-			set { m_obj.BeginArrowheadWidth = value; }
+			get { return (Prirevia.Office.Framework.Core.MsoArrowheadWidth)m_obj.BeginArrowheadWidth; }
+			set { m_obj.BeginArrowheadWidth = (Microsoft.Office.Core.MsoArrowheadWidth)value; }
 		}
 
 		public int Creator
@@ -103,26 +103,26 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Core.MsoLineDashStyle DashStyle
         {
-			get { return m_obj.DashStyle; }
-			set { m_obj.DashStyle = value; }
+			get { return (Prirevia.Office.Framework.Core.MsoLineDashStyle)m_obj.DashStyle; }
+			set { m_obj.DashStyle = (Microsoft.Office.Core.MsoLineDashStyle)value; }
 		}
 
 		public Prirevia.Office.Framework.Core.MsoArrowheadLength EndArrowheadLength
         {
-			get { return m_obj.EndArrowheadLength; }
-			set { m_obj.EndArrowheadLength = value; }
+			get { return (Prirevia.Office.Framework.Core.MsoArrowheadLength)m_obj.EndArrowheadLength; }
+			set { m_obj.EndArrowheadLength = (Microsoft.Office.Core.MsoArrowheadLength)value; }
 		}
 
 		public Prirevia.Office.Framework.Core.MsoArrowheadStyle EndArrowheadStyle
         {
-			get { return m_obj.EndArrowheadStyle; }
-			set { m_obj.EndArrowheadStyle = value; }
+			get { return (Prirevia.Office.Framework.Core.MsoArrowheadStyle)m_obj.EndArrowheadStyle; }
+			set { m_obj.EndArrowheadStyle = (Microsoft.Office.Core.MsoArrowheadStyle)value; }
 		}
 
 		public Prirevia.Office.Framework.Core.MsoArrowheadWidth EndArrowheadWidth
         {
-			get { return m_obj.EndArrowheadWidth; }
-			set { m_obj.EndArrowheadWidth = value; }
+			get { return (Prirevia.Office.Framework.Core.MsoArrowheadWidth)m_obj.EndArrowheadWidth; }
+			set { m_obj.EndArrowheadWidth = (Microsoft.Office.Core.MsoArrowheadWidth)value; }
 		}
 
 		public C.ColorFormat ForeColor
@@ -135,8 +135,8 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public Prirevia.Office.Framework.Core.MsoTriState InsetPen
         {
-			get { return m_obj.InsetPen; }
-			set { m_obj.InsetPen = value; }
+			get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.InsetPen; }
+			set { m_obj.InsetPen = (Microsoft.Office.Core.MsoTriState)value; }
 		}
 
 		public object Parent
@@ -146,14 +146,14 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Core.MsoPatternType Pattern
         {
-			get { return m_obj.Pattern; }
-			set { m_obj.Pattern = value; }
+			get { return (Prirevia.Office.Framework.Core.MsoPatternType)m_obj.Pattern; }
+			set { m_obj.Pattern = (Microsoft.Office.Core.MsoPatternType)value; }
 		}
 
 		public Prirevia.Office.Framework.Core.MsoLineStyle Style
         {
-			get { return m_obj.Style; }
-			set { m_obj.Style = value; }
+			get { return (Prirevia.Office.Framework.Core.MsoLineStyle)m_obj.Style; }
+			set { m_obj.Style = (Microsoft.Office.Core.MsoLineStyle)value; }
 		}
 
 		/// <summary>
@@ -167,8 +167,8 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Core.MsoTriState Visible
         {
-			get { return m_obj.Visible; }
-			set { m_obj.Visible = value; }
+			get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible; }
+			set { m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value; }
 		}
 
 		public float Weight

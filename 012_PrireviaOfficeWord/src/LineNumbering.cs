@@ -110,8 +110,8 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public Prirevia.Office.Framework.Word.WdNumberingRule RestartMode
         {
-			get { return m_obj.RestartMode; }
-			set { m_obj.RestartMode = value; }
+			get { return (Prirevia.Office.Framework.Word.WdNumberingRule)m_obj.RestartMode; }
+			set { m_obj.RestartMode = (Microsoft.Office.Interop.Word.WdNumberingRule)value; }
 		}
 
 		public int StartingNumber

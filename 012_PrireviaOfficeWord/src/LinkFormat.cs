@@ -128,7 +128,7 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.WdLinkType Type
         {
-			get { return m_obj.Type; }
+			get { return (Prirevia.Office.Framework.Word.WdLinkType)m_obj.Type; }
 		}
 
 		/// <summary>

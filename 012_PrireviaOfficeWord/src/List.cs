@@ -92,7 +92,7 @@ namespace Prirevia.Office.Word
         {
 			// ListTemplate must also be non-null here; the Word result comes back as the framework
 			// WdContinue enum.
-			return m_obj.CanContinuePreviousList(ListTemplate.UnderlyingCOMObject as Microsoft.Office.Interop.Word.ListTemplate);
+			return (Prirevia.Office.Framework.Word.WdContinue)m_obj.CanContinuePreviousList(ListTemplate.UnderlyingCOMObject as Microsoft.Office.Interop.Word.ListTemplate);
 		}
 
 		public void ConvertNumbersToText(ref object NumberType)

@@ -135,8 +135,8 @@ namespace Prirevia.Office.Word
         }
         public Fwk.Word.WdCharacterCase Case
         {
-            get { return m_obj.Case; }
-            set { m_obj.Case = value; }
+            get { return (Fwk.Word.WdCharacterCase)m_obj.Case; }
+            set { m_obj.Case = (Microsoft.Office.Interop.Word.WdCharacterCase)value; }
         }
         public Fwk.Word.Cells Cells
         {
@@ -144,8 +144,8 @@ namespace Prirevia.Office.Word
         }
         public Fwk.Word.WdCharacterWidth CharacterWidth
         {
-            get { return m_obj.CharacterWidth; }
-            set { m_obj.CharacterWidth = value; }
+            get { return (Fwk.Word.WdCharacterWidth)m_obj.CharacterWidth; }
+            set { m_obj.CharacterWidth = (Microsoft.Office.Interop.Word.WdCharacterWidth)value; }
         }
         public Fwk.Word.Characters Characters
         {
@@ -191,8 +191,8 @@ namespace Prirevia.Office.Word
         }
         public Fwk.Word.WdEmphasisMark EmphasisMark
         {
-            get { return m_obj.EmphasisMark; }
-            set { m_obj.EmphasisMark = value; }
+            get { return (Fwk.Word.WdEmphasisMark)m_obj.EmphasisMark; }
+            set { m_obj.EmphasisMark = (Microsoft.Office.Interop.Word.WdEmphasisMark)value; }
         }
         /// <summary>
         /// Start and End are character positions within the story. Setting one past the other is
@@ -273,13 +273,13 @@ namespace Prirevia.Office.Word
         }
         public Fwk.Word.WdColorIndex HighlightColorIndex
         {
-            get { return m_obj.HighlightColorIndex; }
-            set { m_obj.HighlightColorIndex = value; }
+            get { return (Fwk.Word.WdColorIndex)m_obj.HighlightColorIndex; }
+            set { m_obj.HighlightColorIndex = (Microsoft.Office.Interop.Word.WdColorIndex)value; }
         }
         public Fwk.Word.WdHorizontalInVerticalType HorizontalInVertical
         {
-            get { return m_obj.HorizontalInVertical; }
-            set { m_obj.HorizontalInVertical = value; }
+            get { return (Fwk.Word.WdHorizontalInVerticalType)m_obj.HorizontalInVertical; }
+            set { m_obj.HorizontalInVertical = (Microsoft.Office.Interop.Word.WdHorizontalInVerticalType)value; }
         }
         public Fwk.Word.Hyperlinks Hyperlinks
         {
@@ -306,8 +306,8 @@ namespace Prirevia.Office.Word
         }
         public Fwk.Word.WdKana Kana
         {
-            get { return m_obj.Kana; }
-            set { m_obj.Kana = value; }
+            get { return (Fwk.Word.WdKana)m_obj.Kana; }
+            set { m_obj.Kana = (Microsoft.Office.Interop.Word.WdKana)value; }
         }
         public bool LanguageDetected
         {
@@ -316,18 +316,18 @@ namespace Prirevia.Office.Word
         }
         public Fwk.Word.WdLanguageID LanguageID
         {
-            get { return m_obj.LanguageID; }
-            set { m_obj.LanguageID = value; }
+            get { return (Fwk.Word.WdLanguageID)m_obj.LanguageID; }
+            set { m_obj.LanguageID = (Microsoft.Office.Interop.Word.WdLanguageID)value; }
         }
         public Fwk.Word.WdLanguageID LanguageIDFarEast
         {
-            get { return m_obj.LanguageIDFarEast; }
-            set { m_obj.LanguageIDFarEast = value; }
+            get { return (Fwk.Word.WdLanguageID)m_obj.LanguageIDFarEast; }
+            set { m_obj.LanguageIDFarEast = (Microsoft.Office.Interop.Word.WdLanguageID)value; }
         }
         public Fwk.Word.WdLanguageID LanguageIDOther
         {
-            get { return m_obj.LanguageIDOther; }
-            set { m_obj.LanguageIDOther = value; }
+            get { return (Fwk.Word.WdLanguageID)m_obj.LanguageIDOther; }
+            set { m_obj.LanguageIDOther = (Microsoft.Office.Interop.Word.WdLanguageID)value; }
         }
         public Fwk.Word.ListFormat ListFormat
         {
@@ -352,8 +352,8 @@ namespace Prirevia.Office.Word
         }
         public Fwk.Word.WdTextOrientation Orientation
         {
-            get { return m_obj.Orientation; }
-            set { m_obj.Orientation = value; }
+            get { return (Fwk.Word.WdTextOrientation)m_obj.Orientation; }
+            set { m_obj.Orientation = (Microsoft.Office.Interop.Word.WdTextOrientation)value; }
         }
         public Fwk.Word.PageSetup PageSetup
         {
@@ -446,7 +446,7 @@ namespace Prirevia.Office.Word
         }
         public Fwk.Word.WdStoryType StoryType
         {
-            get { return m_obj.StoryType; }
+            get { return (Fwk.Word.WdStoryType)m_obj.StoryType; }
         }
         public Fwk.Word.Subdocuments Subdocuments
         {
@@ -480,13 +480,13 @@ namespace Prirevia.Office.Word
         }
         public Fwk.Word.WdTwoLinesInOneType TwoLinesInOne
         {
-            get { return m_obj.TwoLinesInOne; }
-            set { m_obj.TwoLinesInOne = value; }
+            get { return (Fwk.Word.WdTwoLinesInOneType)m_obj.TwoLinesInOne; }
+            set { m_obj.TwoLinesInOne = (Microsoft.Office.Interop.Word.WdTwoLinesInOneType)value; }
         }
         public Fwk.Word.WdUnderline Underline
         {
-            get { return m_obj.Underline; }
-            set { m_obj.Underline = value; }
+            get { return (Fwk.Word.WdUnderline)m_obj.Underline; }
+            set { m_obj.Underline = (Microsoft.Office.Interop.Word.WdUnderline)value; }
         }
         public Fwk.Word.Words Words
         {
@@ -536,7 +536,7 @@ namespace Prirevia.Office.Word
         }
         public int ComputeStatistics(Fwk.Word.WdStatistic Statistic)
         {
-            return m_obj.ComputeStatistics(Statistic);
+            return m_obj.ComputeStatistics((Microsoft.Office.Interop.Word.WdStatistic)Statistic);
         }
         public void ConvertHangulAndHanja(ref object ConversionsMode, ref object FastConversion, ref object CheckHangulEnding, ref object EnableRecentOrdering, ref object CustomDictionary)
         {
@@ -608,11 +608,11 @@ namespace Prirevia.Office.Word
         }
         public Fwk.Word.Range GoToNext(Fwk.Word.WdGoToItem What)
         {
-            return Create(m_obj.GoToNext(What));
+            return Create(m_obj.GoToNext((Microsoft.Office.Interop.Word.WdGoToItem)What));
         }
         public Fwk.Word.Range GoToPrevious(Fwk.Word.WdGoToItem What)
         {
-            return Create(m_obj.GoToPrevious(What));
+            return Create(m_obj.GoToPrevious((Microsoft.Office.Interop.Word.WdGoToItem)What));
         }
         public void InsertAfter(string Text)
         {
@@ -640,11 +640,11 @@ namespace Prirevia.Office.Word
         }
         public void InsertCrossReference(ref object ReferenceType, Fwk.Word.WdReferenceKind ReferenceKind, ref object ReferenceItem, ref object InsertAsHyperlink, ref object IncludePosition, ref object SeparateNumbers, ref object SeparatorString)
         {
-            m_obj.InsertCrossReference(ref ReferenceType, ReferenceKind, ref ReferenceItem, ref InsertAsHyperlink, ref IncludePosition, ref SeparateNumbers, ref SeparatorString);
+            m_obj.InsertCrossReference(ref ReferenceType, (Microsoft.Office.Interop.Word.WdReferenceKind)ReferenceKind, ref ReferenceItem, ref InsertAsHyperlink, ref IncludePosition, ref SeparateNumbers, ref SeparatorString);
         }
         public void InsertCrossReference_2002(ref object ReferenceType, Fwk.Word.WdReferenceKind ReferenceKind, ref object ReferenceItem, ref object InsertAsHyperlink, ref object IncludePosition)
         {
-            m_obj.InsertCrossReference_2002(ref ReferenceType, ReferenceKind, ref ReferenceItem, ref InsertAsHyperlink, ref IncludePosition);
+            m_obj.InsertCrossReference_2002(ref ReferenceType, (Microsoft.Office.Interop.Word.WdReferenceKind)ReferenceKind, ref ReferenceItem, ref InsertAsHyperlink, ref IncludePosition);
         }
         public void InsertDatabase(ref object Format, ref object Style, ref object LinkToSource, ref object Connection, ref object SQLStatement, ref object SQLStatement1, ref object PasswordDocument, ref object PasswordTemplate, ref object WritePasswordDocument, ref object WritePasswordTemplate, ref object DataSource, ref object From, ref object To, ref object IncludeFields)
         {
@@ -785,7 +785,7 @@ namespace Prirevia.Office.Word
         }
         public void PasteAndFormat(Fwk.Word.WdRecoveryType Type)
         {
-            m_obj.PasteAndFormat(Type);
+            m_obj.PasteAndFormat((Microsoft.Office.Interop.Word.WdRecoveryType)Type);
         }
         public void PasteAppendTable()
         {
@@ -805,7 +805,7 @@ namespace Prirevia.Office.Word
         }
         public void PhoneticGuide(string Text, Fwk.Word.WdPhoneticGuideAlignmentType Alignment, int Raise, int FontSize, string FontName)
         {
-            m_obj.PhoneticGuide(Text, Alignment, Raise, FontSize, FontName);
+            m_obj.PhoneticGuide(Text, (Microsoft.Office.Interop.Word.WdPhoneticGuideAlignmentType)Alignment, Raise, FontSize, FontName);
         }
         public Fwk.Word.Range Previous(ref object Unit, ref object Count)
         {
@@ -860,7 +860,7 @@ namespace Prirevia.Office.Word
         }
         public void TCSCConverter(Fwk.Word.WdTCSCConverterDirection WdTCSCConverterDirection, bool CommonTerms, bool UseVariants)
         {
-            m_obj.TCSCConverter(WdTCSCConverterDirection, CommonTerms, UseVariants);
+            m_obj.TCSCConverter((Microsoft.Office.Interop.Word.WdTCSCConverterDirection)WdTCSCConverterDirection, CommonTerms, UseVariants);
         }
         public void WholeStory()
         {
@@ -871,7 +871,7 @@ namespace Prirevia.Office.Word
         /// </summary>
         public object get_Information(Fwk.Word.WdInformation Type)
         {
-            return m_obj.get_Information(Type);
+            return m_obj.get_Information((Microsoft.Office.Interop.Word.WdInformation)Type);
         }
         /// <summary>
         /// Returns the Style wrapper typed as object to match the interface signature.

@@ -167,7 +167,7 @@ namespace Prirevia.Office.Word
 			get
 			{
 				// The enum value is returned directly, without conversion.
-				return m_obj.RectangleType;
+				return (fw.WdRectangleType)m_obj.RectangleType;
 			}
 		}
 

@@ -158,11 +158,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.LanguageID;
+				return (fw.WdLanguageID)m_obj.LanguageID;
 			}
 			set
 			{
-				m_obj.LanguageID = value;
+				m_obj.LanguageID = (Microsoft.Office.Interop.Word.WdLanguageID)value;
 			}
 		}
 
@@ -173,11 +173,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.LanguageIDFarEast;
+				return (fw.WdLanguageID)m_obj.LanguageIDFarEast;
 			}
 			set
 			{
-				m_obj.LanguageIDFarEast = value;
+				m_obj.LanguageIDFarEast = (Microsoft.Office.Interop.Word.WdLanguageID)value;
 			}
 		}
 

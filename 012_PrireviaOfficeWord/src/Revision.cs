@@ -203,7 +203,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.Type;
+				return (fw.WdRevisionType)m_obj.Type;
 			}
 		}
 

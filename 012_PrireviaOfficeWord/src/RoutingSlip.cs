@@ -115,12 +115,12 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.Delivery;
+				return (fw.WdRoutingSlipDelivery)m_obj.Delivery;
 			}
 			set
 			{
 				// Forwarded directly to Word; the wrapper stores nothing.
-				m_obj.Delivery = value;
+				m_obj.Delivery = (Microsoft.Office.Interop.Word.WdRoutingSlipDelivery)value;
 			}
 		}
 
@@ -157,12 +157,12 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.Protect;
+				return (fw.WdProtectionType)m_obj.Protect;
 			}
 			set
 			{
 				// The enum value goes straight to Word without validation.
-				m_obj.Protect = value;
+				m_obj.Protect = (Microsoft.Office.Interop.Word.WdProtectionType)value;
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace Prirevia.Office.Word
 			get
 			{
 				// Read fresh from Word on each access.
-				return m_obj.Status;
+				return (fw.WdRoutingSlipStatus)m_obj.Status;
 			}
 		}
 

@@ -68,8 +68,8 @@ public class Row : Framework.IWrapperObject, WordFW.Row
   #region Interface Framework.Word.Row
   public WordFW.WdRowAlignment Alignment
   { 
-    get { return m_obj.Alignment; }
-    set { m_obj.Alignment = value; }
+    get { return (WordFW.WdRowAlignment)m_obj.Alignment; }
+    set { m_obj.Alignment = (Microsoft.Office.Interop.Word.WdRowAlignment)value; }
   }
   
   public int AllowBreakAcrossPages
@@ -118,8 +118,8 @@ public class Row : Framework.IWrapperObject, WordFW.Row
   
   public WordFW.WdRowHeightRule HeightRule
   { 
-    get { return m_obj.HeightRule; }
-    set { m_obj.HeightRule = value; }
+    get { return (WordFW.WdRowHeightRule)m_obj.HeightRule; }
+    set { m_obj.HeightRule = (Microsoft.Office.Interop.Word.WdRowHeightRule)value; }
   }
   
   public string ID
@@ -165,10 +165,10 @@ public class Row : Framework.IWrapperObject, WordFW.Row
   { m_obj.Select(); }
   
   public void SetHeight(float RowHeight, WordFW.WdRowHeightRule HeightRule)
-  { m_obj.SetHeight(RowHeight, HeightRule); }
+  { m_obj.SetHeight(RowHeight, (Microsoft.Office.Interop.Word.WdRowHeightRule)HeightRule); }
   
   public void SetLeftIndent(float LeftIndent, WordFW.WdRulerStyle RulerStyle)
-  { m_obj.SetLeftIndent(LeftIndent, RulerStyle); }
+  { m_obj.SetLeftIndent(LeftIndent, (Microsoft.Office.Interop.Word.WdRulerStyle)RulerStyle); }
   
   public WordFW.Shading Shading
   { get { return Prirevia.Office.Word.Shading.Create(m_obj.Shading); } }

@@ -77,8 +77,8 @@ public class Rows : Framework.IWrapperObject, WordFW.Rows
   
   public WordFW.WdRowAlignment Alignment
   { 
-    get { return m_obj.Alignment; }
-    set { m_obj.Alignment = value; }
+    get { return (WordFW.WdRowAlignment)m_obj.Alignment; }
+    set { m_obj.Alignment = (Microsoft.Office.Interop.Word.WdRowAlignment)value; }
   }
   
   public int AllowBreakAcrossPages
@@ -175,8 +175,8 @@ public class Rows : Framework.IWrapperObject, WordFW.Rows
   
   public WordFW.WdRowHeightRule HeightRule
   { 
-    get { return m_obj.HeightRule; }
-    set { m_obj.HeightRule = value; }
+    get { return (WordFW.WdRowHeightRule)m_obj.HeightRule; }
+    set { m_obj.HeightRule = (Microsoft.Office.Interop.Word.WdRowHeightRule)value; }
   }
   
   public float HorizontalPosition
@@ -202,24 +202,24 @@ public class Rows : Framework.IWrapperObject, WordFW.Rows
   
   public WordFW.WdRelativeHorizontalPosition RelativeHorizontalPosition
   { 
-    get { return m_obj.RelativeHorizontalPosition; }
-    set { m_obj.RelativeHorizontalPosition = value; }
+    get { return (WordFW.WdRelativeHorizontalPosition)m_obj.RelativeHorizontalPosition; }
+    set { m_obj.RelativeHorizontalPosition = (Microsoft.Office.Interop.Word.WdRelativeHorizontalPosition)value; }
   }
   
   public WordFW.WdRelativeVerticalPosition RelativeVerticalPosition
   { 
-    get { return m_obj.RelativeVerticalPosition; }
-    set { m_obj.RelativeVerticalPosition = value; }
+    get { return (WordFW.WdRelativeVerticalPosition)m_obj.RelativeVerticalPosition; }
+    set { m_obj.RelativeVerticalPosition = (Microsoft.Office.Interop.Word.WdRelativeVerticalPosition)value; }
   }
   
   public void Select()
   { m_obj.Select(); }
   
   public void SetHeight(float RowHeight, WordFW.WdRowHeightRule HeightRule)
-  { m_obj.SetHeight(RowHeight, HeightRule); }
+  { m_obj.SetHeight(RowHeight, (Microsoft.Office.Interop.Word.WdRowHeightRule)HeightRule); }
   
   public void SetLeftIndent(float LeftIndent, WordFW.WdRulerStyle RulerStyle)
-  { m_obj.SetLeftIndent(LeftIndent, RulerStyle); }
+  { m_obj.SetLeftIndent(LeftIndent, (Microsoft.Office.Interop.Word.WdRulerStyle)RulerStyle); }
   
   public WordFW.Shading Shading
   { get { return Prirevia.Office.Word.Shading.Create(m_obj.Shading); } }
@@ -232,8 +232,8 @@ public class Rows : Framework.IWrapperObject, WordFW.Rows
   
   public WordFW.WdTableDirection TableDirection
   { 
-    get { return m_obj.TableDirection; }
-    set { m_obj.TableDirection = value; }
+    get { return (WordFW.WdTableDirection)m_obj.TableDirection; }
+    set { m_obj.TableDirection = (Microsoft.Office.Interop.Word.WdTableDirection)value; }
   }
   
   public float VerticalPosition

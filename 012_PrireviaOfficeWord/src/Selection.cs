@@ -290,11 +290,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.Flags;
+				return (Prirevia.Office.Framework.Word.WdSelectionFlags)m_obj.Flags;
 			}
 			set
 			{
-				m_obj.Flags = value;
+				m_obj.Flags = (Microsoft.Office.Interop.Word.WdSelectionFlags)value;
 			}
 		}
 
@@ -351,12 +351,12 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.Range GoToNext(Prirevia.Office.Framework.Word.WdGoToItem What)
 		{
-			return Prirevia.Office.Word.Range.Create(m_obj.GoToNext(What));
+			return Prirevia.Office.Word.Range.Create(m_obj.GoToNext((Microsoft.Office.Interop.Word.WdGoToItem)What));
 		}
 
 		public Prirevia.Office.Framework.Word.Range GoToPrevious(Prirevia.Office.Framework.Word.WdGoToItem What)
 		{
-			return Prirevia.Office.Word.Range.Create(m_obj.GoToPrevious(What));
+			return Prirevia.Office.Word.Range.Create(m_obj.GoToPrevious((Microsoft.Office.Interop.Word.WdGoToItem)What));
 		}
 
 		public Prirevia.Office.Framework.Word.HTMLDivisions HTMLDivisions { get { return Prirevia.Office.Word.HTMLDivisions.Create(m_obj.HTMLDivisions); } }
@@ -433,12 +433,12 @@ namespace Prirevia.Office.Word
 
 		public void InsertCrossReference(ref object ReferenceType, Prirevia.Office.Framework.Word.WdReferenceKind ReferenceKind, ref object ReferenceItem, ref object InsertAsHyperlink, ref object IncludePosition, ref object SeparateNumbers, ref object SeparatorString)
 		{
-			m_obj.InsertCrossReference(ref ReferenceType, ReferenceKind, ref ReferenceItem, ref InsertAsHyperlink, ref IncludePosition, ref SeparateNumbers, ref SeparatorString);
+			m_obj.InsertCrossReference(ref ReferenceType, (Microsoft.Office.Interop.Word.WdReferenceKind)ReferenceKind, ref ReferenceItem, ref InsertAsHyperlink, ref IncludePosition, ref SeparateNumbers, ref SeparatorString);
 		}
 
 		public void InsertCrossReference_2002(ref object ReferenceType, Prirevia.Office.Framework.Word.WdReferenceKind ReferenceKind, ref object ReferenceItem, ref object InsertAsHyperlink, ref object IncludePosition)
 		{
-			m_obj.InsertCrossReference_2002(ref ReferenceType, ReferenceKind, ref ReferenceItem, ref InsertAsHyperlink, ref IncludePosition);
+			m_obj.InsertCrossReference_2002(ref ReferenceType, (Microsoft.Office.Interop.Word.WdReferenceKind)ReferenceKind, ref ReferenceItem, ref InsertAsHyperlink, ref IncludePosition);
 		}
 
 		public void InsertDateTime(ref object DateTimeFormat, ref object InsertAsField, ref object InsertAsFullWidth, ref object DateLanguage, ref object CalendarType)
@@ -540,11 +540,11 @@ namespace Prirevia.Office.Word
 		{ 
 			get
 			{
-				return m_obj.LanguageID;
+				return (Prirevia.Office.Framework.Word.WdLanguageID)m_obj.LanguageID;
 			}
 			set
 			{
-				m_obj.LanguageID = value;
+				m_obj.LanguageID = (Microsoft.Office.Interop.Word.WdLanguageID)value;
 			}
 		}
 
@@ -552,11 +552,11 @@ namespace Prirevia.Office.Word
 		{ 
 			get
 			{
-				return m_obj.LanguageIDFarEast;
+				return (Prirevia.Office.Framework.Word.WdLanguageID)m_obj.LanguageIDFarEast;
 			}
 			set
 			{
-				m_obj.LanguageIDFarEast = value;
+				m_obj.LanguageIDFarEast = (Microsoft.Office.Interop.Word.WdLanguageID)value;
 			}
 		}
 
@@ -564,11 +564,11 @@ namespace Prirevia.Office.Word
 		{ 
 			get
 			{
-				return m_obj.LanguageIDOther;
+				return (Prirevia.Office.Framework.Word.WdLanguageID)m_obj.LanguageIDOther;
 			}
 			set
 			{
-				m_obj.LanguageIDOther = value;
+				m_obj.LanguageIDOther = (Microsoft.Office.Interop.Word.WdLanguageID)value;
 			}
 		}
 
@@ -688,11 +688,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.Orientation;
+				return (Prirevia.Office.Framework.Word.WdTextOrientation)m_obj.Orientation;
 			}
 			set
 			{
-				m_obj.Orientation = value;
+				m_obj.Orientation = (Microsoft.Office.Interop.Word.WdTextOrientation)value;
 			}
 		}
 
@@ -735,7 +735,7 @@ namespace Prirevia.Office.Word
 
 		public void PasteAndFormat(Prirevia.Office.Framework.Word.WdRecoveryType Type)
 		{
-			m_obj.PasteAndFormat(Type);
+			m_obj.PasteAndFormat((Microsoft.Office.Interop.Word.WdRecoveryType)Type);
 		}
 
 		public void PasteAppendTable()
@@ -941,7 +941,7 @@ namespace Prirevia.Office.Word
 
 		public int StoryLength { get { return m_obj.StoryLength; } }
 
-		public Prirevia.Office.Framework.Word.WdStoryType StoryType { get { return m_obj.StoryType; } }
+		public Prirevia.Office.Framework.Word.WdStoryType StoryType { get { return (Prirevia.Office.Framework.Word.WdStoryType)m_obj.StoryType; } }
 
 		public Prirevia.Office.Framework.Word.Tables Tables { get { return Prirevia.Office.Word.Tables.Create(m_obj.Tables); } }
 
@@ -964,7 +964,7 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.Tables TopLevelTables { get { return Prirevia.Office.Word.Tables.Create(m_obj.TopLevelTables); } }
 
-		public Prirevia.Office.Framework.Word.WdSelectionType Type { get { return m_obj.Type; } }
+		public Prirevia.Office.Framework.Word.WdSelectionType Type { get { return (Prirevia.Office.Framework.Word.WdSelectionType)m_obj.Type; } }
 
 		public void TypeBackspace()
 		{
@@ -998,7 +998,7 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public object get_Information(Prirevia.Office.Framework.Word.WdInformation Type)
 		{
-			return m_obj.get_Information(Type);
+			return m_obj.get_Information((Microsoft.Office.Interop.Word.WdInformation)Type);
 		}
 
 		/// <summary>

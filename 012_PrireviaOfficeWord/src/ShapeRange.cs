@@ -106,7 +106,7 @@ namespace Prirevia.Office.Word
 
 		public void Align(MsoAlignCmd Align, int RelativeTo)
 		{
-			m_obj.Align(Align, RelativeTo);
+			m_obj.Align((Microsoft.Office.Core.MsoAlignCmd)Align, RelativeTo);
 		}
 
 		public string AlternativeText
@@ -132,8 +132,8 @@ namespace Prirevia.Office.Word
 
 		public MsoAutoShapeType AutoShapeType
 		{
-			get { return m_obj.AutoShapeType; }
-			set { m_obj.AutoShapeType = value; }
+			get { return (MsoAutoShapeType)m_obj.AutoShapeType; }
+			set { m_obj.AutoShapeType = (Microsoft.Office.Core.MsoAutoShapeType)value; }
 		}
 
         public T.CalloutFormat Callout
@@ -168,7 +168,7 @@ namespace Prirevia.Office.Word
 
 		public MsoTriState Child
 		{
-			get { return m_obj.Child; }
+			get { return (MsoTriState)m_obj.Child; }
 		}
 
 		public int ConnectionSiteCount
@@ -178,7 +178,7 @@ namespace Prirevia.Office.Word
 
 		public MsoTriState Connector
 		{
-			get { return m_obj.Connector; }
+			get { return (MsoTriState)m_obj.Connector; }
 		}
 
         public T.ConnectorFormat ConnectorFormat
@@ -223,7 +223,7 @@ namespace Prirevia.Office.Word
 
 		public void Distribute(MsoDistributeCmd Distribute, int RelativeTo)
 		{
-			m_obj.Distribute(Distribute, RelativeTo);
+			m_obj.Distribute((Microsoft.Office.Core.MsoDistributeCmd)Distribute, RelativeTo);
 		}
 
         public T.ShapeRange Duplicate()
@@ -238,7 +238,7 @@ namespace Prirevia.Office.Word
 
 		public void Flip(MsoFlipCmd FlipCmd)
 		{
-			m_obj.Flip(FlipCmd);
+			m_obj.Flip((Microsoft.Office.Core.MsoFlipCmd)FlipCmd);
 		}
 
 		public Prirevia.Office.Framework.Word.Shape get_Item(ref object Index)
@@ -273,12 +273,12 @@ namespace Prirevia.Office.Word
 
 		public MsoTriState HasDiagram
 		{
-			get { return m_obj.HasDiagram; }
+			get { return (MsoTriState)m_obj.HasDiagram; }
 		}
 
 		public MsoTriState HasDiagramNode
 		{
-			get { return m_obj.HasDiagramNode; }
+			get { return (MsoTriState)m_obj.HasDiagramNode; }
 		}
 
 		public float Height
@@ -289,7 +289,7 @@ namespace Prirevia.Office.Word
 
 		public MsoTriState HorizontalFlip
 		{
-			get { return m_obj.HorizontalFlip; }
+			get { return (MsoTriState)m_obj.HorizontalFlip; }
 		}
 
         public T.Hyperlink Hyperlink
@@ -342,8 +342,8 @@ namespace Prirevia.Office.Word
 
 		public MsoTriState LockAspectRatio
 		{
-			get { return m_obj.LockAspectRatio; }
-			set { m_obj.LockAspectRatio = value; }
+			get { return (MsoTriState)m_obj.LockAspectRatio; }
+			set { m_obj.LockAspectRatio = (Microsoft.Office.Core.MsoTriState)value; }
 		}
 
 		public string Name
@@ -392,14 +392,14 @@ namespace Prirevia.Office.Word
 
         public T.WdRelativeHorizontalPosition RelativeHorizontalPosition
         {
-            get { return m_obj.RelativeHorizontalPosition; }
-            set { m_obj.RelativeHorizontalPosition = value; }
+            get { return (T.WdRelativeHorizontalPosition)m_obj.RelativeHorizontalPosition; }
+            set { m_obj.RelativeHorizontalPosition = (Microsoft.Office.Interop.Word.WdRelativeHorizontalPosition)value; }
         }
 
         public T.WdRelativeVerticalPosition RelativeVerticalPosition
         {
-            get { return m_obj.RelativeVerticalPosition; }
-            set { m_obj.RelativeVerticalPosition = value; }
+            get { return (T.WdRelativeVerticalPosition)m_obj.RelativeVerticalPosition; }
+            set { m_obj.RelativeVerticalPosition = (Microsoft.Office.Interop.Word.WdRelativeVerticalPosition)value; }
         }
 
 		public void RerouteConnections()
@@ -415,12 +415,12 @@ namespace Prirevia.Office.Word
 
 		public void ScaleHeight(float Factor, MsoTriState RelativeToOriginalSize, MsoScaleFrom Scale)
 		{
-			m_obj.ScaleHeight(Factor, RelativeToOriginalSize, Scale);
+			m_obj.ScaleHeight(Factor, (Microsoft.Office.Core.MsoTriState)RelativeToOriginalSize, (Microsoft.Office.Core.MsoScaleFrom)Scale);
 		}
 
 		public void ScaleWidth(float Factor, MsoTriState RelativeToOriginalSize, MsoScaleFrom Scale)
 		{
-			m_obj.ScaleWidth(Factor, RelativeToOriginalSize, Scale);
+			m_obj.ScaleWidth(Factor, (Microsoft.Office.Core.MsoTriState)RelativeToOriginalSize, (Microsoft.Office.Core.MsoScaleFrom)Scale);
 		}
 
 		/// <summary>
@@ -465,7 +465,7 @@ namespace Prirevia.Office.Word
 
 		public MsoShapeType Type
 		{
-			get { return m_obj.Type; }
+			get { return (MsoShapeType)m_obj.Type; }
 		}
 
         /// <summary>
@@ -479,7 +479,7 @@ namespace Prirevia.Office.Word
 
 		public MsoTriState VerticalFlip
 		{
-			get { return m_obj.VerticalFlip; }
+			get { return (MsoTriState)m_obj.VerticalFlip; }
 		}
 
 		public object Vertices
@@ -489,8 +489,8 @@ namespace Prirevia.Office.Word
 
 		public MsoTriState Visible
 		{
-			get { return m_obj.Visible; }
-			set { m_obj.Visible = value; }
+			get { return (MsoTriState)m_obj.Visible; }
+			set { m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value; }
 		}
 
 		public float Width
@@ -506,7 +506,7 @@ namespace Prirevia.Office.Word
 
 		public void ZOrder(MsoZOrderCmd ZOrderCmd)
 		{
-			m_obj.ZOrder(ZOrderCmd);
+			m_obj.ZOrder((Microsoft.Office.Core.MsoZOrderCmd)ZOrderCmd);
 		}
 
 		public int ZOrderPosition

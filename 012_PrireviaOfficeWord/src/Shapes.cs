@@ -84,7 +84,7 @@ namespace Prirevia.Office.Word
 		#endregion
         public T.Shape AddCallout(MsoCalloutType Type, float Left, float Top, float Width, float Height, ref object Anchor)
         {
-            return Shape.Create(m_obj.AddCallout(Type, Left, Top, Width, Height, ref Anchor));
+            return Shape.Create(m_obj.AddCallout((Microsoft.Office.Core.MsoCalloutType)Type, Left, Top, Width, Height, ref Anchor));
         }
 
         public T.Shape AddCanvas(float Left, float Top, float Width, float Height, ref object Anchor)
@@ -94,7 +94,7 @@ namespace Prirevia.Office.Word
 
         public T.Shape AddConnector(MsoConnectorType Type, float BeginX, float BeginY, float EndX, float EndY)
         {
-            return Shape.Create(m_obj.AddConnector(Type, BeginX, BeginY, EndX, EndY));
+            return Shape.Create(m_obj.AddConnector((Microsoft.Office.Core.MsoConnectorType)Type, BeginX, BeginY, EndX, EndY));
         }
 
         public T.Shape AddCurve(ref object SafeArrayOfPoints, ref object Anchor)
@@ -104,12 +104,12 @@ namespace Prirevia.Office.Word
 
         public T.Shape AddDiagram(MsoDiagramType Type, float Left, float Top, float Width, float Height, ref object Anchor)
         {
-            return Shape.Create(m_obj.AddDiagram(Type, Left, Top, Width, Height, ref Anchor));
+            return Shape.Create(m_obj.AddDiagram((Microsoft.Office.Core.MsoDiagramType)Type, Left, Top, Width, Height, ref Anchor));
         }
 
         public T.Shape AddLabel(MsoTextOrientation Orientation, float Left, float Top, float Width, float Height, ref object Anchor)
         {
-            return Shape.Create(m_obj.AddLabel(Orientation, Left, Top, Width, Height, ref Anchor));
+            return Shape.Create(m_obj.AddLabel((Microsoft.Office.Core.MsoTextOrientation)Orientation, Left, Top, Width, Height, ref Anchor));
         }
 
         public T.Shape AddLine(float BeginX, float BeginY, float EndX, float EndY, ref object Anchor)
@@ -160,12 +160,12 @@ namespace Prirevia.Office.Word
 
         public T.Shape AddTextEffect(MsoPresetTextEffect PresetTextEffect, string Text, string FontName, float FontSize, MsoTriState FontBold, MsoTriState FontItalic, float Left, float Top, ref object Anchor)
         {
-            return Shape.Create(m_obj.AddTextEffect(PresetTextEffect, Text, FontName, FontSize, FontBold, FontItalic, Left, Top, ref Anchor));
+            return Shape.Create(m_obj.AddTextEffect((Microsoft.Office.Core.MsoPresetTextEffect)PresetTextEffect, Text, FontName, FontSize, (Microsoft.Office.Core.MsoTriState)FontBold, (Microsoft.Office.Core.MsoTriState)FontItalic, Left, Top, ref Anchor));
         }
 
         public T.Shape AddTextbox(MsoTextOrientation Orientation, float Left, float Top, float Width, float Height, ref object Anchor)
         {
-            return Shape.Create(m_obj.AddTextbox(Orientation, Left, Top, Width, Height, ref Anchor));
+            return Shape.Create(m_obj.AddTextbox((Microsoft.Office.Core.MsoTextOrientation)Orientation, Left, Top, Width, Height, ref Anchor));
         }
 
         public T.Application Application
@@ -175,7 +175,7 @@ namespace Prirevia.Office.Word
 
         public T.FreeformBuilder BuildFreeform(MsoEditingType EditingType, float X1, float Y1)
         {
-            return Word.FreeformBuilder.Create(m_obj.BuildFreeform(EditingType, X1, Y1));
+            return Word.FreeformBuilder.Create(m_obj.BuildFreeform((Microsoft.Office.Core.MsoEditingType)EditingType, X1, Y1));
         }
 
 		public int Count

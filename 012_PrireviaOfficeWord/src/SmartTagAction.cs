@@ -153,7 +153,7 @@ namespace Prirevia.Office.Word
 
         public T.WdSmartTagControlType Type
         {
-            get { return m_obj.Type; }
+            get { return (T.WdSmartTagControlType)m_obj.Type; }
         }
     }
 }

@@ -194,7 +194,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return this.m_obj.SpellingErrorType;
+                return (Prirevia.Office.Framework.Word.WdSpellingErrorType)this.m_obj.SpellingErrorType;
             }
         }
 

@@ -208,11 +208,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return this.m_obj.LanguageID;
+                return (Prirevia.Office.Framework.Word.WdLanguageID)this.m_obj.LanguageID;
             }
             set
             {
-                this.m_obj.LanguageID = value;
+                this.m_obj.LanguageID = (Microsoft.Office.Interop.Word.WdLanguageID)value;
             }
         }
 
@@ -220,11 +220,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return this.m_obj.LanguageIDFarEast;
+                return (Prirevia.Office.Framework.Word.WdLanguageID)this.m_obj.LanguageIDFarEast;
             }
             set
             {
-                this.m_obj.LanguageIDFarEast = value;
+                this.m_obj.LanguageIDFarEast = (Microsoft.Office.Interop.Word.WdLanguageID)value;
             }
         }
 
@@ -341,7 +341,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return this.m_obj.Type;
+                return (Prirevia.Office.Framework.Word.WdStyleType)this.m_obj.Type;
             }
         }
 
@@ -548,7 +548,7 @@ namespace Prirevia.Office.Word
         /// </summary>
         public void Move(Prirevia.Office.Framework.Word.WdStyleSheetPrecedence Precedence)
         {
-            this.m_obj.Move(Precedence);
+            this.m_obj.Move((Microsoft.Office.Interop.Word.WdStyleSheetPrecedence)Precedence);
         }
 
         // Properties
@@ -632,11 +632,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return this.m_obj.Type;
+                return (Prirevia.Office.Framework.Word.WdStyleSheetLinkType)this.m_obj.Type;
             }
             set
             {
-                this.m_obj.Type = value;
+                this.m_obj.Type = (Microsoft.Office.Interop.Word.WdStyleSheetLinkType)value;
             }
         }
     }

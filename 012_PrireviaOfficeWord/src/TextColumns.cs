@@ -74,7 +74,7 @@ namespace Prirevia.Office.Word
 
 		public Int32 EvenlySpaced { get { return m_obj.EvenlySpaced; } set { m_obj.EvenlySpaced = value; } }
 
-		public Prirevia.Office.Framework.Word.WdFlowDirection FlowDirection { get { return m_obj.FlowDirection; } set { m_obj.FlowDirection = value; } }
+		public Prirevia.Office.Framework.Word.WdFlowDirection FlowDirection { get { return (Prirevia.Office.Framework.Word.WdFlowDirection)m_obj.FlowDirection; } set { m_obj.FlowDirection = (Microsoft.Office.Interop.Word.WdFlowDirection)value; } }
 
 		public global::System.Collections.IEnumerator GetEnumerator()
 		{

@@ -62,7 +62,7 @@ namespace Prirevia.Office.Word
 		/// Enum values are passed straight through between the framework and interop types without
 		/// translation.
 		/// </summary>
-		public Prirevia.Office.Framework.Core.MsoTextEffectAlignment Alignment { get { return m_obj.Alignment; } set { m_obj.Alignment = value; } }
+		public Prirevia.Office.Framework.Core.MsoTextEffectAlignment Alignment { get { return (Prirevia.Office.Framework.Core.MsoTextEffectAlignment)m_obj.Alignment; } set { m_obj.Alignment = (Microsoft.Office.Core.MsoTextEffectAlignment)value; } }
 
 		public Prirevia.Office.Framework.Word.Application Application
 			=> Prirevia.Office.Word.Application.Create(m_obj.Application);
@@ -70,26 +70,26 @@ namespace Prirevia.Office.Word
 		public Int32 Creator
 			=> m_obj.Creator;
 
-		public Prirevia.Office.Framework.Core.MsoTriState FontBold { get { return m_obj.FontBold; } set { m_obj.FontBold = value; } }
+		public Prirevia.Office.Framework.Core.MsoTriState FontBold { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.FontBold; } set { m_obj.FontBold = (Microsoft.Office.Core.MsoTriState)value; } }
 
-		public Prirevia.Office.Framework.Core.MsoTriState FontItalic { get { return m_obj.FontItalic; } set { m_obj.FontItalic = value; } }
+		public Prirevia.Office.Framework.Core.MsoTriState FontItalic { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.FontItalic; } set { m_obj.FontItalic = (Microsoft.Office.Core.MsoTriState)value; } }
 
 		public String FontName { get { return m_obj.FontName; } set { m_obj.FontName = value; } }
 
 		public Single FontSize { get { return m_obj.FontSize; } set { m_obj.FontSize = value; } }
 
-		public Prirevia.Office.Framework.Core.MsoTriState KernedPairs { get { return m_obj.KernedPairs; } set { m_obj.KernedPairs = value; } }
+		public Prirevia.Office.Framework.Core.MsoTriState KernedPairs { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.KernedPairs; } set { m_obj.KernedPairs = (Microsoft.Office.Core.MsoTriState)value; } }
 
-		public Prirevia.Office.Framework.Core.MsoTriState NormalizedHeight { get { return m_obj.NormalizedHeight; } set { m_obj.NormalizedHeight = value; } }
+		public Prirevia.Office.Framework.Core.MsoTriState NormalizedHeight { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.NormalizedHeight; } set { m_obj.NormalizedHeight = (Microsoft.Office.Core.MsoTriState)value; } }
 
 		public object Parent
 			=> m_obj.Parent;
 
-		public Prirevia.Office.Framework.Core.MsoPresetTextEffectShape PresetShape { get { return m_obj.PresetShape; } set { m_obj.PresetShape = value; } }
+		public Prirevia.Office.Framework.Core.MsoPresetTextEffectShape PresetShape { get { return (Prirevia.Office.Framework.Core.MsoPresetTextEffectShape)m_obj.PresetShape; } set { m_obj.PresetShape = (Microsoft.Office.Core.MsoPresetTextEffectShape)value; } }
 
-		public Prirevia.Office.Framework.Core.MsoPresetTextEffect PresetTextEffect { get { return m_obj.PresetTextEffect; } set { m_obj.PresetTextEffect = value; } }
+		public Prirevia.Office.Framework.Core.MsoPresetTextEffect PresetTextEffect { get { return (Prirevia.Office.Framework.Core.MsoPresetTextEffect)m_obj.PresetTextEffect; } set { m_obj.PresetTextEffect = (Microsoft.Office.Core.MsoPresetTextEffect)value; } }
 
-		public Prirevia.Office.Framework.Core.MsoTriState RotatedChars { get { return m_obj.RotatedChars; } set { m_obj.RotatedChars = value; } }
+		public Prirevia.Office.Framework.Core.MsoTriState RotatedChars { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.RotatedChars; } set { m_obj.RotatedChars = (Microsoft.Office.Core.MsoTriState)value; } }
 
 		public String Text { get { return m_obj.Text; } set { m_obj.Text = value; } }
 

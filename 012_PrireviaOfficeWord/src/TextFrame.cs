@@ -85,7 +85,7 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public Prirevia.Office.Framework.Word.TextFrame Next { get { return Prirevia.Office.Word.TextFrame.Create(m_obj.Next); } set { m_obj.Next = (COM.TextFrame)value.UnderlyingCOMObject; } }
 
-		public Prirevia.Office.Framework.Core.MsoTextOrientation Orientation { get { return m_obj.Orientation; } set { m_obj.Orientation = value; } }
+		public Prirevia.Office.Framework.Core.MsoTextOrientation Orientation { get { return (Prirevia.Office.Framework.Core.MsoTextOrientation)m_obj.Orientation; } set { m_obj.Orientation = (Microsoft.Office.Core.MsoTextOrientation)value; } }
 
 		public Boolean Overflowing
 			=> m_obj.Overflowing;

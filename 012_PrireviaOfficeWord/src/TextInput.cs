@@ -71,7 +71,7 @@ namespace Prirevia.Office.Word
 		/// Optional arguments go by ref so callers can pass Type.Missing straight through to Word.
 		/// </summary>
 		public void EditType(Prirevia.Office.Framework.Word.WdTextFormFieldType Type, ref Object Default, ref Object Format, ref Object Enabled)
-			=> m_obj.EditType(Type, ref Default, ref Format, ref Enabled);
+			=> m_obj.EditType((Microsoft.Office.Interop.Word.WdTextFormFieldType)Type, ref Default, ref Format, ref Enabled);
 
 		public String Format
 			=> m_obj.Format;
@@ -80,7 +80,7 @@ namespace Prirevia.Office.Word
 			=> m_obj.Parent;
 
 		public Prirevia.Office.Framework.Word.WdTextFormFieldType Type
-			=> m_obj.Type;
+			=> (Prirevia.Office.Framework.Word.WdTextFormFieldType)m_obj.Type;
 
 		public Boolean Valid
 			=> m_obj.Valid;

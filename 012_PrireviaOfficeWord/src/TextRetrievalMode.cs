@@ -74,6 +74,6 @@ namespace Prirevia.Office.Word
 		public object Parent
 			=> m_obj.Parent;
 
-		public Prirevia.Office.Framework.Word.WdViewType ViewType { get { return m_obj.ViewType; } set { m_obj.ViewType = value; } }
+		public Prirevia.Office.Framework.Word.WdViewType ViewType { get { return (Prirevia.Office.Framework.Word.WdViewType)m_obj.ViewType; } set { m_obj.ViewType = (Microsoft.Office.Interop.Word.WdViewType)value; } }
 	}
 }

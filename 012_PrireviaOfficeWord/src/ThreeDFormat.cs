@@ -72,7 +72,7 @@ namespace Prirevia.Office.Word
 		public Prirevia.Office.Framework.Word.ColorFormat ExtrusionColor
 			=> ColorFormat.Create(m_obj.ExtrusionColor);
 
-		public Prirevia.Office.Framework.Core.MsoExtrusionColorType ExtrusionColorType { get { return m_obj.ExtrusionColorType; } set { m_obj.ExtrusionColorType = value; } }
+		public Prirevia.Office.Framework.Core.MsoExtrusionColorType ExtrusionColorType { get { return (Prirevia.Office.Framework.Core.MsoExtrusionColorType)m_obj.ExtrusionColorType; } set { m_obj.ExtrusionColorType = (Microsoft.Office.Core.MsoExtrusionColorType)value; } }
 
 		public void IncrementRotationX(Single Increment)
 			=> m_obj.IncrementRotationX(Increment);
@@ -83,25 +83,25 @@ namespace Prirevia.Office.Word
 		public object Parent
 			=> m_obj.Parent;
 
-		public Prirevia.Office.Framework.Core.MsoTriState Perspective { get { return m_obj.Perspective; } set { m_obj.Perspective = value; } }
+		public Prirevia.Office.Framework.Core.MsoTriState Perspective { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Perspective; } set { m_obj.Perspective = (Microsoft.Office.Core.MsoTriState)value; } }
 
 		/// <summary>
 		/// Read-only here; change it through SetExtrusionDirection instead.
 		/// </summary>
 		public Prirevia.Office.Framework.Core.MsoPresetExtrusionDirection PresetExtrusionDirection
-			=> m_obj.PresetExtrusionDirection;
+			=> (Prirevia.Office.Framework.Core.MsoPresetExtrusionDirection)m_obj.PresetExtrusionDirection;
 
-		public Prirevia.Office.Framework.Core.MsoPresetLightingDirection PresetLightingDirection { get { return m_obj.PresetLightingDirection; } set { m_obj.PresetLightingDirection = value; } }
+		public Prirevia.Office.Framework.Core.MsoPresetLightingDirection PresetLightingDirection { get { return (Prirevia.Office.Framework.Core.MsoPresetLightingDirection)m_obj.PresetLightingDirection; } set { m_obj.PresetLightingDirection = (Microsoft.Office.Core.MsoPresetLightingDirection)value; } }
 
-		public Prirevia.Office.Framework.Core.MsoPresetLightingSoftness PresetLightingSoftness { get { return m_obj.PresetLightingSoftness; } set { m_obj.PresetLightingSoftness = value; } }
+		public Prirevia.Office.Framework.Core.MsoPresetLightingSoftness PresetLightingSoftness { get { return (Prirevia.Office.Framework.Core.MsoPresetLightingSoftness)m_obj.PresetLightingSoftness; } set { m_obj.PresetLightingSoftness = (Microsoft.Office.Core.MsoPresetLightingSoftness)value; } }
 
-		public Prirevia.Office.Framework.Core.MsoPresetMaterial PresetMaterial { get { return m_obj.PresetMaterial; } set { m_obj.PresetMaterial = value; } }
+		public Prirevia.Office.Framework.Core.MsoPresetMaterial PresetMaterial { get { return (Prirevia.Office.Framework.Core.MsoPresetMaterial)m_obj.PresetMaterial; } set { m_obj.PresetMaterial = (Microsoft.Office.Core.MsoPresetMaterial)value; } }
 
 		/// <summary>
 		/// Read-only here; apply a preset through SetThreeDFormat.
 		/// </summary>
 		public Prirevia.Office.Framework.Core.MsoPresetThreeDFormat PresetThreeDFormat
-			=> m_obj.PresetThreeDFormat;
+			=> (Prirevia.Office.Framework.Core.MsoPresetThreeDFormat)m_obj.PresetThreeDFormat;
 
 		public void ResetRotation()
 			=> m_obj.ResetRotation();
@@ -111,11 +111,11 @@ namespace Prirevia.Office.Word
 		public Single RotationY { get { return m_obj.RotationY; } set { m_obj.RotationY = value; } }
 
 		public void SetExtrusionDirection(Prirevia.Office.Framework.Core.MsoPresetExtrusionDirection PresetExtrusionDirection)
-			=> m_obj.SetExtrusionDirection(PresetExtrusionDirection);
+			=> m_obj.SetExtrusionDirection((Microsoft.Office.Core.MsoPresetExtrusionDirection)PresetExtrusionDirection);
 
 		public void SetThreeDFormat(Prirevia.Office.Framework.Core.MsoPresetThreeDFormat PresetThreeDFormat)
-			=> m_obj.SetThreeDFormat(PresetThreeDFormat);
+			=> m_obj.SetThreeDFormat((Microsoft.Office.Core.MsoPresetThreeDFormat)PresetThreeDFormat);
 
-		public Prirevia.Office.Framework.Core.MsoTriState Visible { get { return m_obj.Visible; } set { m_obj.Visible = value; } }
+		public Prirevia.Office.Framework.Core.MsoTriState Visible { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible; } set { m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value; } }
 	}
 }

@@ -106,8 +106,8 @@ namespace Prirevia.Office.Word
 			public Prirevia.Office.Framework.Word.WdAutoVersions
 			AutoVersion
 			{
-				get{ return m_obj.AutoVersion;}
-				set{ m_obj.AutoVersion = value;}
+				get{ return (Prirevia.Office.Framework.Word.WdAutoVersions)m_obj.AutoVersion;}
+				set{ m_obj.AutoVersion = (Microsoft.Office.Interop.Word.WdAutoVersions)value;}
 			}
 
 			public int

@@ -212,8 +212,8 @@ namespace Prirevia.Office.Word
 			public Prirevia.Office.Framework.Word.WdFieldShading
 			FieldShading
 			{
-				get{ return m_obj.FieldShading;}
-				set{ m_obj.FieldShading = value;}
+				get{ return (Prirevia.Office.Framework.Word.WdFieldShading)m_obj.FieldShading;}
+				set{ m_obj.FieldShading = (Microsoft.Office.Interop.Word.WdFieldShading)value;}
 			}
 
 			public bool
@@ -274,8 +274,8 @@ namespace Prirevia.Office.Word
 			public Prirevia.Office.Framework.Word.WdRevisionsBalloonMargin
 			RevisionsBalloonSide
 			{
-				get{ return m_obj.RevisionsBalloonSide;}
-				set{ m_obj.RevisionsBalloonSide = value;}
+				get{ return (Prirevia.Office.Framework.Word.WdRevisionsBalloonMargin)m_obj.RevisionsBalloonSide;}
+				set{ m_obj.RevisionsBalloonSide = (Microsoft.Office.Interop.Word.WdRevisionsBalloonMargin)value;}
 			}
 
 			public float
@@ -288,29 +288,29 @@ namespace Prirevia.Office.Word
 			public Prirevia.Office.Framework.Word.WdRevisionsBalloonWidthType
 			RevisionsBalloonWidthType
 			{
-				get{ return m_obj.RevisionsBalloonWidthType;}
-				set{ m_obj.RevisionsBalloonWidthType = value;}
+				get{ return (Prirevia.Office.Framework.Word.WdRevisionsBalloonWidthType)m_obj.RevisionsBalloonWidthType;}
+				set{ m_obj.RevisionsBalloonWidthType = (Microsoft.Office.Interop.Word.WdRevisionsBalloonWidthType)value;}
 			}
 
 			public Prirevia.Office.Framework.Word.WdRevisionsMode
 			RevisionsMode
 			{
-				get{ return m_obj.RevisionsMode;}
-				set{ m_obj.RevisionsMode = value;}
+				get{ return (Prirevia.Office.Framework.Word.WdRevisionsMode)m_obj.RevisionsMode;}
+				set{ m_obj.RevisionsMode = (Microsoft.Office.Interop.Word.WdRevisionsMode)value;}
 			}
 
 			public Prirevia.Office.Framework.Word.WdRevisionsView
 			RevisionsView
 			{
-				get{ return m_obj.RevisionsView;}
-				set{ m_obj.RevisionsView = value;}
+				get{ return (Prirevia.Office.Framework.Word.WdRevisionsView)m_obj.RevisionsView;}
+				set{ m_obj.RevisionsView = (Microsoft.Office.Interop.Word.WdRevisionsView)value;}
 			}
 
 			public Prirevia.Office.Framework.Word.WdSeekView
 			SeekView
 			{
-				get{ return m_obj.SeekView;}
-				set{ m_obj.SeekView = value;}
+				get{ return (Prirevia.Office.Framework.Word.WdSeekView)m_obj.SeekView;}
+				set{ m_obj.SeekView = (Microsoft.Office.Interop.Word.WdSeekView)value;}
 			}
 
 			public int
@@ -491,8 +491,8 @@ namespace Prirevia.Office.Word
 			public Prirevia.Office.Framework.Word.WdSpecialPane
 			SplitSpecial
 			{
-				get{ return m_obj.SplitSpecial;}
-				set{ m_obj.SplitSpecial = value;}
+				get{ return (Prirevia.Office.Framework.Word.WdSpecialPane)m_obj.SplitSpecial;}
+				set{ m_obj.SplitSpecial = (Microsoft.Office.Interop.Word.WdSpecialPane)value;}
 			}
 
 			public bool
@@ -505,8 +505,8 @@ namespace Prirevia.Office.Word
 			public Prirevia.Office.Framework.Word.WdViewType
 			Type
 			{
-				get{ return m_obj.Type;}
-				set{ m_obj.Type = value;}
+				get{ return (Prirevia.Office.Framework.Word.WdViewType)m_obj.Type;}
+				set{ m_obj.Type = (Microsoft.Office.Interop.Word.WdViewType)value;}
 			}
 
 			public bool

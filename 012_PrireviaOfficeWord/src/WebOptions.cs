@@ -113,8 +113,8 @@ namespace Prirevia.Office.Word
 			public Prirevia.Office.Framework.Word.WdBrowserLevel
 			BrowserLevel
 			{
-				get{ return m_obj.BrowserLevel;}
-				set{ m_obj.BrowserLevel = value;}
+				get{ return (Prirevia.Office.Framework.Word.WdBrowserLevel)m_obj.BrowserLevel;}
+				set{ m_obj.BrowserLevel = (Microsoft.Office.Interop.Word.WdBrowserLevel)value;}
 			}
 
 			public int
@@ -126,8 +126,8 @@ namespace Prirevia.Office.Word
 			public Prirevia.Office.Framework.Core.MsoEncoding
 			Encoding
 			{
-				get{ return m_obj.Encoding;}
-				set{ m_obj.Encoding = value;}
+				get{ return (Prirevia.Office.Framework.Core.MsoEncoding)m_obj.Encoding;}
+				set{ m_obj.Encoding = (Microsoft.Office.Core.MsoEncoding)value;}
 			}
 
 			public string
@@ -183,15 +183,15 @@ namespace Prirevia.Office.Word
 			public Prirevia.Office.Framework.Core.MsoScreenSize
 			ScreenSize
 			{
-				get{ return m_obj.ScreenSize;}
-				set{ m_obj.ScreenSize = value;}
+				get{ return (Prirevia.Office.Framework.Core.MsoScreenSize)m_obj.ScreenSize;}
+				set{ m_obj.ScreenSize = (Microsoft.Office.Core.MsoScreenSize)value;}
 			}
 
 			public Prirevia.Office.Framework.Core.MsoTargetBrowser
 			TargetBrowser
 			{
-				get{ return m_obj.TargetBrowser;}
-				set{ m_obj.TargetBrowser = value;}
+				get{ return (Prirevia.Office.Framework.Core.MsoTargetBrowser)m_obj.TargetBrowser;}
+				set{ m_obj.TargetBrowser = (Microsoft.Office.Core.MsoTargetBrowser)value;}
 			}
 
 			public bool

@@ -399,7 +399,7 @@ namespace Prirevia.Office.Word
             }
             set
             {
-                m_obj.IMEMode = value;
+                m_obj.IMEMode = (Microsoft.Office.Interop.Word.WdIMEMode)value;
             }
         }
 
@@ -614,7 +614,7 @@ namespace Prirevia.Office.Word
             }
             set
             {
-                m_obj.WindowState = value;
+                m_obj.WindowState = (Microsoft.Office.Interop.Word.WdWindowState)value;
             }
         }
 

@@ -184,7 +184,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.Level;
+				return (Prirevia.Office.Framework.Word.WdXMLNodeLevel)m_obj.Level;
 			}
 		}
 		// XMLNode.NamespaceURI
@@ -208,7 +208,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.NodeType;
+				return (Prirevia.Office.Framework.Word.WdXMLNodeType)m_obj.NodeType;
 			}
 		}
 		// XMLNode.NodeValue
@@ -300,7 +300,7 @@ namespace Prirevia.Office.Word
 		{
 			// ErrorText is passed by reference straight through, so any value the COM call writes
 			// back is visible to the caller.
-			m_obj.SetValidationError(Status, ref ErrorText, ClearedAutomatically);
+			m_obj.SetValidationError((Microsoft.Office.Interop.Word.WdXMLValidationStatus)Status, ref ErrorText, ClearedAutomatically);
 		}
 		// XMLNode.SmartTag
 		public Prirevia.Office.Framework.Word.SmartTag SmartTag
@@ -337,7 +337,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.ValidationStatus;
+				return (Prirevia.Office.Framework.Word.WdXMLValidationStatus)m_obj.ValidationStatus;
 			}
 		}
 		// XMLNode.XML
@@ -1050,11 +1050,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.PageFit;
+				return (Prirevia.Office.Framework.Word.WdPageFit)m_obj.PageFit;
 			}
 			set
 			{
-				m_obj.PageFit = value;
+				m_obj.PageFit = (Microsoft.Office.Interop.Word.WdPageFit)value;
 			}
 		}
 		// Zoom.PageRows
@@ -1162,7 +1162,7 @@ namespace Prirevia.Office.Word
 		{
 			// Zoom settings are looked up by view type rather than by a numeric position, and the
 			// result goes through the Zoom cache.
-			return Prirevia.Office.Word.Zoom.Create(m_obj.Item(Index));
+			return Prirevia.Office.Word.Zoom.Create(m_obj.Item((Microsoft.Office.Interop.Word.WdViewType)Index));
 		}
 		// Zooms.Parent
 		public object Parent

@@ -296,7 +296,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return	m_obj.Index;
+				return	(Prirevia.Office.Framework.Word.WdHeaderFooterIndex)m_obj.Index;
 			}
 		}
 
@@ -483,7 +483,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return	HeaderFooter.Create(m_obj[Index]);
+				return	HeaderFooter.Create(m_obj[(Microsoft.Office.Interop.Word.WdHeaderFooterIndex)Index]);
 			}
 		}
 
@@ -827,11 +827,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return	m_obj.Alignment;
+				return	(Prirevia.Office.Framework.Word.WdHorizontalLineAlignment)m_obj.Alignment;
 			}
 			set
 			{
-				m_obj.Alignment = value;
+				m_obj.Alignment = (Microsoft.Office.Interop.Word.WdHorizontalLineAlignment)value;
 			}
 		}
 
@@ -892,11 +892,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return	m_obj.WidthType;
+				return	(Prirevia.Office.Framework.Word.WdHorizontalLineWidthType)m_obj.WidthType;
 			}
 			set
 			{
-				m_obj.WidthType = value;
+				m_obj.WidthType = (Microsoft.Office.Interop.Word.WdHorizontalLineWidthType)value;
 			}
 		}
 
@@ -1487,7 +1487,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return	m_obj.Type;
+				return	(Prirevia.Office.Framework.Core.MsoHyperlinkType)m_obj.Type;
 			}
 		}
 

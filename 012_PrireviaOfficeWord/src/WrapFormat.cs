@@ -183,7 +183,7 @@ namespace Prirevia.Office.Word
             }
             set
             {
-                m_obj.Side = value;
+                m_obj.Side = (Microsoft.Office.Interop.Word.WdWrapSideType)value;
             }
         }
 
@@ -195,7 +195,7 @@ namespace Prirevia.Office.Word
             }
             set
             {
-                m_obj.Type = value;
+                m_obj.Type = (Microsoft.Office.Interop.Word.WdWrapType)value;
             }
         }
 
