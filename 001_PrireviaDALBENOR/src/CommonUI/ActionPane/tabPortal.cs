@@ -1,21 +1,18 @@
 namespace Prirevia.DALBENOR.CommonUI.ActionPane
 {
     using Prirevia.DALBENOR.CommonUI.BusinessCard;
-    using Prirevia.DALBENOR.CommonUI.Wizard;
-    using Prirevia.DALBENOR.Engine.Service;
+    using static Prirevia.DALBENOR.Engine.Service;
     using Prirevia.DALBENOR.Utility;
     using Prirevia.DALBENOR.Utility.Configuration;
     using Prirevia.Office.Framework;
     using Prirevia.Office.Framework.DataSource;
     using Prirevia.Office.Framework.DataSource.Taldevio;
-    using Prirevia.Office.Framework.DataSource.Taldevio.Providers.Store;
     using Prirevia.Office.Framework.Excel;
     using Prirevia.Office.Framework.PowerPoint;
     using Prirevia.Office.Framework.Threading;
     using Prirevia.Office.Framework.UI;
     using Prirevia.Office.Framework.UI.Forms;
     using Prirevia.Office.Framework.UI.WinAPI;
-    using Prirevia.Office.Framework.Word;
     using BrinoVo.Datasource;
     using System;
     using System.Collections.Generic;
@@ -26,6 +23,10 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
     using Word = Prirevia.Office.Framework.Word;
     using Excel = Prirevia.Office.Framework.Excel;
     using PowerPoint = Prirevia.Office.Framework.PowerPoint;
+    using MenuItem = System.Windows.Forms.MenuItem;
+    using Label = System.Windows.Forms.Label;
+    using Point = System.Drawing.Point;
+    using Resource = Prirevia.DALBENOR.Utility.Resource;
 
     public class tabPortal : UserControl, IOfficeUserControl
     {
@@ -278,7 +279,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_LOGON_FAILED1", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -297,7 +298,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_LOGON_FAILED1", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -321,7 +322,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_LOGON_FAILED1", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -354,7 +355,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_PORTALTREE_LOAD_FAILED", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
             finally
@@ -397,7 +398,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                     e.Cancel = true;
 
                     string strError = Resource.getMessage("ERR_PORTALTREE_LOAD_FAILED", ex.Message);
-                    Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                    Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                     Log.LogException(ex);
                 }
             }
@@ -424,7 +425,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
         private void LoadTree_Callback(RequestInfo r)
         {
             TreeNode ndBranch = r.oTag as TreeNode;
-            if (r.State == ResponseStateEnum.Successful)
+            if (r.State == ResponseStateEnum.Success)
             {
                 foreach (PortalNode pNode in (r.ResponseObject as List<PortalNode>))
                 {
@@ -494,7 +495,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                 ndBranch.Nodes["VIRTUAL_LOADING"].Remove();
                 Util.FixTreeviewTooltips(treePortals);
             }
-            else if (r.State == ResponseStateEnum.ExceptionOccurred)
+            else if (r.State == ResponseStateEnum.Failure)
             {
                 // Authentication exceptions are only logged, with no message box; other errors are
                 // shown to the user. Either way the branch is collapsed with its placeholder kept.
@@ -528,12 +529,12 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             CancelCard();
             try
             {
-                UIManager.DoRunDatasource(GetDatasource(treePortals.SelectedNode).Gateway);
+                Engine.Service.UIManager.DoRunDatasource(GetDatasource(treePortals.SelectedNode).Gateway);
             }
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_PORTALTREE_LOAD_FAILED", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -546,13 +547,13 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                 PortalNode pNode = treePortals.SelectedNode.Tag as PortalNode;
                 if (pNode != null)
                 {
-                    UIManager.DoRunFolder(pNode);                    
+                    Engine.Service.UIManager.DoRunFolder(pNode);                    
                 }
             }
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_PORTALTREE_LOAD_FAILED", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -565,13 +566,13 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                 PortalNode pNode = treePortals.SelectedNode.Tag as PortalNode;
                 if (pNode != null)
                 {
-                    UIManager.DoRunReport(pNode);
+                    Engine.Service.UIManager.DoRunReport(pNode);
                 }
             }
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_PORTALTREE_LOAD_FAILED", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -595,7 +596,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_LOGON_FAILED1", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -623,7 +624,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_LOGON_FAILED1", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -654,7 +655,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             catch (Exception ex)
             {
                 string strError = Resource.getMessage("ERR_PORTALTREE_LOAD_FAILED", ex.Message);
-                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, OfficeManager.GetIcon(strError));
+                Service.Instance.UIManager.DoMessage(strError, MessageBoxButtons.OK, Engine.Service.OfficeManager.GetIcon(strError));
                 Log.LogException(ex);
             }
         }
@@ -759,9 +760,9 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                     // The flag is reset first, so any exception in the host-specific checks below
                     // leaves the drop invalid.
                     m_DropValid = false;
-                    if (OfficeManager.ApplicationType == OfficeAppType.Excel)
+                    if (Engine.Service.OfficeManager.ApplicationType == OfficeAppType.Excel)
                     {
-                        Excel.Application xlApp = OfficeManager.Application as Excel.Application;
+                        Excel.Application xlApp = Engine.Service.Application as Excel.Application;
                         Excel.Range xlRange = xlApp.ActiveWindow.RangeFromPoint(pntSender.X, pntSender.Y) as Excel.Range;
                         if (xlRange != null)
                         {
@@ -776,10 +777,10 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                             }
                         }
                     }
-                    else if (OfficeManager.ApplicationType == OfficeAppType.PowerPoint)
+                    else if (Engine.Service.OfficeManager.ApplicationType == OfficeAppType.PowerPoint)
                     {
                         Graphics graphics = ctlSender.CreateGraphics();
-                        PowerPoint.Application pptApp = (OfficeManager.Application as PowerPoint.Application);
+                        PowerPoint.Application pptApp = (Engine.Service.Application as PowerPoint.Application);
                         int x1 = Convert.ToInt32(pptApp.ActiveWindow.PointsToScreenPixelsX(0));
                         int y1 = Convert.ToInt32(pptApp.ActiveWindow.PointsToScreenPixelsY(0));
                         int zoom = pptApp.ActiveWindow.View.Zoom;
@@ -803,9 +804,9 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                         // compared against horizOffset and the horizontal one against vertOffset.
                         m_DropValid = ((l > 0) && (l1 > 0) && (l < horizOffset) && (l1 < vertOffset));
                     }
-                    else if (OfficeManager.ApplicationType == OfficeAppType.Word)
+                    else if (Engine.Service.OfficeManager.ApplicationType == OfficeAppType.Word)
                     {
-                        Word.Application wordApp = OfficeManager.Application as Word.Application;
+                        Word.Application wordApp = Engine.Service.Application as Word.Application;
                         Word.Range range = wordApp.ActiveWindow.RangeFromPoint(pntSender.X, pntSender.Y);
                         if (range != null)
                         {

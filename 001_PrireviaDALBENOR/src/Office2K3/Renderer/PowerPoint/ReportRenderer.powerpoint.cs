@@ -5,13 +5,16 @@ using System.Reflection;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Core;
-using Prirevia.DALBENOR.OfficeWebServices;
-using Prirevia.DALBENOR.Engine.Service;
+using static Prirevia.DALBENOR.Engine.Service;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint;
 using Prirevia.DALBENOR.Engine.DataSource;
 using Prirevia.Office.Framework.PowerPoint;
 using Prirevia.DALBENOR.Utility;
+using Shape = Prirevia.Office.Framework.PowerPoint.Shape;
+using Cell = Prirevia.Office.Framework.PowerPoint.Cell;
+using LineFormat = Prirevia.Office.Framework.PowerPoint.LineFormat;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
 
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
@@ -597,7 +600,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
             }
             else
             {
-                DALBENORStyle cstyle = new DALBENORStyle();
+                COCStyle cstyle = new COCStyle();
                 cstyle.GenerateCompositeStyle(m_CurrentReport, styles);
                 this.m_styles[styleKey] = cstyle;
                 return cstyle;

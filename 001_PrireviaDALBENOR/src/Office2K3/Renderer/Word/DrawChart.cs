@@ -6,6 +6,8 @@ using Prirevia.Office.Framework.Word;
 using Prirevia.DALBENOR.Utility;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.DALBENOR.Office2K3.OfficeManager.Word;
+using Resource = Prirevia.DALBENOR.Utility.Resource;
+using Shape = Prirevia.Office.Framework.Word.Shape;
 
 namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 {
@@ -225,7 +227,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 
                     // compositeStyle is built here but not used below; ApplyStyle receives
                     // cht.Style.
-                    DALBENORStyle compositeStyle = new DALBENORStyle();
+                    COCStyle compositeStyle = new COCStyle();
                     compositeStyle.GenerateCompositeStyle(renderer.CurrentReport, cht.Style);
 
                     object missing = MsoTriState.msoFalse;
