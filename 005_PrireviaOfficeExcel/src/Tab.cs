@@ -10,8 +10,6 @@ using Prirevia.Office.Framework.Office;
 using XL=Microsoft.Office.Interop.Excel;
 using OFC=Microsoft.Office.Interop.Excel;
 using VBIDE=Microsoft.Vbe.Interop;
-using PPT=Microsoft.Office.Interop.PowerPoint;
-using WRD=Microsoft.Office.Interop.Word;
 namespace Prirevia.Office.Excel
 {
     /// <summary>

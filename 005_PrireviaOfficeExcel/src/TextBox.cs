@@ -10,8 +10,6 @@ using Prirevia.Office.Framework.Office;
 using XL=Microsoft.Office.Interop.Excel;
 using OFC=Microsoft.Office.Interop.Excel;
 using VBIDE=Microsoft.Vbe.Interop;
-using PPT=Microsoft.Office.Interop.PowerPoint;
-using WRD=Microsoft.Office.Interop.Word;
 using System;
 namespace Prirevia.Office.Excel
 {

@@ -7,8 +7,6 @@ using Prirevia.Office.Framework.Word;
 using XL=Microsoft.Office.Interop.Excel;
 using OFC=Microsoft.Office.Interop.Excel;
 using VBIDE=Microsoft.Vbe.Interop;
-using PPT=Microsoft.Office.Interop.PowerPoint;
-using WRD=Microsoft.Office.Interop.Word;
 using System;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Office;
