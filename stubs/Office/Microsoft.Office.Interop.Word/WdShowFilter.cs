@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public enum WdShowFilter
+    {
+        wdShowFilterStylesAvailable = 0,
+        wdShowFilterStylesInUse = 1,
+        wdShowFilterStylesAll = 2,
+        wdShowFilterFormattingInUse = 3,
+        wdShowFilterFormattingAvailable = 4,
+        wdShowFilterFormattingRecommended = 5,
+    }
+}

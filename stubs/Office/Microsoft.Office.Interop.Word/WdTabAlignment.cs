@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Office.Interop.Word), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Interop.Word
+{
+    public enum WdTabAlignment
+    {
+        wdAlignTabLeft = 0,
+        wdAlignTabCenter = 1,
+        wdAlignTabRight = 2,
+        wdAlignTabDecimal = 3,
+        wdAlignTabBar = 4,
+        wdAlignTabList = 6,
+    }
+}
