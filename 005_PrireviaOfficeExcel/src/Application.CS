@@ -156,7 +156,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetBeforeDoubleClick.Count == 1)
                 {
                     m_DG_SheetBeforeDoubleClick = new Microsoft.Office.Interop.Excel.AppEvents_SheetBeforeDoubleClickEventHandler(SheetBeforeDoubleClick_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetBeforeDoubleClick");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetBeforeDoubleClick");
                     x.AddEventHandler(m_obj, m_DG_SheetBeforeDoubleClick);
                 }
             }
@@ -164,7 +164,7 @@ namespace Prirevia.Office.Excel
               m_List_SheetBeforeDoubleClick.Remove(value);
               if (m_List_SheetBeforeDoubleClick.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetBeforeDoubleClick");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetBeforeDoubleClick");
                   x.RemoveEventHandler(m_obj, m_DG_SheetBeforeDoubleClick);
                   m_DG_SheetBeforeDoubleClick = null;
               }
@@ -3855,7 +3855,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetActivate.Count == 1)
                 {
                     m_DG_SheetActivate = new Microsoft.Office.Interop.Excel.AppEvents_SheetActivateEventHandler(SheetActivate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetActivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetActivate");
                     x.AddEventHandler(m_obj, m_DG_SheetActivate);
                 }
             }
@@ -3863,7 +3863,7 @@ namespace Prirevia.Office.Excel
               m_List_SheetActivate.Remove(value);
               if (m_List_SheetActivate.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetActivate");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetActivate");
                   x.RemoveEventHandler(m_obj, m_DG_SheetActivate);
                   m_DG_SheetActivate = null;
               }
@@ -3885,7 +3885,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetBeforeRightClick.Count == 1)
                 {
                     m_DG_SheetBeforeRightClick = new Microsoft.Office.Interop.Excel.AppEvents_SheetBeforeRightClickEventHandler(SheetBeforeRightClick_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetBeforeRightClick");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetBeforeRightClick");
                     x.AddEventHandler(m_obj, m_DG_SheetBeforeRightClick);
                 }
             }
@@ -3893,7 +3893,7 @@ namespace Prirevia.Office.Excel
               m_List_SheetBeforeRightClick.Remove(value);
               if (m_List_SheetBeforeRightClick.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetBeforeRightClick");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetBeforeRightClick");
                   x.RemoveEventHandler(m_obj, m_DG_SheetBeforeRightClick);
                   m_DG_SheetBeforeRightClick = null;
               }
@@ -3915,7 +3915,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetCalculate.Count == 1)
                 {
                     m_DG_SheetCalculate = new Microsoft.Office.Interop.Excel.AppEvents_SheetCalculateEventHandler(SheetCalculate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetCalculate");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetCalculate");
                     x.AddEventHandler(m_obj, m_DG_SheetCalculate);
                 }
             }
@@ -3923,7 +3923,7 @@ namespace Prirevia.Office.Excel
               m_List_SheetCalculate.Remove(value);
               if (m_List_SheetCalculate.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetCalculate");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetCalculate");
                   x.RemoveEventHandler(m_obj, m_DG_SheetCalculate);
                   m_DG_SheetCalculate = null;
               }
@@ -3945,7 +3945,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetChange.Count == 1)
                 {
                     m_DG_SheetChange = new Microsoft.Office.Interop.Excel.AppEvents_SheetChangeEventHandler(SheetChange_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetChange");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetChange");
                     //event can be suspended
                     if (!m_Suspended_SheetChange)
                     {
@@ -3957,7 +3957,7 @@ namespace Prirevia.Office.Excel
               m_List_SheetChange.Remove(value);
               if (m_List_SheetChange.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetChange");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetChange");
                   //event can be suspended
                   if (!m_Suspended_SheetChange)
                   {
@@ -3976,11 +3976,11 @@ namespace Prirevia.Office.Excel
 					m_Suspended_SheetChange = value;
 					if (m_DG_SheetChange != null) {
 						if (value) {
-							System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetChange");
+							Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetChange");
 							x.RemoveEventHandler(m_obj, m_DG_SheetChange);
 						
 						} else {
-							System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetChange");
+							Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetChange");
 							x.AddEventHandler(m_obj, m_DG_SheetChange);
 						}
 
@@ -4006,7 +4006,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetDeactivate.Count == 1)
                 {
                     m_DG_SheetDeactivate = new Microsoft.Office.Interop.Excel.AppEvents_SheetDeactivateEventHandler(SheetDeactivate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetDeactivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetDeactivate");
                     x.AddEventHandler(m_obj, m_DG_SheetDeactivate);
                 }
             }
@@ -4014,7 +4014,7 @@ namespace Prirevia.Office.Excel
               m_List_SheetDeactivate.Remove(value);
               if (m_List_SheetDeactivate.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetDeactivate");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetDeactivate");
                   x.RemoveEventHandler(m_obj, m_DG_SheetDeactivate);
                   m_DG_SheetDeactivate = null;
               }
@@ -4036,7 +4036,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetFollowHyperlink.Count == 1)
                 {
                     m_DG_SheetFollowHyperlink = new Microsoft.Office.Interop.Excel.AppEvents_SheetFollowHyperlinkEventHandler(SheetFollowHyperlink_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetFollowHyperlink");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetFollowHyperlink");
                     x.AddEventHandler(m_obj, m_DG_SheetFollowHyperlink);
                 }
             }
@@ -4044,7 +4044,7 @@ namespace Prirevia.Office.Excel
               m_List_SheetFollowHyperlink.Remove(value);
               if (m_List_SheetFollowHyperlink.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetFollowHyperlink");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetFollowHyperlink");
                   x.RemoveEventHandler(m_obj, m_DG_SheetFollowHyperlink);
                   m_DG_SheetFollowHyperlink = null;
               }
@@ -4066,7 +4066,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetPivotTableUpdate.Count == 1)
                 {
                     m_DG_SheetPivotTableUpdate = new Microsoft.Office.Interop.Excel.AppEvents_SheetPivotTableUpdateEventHandler(SheetPivotTableUpdate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetPivotTableUpdate");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetPivotTableUpdate");
                     x.AddEventHandler(m_obj, m_DG_SheetPivotTableUpdate);
                 }
             }
@@ -4074,7 +4074,7 @@ namespace Prirevia.Office.Excel
               m_List_SheetPivotTableUpdate.Remove(value);
               if (m_List_SheetPivotTableUpdate.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetPivotTableUpdate");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetPivotTableUpdate");
                   x.RemoveEventHandler(m_obj, m_DG_SheetPivotTableUpdate);
                   m_DG_SheetPivotTableUpdate = null;
               }
@@ -4096,7 +4096,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetSelectionChange.Count == 1)
                 {
                     m_DG_SheetSelectionChange = new Microsoft.Office.Interop.Excel.AppEvents_SheetSelectionChangeEventHandler(SheetSelectionChange_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetSelectionChange");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetSelectionChange");
                     x.AddEventHandler(m_obj, m_DG_SheetSelectionChange);
                 }
             }
@@ -4104,7 +4104,7 @@ namespace Prirevia.Office.Excel
               m_List_SheetSelectionChange.Remove(value);
               if (m_List_SheetSelectionChange.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetSelectionChange");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "SheetSelectionChange");
                   x.RemoveEventHandler(m_obj, m_DG_SheetSelectionChange);
                   m_DG_SheetSelectionChange = null;
               }
@@ -4126,7 +4126,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WindowActivate.Count == 1)
                 {
                     m_DG_WindowActivate = new Microsoft.Office.Interop.Excel.AppEvents_WindowActivateEventHandler(WindowActivate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WindowActivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WindowActivate");
                     x.AddEventHandler(m_obj, m_DG_WindowActivate);
                 }
             }
@@ -4134,7 +4134,7 @@ namespace Prirevia.Office.Excel
               m_List_WindowActivate.Remove(value);
               if (m_List_WindowActivate.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WindowActivate");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WindowActivate");
                   x.RemoveEventHandler(m_obj, m_DG_WindowActivate);
                   m_DG_WindowActivate = null;
               }
@@ -4156,7 +4156,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WindowDeactivate.Count == 1)
                 {
                     m_DG_WindowDeactivate = new Microsoft.Office.Interop.Excel.AppEvents_WindowDeactivateEventHandler(WindowDeactivate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WindowDeactivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WindowDeactivate");
                     x.AddEventHandler(m_obj, m_DG_WindowDeactivate);
                 }
             }
@@ -4164,7 +4164,7 @@ namespace Prirevia.Office.Excel
               m_List_WindowDeactivate.Remove(value);
               if (m_List_WindowDeactivate.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WindowDeactivate");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WindowDeactivate");
                   x.RemoveEventHandler(m_obj, m_DG_WindowDeactivate);
                   m_DG_WindowDeactivate = null;
               }
@@ -4186,7 +4186,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WindowResize.Count == 1)
                 {
                     m_DG_WindowResize = new Microsoft.Office.Interop.Excel.AppEvents_WindowResizeEventHandler(WindowResize_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WindowResize");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WindowResize");
                     x.AddEventHandler(m_obj, m_DG_WindowResize);
                 }
             }
@@ -4194,7 +4194,7 @@ namespace Prirevia.Office.Excel
               m_List_WindowResize.Remove(value);
               if (m_List_WindowResize.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WindowResize");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WindowResize");
                   x.RemoveEventHandler(m_obj, m_DG_WindowResize);
                   m_DG_WindowResize = null;
               }
@@ -4216,7 +4216,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookActivate.Count == 1)
                 {
                     m_DG_WorkbookActivate = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookActivateEventHandler(WorkbookActivate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookActivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookActivate");
                     x.AddEventHandler(m_obj, m_DG_WorkbookActivate);
                 }
             }
@@ -4224,7 +4224,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookActivate.Remove(value);
               if (m_List_WorkbookActivate.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookActivate");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookActivate");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookActivate);
                   m_DG_WorkbookActivate = null;
               }
@@ -4246,7 +4246,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookAddinInstall.Count == 1)
                 {
                     m_DG_WorkbookAddinInstall = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookAddinInstallEventHandler(WorkbookAddinInstall_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAddinInstall");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAddinInstall");
                     x.AddEventHandler(m_obj, m_DG_WorkbookAddinInstall);
                 }
             }
@@ -4254,7 +4254,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookAddinInstall.Remove(value);
               if (m_List_WorkbookAddinInstall.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAddinInstall");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAddinInstall");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookAddinInstall);
                   m_DG_WorkbookAddinInstall = null;
               }
@@ -4276,7 +4276,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookAddinUninstall.Count == 1)
                 {
                     m_DG_WorkbookAddinUninstall = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookAddinUninstallEventHandler(WorkbookAddinUninstall_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAddinUninstall");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAddinUninstall");
                     x.AddEventHandler(m_obj, m_DG_WorkbookAddinUninstall);
                 }
             }
@@ -4284,7 +4284,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookAddinUninstall.Remove(value);
               if (m_List_WorkbookAddinUninstall.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAddinUninstall");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAddinUninstall");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookAddinUninstall);
                   m_DG_WorkbookAddinUninstall = null;
               }
@@ -4306,7 +4306,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookAfterSave.Count == 1)
                 {
                     m_DG_WorkbookAfterSave = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookAfterSaveEventHandler(WorkbookAfterSave_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAfterSave");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAfterSave");
                     x.AddEventHandler(m_obj, m_DG_WorkbookAfterSave);
                 }
             }
@@ -4314,7 +4314,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookAfterSave.Remove(value);
               if (m_List_WorkbookAfterSave.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAfterSave");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAfterSave");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookAfterSave);
                   m_DG_WorkbookAfterSave = null;
               }
@@ -4336,7 +4336,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookAfterXmlExport.Count == 1)
                 {
                     m_DG_WorkbookAfterXmlExport = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookAfterXmlExportEventHandler(WorkbookAfterXmlExport_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAfterXmlExport");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAfterXmlExport");
                     x.AddEventHandler(m_obj, m_DG_WorkbookAfterXmlExport);
                 }
             }
@@ -4344,7 +4344,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookAfterXmlExport.Remove(value);
               if (m_List_WorkbookAfterXmlExport.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAfterXmlExport");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAfterXmlExport");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookAfterXmlExport);
                   m_DG_WorkbookAfterXmlExport = null;
               }
@@ -4366,7 +4366,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookAfterXmlImport.Count == 1)
                 {
                     m_DG_WorkbookAfterXmlImport = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookAfterXmlImportEventHandler(WorkbookAfterXmlImport_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAfterXmlImport");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAfterXmlImport");
                     x.AddEventHandler(m_obj, m_DG_WorkbookAfterXmlImport);
                 }
             }
@@ -4374,7 +4374,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookAfterXmlImport.Remove(value);
               if (m_List_WorkbookAfterXmlImport.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAfterXmlImport");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookAfterXmlImport");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookAfterXmlImport);
                   m_DG_WorkbookAfterXmlImport = null;
               }
@@ -4396,7 +4396,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookBeforeClose.Count == 1)
                 {
                     m_DG_WorkbookBeforeClose = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookBeforeCloseEventHandler(WorkbookBeforeClose_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeClose");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeClose");
                     x.AddEventHandler(m_obj, m_DG_WorkbookBeforeClose);
                 }
             }
@@ -4404,7 +4404,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookBeforeClose.Remove(value);
               if (m_List_WorkbookBeforeClose.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeClose");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeClose");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookBeforeClose);
                   m_DG_WorkbookBeforeClose = null;
               }
@@ -4427,7 +4427,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookBeforePrint.Count == 1)
                 {
                     m_DG_WorkbookBeforePrint = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookBeforePrintEventHandler(WorkbookBeforePrint_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforePrint");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforePrint");
                     x.AddEventHandler(m_obj, m_DG_WorkbookBeforePrint);
                 }
             }
@@ -4435,7 +4435,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookBeforePrint.Remove(value);
               if (m_List_WorkbookBeforePrint.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforePrint");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforePrint");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookBeforePrint);
                   m_DG_WorkbookBeforePrint = null;
               }
@@ -4457,7 +4457,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookBeforeSave.Count == 1)
                 {
                     m_DG_WorkbookBeforeSave = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookBeforeSaveEventHandler(WorkbookBeforeSave_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeSave");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeSave");
                     x.AddEventHandler(m_obj, m_DG_WorkbookBeforeSave);
                 }
             }
@@ -4465,7 +4465,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookBeforeSave.Remove(value);
               if (m_List_WorkbookBeforeSave.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeSave");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeSave");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookBeforeSave);
                   m_DG_WorkbookBeforeSave = null;
               }
@@ -4487,7 +4487,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookBeforeXmlExport.Count == 1)
                 {
                     m_DG_WorkbookBeforeXmlExport = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookBeforeXmlExportEventHandler(WorkbookBeforeXmlExport_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeXmlExport");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeXmlExport");
                     x.AddEventHandler(m_obj, m_DG_WorkbookBeforeXmlExport);
                 }
             }
@@ -4495,7 +4495,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookBeforeXmlExport.Remove(value);
               if (m_List_WorkbookBeforeXmlExport.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeXmlExport");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeXmlExport");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookBeforeXmlExport);
                   m_DG_WorkbookBeforeXmlExport = null;
               }
@@ -4517,7 +4517,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookBeforeXmlImport.Count == 1)
                 {
                     m_DG_WorkbookBeforeXmlImport = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookBeforeXmlImportEventHandler(WorkbookBeforeXmlImport_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeXmlImport");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeXmlImport");
                     x.AddEventHandler(m_obj, m_DG_WorkbookBeforeXmlImport);
                 }
             }
@@ -4525,7 +4525,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookBeforeXmlImport.Remove(value);
               if (m_List_WorkbookBeforeXmlImport.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeXmlImport");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookBeforeXmlImport");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookBeforeXmlImport);
                   m_DG_WorkbookBeforeXmlImport = null;
               }
@@ -4547,7 +4547,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookDeactivate.Count == 1)
                 {
                     m_DG_WorkbookDeactivate = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookDeactivateEventHandler(WorkbookDeactivate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookDeactivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookDeactivate");
                     x.AddEventHandler(m_obj, m_DG_WorkbookDeactivate);
                 }
             }
@@ -4555,7 +4555,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookDeactivate.Remove(value);
               if (m_List_WorkbookDeactivate.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookDeactivate");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookDeactivate");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookDeactivate);
                   m_DG_WorkbookDeactivate = null;
               }
@@ -4589,7 +4589,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookNewSheet.Count == 1)
                 {
                     m_DG_WorkbookNewSheet = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookNewSheetEventHandler(WorkbookNewSheet_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookNewSheet");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookNewSheet");
                     x.AddEventHandler(m_obj, m_DG_WorkbookNewSheet);
                 }
             }
@@ -4597,7 +4597,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookNewSheet.Remove(value);
               if (m_List_WorkbookNewSheet.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookNewSheet");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookNewSheet");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookNewSheet);
                   m_DG_WorkbookNewSheet = null;
               }
@@ -4619,7 +4619,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookOpen.Count == 1)
                 {
                     m_DG_WorkbookOpen = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookOpenEventHandler(WorkbookOpen_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookOpen");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookOpen");
                     x.AddEventHandler(m_obj, m_DG_WorkbookOpen);
                 }
             }
@@ -4627,7 +4627,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookOpen.Remove(value);
               if (m_List_WorkbookOpen.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookOpen");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookOpen");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookOpen);
                   m_DG_WorkbookOpen = null;
               }
@@ -4649,7 +4649,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookPivotTableCloseConnection.Count == 1)
                 {
                     m_DG_WorkbookPivotTableCloseConnection = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookPivotTableCloseConnectionEventHandler(WorkbookPivotTableCloseConnection_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookPivotTableCloseConnection");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookPivotTableCloseConnection");
                     x.AddEventHandler(m_obj, m_DG_WorkbookPivotTableCloseConnection);
                 }
             }
@@ -4657,7 +4657,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookPivotTableCloseConnection.Remove(value);
               if (m_List_WorkbookPivotTableCloseConnection.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookPivotTableCloseConnection");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookPivotTableCloseConnection");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookPivotTableCloseConnection);
                   m_DG_WorkbookPivotTableCloseConnection = null;
               }
@@ -4679,7 +4679,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookPivotTableOpenConnection.Count == 1)
                 {
                     m_DG_WorkbookPivotTableOpenConnection = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookPivotTableOpenConnectionEventHandler(WorkbookPivotTableOpenConnection_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookPivotTableOpenConnection");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookPivotTableOpenConnection");
                     x.AddEventHandler(m_obj, m_DG_WorkbookPivotTableOpenConnection);
                 }
             }
@@ -4687,7 +4687,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookPivotTableOpenConnection.Remove(value);
               if (m_List_WorkbookPivotTableOpenConnection.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookPivotTableOpenConnection");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookPivotTableOpenConnection");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookPivotTableOpenConnection);
                   m_DG_WorkbookPivotTableOpenConnection = null;
               }
@@ -4709,7 +4709,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WorkbookSync.Count == 1)
                 {
                     m_DG_WorkbookSync = new Microsoft.Office.Interop.Excel.AppEvents_WorkbookSyncEventHandler(WorkbookSync_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookSync");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookSync");
                     x.AddEventHandler(m_obj, m_DG_WorkbookSync);
                 }
             }
@@ -4717,7 +4717,7 @@ namespace Prirevia.Office.Excel
               m_List_WorkbookSync.Remove(value);
               if (m_List_WorkbookSync.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookSync");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "WorkbookSync");
                   x.RemoveEventHandler(m_obj, m_DG_WorkbookSync);
                   m_DG_WorkbookSync = null;
               }
@@ -4739,7 +4739,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_AfterCalculate.Count == 1)
                 {
                     m_DG_AfterCalculate = new Microsoft.Office.Interop.Excel.AppEvents_AfterCalculateEventHandler(AfterCalculate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "AfterCalculate");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "AfterCalculate");
                     x.AddEventHandler(m_obj, m_DG_AfterCalculate);
                 }
             }
@@ -4747,7 +4747,7 @@ namespace Prirevia.Office.Excel
               m_List_AfterCalculate.Remove(value);
               if (m_List_AfterCalculate.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "AfterCalculate");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "AfterCalculate");
                   x.RemoveEventHandler(m_obj, m_DG_AfterCalculate);
                   m_DG_AfterCalculate = null;
               }
@@ -4769,7 +4769,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_ProtectedViewWindowBeforeEdit.Count == 1)
                 {
                     m_DG_ProtectedViewWindowBeforeEditEventHandler = new Microsoft.Office.Interop.Excel.AppEvents_ProtectedViewWindowBeforeEditEventHandler(ProtectedViewWindowBeforeEdit_EventHandler);
-                    System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "ProtectedViewWindowBeforeEdit");
+                    Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "ProtectedViewWindowBeforeEdit");
                     x.AddEventHandler(m_obj, m_DG_ProtectedViewWindowBeforeEditEventHandler);
                 }
             }
@@ -4777,7 +4777,7 @@ namespace Prirevia.Office.Excel
               m_List_ProtectedViewWindowBeforeEdit.Remove(value);
               if (m_List_ProtectedViewWindowBeforeEdit.Count == 0)
               {
-                  System.Runtime.InteropServices.ComAwareEventInfo x = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "ProtectedViewWindowBeforeEdit");
+                  Prirevia.Office.Framework.ComAwareEventInfo x = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.AppEvents_Event), "ProtectedViewWindowBeforeEdit");
                   x.RemoveEventHandler(m_obj, m_DG_ProtectedViewWindowBeforeEditEventHandler);
                   m_DG_ProtectedViewWindowBeforeEditEventHandler = null;
               }

@@ -1891,7 +1891,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_AddinInstall.Count == 1)
                 {
                     m_DG_AddinInstall = new Microsoft.Office.Interop.Excel.WorkbookEvents_AddinInstallEventHandler(AddinInstall_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AddinInstall");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AddinInstall");
                     evInfo.AddEventHandler(m_obj, m_DG_AddinInstall);
                 }
             }
@@ -1912,7 +1912,7 @@ namespace Prirevia.Office.Excel
                 {
                     // The event name is resolved against the interop event interface at runtime,
                     // not by the compiler. It must match the interop event name exactly.
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AddinInstall");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AddinInstall");
                     // This must be the same delegate instance that was attached. That is why it is
                     // kept in m_DG_AddinInstall rather than rebuilt here.
                     evInfo.RemoveEventHandler(m_obj, m_DG_AddinInstall);
@@ -1947,7 +1947,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_AddinUninstall.Count == 1)
                 {
                     m_DG_AddinUninstall = new Microsoft.Office.Interop.Excel.WorkbookEvents_AddinUninstallEventHandler(AddinUninstall_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AddinUninstall");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AddinUninstall");
                     evInfo.AddEventHandler(m_obj, m_DG_AddinUninstall);
                 }
             }
@@ -1963,7 +1963,7 @@ namespace Prirevia.Office.Excel
                 m_List_AddinUninstall.Remove(value);
                 if (m_List_AddinUninstall.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AddinUninstall");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AddinUninstall");
                     evInfo.RemoveEventHandler(m_obj, m_DG_AddinUninstall);
                     m_DG_AddinUninstall = null;
                 }
@@ -1991,7 +1991,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_AfterXmlExport.Count == 1)
                 {
                     m_DG_AfterXmlExport = new Microsoft.Office.Interop.Excel.WorkbookEvents_AfterXmlExportEventHandler(AfterXmlExport_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AfterXmlExport");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AfterXmlExport");
                     evInfo.AddEventHandler(m_obj, m_DG_AfterXmlExport);
                 }
             }
@@ -2006,7 +2006,7 @@ namespace Prirevia.Office.Excel
                 m_List_AfterXmlExport.Remove(value);
                 if (m_List_AfterXmlExport.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AfterXmlExport");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AfterXmlExport");
                     evInfo.RemoveEventHandler(m_obj, m_DG_AfterXmlExport);
                     m_DG_AfterXmlExport = null;
                 }
@@ -2039,7 +2039,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_AfterXmlImport.Count == 1)
                 {
                     m_DG_AfterXmlImport = new Microsoft.Office.Interop.Excel.WorkbookEvents_AfterXmlImportEventHandler(AfterXmlImport_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AfterXmlImport");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AfterXmlImport");
                     evInfo.AddEventHandler(m_obj, m_DG_AfterXmlImport);
                 }
             }
@@ -2054,7 +2054,7 @@ namespace Prirevia.Office.Excel
                 m_List_AfterXmlImport.Remove(value);
                 if (m_List_AfterXmlImport.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AfterXmlImport");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "AfterXmlImport");
                     evInfo.RemoveEventHandler(m_obj, m_DG_AfterXmlImport);
                     m_DG_AfterXmlImport = null;
                 }
@@ -2087,7 +2087,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_BeforeClose.Count == 1)
                 {
                     m_DG_BeforeClose = new Microsoft.Office.Interop.Excel.WorkbookEvents_BeforeCloseEventHandler(BeforeClose_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeClose");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeClose");
                     evInfo.AddEventHandler(m_obj, m_DG_BeforeClose);
                 }
             }
@@ -2102,7 +2102,7 @@ namespace Prirevia.Office.Excel
                 m_List_BeforeClose.Remove(value);
                 if (m_List_BeforeClose.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeClose");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeClose");
                     evInfo.RemoveEventHandler(m_obj, m_DG_BeforeClose);
                     m_DG_BeforeClose = null;
                 }
@@ -2134,7 +2134,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_BeforePrint.Count == 1)
                 {
                     m_DG_BeforePrint = new Microsoft.Office.Interop.Excel.WorkbookEvents_BeforePrintEventHandler(BeforePrint_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforePrint");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforePrint");
                     evInfo.AddEventHandler(m_obj, m_DG_BeforePrint);
                 }
             }
@@ -2148,7 +2148,7 @@ namespace Prirevia.Office.Excel
                 m_List_BeforePrint.Remove(value);
                 if (m_List_BeforePrint.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforePrint");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforePrint");
                     evInfo.RemoveEventHandler(m_obj, m_DG_BeforePrint);
                     m_DG_BeforePrint = null;
                 }
@@ -2179,7 +2179,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_BeforeSave.Count == 1)
                 {
                     m_DG_BeforeSave = new Microsoft.Office.Interop.Excel.WorkbookEvents_BeforeSaveEventHandler(BeforeSave_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeSave");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeSave");
                     evInfo.AddEventHandler(m_obj, m_DG_BeforeSave);
                 }
             }
@@ -2193,7 +2193,7 @@ namespace Prirevia.Office.Excel
                 m_List_BeforeSave.Remove(value);
                 if (m_List_BeforeSave.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeSave");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeSave");
                     evInfo.RemoveEventHandler(m_obj, m_DG_BeforeSave);
                     m_DG_BeforeSave = null;
                 }
@@ -2225,7 +2225,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_BeforeXmlExport.Count == 1)
                 {
                     m_DG_BeforeXmlExport = new Microsoft.Office.Interop.Excel.WorkbookEvents_BeforeXmlExportEventHandler(BeforeXmlExport_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeXmlExport");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeXmlExport");
                     evInfo.AddEventHandler(m_obj, m_DG_BeforeXmlExport);
                 }
             }
@@ -2239,7 +2239,7 @@ namespace Prirevia.Office.Excel
                 m_List_BeforeXmlExport.Remove(value);
                 if (m_List_BeforeXmlExport.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeXmlExport");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeXmlExport");
                     evInfo.RemoveEventHandler(m_obj, m_DG_BeforeXmlExport);
                     m_DG_BeforeXmlExport = null;
                 }
@@ -2272,7 +2272,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_BeforeXmlImport.Count == 1)
                 {
                     m_DG_BeforeXmlImport = new Microsoft.Office.Interop.Excel.WorkbookEvents_BeforeXmlImportEventHandler(BeforeXmlImport_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeXmlImport");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeXmlImport");
                     evInfo.AddEventHandler(m_obj, m_DG_BeforeXmlImport);
                 }
             }
@@ -2286,7 +2286,7 @@ namespace Prirevia.Office.Excel
                 m_List_BeforeXmlImport.Remove(value);
                 if (m_List_BeforeXmlImport.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeXmlImport");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "BeforeXmlImport");
                     evInfo.RemoveEventHandler(m_obj, m_DG_BeforeXmlImport);
                     m_DG_BeforeXmlImport = null;
                 }
@@ -2320,7 +2320,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_Deactivate.Count == 1)
                 {
                     m_DG_Deactivate = new Microsoft.Office.Interop.Excel.WorkbookEvents_DeactivateEventHandler(Deactivate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "Deactivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "Deactivate");
                     evInfo.AddEventHandler(m_obj, m_DG_Deactivate);
                 }
             }
@@ -2335,7 +2335,7 @@ namespace Prirevia.Office.Excel
                 m_List_Deactivate.Remove(value);
                 if (m_List_Deactivate.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "Deactivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "Deactivate");
                     evInfo.RemoveEventHandler(m_obj, m_DG_Deactivate);
                     m_DG_Deactivate = null;
                 }
@@ -2363,7 +2363,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_NewSheet.Count == 1)
                 {
                     m_DG_NewSheet = new Microsoft.Office.Interop.Excel.WorkbookEvents_NewSheetEventHandler(NewSheet_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "NewSheet");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "NewSheet");
                     evInfo.AddEventHandler(m_obj, m_DG_NewSheet);
                 }
             }
@@ -2377,7 +2377,7 @@ namespace Prirevia.Office.Excel
                 m_List_NewSheet.Remove(value);
                 if (m_List_NewSheet.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "NewSheet");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "NewSheet");
                     evInfo.RemoveEventHandler(m_obj, m_DG_NewSheet);
                     m_DG_NewSheet = null;
                 }
@@ -2408,7 +2408,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_Open.Count == 1)
                 {
                     m_DG_Open = new Microsoft.Office.Interop.Excel.WorkbookEvents_OpenEventHandler(Open_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "Open");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "Open");
                     evInfo.AddEventHandler(m_obj, m_DG_Open);
                 }
             }
@@ -2422,7 +2422,7 @@ namespace Prirevia.Office.Excel
                 m_List_Open.Remove(value);
                 if (m_List_Open.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "Open");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "Open");
                     evInfo.RemoveEventHandler(m_obj, m_DG_Open);
                     m_DG_Open = null;
                 }
@@ -2450,7 +2450,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_PivotTableCloseConnection.Count == 1)
                 {
                     m_DG_PivotTableCloseConnection = new Microsoft.Office.Interop.Excel.WorkbookEvents_PivotTableCloseConnectionEventHandler(PivotTableCloseConnection_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "PivotTableCloseConnection");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "PivotTableCloseConnection");
                     evInfo.AddEventHandler(m_obj, m_DG_PivotTableCloseConnection);
                 }
             }
@@ -2464,7 +2464,7 @@ namespace Prirevia.Office.Excel
                 m_List_PivotTableCloseConnection.Remove(value);
                 if (m_List_PivotTableCloseConnection.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "PivotTableCloseConnection");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "PivotTableCloseConnection");
                     evInfo.RemoveEventHandler(m_obj, m_DG_PivotTableCloseConnection);
                     m_DG_PivotTableCloseConnection = null;
                 }
@@ -2494,7 +2494,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_PivotTableOpenConnection.Count == 1)
                 {
                     m_DG_PivotTableOpenConnection = new Microsoft.Office.Interop.Excel.WorkbookEvents_PivotTableOpenConnectionEventHandler(PivotTableOpenConnection_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "PivotTableOpenConnection");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "PivotTableOpenConnection");
                     evInfo.AddEventHandler(m_obj, m_DG_PivotTableOpenConnection);
                 }
             }
@@ -2508,7 +2508,7 @@ namespace Prirevia.Office.Excel
                 m_List_PivotTableOpenConnection.Remove(value);
                 if (m_List_PivotTableOpenConnection.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "PivotTableOpenConnection");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "PivotTableOpenConnection");
                     evInfo.RemoveEventHandler(m_obj, m_DG_PivotTableOpenConnection);
                     m_DG_PivotTableOpenConnection = null;
                 }
@@ -2541,7 +2541,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetActivate.Count == 1)
                 {
                     m_DG_SheetActivate = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetActivateEventHandler(SheetActivate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetActivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetActivate");
                     evInfo.AddEventHandler(m_obj, m_DG_SheetActivate);
                 }
             }
@@ -2555,7 +2555,7 @@ namespace Prirevia.Office.Excel
                 m_List_SheetActivate.Remove(value);
                 if (m_List_SheetActivate.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetActivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetActivate");
                     evInfo.RemoveEventHandler(m_obj, m_DG_SheetActivate);
                     m_DG_SheetActivate = null;
                 }
@@ -2589,7 +2589,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetBeforeDoubleClick.Count == 1)
                 {
                     m_DG_SheetBeforeDoubleClick = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetBeforeDoubleClickEventHandler(SheetBeforeDoubleClick_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetBeforeDoubleClick");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetBeforeDoubleClick");
                     evInfo.AddEventHandler(m_obj, m_DG_SheetBeforeDoubleClick);
                 }
             }
@@ -2603,7 +2603,7 @@ namespace Prirevia.Office.Excel
                 m_List_SheetBeforeDoubleClick.Remove(value);
                 if (m_List_SheetBeforeDoubleClick.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetBeforeDoubleClick");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetBeforeDoubleClick");
                     evInfo.RemoveEventHandler(m_obj, m_DG_SheetBeforeDoubleClick);
                     m_DG_SheetBeforeDoubleClick = null;
                 }
@@ -2636,7 +2636,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetBeforeRightClick.Count == 1)
                 {
                     m_DG_SheetBeforeRightClick = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetBeforeRightClickEventHandler(SheetBeforeRightClick_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetBeforeRightClick");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetBeforeRightClick");
                     evInfo.AddEventHandler(m_obj, m_DG_SheetBeforeRightClick);
                 }
             }
@@ -2650,7 +2650,7 @@ namespace Prirevia.Office.Excel
                 m_List_SheetBeforeRightClick.Remove(value);
                 if (m_List_SheetBeforeRightClick.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetBeforeRightClick");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetBeforeRightClick");
                     evInfo.RemoveEventHandler(m_obj, m_DG_SheetBeforeRightClick);
                     m_DG_SheetBeforeRightClick = null;
                 }
@@ -2683,7 +2683,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetCalculate.Count == 1)
                 {
                     m_DG_SheetCalculate = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetCalculateEventHandler(SheetCalculate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetCalculate");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetCalculate");
                     evInfo.AddEventHandler(m_obj, m_DG_SheetCalculate);
                 }
             }
@@ -2697,7 +2697,7 @@ namespace Prirevia.Office.Excel
                 m_List_SheetCalculate.Remove(value);
                 if (m_List_SheetCalculate.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetCalculate");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetCalculate");
                     evInfo.RemoveEventHandler(m_obj, m_DG_SheetCalculate);
                     m_DG_SheetCalculate = null;
                 }
@@ -2726,7 +2726,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetChange.Count == 1)
                 {
                     m_DG_SheetChange = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetChangeEventHandler(SheetChange_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetChange");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetChange");
                     evInfo.AddEventHandler(m_obj, m_DG_SheetChange);
                 }
             }
@@ -2740,7 +2740,7 @@ namespace Prirevia.Office.Excel
                 m_List_SheetChange.Remove(value);
                 if (m_List_SheetChange.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetChange");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetChange");
                     evInfo.RemoveEventHandler(m_obj, m_DG_SheetChange);
                     m_DG_SheetChange = null;
                 }
@@ -2775,7 +2775,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetDeactivate.Count == 1)
                 {
                     m_DG_SheetDeactivate = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetDeactivateEventHandler(SheetDeactivate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetDeactivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetDeactivate");
                     evInfo.AddEventHandler(m_obj, m_DG_SheetDeactivate);
                 }
             }
@@ -2789,7 +2789,7 @@ namespace Prirevia.Office.Excel
                 m_List_SheetDeactivate.Remove(value);
                 if (m_List_SheetDeactivate.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetDeactivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetDeactivate");
                     evInfo.RemoveEventHandler(m_obj, m_DG_SheetDeactivate);
                     m_DG_SheetDeactivate = null;
                 }
@@ -2822,7 +2822,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetFollowHyperlink.Count == 1)
                 {
                     m_DG_SheetFollowHyperlink = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetFollowHyperlinkEventHandler(SheetFollowHyperlink_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetFollowHyperlink");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetFollowHyperlink");
                     evInfo.AddEventHandler(m_obj, m_DG_SheetFollowHyperlink);
                 }
             }
@@ -2836,7 +2836,7 @@ namespace Prirevia.Office.Excel
                 m_List_SheetFollowHyperlink.Remove(value);
                 if (m_List_SheetFollowHyperlink.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetFollowHyperlink");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetFollowHyperlink");
                     evInfo.RemoveEventHandler(m_obj, m_DG_SheetFollowHyperlink);
                     m_DG_SheetFollowHyperlink = null;
                 }
@@ -2867,7 +2867,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetPivotTableUpdate.Count == 1)
                 {
                     m_DG_SheetPivotTableUpdate = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetPivotTableUpdateEventHandler(SheetPivotTableUpdate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetPivotTableUpdate");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetPivotTableUpdate");
                     evInfo.AddEventHandler(m_obj, m_DG_SheetPivotTableUpdate);
                 }
             }
@@ -2881,7 +2881,7 @@ namespace Prirevia.Office.Excel
                 m_List_SheetPivotTableUpdate.Remove(value);
                 if (m_List_SheetPivotTableUpdate.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetPivotTableUpdate");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetPivotTableUpdate");
                     evInfo.RemoveEventHandler(m_obj, m_DG_SheetPivotTableUpdate);
                     m_DG_SheetPivotTableUpdate = null;
                 }
@@ -2911,7 +2911,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_SheetSelectionChange.Count == 1)
                 {
                     m_DG_SheetSelectionChange = new Microsoft.Office.Interop.Excel.WorkbookEvents_SheetSelectionChangeEventHandler(SheetSelectionChange_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetSelectionChange");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetSelectionChange");
                     evInfo.AddEventHandler(m_obj, m_DG_SheetSelectionChange);
                 }
             }
@@ -2925,7 +2925,7 @@ namespace Prirevia.Office.Excel
                 m_List_SheetSelectionChange.Remove(value);
                 if (m_List_SheetSelectionChange.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetSelectionChange");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "SheetSelectionChange");
                     evInfo.RemoveEventHandler(m_obj, m_DG_SheetSelectionChange);
                     m_DG_SheetSelectionChange = null;
                 }
@@ -2956,7 +2956,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WindowActivate.Count == 1)
                 {
                     m_DG_WindowActivate = new Microsoft.Office.Interop.Excel.WorkbookEvents_WindowActivateEventHandler(WindowActivate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "WindowActivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "WindowActivate");
                     evInfo.AddEventHandler(m_obj, m_DG_WindowActivate);
                 }
             }
@@ -2970,7 +2970,7 @@ namespace Prirevia.Office.Excel
                 m_List_WindowActivate.Remove(value);
                 if (m_List_WindowActivate.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "WindowActivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "WindowActivate");
                     evInfo.RemoveEventHandler(m_obj, m_DG_WindowActivate);
                     m_DG_WindowActivate = null;
                 }
@@ -3000,7 +3000,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WindowDeactivate.Count == 1)
                 {
                     m_DG_WindowDeactivate = new Microsoft.Office.Interop.Excel.WorkbookEvents_WindowDeactivateEventHandler(WindowDeactivate_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "WindowDeactivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "WindowDeactivate");
                     evInfo.AddEventHandler(m_obj, m_DG_WindowDeactivate);
                 }
             }
@@ -3014,7 +3014,7 @@ namespace Prirevia.Office.Excel
                 m_List_WindowDeactivate.Remove(value);
                 if (m_List_WindowDeactivate.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "WindowDeactivate");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "WindowDeactivate");
                     evInfo.RemoveEventHandler(m_obj, m_DG_WindowDeactivate);
                     m_DG_WindowDeactivate = null;
                 }
@@ -3043,7 +3043,7 @@ namespace Prirevia.Office.Excel
                 if (m_List_WindowResize.Count == 1)
                 {
                     m_DG_WindowResize = new Microsoft.Office.Interop.Excel.WorkbookEvents_WindowResizeEventHandler(WindowResize_Handler);
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "WindowResize");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "WindowResize");
                     evInfo.AddEventHandler(m_obj, m_DG_WindowResize);
                 }
             }
@@ -3057,7 +3057,7 @@ namespace Prirevia.Office.Excel
                 m_List_WindowResize.Remove(value);
                 if (m_List_WindowResize.Count == 0)
                 {
-                    System.Runtime.InteropServices.ComAwareEventInfo evInfo = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "WindowResize");
+                    Prirevia.Office.Framework.ComAwareEventInfo evInfo = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Excel.WorkbookEvents_Event), "WindowResize");
                     evInfo.RemoveEventHandler(m_obj, m_DG_WindowResize);
                     m_DG_WindowResize = null;
                 }

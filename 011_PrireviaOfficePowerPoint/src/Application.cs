@@ -243,7 +243,7 @@ namespace Prirevia.Office.PowerPoint {
 					m_DG_WindowSelectionChange = new Microsoft.Office.Interop.PowerPoint.EApplication_WindowSelectionChangeEventHandler(WindowSelectionChange_Handler);
 					// Connects through the COM source interface EApplication_Event. The event name
 					// string must match the member name on that interface.
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowSelectionChange");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowSelectionChange");
                     __temp.AddEventHandler(m_obj, m_DG_WindowSelectionChange);
 				}
 			}
@@ -252,7 +252,7 @@ namespace Prirevia.Office.PowerPoint {
 				// it has been removed twice.
 				m_List_WindowSelectionChange.Remove(value);
 				if (m_List_WindowSelectionChange.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowSelectionChange");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowSelectionChange");
                     __temp.RemoveEventHandler(m_obj, m_DG_WindowSelectionChange);
 					// Cleared so the next add sees null and connects a new sink.
 					m_DG_WindowSelectionChange = null;
@@ -288,7 +288,7 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_WindowDeactivate.Add(value);
 				if (m_DG_WindowDeactivate == null) {
 					m_DG_WindowDeactivate = new Microsoft.Office.Interop.PowerPoint.EApplication_WindowDeactivateEventHandler(WindowDeactivate_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowDeactivate");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowDeactivate");
                     __temp.AddEventHandler(m_obj, m_DG_WindowDeactivate);
 				}
 			}
@@ -297,7 +297,7 @@ namespace Prirevia.Office.PowerPoint {
 				// cleared.
 				m_List_WindowDeactivate.Remove(value);
 				if (m_List_WindowDeactivate.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowDeactivate");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowDeactivate");
                     __temp.RemoveEventHandler(m_obj, m_DG_WindowDeactivate);
 					m_DG_WindowDeactivate = null;
 				}
@@ -330,14 +330,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_WindowBeforeRightClick.Add(value);
 				if (m_DG_WindowBeforeRightClick == null) {
 					m_DG_WindowBeforeRightClick = new Microsoft.Office.Interop.PowerPoint.EApplication_WindowBeforeRightClickEventHandler(WindowBeforeRightClick_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeRightClick");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeRightClick");
                     __temp.AddEventHandler(m_obj, m_DG_WindowBeforeRightClick);
 				}
 			}
 			remove {
 				m_List_WindowBeforeRightClick.Remove(value);
 				if (m_List_WindowBeforeRightClick.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeRightClick");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeRightClick");
                     __temp.RemoveEventHandler(m_obj, m_DG_WindowBeforeRightClick);
 					m_DG_WindowBeforeRightClick = null;
 				}
@@ -371,14 +371,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_WindowBeforeDoubleClick.Add(value);
 				if (m_DG_WindowBeforeDoubleClick == null) {
 					m_DG_WindowBeforeDoubleClick = new Microsoft.Office.Interop.PowerPoint.EApplication_WindowBeforeDoubleClickEventHandler(WindowBeforeDoubleClick_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeDoubleClick");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeDoubleClick");
                     __temp.AddEventHandler(m_obj, m_DG_WindowBeforeDoubleClick);
 				}
 			}
 			remove {
 				m_List_WindowBeforeDoubleClick.Remove(value);
 				if (m_List_WindowBeforeDoubleClick.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeDoubleClick");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeDoubleClick");
                     __temp.RemoveEventHandler(m_obj, m_DG_WindowBeforeDoubleClick);
 					m_DG_WindowBeforeDoubleClick = null;
 				}
@@ -410,14 +410,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_WindowActivate.Add(value);
 				if (m_DG_WindowActivate == null) {
 					m_DG_WindowActivate = new Microsoft.Office.Interop.PowerPoint.EApplication_WindowActivateEventHandler(WindowActivate_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowActivate");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowActivate");
                     __temp.AddEventHandler(m_obj, m_DG_WindowActivate);
 				}
 			}
 			remove {
 				m_List_WindowActivate.Remove(value);
 				if (m_List_WindowActivate.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowActivate");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowActivate");
                     __temp.RemoveEventHandler(m_obj, m_DG_WindowActivate);
 					m_DG_WindowActivate = null;
 				}
@@ -449,14 +449,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_SlideShowNextSlide.Add(value);
 				if (m_DG_SlideShowNextSlide == null) {
 					m_DG_SlideShowNextSlide = new Microsoft.Office.Interop.PowerPoint.EApplication_SlideShowNextSlideEventHandler(SlideShowNextSlide_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextSlide");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextSlide");
                     __temp.AddEventHandler(m_obj, m_DG_SlideShowNextSlide);
 				}
 			}
 			remove {
 				m_List_SlideShowNextSlide.Remove(value);
 				if (m_List_SlideShowNextSlide.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextSlide");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextSlide");
                     __temp.RemoveEventHandler(m_obj, m_DG_SlideShowNextSlide);
 					m_DG_SlideShowNextSlide = null;
 				}
@@ -487,14 +487,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_SlideShowNextClick.Add(value);
 				if (m_DG_SlideShowNextClick == null) {
 					m_DG_SlideShowNextClick = new Microsoft.Office.Interop.PowerPoint.EApplication_SlideShowNextClickEventHandler(SlideShowNextClick_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextClick");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextClick");
                     __temp.AddEventHandler(m_obj, m_DG_SlideShowNextClick);
 				}
 			}
 			remove {
 				m_List_SlideShowNextClick.Remove(value);
 				if (m_List_SlideShowNextClick.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextClick");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextClick");
                     __temp.RemoveEventHandler(m_obj, m_DG_SlideShowNextClick);
 					m_DG_SlideShowNextClick = null;
 				}
@@ -525,14 +525,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_SlideShowNextBuild.Add(value);
 				if (m_DG_SlideShowNextBuild == null) {
 					m_DG_SlideShowNextBuild = new Microsoft.Office.Interop.PowerPoint.EApplication_SlideShowNextBuildEventHandler(SlideShowNextBuild_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextBuild");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextBuild");
                     __temp.AddEventHandler(m_obj, m_DG_SlideShowNextBuild);
 				}
 			}
 			remove {
 				m_List_SlideShowNextBuild.Remove(value);
 				if (m_List_SlideShowNextBuild.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextBuild");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextBuild");
                     __temp.RemoveEventHandler(m_obj, m_DG_SlideShowNextBuild);
 					m_DG_SlideShowNextBuild = null;
 				}
@@ -563,14 +563,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_SlideShowEnd.Add(value);
 				if (m_DG_SlideShowEnd == null) {
 					m_DG_SlideShowEnd = new Microsoft.Office.Interop.PowerPoint.EApplication_SlideShowEndEventHandler(SlideShowEnd_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowEnd");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowEnd");
                     __temp.AddEventHandler(m_obj, m_DG_SlideShowEnd);
 				}
 			}
 			remove {
 				m_List_SlideShowEnd.Remove(value);
 				if (m_List_SlideShowEnd.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowEnd");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowEnd");
                     __temp.RemoveEventHandler(m_obj, m_DG_SlideShowEnd);
 					m_DG_SlideShowEnd = null;
 				}
@@ -601,14 +601,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_SlideShowBegin.Add(value);
 				if (m_DG_SlideShowBegin == null) {
 					m_DG_SlideShowBegin = new Microsoft.Office.Interop.PowerPoint.EApplication_SlideShowBeginEventHandler(SlideShowBegin_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowBegin");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowBegin");
                     __temp.AddEventHandler(m_obj, m_DG_SlideShowBegin);
 				}
 			}
 			remove {
 				m_List_SlideShowBegin.Remove(value);
 				if (m_List_SlideShowBegin.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowBegin");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowBegin");
                     __temp.RemoveEventHandler(m_obj, m_DG_SlideShowBegin);
 					m_DG_SlideShowBegin = null;
 				}
@@ -640,14 +640,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_SlideSelectionChanged.Add(value);
 				if (m_DG_SlideSelectionChanged == null) {
 					m_DG_SlideSelectionChanged = new Microsoft.Office.Interop.PowerPoint.EApplication_SlideSelectionChangedEventHandler(SlideSelectionChanged_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideSelectionChanged");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideSelectionChanged");
                     __temp.AddEventHandler(m_obj, m_DG_SlideSelectionChanged);
 				}
 			}
 			remove {
 				m_List_SlideSelectionChanged.Remove(value);
 				if (m_List_SlideSelectionChanged.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideSelectionChanged");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideSelectionChanged");
                     __temp.RemoveEventHandler(m_obj, m_DG_SlideSelectionChanged);
 					m_DG_SlideSelectionChanged = null;
 				}
@@ -678,14 +678,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_PresentationSync.Add(value);
 				if (m_DG_PresentationSync == null) {
 					m_DG_PresentationSync = new Microsoft.Office.Interop.PowerPoint.EApplication_PresentationSyncEventHandler(PresentationSync_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSync");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSync");
                     __temp.AddEventHandler(m_obj, m_DG_PresentationSync);
 				}
 			}
 			remove {
 				m_List_PresentationSync.Remove(value);
 				if (m_List_PresentationSync.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSync");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSync");
                     __temp.RemoveEventHandler(m_obj, m_DG_PresentationSync);
 					m_DG_PresentationSync = null;
 				}
@@ -716,14 +716,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_PresentationSave.Add(value);
 				if (m_DG_PresentationSave == null) {
 					m_DG_PresentationSave = new Microsoft.Office.Interop.PowerPoint.EApplication_PresentationSaveEventHandler(PresentationSave_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSave");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSave");
                     __temp.AddEventHandler(m_obj, m_DG_PresentationSave);
 				}
 			}
 			remove {
 				m_List_PresentationSave.Remove(value);
 				if (m_List_PresentationSave.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSave");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSave");
                     __temp.RemoveEventHandler(m_obj, m_DG_PresentationSave);
 					m_DG_PresentationSave = null;
 				}
@@ -754,14 +754,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_PresentationPrint.Add(value);
 				if (m_DG_PresentationPrint == null) {
 					m_DG_PresentationPrint = new Microsoft.Office.Interop.PowerPoint.EApplication_PresentationPrintEventHandler(PresentationPrint_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationPrint");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationPrint");
                     __temp.AddEventHandler(m_obj, m_DG_PresentationPrint);
 				}
 			}
 			remove {
 				m_List_PresentationPrint.Remove(value);
 				if (m_List_PresentationPrint.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationPrint");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationPrint");
                     __temp.RemoveEventHandler(m_obj, m_DG_PresentationPrint);
 					m_DG_PresentationPrint = null;
 				}
@@ -792,14 +792,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_PresentationOpen.Add(value);
 				if (m_DG_PresentationOpen == null) {
 					m_DG_PresentationOpen = new Microsoft.Office.Interop.PowerPoint.EApplication_PresentationOpenEventHandler(PresentationOpen_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationOpen");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationOpen");
                     __temp.AddEventHandler(m_obj, m_DG_PresentationOpen);
 				}
 			}
 			remove {
 				m_List_PresentationOpen.Remove(value);
 				if (m_List_PresentationOpen.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationOpen");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationOpen");
                     __temp.RemoveEventHandler(m_obj, m_DG_PresentationOpen);
 					m_DG_PresentationOpen = null;
 				}
@@ -830,14 +830,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_PresentationNewSlide.Add(value);
 				if (m_DG_PresentationNewSlide == null) {
 					m_DG_PresentationNewSlide = new Microsoft.Office.Interop.PowerPoint.EApplication_PresentationNewSlideEventHandler(PresentationNewSlide_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationNewSlide");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationNewSlide");
                     __temp.AddEventHandler(m_obj, m_DG_PresentationNewSlide);
 				}
 			}
 			remove {
 				m_List_PresentationNewSlide.Remove(value);
 				if (m_List_PresentationNewSlide.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationNewSlide");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationNewSlide");
                     __temp.RemoveEventHandler(m_obj, m_DG_PresentationNewSlide);
 					m_DG_PresentationNewSlide = null;
 				}
@@ -868,14 +868,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_PresentationClose.Add(value);
 				if (m_DG_PresentationClose == null) {
 					m_DG_PresentationClose = new Microsoft.Office.Interop.PowerPoint.EApplication_PresentationCloseEventHandler(PresentationClose_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationClose");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationClose");
                     __temp.AddEventHandler(m_obj, m_DG_PresentationClose);
 				}
 			}
 			remove {
 				m_List_PresentationClose.Remove(value);
 				if (m_List_PresentationClose.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationClose");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationClose");
                     __temp.RemoveEventHandler(m_obj, m_DG_PresentationClose);
 					m_DG_PresentationClose = null;
 				}
@@ -906,14 +906,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_PresentationBeforeSave.Add(value);
 				if (m_DG_PresentationBeforeSave == null) {
 					m_DG_PresentationBeforeSave = new Microsoft.Office.Interop.PowerPoint.EApplication_PresentationBeforeSaveEventHandler(PresentationBeforeSave_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationBeforeSave");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationBeforeSave");
                     __temp.AddEventHandler(m_obj, m_DG_PresentationBeforeSave);
 				}
 			}
 			remove {
 				m_List_PresentationBeforeSave.Remove(value);
 				if (m_List_PresentationBeforeSave.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationBeforeSave");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationBeforeSave");
                     __temp.RemoveEventHandler(m_obj, m_DG_PresentationBeforeSave);
 					m_DG_PresentationBeforeSave = null;
 				}
@@ -945,14 +945,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_ColorSchemeChanged.Add(value);
 				if (m_DG_ColorSchemeChanged == null) {
 					m_DG_ColorSchemeChanged = new Microsoft.Office.Interop.PowerPoint.EApplication_ColorSchemeChangedEventHandler(ColorSchemeChanged_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "ColorSchemeChanged");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "ColorSchemeChanged");
                     __temp.AddEventHandler(m_obj, m_DG_ColorSchemeChanged);
 				}
 			}
 			remove {
 				m_List_ColorSchemeChanged.Remove(value);
 				if (m_List_ColorSchemeChanged.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "ColorSchemeChanged");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "ColorSchemeChanged");
                     __temp.RemoveEventHandler(m_obj, m_DG_ColorSchemeChanged);
 					m_DG_ColorSchemeChanged = null;
 				}
@@ -983,14 +983,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_AfterPresentationOpen.Add(value);
 				if (m_DG_AfterPresentationOpen == null) {
 					m_DG_AfterPresentationOpen = new Microsoft.Office.Interop.PowerPoint.EApplication_AfterPresentationOpenEventHandler(AfterPresentationOpen_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterPresentationOpen");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterPresentationOpen");
                     __temp.AddEventHandler(m_obj, m_DG_AfterPresentationOpen);
 				}
 			}
 			remove {
 				m_List_AfterPresentationOpen.Remove(value);
 				if (m_List_AfterPresentationOpen.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterPresentationOpen");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterPresentationOpen");
                     __temp.RemoveEventHandler(m_obj, m_DG_AfterPresentationOpen);
 					m_DG_AfterPresentationOpen = null;
 				}
@@ -1021,14 +1021,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_AfterNewPresentation.Add(value);
 				if (m_DG_AfterNewPresentation == null) {
 					m_DG_AfterNewPresentation = new Microsoft.Office.Interop.PowerPoint.EApplication_AfterNewPresentationEventHandler(AfterNewPresentation_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterNewPresentation");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterNewPresentation");
                     __temp.AddEventHandler(m_obj, m_DG_AfterNewPresentation);
 				}
 			}
 			remove {
 				m_List_AfterNewPresentation.Remove(value);
 				if (m_List_AfterNewPresentation.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterNewPresentation");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterNewPresentation");
                     __temp.RemoveEventHandler(m_obj, m_DG_AfterNewPresentation);
 					m_DG_AfterNewPresentation = null;
 				}

@@ -2333,7 +2333,7 @@ namespace Prirevia.Office.Word
 				Prirevia.Office.Framework.Office.Events.Sink sink = Prirevia.Office.Framework.Office.Events.Sink.Create(m_obj);
 				// The event is looked up by name on ApplicationEvents4_Event. The string must
 				// match the interop event name exactly.
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowSize");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowSize");
 				evInfo.AddEventHandler(m_obj, m_DG_WindowSize);
 			}
 			// The handler is added after native wiring. If attaching throws, the list stays empty
@@ -2350,7 +2350,7 @@ namespace Prirevia.Office.Word
 			// cleared so that the next add creates a new one.
 			if (m_List_WindowSize.Count == 0)
 			{
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowSize");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowSize");
 				evInfo.RemoveEventHandler(m_obj, m_DG_WindowSize);
 				m_DG_WindowSize = null;
 			}
@@ -2403,7 +2403,7 @@ namespace Prirevia.Office.Word
 				m_DG_WindowSelectionChange = new Microsoft.Office.Interop.Word.ApplicationEvents4_WindowSelectionChangeEventHandler(this.WindowSelectionChange_Handler);
 				
 				Prirevia.Office.Framework.Office.Events.Sink sink = Prirevia.Office.Framework.Office.Events.Sink.Create(m_obj);
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowSelectionChange");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowSelectionChange");
 				evInfo.AddEventHandler(m_obj, m_DG_WindowSelectionChange);
 			}
 			m_List_WindowSelectionChange.Add(handler);
@@ -2415,7 +2415,7 @@ namespace Prirevia.Office.Word
 
 			if (m_List_WindowSelectionChange.Count == 0)
 			{
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowSelectionChange");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowSelectionChange");
 				evInfo.RemoveEventHandler(m_obj, m_DG_WindowSelectionChange);
 				m_DG_WindowSelectionChange = null;
 			}
@@ -2465,7 +2465,7 @@ namespace Prirevia.Office.Word
 				m_DG_WindowDeactivate = new Microsoft.Office.Interop.Word.ApplicationEvents4_WindowDeactivateEventHandler(this.WindowDeactivate_Handler);
 				
 				Prirevia.Office.Framework.Office.Events.Sink sink = Prirevia.Office.Framework.Office.Events.Sink.Create(m_obj);
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowDeactivate");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowDeactivate");
 				evInfo.AddEventHandler(m_obj, m_DG_WindowDeactivate);
 			}
 			m_List_WindowDeactivate.Add(handler);
@@ -2477,7 +2477,7 @@ namespace Prirevia.Office.Word
 
 			if (m_List_WindowDeactivate.Count == 0)
 			{
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowDeactivate");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowDeactivate");
 				evInfo.RemoveEventHandler(m_obj, m_DG_WindowDeactivate);
 				m_DG_WindowDeactivate = null;
 			}
@@ -2523,7 +2523,7 @@ namespace Prirevia.Office.Word
 				m_DG_WindowBeforeRightClick = new Microsoft.Office.Interop.Word.ApplicationEvents4_WindowBeforeRightClickEventHandler(this.WindowBeforeRightClick_Handler);
 				
 				Prirevia.Office.Framework.Office.Events.Sink sink = Prirevia.Office.Framework.Office.Events.Sink.Create(m_obj);
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowBeforeRightClick");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowBeforeRightClick");
 				evInfo.AddEventHandler(m_obj, m_DG_WindowBeforeRightClick);
 			}
 			m_List_WindowBeforeRightClick.Add(handler);
@@ -2535,7 +2535,7 @@ namespace Prirevia.Office.Word
 
 			if (m_List_WindowBeforeRightClick.Count == 0)
 			{
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowBeforeRightClick");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowBeforeRightClick");
 				evInfo.RemoveEventHandler(m_obj, m_DG_WindowBeforeRightClick);
 				m_DG_WindowBeforeRightClick = null;
 			}
@@ -2585,7 +2585,7 @@ namespace Prirevia.Office.Word
 				m_DG_WindowBeforeDoubleClick = new Microsoft.Office.Interop.Word.ApplicationEvents4_WindowBeforeDoubleClickEventHandler(this.WindowBeforeDoubleClick_Handler);
 				
 				Prirevia.Office.Framework.Office.Events.Sink sink = Prirevia.Office.Framework.Office.Events.Sink.Create(m_obj);
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowBeforeDoubleClick");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowBeforeDoubleClick");
 				evInfo.AddEventHandler(m_obj, m_DG_WindowBeforeDoubleClick);
 			}
 			m_List_WindowBeforeDoubleClick.Add(handler);
@@ -2597,7 +2597,7 @@ namespace Prirevia.Office.Word
 
 			if (m_List_WindowBeforeDoubleClick.Count == 0)
 			{
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowBeforeDoubleClick");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowBeforeDoubleClick");
 				evInfo.RemoveEventHandler(m_obj, m_DG_WindowBeforeDoubleClick);
 				m_DG_WindowBeforeDoubleClick = null;
 			}
@@ -2647,7 +2647,7 @@ namespace Prirevia.Office.Word
 				m_DG_WindowActivate = new Microsoft.Office.Interop.Word.ApplicationEvents4_WindowActivateEventHandler(this.WindowActivate_Handler);
 				
 				Prirevia.Office.Framework.Office.Events.Sink sink = Prirevia.Office.Framework.Office.Events.Sink.Create(m_obj);
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowActivate");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowActivate");
 				evInfo.AddEventHandler(m_obj, m_DG_WindowActivate);
 			}
 			m_List_WindowActivate.Add(handler);
@@ -2659,7 +2659,7 @@ namespace Prirevia.Office.Word
 
 			if (m_List_WindowActivate.Count == 0)
 			{
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowActivate");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "WindowActivate");
 				evInfo.RemoveEventHandler(m_obj, m_DG_WindowActivate);
 				m_DG_WindowActivate = null;
 			}
@@ -2705,7 +2705,7 @@ namespace Prirevia.Office.Word
 				m_DG_Startup = new Microsoft.Office.Interop.Word.ApplicationEvents4_StartupEventHandler(this.Startup_Handler);
 				
 				Prirevia.Office.Framework.Office.Events.Sink sink = Prirevia.Office.Framework.Office.Events.Sink.Create(m_obj);
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "Startup");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "Startup");
 				evInfo.AddEventHandler(m_obj, m_DG_Startup);
 			}
 			m_List_Startup.Add(handler);
@@ -2717,7 +2717,7 @@ namespace Prirevia.Office.Word
 
 			if (m_List_Startup.Count == 0)
 			{
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "Startup");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "Startup");
 				evInfo.RemoveEventHandler(m_obj, m_DG_Startup);
 				m_DG_Startup = null;
 			}
@@ -2765,7 +2765,7 @@ namespace Prirevia.Office.Word
 				m_DG_DocumentOpen = new Microsoft.Office.Interop.Word.ApplicationEvents4_DocumentOpenEventHandler(this.DocumentOpen_Handler);
 				
 				Prirevia.Office.Framework.Office.Events.Sink sink = Prirevia.Office.Framework.Office.Events.Sink.Create(m_obj);
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentOpen");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentOpen");
 				evInfo.AddEventHandler(m_obj, m_DG_DocumentOpen);
 			}
 			m_List_DocumentOpen.Add(handler);
@@ -2777,7 +2777,7 @@ namespace Prirevia.Office.Word
 
 			if (m_List_DocumentOpen.Count == 0)
 			{
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentOpen");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentOpen");
 				evInfo.RemoveEventHandler(m_obj, m_DG_DocumentOpen);
 				m_DG_DocumentOpen = null;
 			}
@@ -2827,7 +2827,7 @@ namespace Prirevia.Office.Word
 				m_DG_DocumentChange = new Microsoft.Office.Interop.Word.ApplicationEvents4_DocumentChangeEventHandler(this.DocumentChange_Handler);
 				
 				Prirevia.Office.Framework.Office.Events.Sink sink = Prirevia.Office.Framework.Office.Events.Sink.Create(m_obj);
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentChange");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentChange");
 				evInfo.AddEventHandler(m_obj, m_DG_DocumentChange);
 			}
 			m_List_DocumentChange.Add(handler);
@@ -2839,7 +2839,7 @@ namespace Prirevia.Office.Word
 
 			if (m_List_DocumentChange.Count == 0)
 			{
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentChange");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentChange");
 				evInfo.RemoveEventHandler(m_obj, m_DG_DocumentChange);
 				m_DG_DocumentChange = null;
 			}
@@ -2887,7 +2887,7 @@ namespace Prirevia.Office.Word
 				m_DG_DocumentBeforeSave = new Microsoft.Office.Interop.Word.ApplicationEvents4_DocumentBeforeSaveEventHandler(this.DocumentBeforeSave_Handler);
 				
 				Prirevia.Office.Framework.Office.Events.Sink sink = Prirevia.Office.Framework.Office.Events.Sink.Create(m_obj);
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentBeforeSave");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentBeforeSave");
 				evInfo.AddEventHandler(m_obj, m_DG_DocumentBeforeSave);
 			}
 			m_List_DocumentBeforeSave.Add(handler);
@@ -2899,7 +2899,7 @@ namespace Prirevia.Office.Word
 
 			if (m_List_DocumentBeforeSave.Count == 0)
 			{
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentBeforeSave");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentBeforeSave");
 				evInfo.RemoveEventHandler(m_obj, m_DG_DocumentBeforeSave);
 				m_DG_DocumentBeforeSave = null;
 			}
@@ -2949,7 +2949,7 @@ namespace Prirevia.Office.Word
 				m_DG_DocumentBeforePrint = new Microsoft.Office.Interop.Word.ApplicationEvents4_DocumentBeforePrintEventHandler(this.DocumentBeforePrint_Handler);
 				
 				Prirevia.Office.Framework.Office.Events.Sink sink = Prirevia.Office.Framework.Office.Events.Sink.Create(m_obj);
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentBeforePrint");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentBeforePrint");
 				evInfo.AddEventHandler(m_obj, m_DG_DocumentBeforePrint);
 			}
 			m_List_DocumentBeforePrint.Add(handler);
@@ -2961,7 +2961,7 @@ namespace Prirevia.Office.Word
 
 			if (m_List_DocumentBeforePrint.Count == 0)
 			{
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentBeforePrint");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentBeforePrint");
 				evInfo.RemoveEventHandler(m_obj, m_DG_DocumentBeforePrint);
 				m_DG_DocumentBeforePrint = null;
 			}
@@ -3010,7 +3010,7 @@ namespace Prirevia.Office.Word
 				m_DG_DocumentBeforeClose = new Microsoft.Office.Interop.Word.ApplicationEvents4_DocumentBeforeCloseEventHandler(this.DocumentBeforeClose_Handler);
 				
 				Prirevia.Office.Framework.Office.Events.Sink sink = Prirevia.Office.Framework.Office.Events.Sink.Create(m_obj);
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentBeforeClose");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentBeforeClose");
 				evInfo.AddEventHandler(m_obj, m_DG_DocumentBeforeClose);
 			}
 			m_List_DocumentBeforeClose.Add(handler);
@@ -3022,7 +3022,7 @@ namespace Prirevia.Office.Word
 
 			if (m_List_DocumentBeforeClose.Count == 0)
 			{
-				global::System.Runtime.InteropServices.ComAwareEventInfo evInfo = new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentBeforeClose");
+				global::Prirevia.Office.Framework.ComAwareEventInfo evInfo = new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.ApplicationEvents4_Event), "DocumentBeforeClose");
 				evInfo.RemoveEventHandler(m_obj, m_DG_DocumentBeforeClose);
 				m_DG_DocumentBeforeClose = null;
 			}

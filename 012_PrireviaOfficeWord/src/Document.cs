@@ -1322,7 +1322,7 @@ namespace Prirevia.Office.Word
                     m_DG_Open = new Microsoft.Office.Interop.Word.DocumentEvents2_OpenEventHandler(Open_Handler);
                     // ComAwareEventInfo hooks the event through the COM connection point of
                     // DocumentEvents2.
-                    new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "Open").AddEventHandler(m_obj, m_DG_Open);
+                    new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "Open").AddEventHandler(m_obj, m_DG_Open);
                 }
                 // Duplicates are kept, so a handler added twice runs twice and needs two removals.
                 m_List_Open.Add(value);
@@ -1336,7 +1336,7 @@ namespace Prirevia.Office.Word
                 // cleared so that the next add re-attaches it.
                 if (m_List_Open.Count == 0)
                 {
-                    new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "Open").RemoveEventHandler(m_obj, m_DG_Open);
+                    new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "Open").RemoveEventHandler(m_obj, m_DG_Open);
                     m_DG_Open = null;
                 }
             }
@@ -1369,7 +1369,7 @@ namespace Prirevia.Office.Word
                 {
                     // Created and attached only for the first subscriber, as with Open.
                     m_DG_New = new Microsoft.Office.Interop.Word.DocumentEvents2_NewEventHandler(New_Handler);
-                    new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "New").AddEventHandler(m_obj, m_DG_New);
+                    new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "New").AddEventHandler(m_obj, m_DG_New);
                 }
                 m_List_New.Add(value);
             }
@@ -1379,7 +1379,7 @@ namespace Prirevia.Office.Word
                 // Detaches the sink when the last handler leaves, as with Open.
                 if (m_List_New.Count == 0)
                 {
-                    new global::System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "New").RemoveEventHandler(m_obj, m_DG_New);
+                    new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "New").RemoveEventHandler(m_obj, m_DG_New);
                     m_DG_New = null;
                 }
             }

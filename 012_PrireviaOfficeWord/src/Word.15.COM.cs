@@ -154,7 +154,7 @@ namespace Prirevia.Office.Word
         // activate a delegate on the underlying object ...
         if(m_List_LostFocus.Count == 0)
         {
-          var ci = new ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.OCXEvents_Event), "LostFocus");
+          var ci = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.OCXEvents_Event), "LostFocus");
           m_DG_LostFocus = new Microsoft.Office.Interop.Word.OCXEvents_LostFocusEventHandler(this.LostFocus_Handler);
           ci.AddEventHandler(m_obj, m_DG_LostFocus);
         }
@@ -170,7 +170,7 @@ namespace Prirevia.Office.Word
         // deactivate the event handler delegate on the underlying object ...
         if(m_List_LostFocus.Count == 0)
         {
-          var ci = new ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.OCXEvents_Event), "LostFocus");
+          var ci = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.OCXEvents_Event), "LostFocus");
           ci.RemoveEventHandler(m_obj, m_DG_LostFocus);
           m_DG_LostFocus = null;
         }
@@ -202,7 +202,7 @@ namespace Prirevia.Office.Word
         // activate a delegate on the underlying object ...
         if(m_List_GotFocus.Count == 0)
         {
-          var ci = new ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.OCXEvents_Event), "GotFocus");
+          var ci = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.OCXEvents_Event), "GotFocus");
           m_DG_GotFocus = new Microsoft.Office.Interop.Word.OCXEvents_GotFocusEventHandler(this.GotFocus_Handler);
           ci.AddEventHandler(m_obj, m_DG_GotFocus);
         }
@@ -218,7 +218,7 @@ namespace Prirevia.Office.Word
         // deactivate the event handler delegate on the underlying object ...
         if(m_List_GotFocus.Count == 0)
         {
-          var ci = new ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.OCXEvents_Event), "GotFocus");
+          var ci = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.OCXEvents_Event), "GotFocus");
           ci.RemoveEventHandler(m_obj, m_DG_GotFocus);
           m_DG_GotFocus = null;
         }
