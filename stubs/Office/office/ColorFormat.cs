@@ -10,6 +10,6 @@ namespace Microsoft.Office.Core
         int RGB { get; set; }
         int SchemeColor { get; set; }
         float TintAndShade { get; set; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Core.MsoColorType Type { get; }
     }
 }

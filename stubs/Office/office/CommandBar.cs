@@ -23,11 +23,11 @@ namespace Microsoft.Office.Core
         string Name { get; set; }
         string NameLocal { get; set; }
         object Parent { get; }
-        dynamic Position { get; set; }
-        dynamic Protection { get; set; }
+        global::Microsoft.Office.Core.MsoBarPosition Position { get; set; }
+        global::Microsoft.Office.Core.MsoBarProtection Protection { get; set; }
         int RowIndex { get; set; }
         int Top { get; set; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Core.MsoBarType Type { get; }
         bool Visible { get; set; }
         int Width { get; set; }
         void accDoDefaultAction(object varChild);

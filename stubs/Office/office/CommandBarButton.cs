@@ -21,26 +21,26 @@ namespace Microsoft.Office.Core
         int Height { get; set; }
         int HelpContextId { get; set; }
         string HelpFile { get; set; }
-        dynamic HyperlinkType { get; set; }
+        global::Microsoft.Office.Core.MsoCommandBarButtonHyperlinkType HyperlinkType { get; set; }
         int Id { get; }
         int Index { get; }
         int InstanceId { get; }
         bool IsPriorityDropped { get; }
         int Left { get; }
         dynamic Mask { get; set; }
-        dynamic OLEUsage { get; set; }
+        global::Microsoft.Office.Core.MsoControlOLEUsage OLEUsage { get; set; }
         string OnAction { get; set; }
         string Parameter { get; set; }
         global::Microsoft.Office.Core.CommandBar Parent { get; }
         dynamic Picture { get; set; }
         int Priority { get; set; }
         string ShortcutText { get; set; }
-        dynamic State { get; set; }
-        dynamic Style { get; set; }
+        global::Microsoft.Office.Core.MsoButtonState State { get; set; }
+        global::Microsoft.Office.Core.MsoButtonStyle Style { get; set; }
         string Tag { get; set; }
         string TooltipText { get; set; }
         int Top { get; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Core.MsoControlType Type { get; }
         bool Visible { get; set; }
         int Width { get; set; }
         object accHitTest(int xLeft, int yTop);

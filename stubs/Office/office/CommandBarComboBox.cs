@@ -29,17 +29,17 @@ namespace Microsoft.Office.Core
         int ListCount { get; }
         int ListHeaderCount { get; set; }
         int ListIndex { get; set; }
-        dynamic OLEUsage { get; set; }
+        global::Microsoft.Office.Core.MsoControlOLEUsage OLEUsage { get; set; }
         string OnAction { get; set; }
         string Parameter { get; set; }
         global::Microsoft.Office.Core.CommandBar Parent { get; }
         int Priority { get; set; }
-        dynamic Style { get; set; }
+        global::Microsoft.Office.Core.MsoComboStyle Style { get; set; }
         string Tag { get; set; }
         string Text { get; set; }
         string TooltipText { get; set; }
         int Top { get; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Core.MsoControlType Type { get; }
         bool Visible { get; set; }
         int Width { get; set; }
         object accHitTest(int xLeft, int yTop);

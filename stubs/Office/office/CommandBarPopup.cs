@@ -26,8 +26,8 @@ namespace Microsoft.Office.Core
         int InstanceId { get; }
         bool IsPriorityDropped { get; }
         int Left { get; }
-        dynamic OLEMenuGroup { get; set; }
-        dynamic OLEUsage { get; set; }
+        global::Microsoft.Office.Core.MsoOLEMenuGroup OLEMenuGroup { get; set; }
+        global::Microsoft.Office.Core.MsoControlOLEUsage OLEUsage { get; set; }
         string OnAction { get; set; }
         string Parameter { get; set; }
         global::Microsoft.Office.Core.CommandBar Parent { get; }
@@ -35,7 +35,7 @@ namespace Microsoft.Office.Core
         string Tag { get; set; }
         string TooltipText { get; set; }
         int Top { get; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Core.MsoControlType Type { get; }
         bool Visible { get; set; }
         int Width { get; set; }
         void accDoDefaultAction(object varChild);

@@ -16,7 +16,7 @@ namespace Microsoft.Office.Core
         bool DisplayKeysInTooltips { get; set; }
         bool DisplayTooltips { get; set; }
         bool LargeButtons { get; set; }
-        dynamic MenuAnimationStyle { get; set; }
+        global::Microsoft.Office.Core.MsoMenuAnimation MenuAnimationStyle { get; set; }
         object Parent { get; }
         int get_IdsString(int ids, out string pbstrName);
         int get_TmcGetName(int tmc, out string pbstrName);

@@ -5,15 +5,15 @@ namespace Microsoft.Office.Core
     public interface ConnectorFormat
     {
         object Application { get; }
-        dynamic BeginConnected { get; }
+        global::Microsoft.Office.Core.MsoTriState BeginConnected { get; }
         global::Microsoft.Office.Core.Shape BeginConnectedShape { get; }
         int BeginConnectionSite { get; }
         int Creator { get; }
-        dynamic EndConnected { get; }
+        global::Microsoft.Office.Core.MsoTriState EndConnected { get; }
         global::Microsoft.Office.Core.Shape EndConnectedShape { get; }
         int EndConnectionSite { get; }
         object Parent { get; }
-        dynamic Type { get; set; }
+        global::Microsoft.Office.Core.MsoConnectorType Type { get; set; }
         void BeginConnect(global::Microsoft.Office.Core.Shape p1, int ConnectionSite);
         void BeginDisconnect();
         void EndConnect(global::Microsoft.Office.Core.Shape p1, int ConnectionSite);

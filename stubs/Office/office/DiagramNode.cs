@@ -8,7 +8,7 @@ namespace Microsoft.Office.Core
         global::Microsoft.Office.Core.DiagramNodeChildren Children { get; }
         int Creator { get; }
         global::Microsoft.Office.Core.IMsoDiagram Diagram { get; }
-        dynamic Layout { get; set; }
+        global::Microsoft.Office.Core.MsoOrgChartLayoutType Layout { get; set; }
         object Parent { get; }
         global::Microsoft.Office.Core.DiagramNode Root { get; }
         global::Microsoft.Office.Core.Shape Shape { get; }

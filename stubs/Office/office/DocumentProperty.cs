@@ -10,7 +10,7 @@ namespace Microsoft.Office.Core
         bool LinkToContent { get; set; }
         string Name { get; set; }
         object Parent { get; }
-        dynamic Type { get; set; }
+        global::Microsoft.Office.Core.MsoDocProperties Type { get; set; }
         object Value { get; set; }
         void Delete();
     }

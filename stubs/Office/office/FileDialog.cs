@@ -8,11 +8,11 @@ namespace Microsoft.Office.Core
         object Application { get; }
         string ButtonName { get; set; }
         int Creator { get; }
-        dynamic DialogType { get; }
+        global::Microsoft.Office.Core.MsoFileDialogType DialogType { get; }
         int FilterIndex { get; set; }
         global::Microsoft.Office.Core.FileDialogFilters Filters { get; }
         string InitialFileName { get; set; }
-        dynamic InitialView { get; set; }
+        global::Microsoft.Office.Core.MsoFileDialogView InitialView { get; set; }
         string Item { get; }
         object Parent { get; }
         global::Microsoft.Office.Core.FileDialogSelectedItems SelectedItems { get; }

@@ -7,10 +7,10 @@ namespace Microsoft.Office.Core
         object Application { get; }
         int Creator { get; }
         string FileName { get; set; }
-        dynamic FileType { get; set; }
+        global::Microsoft.Office.Core.MsoFileType FileType { get; set; }
         global::Microsoft.Office.Core.FileTypes FileTypes { get; }
         global::Microsoft.Office.Core.FoundFiles FoundFiles { get; }
-        dynamic LastModified { get; set; }
+        global::Microsoft.Office.Core.MsoLastModified LastModified { get; set; }
         string LookIn { get; set; }
         bool MatchAllWordForms { get; set; }
         bool MatchTextExactly { get; set; }

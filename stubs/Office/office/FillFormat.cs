@@ -8,19 +8,19 @@ namespace Microsoft.Office.Core
         global::Microsoft.Office.Core.ColorFormat BackColor { get; set; }
         int Creator { get; }
         global::Microsoft.Office.Core.ColorFormat ForeColor { get; set; }
-        dynamic GradientColorType { get; }
+        global::Microsoft.Office.Core.MsoGradientColorType GradientColorType { get; }
         float GradientDegree { get; }
-        dynamic GradientStyle { get; }
+        global::Microsoft.Office.Core.MsoGradientStyle GradientStyle { get; }
         int GradientVariant { get; }
         object Parent { get; }
-        dynamic Pattern { get; }
-        dynamic PresetGradientType { get; }
-        dynamic PresetTexture { get; }
+        global::Microsoft.Office.Core.MsoPatternType Pattern { get; }
+        global::Microsoft.Office.Core.MsoPresetGradientType PresetGradientType { get; }
+        global::Microsoft.Office.Core.MsoPresetTexture PresetTexture { get; }
         string TextureName { get; }
-        dynamic TextureType { get; }
+        global::Microsoft.Office.Core.MsoTextureType TextureType { get; }
         float Transparency { get; set; }
-        dynamic Type { get; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoFillType Type { get; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         void Background();
         void OneColorGradient(object Style, int Variant, float Degree);
         void Patterned(object Pattern);

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Core
         int Creator { get; }
         global::Microsoft.Office.Core.HTMLProjectItems HTMLProjectItems { get; }
         object Parent { get; }
-        dynamic State { get; }
+        global::Microsoft.Office.Core.MsoHTMLProjectState State { get; }
         void Open(object OpenKind);
         void RefreshDocument(bool Refresh);
         void RefreshProject(bool Refresh);

@@ -11,21 +11,21 @@ namespace Microsoft.Office.Core
         object DateSavedTo { get; set; }
         int FileType { get; set; }
         string Keywords { get; set; }
-        dynamic ListBy { get; set; }
+        global::Microsoft.Office.Core.MsoFileFindListBy ListBy { get; set; }
         bool MatchCase { get; set; }
         string Name { get; set; }
-        dynamic Options { get; set; }
+        global::Microsoft.Office.Core.MsoFileFindOptions Options { get; set; }
         bool PatternMatch { get; set; }
         global::Microsoft.Office.Core.IFoundFiles Results { get; }
         string SavedBy { get; set; }
         string SearchPath { get; set; }
         int SelectedFile { get; set; }
-        dynamic SortBy { get; set; }
+        global::Microsoft.Office.Core.MsoFileFindSortBy SortBy { get; set; }
         bool SubDir { get; set; }
         string Subject { get; set; }
         string Text { get; set; }
         string Title { get; set; }
-        dynamic View { get; set; }
+        global::Microsoft.Office.Core.MsoFileFindView View { get; set; }
         void Delete(string bstrQueryName);
         void Execute();
         void Load(string bstrQueryName);

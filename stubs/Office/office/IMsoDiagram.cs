@@ -5,13 +5,13 @@ namespace Microsoft.Office.Core
     public interface IMsoDiagram
     {
         object Application { get; }
-        dynamic AutoFormat { get; set; }
-        dynamic AutoLayout { get; set; }
+        global::Microsoft.Office.Core.MsoTriState AutoFormat { get; set; }
+        global::Microsoft.Office.Core.MsoTriState AutoLayout { get; set; }
         int Creator { get; }
         global::Microsoft.Office.Core.DiagramNodes Nodes { get; }
         object Parent { get; }
-        dynamic Reverse { get; set; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Core.MsoTriState Reverse { get; set; }
+        global::Microsoft.Office.Core.MsoDiagramType Type { get; }
         void Convert(object Type);
         void FitText();
     }

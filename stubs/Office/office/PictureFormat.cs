@@ -6,7 +6,7 @@ namespace Microsoft.Office.Core
     {
         object Application { get; }
         float Brightness { get; set; }
-        dynamic ColorType { get; set; }
+        global::Microsoft.Office.Core.MsoPictureColorType ColorType { get; set; }
         float Contrast { get; set; }
         int Creator { get; }
         float CropBottom { get; set; }
@@ -15,7 +15,7 @@ namespace Microsoft.Office.Core
         float CropTop { get; set; }
         object Parent { get; }
         int TransparencyColor { get; set; }
-        dynamic TransparentBackground { get; set; }
+        global::Microsoft.Office.Core.MsoTriState TransparentBackground { get; set; }
         void IncrementBrightness(float Increment);
         void IncrementContrast(float Increment);
     }

@@ -5,8 +5,8 @@ namespace Microsoft.Office.Core
     public interface PropertyTest
     {
         object Application { get; }
-        dynamic Condition { get; }
-        dynamic Connector { get; }
+        global::Microsoft.Office.Core.MsoCondition Condition { get; }
+        global::Microsoft.Office.Core.MsoConnector Connector { get; }
         int Creator { get; }
         string Name { get; }
         object SecondValue { get; }

@@ -8,8 +8,8 @@ namespace Microsoft.Office.Core
         int Creator { get; }
         string Extended { get; set; }
         string Id { get; set; }
-        dynamic Language { get; set; }
-        dynamic Location { get; }
+        global::Microsoft.Office.Core.MsoScriptLanguage Language { get; set; }
+        global::Microsoft.Office.Core.MsoScriptLocation Location { get; }
         object Parent { get; }
         string ScriptText { get; set; }
         object Shape { get; }

@@ -7,6 +7,6 @@ namespace Microsoft.Office.Core
         object Application { get; }
         int Creator { get; }
         global::Microsoft.Office.Core.ScopeFolder ScopeFolder { get; }
-        dynamic Type { get; }
+        global::Microsoft.Office.Core.MsoSearchIn Type { get; }
     }
 }

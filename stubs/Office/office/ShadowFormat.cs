@@ -7,13 +7,13 @@ namespace Microsoft.Office.Core
         object Application { get; }
         int Creator { get; }
         global::Microsoft.Office.Core.ColorFormat ForeColor { get; set; }
-        dynamic Obscured { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Obscured { get; set; }
         float OffsetX { get; set; }
         float OffsetY { get; set; }
         object Parent { get; }
         float Transparency { get; set; }
-        dynamic Type { get; set; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoShadowType Type { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         void IncrementOffsetX(float Increment);
         void IncrementOffsetY(float Increment);
     }

@@ -7,27 +7,27 @@ namespace Microsoft.Office.Core
         global::Microsoft.Office.Core.Adjustments Adjustments { get; }
         string AlternativeText { get; set; }
         object Application { get; }
-        dynamic AutoShapeType { get; set; }
-        dynamic BlackWhiteMode { get; set; }
+        global::Microsoft.Office.Core.MsoAutoShapeType AutoShapeType { get; set; }
+        global::Microsoft.Office.Core.MsoBlackWhiteMode BlackWhiteMode { get; set; }
         global::Microsoft.Office.Core.CalloutFormat Callout { get; }
         global::Microsoft.Office.Core.CanvasShapes CanvasItems { get; }
-        dynamic Child { get; }
+        global::Microsoft.Office.Core.MsoTriState Child { get; }
         int ConnectionSiteCount { get; }
-        dynamic Connector { get; }
+        global::Microsoft.Office.Core.MsoTriState Connector { get; }
         global::Microsoft.Office.Core.ConnectorFormat ConnectorFormat { get; }
         int Creator { get; }
         global::Microsoft.Office.Core.IMsoDiagram Diagram { get; }
         global::Microsoft.Office.Core.DiagramNode DiagramNode { get; }
         global::Microsoft.Office.Core.FillFormat Fill { get; }
         global::Microsoft.Office.Core.GroupShapes GroupItems { get; }
-        dynamic HasDiagram { get; }
-        dynamic HasDiagramNode { get; }
+        global::Microsoft.Office.Core.MsoTriState HasDiagram { get; }
+        global::Microsoft.Office.Core.MsoTriState HasDiagramNode { get; }
         float Height { get; set; }
-        dynamic HorizontalFlip { get; }
+        global::Microsoft.Office.Core.MsoTriState HorizontalFlip { get; }
         int Id { get; }
         float Left { get; set; }
         global::Microsoft.Office.Core.LineFormat Line { get; }
-        dynamic LockAspectRatio { get; set; }
+        global::Microsoft.Office.Core.MsoTriState LockAspectRatio { get; set; }
         string Name { get; set; }
         global::Microsoft.Office.Core.ShapeNodes Nodes { get; }
         object Parent { get; }
@@ -41,10 +41,10 @@ namespace Microsoft.Office.Core
         global::Microsoft.Office.Core.TextFrame TextFrame { get; }
         global::Microsoft.Office.Core.ThreeDFormat ThreeD { get; }
         float Top { get; set; }
-        dynamic Type { get; }
-        dynamic VerticalFlip { get; }
+        global::Microsoft.Office.Core.MsoShapeType Type { get; }
+        global::Microsoft.Office.Core.MsoTriState VerticalFlip { get; }
         object Vertices { get; }
-        dynamic Visible { get; set; }
+        global::Microsoft.Office.Core.MsoTriState Visible { get; set; }
         float Width { get; set; }
         int ZOrderPosition { get; }
         void Apply();

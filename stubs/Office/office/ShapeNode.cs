@@ -6,9 +6,9 @@ namespace Microsoft.Office.Core
     {
         object Application { get; }
         int Creator { get; }
-        dynamic EditingType { get; }
+        global::Microsoft.Office.Core.MsoEditingType EditingType { get; }
         object Parent { get; }
         object Points { get; }
-        dynamic SegmentType { get; }
+        global::Microsoft.Office.Core.MsoSegmentType SegmentType { get; }
     }
 }

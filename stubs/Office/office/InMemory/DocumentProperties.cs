@@ -70,7 +70,8 @@ namespace OfficeStandIn
             m_parent = parent;
             Name = name;
             LinkToContent = linkToContent;
-            Type = type;
+            // Any enum or number of the same value will do, as Office takes it.
+            Type = (MsoDocProperties)Convert.ToInt32(type);
             Value = value;
             LinkSource = linkSource;
         }
@@ -81,8 +82,7 @@ namespace OfficeStandIn
         public bool LinkToContent { get; set; }
         public string Name { get; set; }
         public object Parent => m_parent;
-        /// <summary>Kept as given: the add-in sets and reads back its own enum value.</summary>
-        public dynamic Type { get; set; }
+        public MsoDocProperties Type { get; set; }
         public object Value { get; set; }
         public void Delete() => m_parent.Remove(this);
     }

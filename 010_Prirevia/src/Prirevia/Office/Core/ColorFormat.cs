@@ -93,7 +93,7 @@ namespace Prirevia.Office.Core
       }
       
       public Prirevia.Office.Framework.Core.MsoColorType Type {
-         get { return m_obj.Type; }
+         get { return (Prirevia.Office.Framework.Core.MsoColorType)m_obj.Type; }
       }
       
 

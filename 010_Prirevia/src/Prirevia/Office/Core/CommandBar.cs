@@ -149,13 +149,13 @@ namespace Prirevia.Office.Core
       }
       
       public Prirevia.Office.Framework.Core.MsoBarPosition Position {
-         get { return m_obj.Position; }
-         set { m_obj.Position = value; }
+         get { return (Prirevia.Office.Framework.Core.MsoBarPosition)m_obj.Position; }
+         set { m_obj.Position = (Microsoft.Office.Core.MsoBarPosition)value; }
       }
       
       public Prirevia.Office.Framework.Core.MsoBarProtection Protection {
-         get { return m_obj.Protection; }
-         set { m_obj.Protection = value; }
+         get { return (Prirevia.Office.Framework.Core.MsoBarProtection)m_obj.Protection; }
+         set { m_obj.Protection = (Microsoft.Office.Core.MsoBarProtection)value; }
       }
       
       /// <summary>
@@ -185,7 +185,7 @@ namespace Prirevia.Office.Core
       }
       
       public Prirevia.Office.Framework.Core.MsoBarType Type {
-         get { return m_obj.Type; }
+         get { return (Prirevia.Office.Framework.Core.MsoBarType)m_obj.Type; }
       }
       
       public bool Visible {

@@ -150,8 +150,8 @@ namespace Prirevia.Office.Core
       }
       
       public Prirevia.Office.Framework.Core.MsoCommandBarButtonHyperlinkType HyperlinkType {
-         get { return m_obj.HyperlinkType; }
-         set { m_obj.HyperlinkType = value; }
+         get { return (Prirevia.Office.Framework.Core.MsoCommandBarButtonHyperlinkType)m_obj.HyperlinkType; }
+         set { m_obj.HyperlinkType = (Microsoft.Office.Core.MsoCommandBarButtonHyperlinkType)value; }
       }
       
       public int Id {
@@ -187,8 +187,8 @@ namespace Prirevia.Office.Core
       }
       
       public Prirevia.Office.Framework.Core.MsoControlOLEUsage OLEUsage {
-         get { return m_obj.OLEUsage; }
-         set { m_obj.OLEUsage = value; }
+         get { return (Prirevia.Office.Framework.Core.MsoControlOLEUsage)m_obj.OLEUsage; }
+         set { m_obj.OLEUsage = (Microsoft.Office.Core.MsoControlOLEUsage)value; }
       }
       
       public string OnAction {
@@ -265,13 +265,13 @@ namespace Prirevia.Office.Core
       }
       
       public Prirevia.Office.Framework.Core.MsoButtonState State {
-         get { return m_obj.State; }
-         set { m_obj.State = value; }
+         get { return (Prirevia.Office.Framework.Core.MsoButtonState)m_obj.State; }
+         set { m_obj.State = (Microsoft.Office.Core.MsoButtonState)value; }
       }
       
       public Prirevia.Office.Framework.Core.MsoButtonStyle Style {
-         get { return m_obj.Style; }
-         set { m_obj.Style = value; }
+         get { return (Prirevia.Office.Framework.Core.MsoButtonStyle)m_obj.Style; }
+         set { m_obj.Style = (Microsoft.Office.Core.MsoButtonStyle)value; }
       }
       
       public string Tag {
@@ -289,7 +289,7 @@ namespace Prirevia.Office.Core
       }
       
       public Prirevia.Office.Framework.Core.MsoControlType Type {
-         get { return m_obj.Type; }
+         get { return (Prirevia.Office.Framework.Core.MsoControlType)m_obj.Type; }
       }
       
       public bool Visible {

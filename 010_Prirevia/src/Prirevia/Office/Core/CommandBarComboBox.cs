@@ -368,11 +368,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.OLEUsage;
+                return (Prirevia.Office.Framework.Core.MsoControlOLEUsage)m_obj.OLEUsage;
             }
             set
             {
-                m_obj.OLEUsage = value;
+                m_obj.OLEUsage = (Microsoft.Office.Core.MsoControlOLEUsage)value;
             }
         }
 
@@ -478,11 +478,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.Style;
+                return (Prirevia.Office.Framework.Core.MsoComboStyle)m_obj.Style;
             }
             set
             {
-                m_obj.Style = value;
+                m_obj.Style = (Microsoft.Office.Core.MsoComboStyle)value;
             }
         }
 
@@ -534,7 +534,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.Type;
+                return (Prirevia.Office.Framework.Core.MsoControlType)m_obj.Type;
             }
         }
 

@@ -283,11 +283,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.OLEUsage;
+                return (Prirevia.Office.Framework.Core.MsoControlOLEUsage)m_obj.OLEUsage;
             }
             set
             {
-                m_obj.OLEUsage = value;
+                m_obj.OLEUsage = (Microsoft.Office.Core.MsoControlOLEUsage)value;
             }
         }
 
@@ -417,7 +417,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.Type;
+                return (Prirevia.Office.Framework.Core.MsoControlType)m_obj.Type;
             }
         }
 

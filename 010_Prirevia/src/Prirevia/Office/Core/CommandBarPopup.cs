@@ -307,11 +307,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.OLEMenuGroup;
+                return (Prirevia.Office.Framework.Core.MsoOLEMenuGroup)m_obj.OLEMenuGroup;
             }
             set
             {
-                m_obj.OLEMenuGroup = value;
+                m_obj.OLEMenuGroup = (Microsoft.Office.Core.MsoOLEMenuGroup)value;
             }
         }
 
@@ -319,11 +319,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.OLEUsage;
+                return (Prirevia.Office.Framework.Core.MsoControlOLEUsage)m_obj.OLEUsage;
             }
             set
             {
-                m_obj.OLEUsage = value;
+                m_obj.OLEUsage = (Microsoft.Office.Core.MsoControlOLEUsage)value;
             }
         }
 
@@ -453,7 +453,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.Type;
+                return (Prirevia.Office.Framework.Core.MsoControlType)m_obj.Type;
             }
         }
 

@@ -107,7 +107,7 @@ namespace Prirevia.Office.Core
             return m_Enumerable.GetEnumerator();
         }
         public bool LargeButtons { get { return m_obj.LargeButtons; } set { m_obj.LargeButtons = value; } }
-        public Office.Framework.Core.MsoMenuAnimation MenuAnimationStyle { get { return m_obj.MenuAnimationStyle; } set { m_obj.MenuAnimationStyle = value; } }
+        public Office.Framework.Core.MsoMenuAnimation MenuAnimationStyle { get { return (Prirevia.Office.Framework.Core.MsoMenuAnimation)m_obj.MenuAnimationStyle; } set { m_obj.MenuAnimationStyle = (Microsoft.Office.Core.MsoMenuAnimation)value; } }
         public object Parent { get { return m_obj.Parent; } }
         public void ReleaseFocus() { m_obj.ReleaseFocus(); }
         /// <summary>

@@ -79,7 +79,7 @@ namespace Prirevia.Office.Core
         {
             m_obj.BeginConnect(ConnectedShape.UnderlyingCOMObject as Microsoft.Office.Core.Shape, ConnectionSite);
         }
-        public Office.Framework.Core.MsoTriState BeginConnected { get { return m_obj.BeginConnected; } }
+        public Office.Framework.Core.MsoTriState BeginConnected { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.BeginConnected; } }
         /// <summary>
         /// The shape is re-wrapped through the pool, so repeated reads return the same wrapper
         /// while it stays alive.
@@ -95,12 +95,12 @@ namespace Prirevia.Office.Core
         {
             m_obj.EndConnect(ConnectedShape.UnderlyingCOMObject as Microsoft.Office.Core.Shape, ConnectionSite);
         }
-        public Office.Framework.Core.MsoTriState EndConnected { get { return m_obj.EndConnected; } }
+        public Office.Framework.Core.MsoTriState EndConnected { get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.EndConnected; } }
         public Office.Framework.Core.Shape EndConnectedShape { get { return Shape.Create(m_obj.EndConnectedShape); } }
         public int EndConnectionSite { get { return m_obj.EndConnectionSite; } }
         public void EndDisconnect() { m_obj.EndDisconnect(); }
         public object Parent { get { return m_obj.Parent; } }
-        public Office.Framework.Core.MsoConnectorType Type { get { return m_obj.Type; } set { m_obj.Type = value; } }
+        public Office.Framework.Core.MsoConnectorType Type { get { return (Prirevia.Office.Framework.Core.MsoConnectorType)m_obj.Type; } set { m_obj.Type = (Microsoft.Office.Core.MsoConnectorType)value; } }
         // --------------------------------------------------------------------
         // ConnectorFormat Extensions
         // --------------------------------------------------------------------

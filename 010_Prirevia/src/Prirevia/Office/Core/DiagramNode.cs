@@ -90,11 +90,11 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.Layout;
+				return (Prirevia.Office.Framework.Core.MsoOrgChartLayoutType)m_obj.Layout;
 			}
 			set
 			{
-				m_obj.Layout = value;
+				m_obj.Layout = (Microsoft.Office.Core.MsoOrgChartLayoutType)value;
 			}
 		}
 		/// <summary>

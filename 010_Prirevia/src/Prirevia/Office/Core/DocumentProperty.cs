@@ -151,18 +151,18 @@ m_obj.Delete();
 		}
 
 		/// <summary>
-		/// The getter and setter assign between the interop enum and the framework enum without a
-		/// conversion in this code.
+		/// The getter and setter cast between the interop enum and the framework enum, whose
+		/// values match by number.
 		/// </summary>
 		public Prirevia.Office.Framework.Core.MsoDocProperties Type
 		{
 			get
 			{
-				return(m_obj.Type);
+				return((Prirevia.Office.Framework.Core.MsoDocProperties)m_obj.Type);
 			}
 			set
 			{
-				m_obj.Type = value;
+				m_obj.Type = (Microsoft.Office.Core.MsoDocProperties)value;
 			}
 		}
 

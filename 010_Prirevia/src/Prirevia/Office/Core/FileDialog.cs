@@ -124,7 +124,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return(m_obj.DialogType);
+				return((Prirevia.Office.Framework.Core.MsoFileDialogType)m_obj.DialogType);
 			}
 		}
 
@@ -177,11 +177,11 @@ m_obj.Execute();
 		{
 			get
 			{
-				return(m_obj.InitialView);
+				return((Prirevia.Office.Framework.Core.MsoFileDialogView)m_obj.InitialView);
 			}
 			set
 			{
-				m_obj.InitialView = value;
+				m_obj.InitialView = (Microsoft.Office.Core.MsoFileDialogView)value;
 			}
 		}
 

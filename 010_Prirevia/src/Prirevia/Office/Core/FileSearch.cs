@@ -121,11 +121,11 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return(m_obj.FileType);
+				return((Prirevia.Office.Framework.Core.MsoFileType)m_obj.FileType);
 			}
 			set
 			{
-				m_obj.FileType = value;
+				m_obj.FileType = (Microsoft.Office.Core.MsoFileType)value;
 			}
 		}
 
@@ -154,11 +154,11 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return(m_obj.LastModified);
+				return((Prirevia.Office.Framework.Core.MsoLastModified)m_obj.LastModified);
 			}
 			set
 			{
-				m_obj.LastModified = value;
+				m_obj.LastModified = (Microsoft.Office.Core.MsoLastModified)value;
 			}
 		}
 

@@ -134,7 +134,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.GradientColorType;
+                return (Prirevia.Office.Framework.Core.MsoGradientColorType)m_obj.GradientColorType;
             }
         }
 
@@ -150,7 +150,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.GradientStyle;
+                return (Prirevia.Office.Framework.Core.MsoGradientStyle)m_obj.GradientStyle;
             }
         }
 
@@ -179,7 +179,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.Pattern;
+                return (Prirevia.Office.Framework.Core.MsoPatternType)m_obj.Pattern;
             }
         }
 
@@ -197,7 +197,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.PresetGradientType;
+                return (Prirevia.Office.Framework.Core.MsoPresetGradientType)m_obj.PresetGradientType;
             }
         }
 
@@ -205,7 +205,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.PresetTexture;
+                return (Prirevia.Office.Framework.Core.MsoPresetTexture)m_obj.PresetTexture;
             }
         }
 
@@ -231,7 +231,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.TextureType;
+                return (Prirevia.Office.Framework.Core.MsoTextureType)m_obj.TextureType;
             }
         }
 
@@ -256,7 +256,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.Type;
+                return (Prirevia.Office.Framework.Core.MsoFillType)m_obj.Type;
             }
         }
 
@@ -274,11 +274,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.Visible;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible;
             }
             set
             {
-                m_obj.Visible = value;
+                m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
 

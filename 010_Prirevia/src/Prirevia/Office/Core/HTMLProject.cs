@@ -125,7 +125,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.State;
+                return (Prirevia.Office.Framework.Core.MsoHTMLProjectState)m_obj.State;
             }
         }
 

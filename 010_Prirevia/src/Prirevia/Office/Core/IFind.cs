@@ -183,11 +183,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return (m_obj.ListBy);
+                return ((Prirevia.Office.Framework.Core.MsoFileFindListBy)m_obj.ListBy);
             }
             set
             {
-                m_obj.ListBy = value;
+                m_obj.ListBy = (Microsoft.Office.Core.MsoFileFindListBy)value;
             }
         }
 
@@ -224,11 +224,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return (m_obj.Options);
+                return ((Prirevia.Office.Framework.Core.MsoFileFindOptions)m_obj.Options);
             }
             set
             {
-                m_obj.Options = value;
+                m_obj.Options = (Microsoft.Office.Core.MsoFileFindOptions)value;
             }
         }
 
@@ -306,11 +306,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return (m_obj.SortBy);
+                return ((Prirevia.Office.Framework.Core.MsoFileFindSortBy)m_obj.SortBy);
             }
             set
             {
-                m_obj.SortBy = value;
+                m_obj.SortBy = (Microsoft.Office.Core.MsoFileFindSortBy)value;
             }
         }
 
@@ -366,11 +366,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return (m_obj.View);
+                return ((Prirevia.Office.Framework.Core.MsoFileFindView)m_obj.View);
             }
             set
             {
-                m_obj.View = value;
+                m_obj.View = (Microsoft.Office.Core.MsoFileFindView)value;
             }
         }
 

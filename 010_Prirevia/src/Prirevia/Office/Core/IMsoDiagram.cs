@@ -81,11 +81,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return (m_obj.AutoFormat);
+                return ((Prirevia.Office.Framework.Core.MsoTriState)m_obj.AutoFormat);
             }
             set
             {
-                m_obj.AutoFormat = value;
+                m_obj.AutoFormat = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
 
@@ -93,11 +93,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return (m_obj.AutoLayout);
+                return ((Prirevia.Office.Framework.Core.MsoTriState)m_obj.AutoLayout);
             }
             set
             {
-                m_obj.AutoLayout = value;
+                m_obj.AutoLayout = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
 
@@ -146,11 +146,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return (m_obj.Reverse);
+                return ((Prirevia.Office.Framework.Core.MsoTriState)m_obj.Reverse);
             }
             set
             {
-                m_obj.Reverse = value;
+                m_obj.Reverse = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
 
@@ -158,7 +158,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return (m_obj.Type);
+                return ((Prirevia.Office.Framework.Core.MsoDiagramType)m_obj.Type);
             }
         }
 

@@ -93,11 +93,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.ColorType;
+                return (Prirevia.Office.Framework.Core.MsoPictureColorType)m_obj.ColorType;
             }
             set
             {
-                m_obj.ColorType = value;
+                m_obj.ColorType = (Microsoft.Office.Core.MsoPictureColorType)value;
             }
         }
 
@@ -236,11 +236,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.TransparentBackground;
+                return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.TransparentBackground;
             }
             set
             {
-                m_obj.TransparentBackground = value;
+                m_obj.TransparentBackground = (Microsoft.Office.Core.MsoTriState)value;
             }
         }
 

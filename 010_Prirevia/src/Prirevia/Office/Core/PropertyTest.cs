@@ -78,7 +78,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.Condition;
+                return (Prirevia.Office.Framework.Core.MsoCondition)m_obj.Condition;
             }
         }
 
@@ -89,7 +89,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.Connector;
+                return (Prirevia.Office.Framework.Core.MsoConnector)m_obj.Connector;
             }
         }
 

@@ -128,11 +128,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.Language;
+                return (Prirevia.Office.Framework.Core.MsoScriptLanguage)m_obj.Language;
             }
             set
             {
-                m_obj.Language = value;
+                m_obj.Language = (Microsoft.Office.Core.MsoScriptLanguage)value;
             }
         }
 
@@ -143,7 +143,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.Location;
+                return (Prirevia.Office.Framework.Core.MsoScriptLocation)m_obj.Location;
             }
         }
 

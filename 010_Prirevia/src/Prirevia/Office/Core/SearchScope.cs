@@ -98,7 +98,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.Type;
+                return (Prirevia.Office.Framework.Core.MsoSearchIn)m_obj.Type;
             }
         }
 

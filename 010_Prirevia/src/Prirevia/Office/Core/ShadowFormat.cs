@@ -119,11 +119,11 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.Obscured;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Obscured;
 			}
 			set
 			{
-				m_obj.Obscured = value;
+				m_obj.Obscured = (Microsoft.Office.Core.MsoTriState)value;
 			}
 		}
 
@@ -175,11 +175,11 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.Type;
+				return (Prirevia.Office.Framework.Core.MsoShadowType)m_obj.Type;
 			}
 			set
 			{
-				m_obj.Type = value;
+				m_obj.Type = (Microsoft.Office.Core.MsoShadowType)value;
 			}
 		}
 
@@ -187,11 +187,11 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.Visible;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible;
 			}
 			set
 			{
-				m_obj.Visible = value;
+				m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value;
 			}
 		}
 

@@ -116,11 +116,11 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.AutoShapeType;
+				return (Prirevia.Office.Framework.Core.MsoAutoShapeType)m_obj.AutoShapeType;
 			}
 			set
 			{
-				m_obj.AutoShapeType = value;
+				m_obj.AutoShapeType = (Microsoft.Office.Core.MsoAutoShapeType)value;
 			}
 		}
 
@@ -128,11 +128,11 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.BlackWhiteMode;
+				return (Prirevia.Office.Framework.Core.MsoBlackWhiteMode)m_obj.BlackWhiteMode;
 			}
 			set
 			{
-				m_obj.BlackWhiteMode = value;
+				m_obj.BlackWhiteMode = (Microsoft.Office.Core.MsoBlackWhiteMode)value;
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.Child;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Child;
 			}
 		}
 
@@ -192,7 +192,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.Connector;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Connector;
 			}
 		}
 
@@ -264,7 +264,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.HasDiagram;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HasDiagram;
 			}
 		}
 
@@ -272,7 +272,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.HasDiagramNode;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HasDiagramNode;
 			}
 		}
 
@@ -292,7 +292,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.HorizontalFlip;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HorizontalFlip;
 			}
 		}
 
@@ -343,11 +343,11 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.LockAspectRatio;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.LockAspectRatio;
 			}
 			set
 			{
-				m_obj.LockAspectRatio = value;
+				m_obj.LockAspectRatio = (Microsoft.Office.Core.MsoTriState)value;
 			}
 		}
 
@@ -505,7 +505,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.Type;
+				return (Prirevia.Office.Framework.Core.MsoShapeType)m_obj.Type;
 			}
 		}
 
@@ -519,7 +519,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.VerticalFlip;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.VerticalFlip;
 			}
 		}
 
@@ -538,11 +538,11 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.Visible;
+				return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible;
 			}
 			set
 			{
-				m_obj.Visible = value;
+				m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value;
 			}
 		}
 

@@ -92,7 +92,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.EditingType;
+				return (Prirevia.Office.Framework.Core.MsoEditingType)m_obj.EditingType;
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.SegmentType;
+				return (Prirevia.Office.Framework.Core.MsoSegmentType)m_obj.SegmentType;
 			}
 		}
 

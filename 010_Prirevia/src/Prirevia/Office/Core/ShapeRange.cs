@@ -101,14 +101,14 @@ namespace Prirevia.Office.Core
 
         public C2Legacy.Core.MsoAutoShapeType AutoShapeType
         {
-            get { return m_obj.AutoShapeType; }
-            set	{ m_obj.AutoShapeType = value; }
+            get { return (Prirevia.Office.Framework.Core.MsoAutoShapeType)m_obj.AutoShapeType; }
+            set	{ m_obj.AutoShapeType = (Microsoft.Office.Core.MsoAutoShapeType)value; }
         }
 
         public C2Legacy.Core.MsoBlackWhiteMode BlackWhiteMode
         {
-            get { return m_obj.BlackWhiteMode; }
-            set	{ m_obj.BlackWhiteMode = value; }
+            get { return (Prirevia.Office.Framework.Core.MsoBlackWhiteMode)m_obj.BlackWhiteMode; }
+            set	{ m_obj.BlackWhiteMode = (Microsoft.Office.Core.MsoBlackWhiteMode)value; }
         }
 
         public C2Legacy.Core.CalloutFormat Callout
@@ -143,7 +143,7 @@ namespace Prirevia.Office.Core
 
         public C2Legacy.Core.MsoTriState Child
         {
-            get { return m_obj.Child; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Child; }
         }
 
         public int ConnectionSiteCount
@@ -153,7 +153,7 @@ namespace Prirevia.Office.Core
 
         public C2Legacy.Core.MsoTriState Connector
         {
-            get { return m_obj.Connector; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Connector; }
         }
 
         public C2Legacy.Core.ConnectorFormat ConnectorFormat
@@ -239,12 +239,12 @@ namespace Prirevia.Office.Core
 
         public C2Legacy.Core.MsoTriState HasDiagram
         {
-            get { return m_obj.HasDiagram; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HasDiagram; }
         }
 
         public C2Legacy.Core.MsoTriState HasDiagramNode
         {
-            get { return m_obj.HasDiagramNode; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HasDiagramNode; }
         }
 
         public float Height
@@ -255,7 +255,7 @@ namespace Prirevia.Office.Core
 
         public C2Legacy.Core.MsoTriState HorizontalFlip
         {
-            get { return m_obj.HorizontalFlip; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.HorizontalFlip; }
         }
 
         public int Id
@@ -300,8 +300,8 @@ namespace Prirevia.Office.Core
 
         public C2Legacy.Core.MsoTriState LockAspectRatio
         {
-            get { return m_obj.LockAspectRatio; }
-            set	{ m_obj.LockAspectRatio = value; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.LockAspectRatio; }
+            set	{ m_obj.LockAspectRatio = (Microsoft.Office.Core.MsoTriState)value; }
         }
 
         public string Name
@@ -412,7 +412,7 @@ namespace Prirevia.Office.Core
 
         public C2Legacy.Core.MsoShapeType Type
         {
-            get { return m_obj.Type; }
+            get { return (Prirevia.Office.Framework.Core.MsoShapeType)m_obj.Type; }
         }
 
         public C2Legacy.Core.ShapeRange Ungroup()
@@ -423,7 +423,7 @@ namespace Prirevia.Office.Core
 
         public C2Legacy.Core.MsoTriState VerticalFlip
         {
-            get { return m_obj.VerticalFlip; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.VerticalFlip; }
         }
 
         public object Vertices
@@ -433,8 +433,8 @@ namespace Prirevia.Office.Core
 
         public C2Legacy.Core.MsoTriState Visible
         {
-            get { return m_obj.Visible; }
-            set	{ m_obj.Visible = value; }
+            get { return (Prirevia.Office.Framework.Core.MsoTriState)m_obj.Visible; }
+            set	{ m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value; }
         }
 
         public float Width

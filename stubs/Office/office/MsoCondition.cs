@@ -1,0 +1,48 @@
+// Stand-in of Microsoft Office's interop library (office), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Core
+{
+    public enum MsoCondition
+    {
+        msoConditionFileTypeAllFiles = 1,
+        msoConditionFileTypeOfficeFiles = 2,
+        msoConditionFileTypeWordDocuments = 3,
+        msoConditionFileTypeExcelWorkbooks = 4,
+        msoConditionFileTypePowerPointPresentations = 5,
+        msoConditionFileTypeBinders = 6,
+        msoConditionFileTypeDatabases = 7,
+        msoConditionFileTypeTemplates = 8,
+        msoConditionIncludes = 9,
+        msoConditionIncludesPhrase = 10,
+        msoConditionBeginsWith = 11,
+        msoConditionEndsWith = 12,
+        msoConditionIncludesNearEachOther = 13,
+        msoConditionIsExactly = 14,
+        msoConditionIsNot = 15,
+        msoConditionYesterday = 16,
+        msoConditionToday = 17,
+        msoConditionTomorrow = 18,
+        msoConditionLastWeek = 19,
+        msoConditionThisWeek = 20,
+        msoConditionNextWeek = 21,
+        msoConditionLastMonth = 22,
+        msoConditionThisMonth = 23,
+        msoConditionNextMonth = 24,
+        msoConditionAnytime = 25,
+        msoConditionAnytimeBetween = 26,
+        msoConditionOn = 27,
+        msoConditionOnOrAfter = 28,
+        msoConditionOnOrBefore = 29,
+        msoConditionInTheNext = 30,
+        msoConditionInTheLast = 31,
+        msoConditionEquals = 32,
+        msoConditionDoesNotEqual = 33,
+        msoConditionAnyNumberBetween = 34,
+        msoConditionAtMost = 35,
+        msoConditionAtLeast = 36,
+        msoConditionMoreThan = 37,
+        msoConditionLessThan = 38,
+        msoConditionIsYes = 39,
+        msoConditionIsNo = 40,
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in of Microsoft Office's interop library (office), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Core
+{
+    public enum MsoMenuAnimation
+    {
+        msoMenuAnimationNone = 0,
+        msoMenuAnimationRandom = 1,
+        msoMenuAnimationUnfold = 2,
+        msoMenuAnimationSlide = 3,
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in of Microsoft Office's interop library (office), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Core
+{
+    public enum MsoScriptLanguage
+    {
+        msoScriptLanguageJava = 1,
+        msoScriptLanguageVisualBasic = 2,
+        msoScriptLanguageASP = 3,
+        msoScriptLanguageOther = 4,
+    }
+}
