@@ -5,7 +5,7 @@ namespace Microsoft.Vbe.Interop
     public interface CodePane
     {
         global::Microsoft.Vbe.Interop.CodeModule CodeModule { get; }
-        dynamic CodePaneView { get; }
+        global::Microsoft.Vbe.Interop.vbext_CodePaneview CodePaneView { get; }
         global::Microsoft.Vbe.Interop.CodePanes Collection { get; }
         int CountOfVisibleLines { get; }
         int TopLine { get; set; }

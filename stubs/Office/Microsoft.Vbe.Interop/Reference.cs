@@ -13,7 +13,7 @@ namespace Microsoft.Vbe.Interop
         int Major { get; }
         int Minor { get; }
         string Name { get; }
-        dynamic Type { get; }
+        global::Microsoft.Vbe.Interop.vbext_RefKind Type { get; }
         global::Microsoft.Vbe.Interop.VBE VBE { get; }
     }
 }

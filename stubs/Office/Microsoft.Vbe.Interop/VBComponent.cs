@@ -12,7 +12,7 @@ namespace Microsoft.Vbe.Interop
         string Name { get; set; }
         global::Microsoft.Vbe.Interop.Properties Properties { get; }
         bool Saved { get; }
-        dynamic Type { get; }
+        global::Microsoft.Vbe.Interop.vbext_ComponentType Type { get; }
         global::Microsoft.Vbe.Interop.VBE VBE { get; }
         void Activate();
         object DesignerWindow();

@@ -10,12 +10,12 @@ namespace Microsoft.Vbe.Interop
         string FileName { get; }
         int HelpContextID { get; set; }
         string HelpFile { get; set; }
-        dynamic Mode { get; }
+        global::Microsoft.Vbe.Interop.vbext_VBAMode Mode { get; }
         string Name { get; set; }
-        dynamic Protection { get; }
+        global::Microsoft.Vbe.Interop.vbext_ProjectProtection Protection { get; }
         global::Microsoft.Vbe.Interop.References References { get; }
         bool Saved { get; }
-        dynamic Type { get; }
+        global::Microsoft.Vbe.Interop.vbext_ProjectType Type { get; }
         global::Microsoft.Vbe.Interop.VBComponents VBComponents { get; }
         global::Microsoft.Vbe.Interop.VBE VBE { get; }
         void MakeCompiledFile();

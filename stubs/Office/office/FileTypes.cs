@@ -9,6 +9,6 @@ namespace Microsoft.Office.Core
         int Creator { get; }
         void Add(object FileType);
         void Remove(int Index);
-        dynamic this[int Index] { get; }
+        global::Microsoft.Office.Core.MsoFileType this[int Index] { get; }
     }
 }

@@ -14,8 +14,8 @@ namespace Microsoft.Office.Core
         string ModifiedBy { get; }
         object ModifiedDate { get; }
         object Parent { get; }
-        dynamic Priority { get; set; }
-        dynamic Status { get; set; }
+        global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority Priority { get; set; }
+        global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus Status { get; set; }
         string Title { get; set; }
         void Delete();
         void Save();

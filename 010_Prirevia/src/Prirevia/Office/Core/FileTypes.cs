@@ -140,7 +140,7 @@ m_obj.Remove(Index);
 		{
 			get
 			{
-				return(m_obj[Index]);
+				return((Prirevia.Office.Framework.Core.MsoFileType)m_obj[Index]);
 			}
 		}
     }

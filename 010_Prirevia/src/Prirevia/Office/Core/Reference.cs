@@ -113,7 +113,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.Type;
+				return (Prirevia.Office.Framework.Core.vbext_RefKind)m_obj.Type;
 			}
 		}
 		public Prirevia.Office.Framework.Core.VBE VBE

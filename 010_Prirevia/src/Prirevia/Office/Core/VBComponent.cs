@@ -117,7 +117,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.Type;
+				return (Prirevia.Office.Framework.Core.vbext_ComponentType)m_obj.Type;
 			}
 		}
 		public Prirevia.Office.Framework.Core.VBE VBE

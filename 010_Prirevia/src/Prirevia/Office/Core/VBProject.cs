@@ -115,7 +115,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.Mode;
+				return (Prirevia.Office.Framework.Core.vbext_VBAMode)m_obj.Mode;
 			}
 		}
 		public string Name
@@ -143,7 +143,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.Protection;
+				return (Prirevia.Office.Framework.Core.vbext_ProjectProtection)m_obj.Protection;
 			}
 		}
 		public Prirevia.Office.Framework.Core.References References
@@ -164,7 +164,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return m_obj.Type;
+				return (Prirevia.Office.Framework.Core.vbext_ProjectType)m_obj.Type;
 			}
 		}
 		public Prirevia.Office.Framework.Core.VBComponents VBComponents

@@ -1,0 +1,10 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Vbe.Interop), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Vbe.Interop
+{
+    public enum vbext_CodePaneview
+    {
+        vbext_cv_ProcedureView = 0,
+        vbext_cv_FullModuleView = 1,
+    }
+}

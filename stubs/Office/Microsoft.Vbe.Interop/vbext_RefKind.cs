@@ -1,0 +1,10 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Vbe.Interop), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Vbe.Interop
+{
+    public enum vbext_RefKind
+    {
+        vbext_rk_TypeLib = 0,
+        vbext_rk_Project = 1,
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in of Microsoft Office's interop library (Microsoft.Vbe.Interop), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Vbe.Interop
+{
+    public enum vbext_VBAMode
+    {
+        vbext_vm_Run = 0,
+        vbext_vm_Break = 1,
+        vbext_vm_Design = 2,
+    }
+}
