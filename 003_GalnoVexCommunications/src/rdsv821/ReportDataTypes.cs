@@ -312,8 +312,7 @@ namespace GalnoVex.Communications.rdsv821 {
         
         public string id;
         
-        [System.Xml.Serialization.XmlElementAttribute("style")]
-        public string[] style;
+        public string style;
         
         public string url;
     }

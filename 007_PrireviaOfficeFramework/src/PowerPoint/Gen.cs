@@ -582,6 +582,7 @@ namespace Prirevia.Office.Framework.PowerPoint
         ppPlaceholderFooter = 15,
         ppPlaceholderDate = 16,
         ppPlaceholderMixed = -2,
+        ppPlaceholderText = 2, // the body placeholder, which holds text
     }
 
     public enum PpPrintColorType

@@ -45,10 +45,10 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio.UI
             m_CookieHeader = cookies != null ? CookieParser.GetCookieHeader(cookies) : string.Empty;
         }
 
-        public void Navigate(string url)
+        public void Navigate(string url, string targetFrameName = null)
         {
             string headers = m_CookieHeader.Length > 0 ? "Cookie: " + m_CookieHeader + "\r\n" : null;
-            m_WebBrowser.Navigate(new Uri(url), null, null, headers);
+            m_WebBrowser.Navigate(new Uri(url), targetFrameName, null, headers);
         }
 
         private void WebBrowser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)

@@ -769,7 +769,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                             // The range is accepted only when it lies strictly above and to the
                             // left of the last visible cell, so the bottom row and right column of
                             // the visible area are not accepted.
-                            Excel.Range xlRangeLast = (Excel.Range)xlApp.ActiveWindow.VisibleRange.Cells.get_Item(xlApp.ActiveWindow.VisibleRange.Rows.Count, xlApp.ActiveWindow.VisibleRange.Columns.Count);
+                            Excel.Range xlRangeLast = (Excel.Range)xlApp.ActiveWindow.VisibleRange.Cells[xlApp.ActiveWindow.VisibleRange.Rows.Count, xlApp.ActiveWindow.VisibleRange.Columns.Count];
                             if ((xlRange.Row < xlRangeLast.Row) && (xlRange.Column < xlRangeLast.Column))
                             {
                                 xlRange.Select();

@@ -90,7 +90,12 @@ namespace Prirevia.Office.Framework.UI.Forms
             PrimaryButtonForeColor,
             PrimaryButtonDisabledForeColor,
             ButtonForeColor,
-            ButtonDisabledForeColor
+            ButtonDisabledForeColor,
+            // used by the report plug-in's panes and import wizard
+            Active, Normal, Tree, Text, ControlText, OfficeControlText, TaskpaneText, WizardText, UIStdText,
+            Foreground, ForeGround, ForeColor_Window, Basic, BaseReadableFont, HEADING, GroupForeColor, Requester,
+            DataActionBorderForeground, PromptText, ControlFillDisabled, FWButton, FWEnabledItem, FWDisabledItem,
+            BackColor_PopupWindow
         }
 
         public enum FontSelector
@@ -108,7 +113,9 @@ namespace Prirevia.Office.Framework.UI.Forms
             Large_Tahoma,
             Generic_Sans_Serif_Italic,
             MS_Sans_Serif_Italic,
-            Generic_Sans_Serif_Strikeout
+            Generic_Sans_Serif_Strikeout,
+            // used by the report plug-in's panes and import wizard
+            Font, OfficeTaskPane, PromptText, ConditionalItem, FWConditionalItem, DeadItem, DisabledTab
         }
 
         /// <summary>
@@ -317,6 +324,16 @@ namespace Prirevia.Office.Framework.UI.Forms
             Colors.Add(ColorSelector.BusCardBackColor, normal ? SystemColors.Info : SystemColors.Window);
             Colors.Add(ColorSelector.EnabledNodeColor, normal ? SystemColors.ControlText : SystemColors.WindowText);
             Colors.Add(ColorSelector.DisabledNodeColor, normal ? SystemColors.GrayText : SystemColors.ControlLightLight);
+            foreach (ColorSelector text in new[] { ColorSelector.Normal, ColorSelector.Tree, ColorSelector.Text, ColorSelector.ControlText,
+                ColorSelector.OfficeControlText, ColorSelector.TaskpaneText, ColorSelector.WizardText, ColorSelector.UIStdText,
+                ColorSelector.Foreground, ColorSelector.ForeGround, ColorSelector.ForeColor_Window, ColorSelector.Basic,
+                ColorSelector.BaseReadableFont, ColorSelector.HEADING, ColorSelector.GroupForeColor, ColorSelector.Requester,
+                ColorSelector.DataActionBorderForeground, ColorSelector.PromptText, ColorSelector.FWButton, ColorSelector.FWEnabledItem })
+                Colors.Add(text, normal ? SystemColors.ControlText : SystemColors.WindowText);
+            Colors.Add(ColorSelector.Active, normal ? Color.White : SystemColors.Window);
+            Colors.Add(ColorSelector.ControlFillDisabled, SystemColors.GrayText);
+            Colors.Add(ColorSelector.FWDisabledItem, SystemColors.GrayText);
+            Colors.Add(ColorSelector.BackColor_PopupWindow, normal ? SystemColors.Info : SystemColors.Window);
         }
 
       
@@ -474,6 +491,13 @@ namespace Prirevia.Office.Framework.UI.Forms
             Fonts.Add(FontSelector.Generic_Sans_Serif_Italic, normal ? new Font(FontFamily.GenericSansSerif, 8f, FontStyle.Italic) : new Font(FontFamily.GenericSansSerif, 8f, FontStyle.Italic));
             Fonts.Add(FontSelector.Generic_Sans_Serif_Strikeout, normal ? new Font(FontFamily.GenericSansSerif, 8f, FontStyle.Strikeout) : new Font(FontFamily.GenericSansSerif, 8f, FontStyle.Strikeout));
             Fonts.Add(FontSelector.MS_Sans_Serif_Italic, normal ? new Font("Microsoft Sans Serif", 8.25f, FontStyle.Italic) : new Font("Microsoft Sans Serif", 8.25f, FontStyle.Italic));
+            Fonts.Add(FontSelector.Font, Fonts[FontSelector.Regular_Tahoma]);
+            Fonts.Add(FontSelector.OfficeTaskPane, Fonts[FontSelector.Regular_Tahoma]);
+            Fonts.Add(FontSelector.PromptText, Fonts[FontSelector.Regular_Tahoma]);
+            Fonts.Add(FontSelector.ConditionalItem, Fonts[FontSelector.Generic_Sans_Serif_Italic]);
+            Fonts.Add(FontSelector.FWConditionalItem, Fonts[FontSelector.Bold_Tahoma]);
+            Fonts.Add(FontSelector.DeadItem, Fonts[FontSelector.Generic_Sans_Serif_Strikeout]);
+            Fonts.Add(FontSelector.DisabledTab, Fonts[FontSelector.Generic_Sans_Serif_Strikeout]);
         }
 
         /// <summary>
@@ -931,7 +955,7 @@ namespace Prirevia.Office.Framework.UI.Forms
         /// text. With no context it ends in a single space. The description is set to the same
         /// string.
         /// </summary>
-        public void SetAccessibleName(Control control, string controlDescription, Control contextControl)
+        public void SetAccessibleName(Control control, string controlDescription, Control contextControl = null)
         {
             //Only set it once, leave it alone afterwards
             if (control.AccessibleName == null)

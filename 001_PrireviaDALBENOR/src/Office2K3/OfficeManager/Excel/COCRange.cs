@@ -365,7 +365,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
         public COCRange this[object row,object col] {
             get
             {
-                return CreateRange(m_range.get_Item(row, col ));
+                return CreateRange(m_range[row, col ]);
             }
         }
 

@@ -159,7 +159,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 				}
 				// Moves one row below the lowest row and takes its first cell; if the bottom row
 				// is row 10, the result is a cell on row 11.
-				bottom = bottom.Offset[1] as Range;
+				bottom = bottom.get_Offset(1, Type.Missing) as Range;
 				bottom = bottom.Cells[1,1] as Range;
 				return OfficeUtils.GetAddress(bottom);
 		}

@@ -492,7 +492,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
         public static string GetOffset(object application, string range)
         {
             Excel.Range rng = GetLocation(application, range);
-            rng = rng.Cells.get_Item(rng.Rows.Count, 1);
+            rng = rng.Cells[rng.Rows.Count, 1];
             rng = rng.get_Offset(1, m_missing);
             return GetAddress(rng);
         }
@@ -500,7 +500,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 
         public static string GetOffset(Excel.Range range)
         {
-            range = range.Cells.get_Item(range.Rows.Count, 1);
+            range = range.Cells[range.Rows.Count, 1];
             range = range.get_Offset(1, m_missing);
             return GetAddress(range);
         }
@@ -508,7 +508,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 
         public static string GetHorizontalOffset(Excel.Range range)
         {
-            range = range.Cells.get_Item(1, range.Columns.Count);
+            range = range.Cells[1, range.Columns.Count];
             range = range.get_Offset(m_missing, 1);
             return GetAddress(range);
         }
@@ -657,7 +657,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
             intCM = Math.Max(intCM, 0);
             Excel.Range whole = ws.get_Range(strB + ":" + strE, m_missing);
             intCM = Math.Min(intCM, whole.Count);
-            string strAddr1 = whole.Cells.get_Item(1, intCM + 1).get_Address(true, true, Excel.XlReferenceStyle.xlA1, null, null);
+            string strAddr1 = whole.Cells[1, intCM + 1].get_Address(true, true, Excel.XlReferenceStyle.xlA1, null, null);
             Excel.Range part = ws.get_Range(strAddr1 + ":" + strE, m_missing);
 
             if (whole.Count != intCM)

@@ -391,7 +391,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
             // On refresh the origin is not yet known, so it is taken as the top-left cell of the
             // data anchor.
             if (m_rngOrigin == null)
-                m_rngOrigin = (Range)m_rngData.get_Item(1, 1); // 2007 support
+                m_rngOrigin = (Range)m_rngData[1, 1]; // 2007 support
 
             //Render the columns and rows of the crosstab
             //Then render the data block in the remaining space
@@ -408,7 +408,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         m_rngCols = (Range)m_rngOrigin.get_Offset(Type.Missing, cCol);
                         // Data is anchored at the first cell of the current data range and moved
                         // right past the row header, or not at all when there is no row metadata.
-                        m_rngData = m_rngData.Cells.get_Item(1, 1).get_Offset(Type.Missing,
+                        m_rngData = m_rngData.Cells[1, 1].get_Offset(Type.Missing,
                             m_crosstab.RowsMetaData.Count == 0 ? 0 : cCol);
                     }
                     else
@@ -418,7 +418,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         int cRow = m_crosstab.getRowOffset();
                         m_rngCols = m_rngOrigin;
                         m_rngRows = (Range)m_rngOrigin.get_Offset(cRow, Type.Missing);
-                        m_rngData = m_rngData.Cells.get_Item(1, 1).get_Offset(cRow, Type.Missing);
+                        m_rngData = m_rngData.Cells[1, 1].get_Offset(cRow, Type.Missing);
                     }
                 }
 
@@ -521,7 +521,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         {
                             //If no group is present skip it
                             if (singleGroup.count > 1)
-                                m_rngCols.Cells.get_Item(singleGroup.row, singleGroup.col).get_Resize(oMissing, singleGroup.count).Columns.Group(oMissing, oMissing, oMissing, oMissing);
+                                m_rngCols.Cells[singleGroup.row, singleGroup.col].get_Resize(oMissing, singleGroup.count).Columns.Group(oMissing, oMissing, oMissing, oMissing);
                         }
 
                         // Showing level one starts the report with all groups collapsed.
@@ -539,7 +539,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         //start rows section
                         int cRow = m_crosstab.getRowOffset();
                         m_rngRows = m_rngOrigin.get_Offset(cRow, Type.Missing);
-                        m_rngData = m_rngData.Cells.get_Item(1, 1).get_Offset(cRow, Type.Missing);
+                        m_rngData = m_rngData.Cells[1, 1].get_Offset(cRow, Type.Missing);
                     }
                     else
                     {
@@ -548,7 +548,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         int cCol = m_crosstab.getColOffset();
                         m_rngRows = m_rngOrigin;
                         m_rngCols = m_rngOrigin.get_Offset(Type.Missing, cCol);
-                        m_rngData = m_rngData.Cells.get_Item(1, 1).get_Offset(Type.Missing, cCol);
+                        m_rngData = m_rngData.Cells[1, 1].get_Offset(Type.Missing, cCol);
                     }
 
 
@@ -624,7 +624,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         {
                             if (singleGroup.count > 1)
                             {
-                                m_rngRows.Cells.get_Item(singleGroup.row, singleGroup.col).get_Resize(singleGroup.count, oMissing).Rows.Group(oMissing, oMissing, oMissing, oMissing);
+                                m_rngRows.Cells[singleGroup.row, singleGroup.col].get_Resize(singleGroup.count, oMissing).Rows.Group(oMissing, oMissing, oMissing, oMissing);
                             }
                         }
                         m_rngRows.Worksheet.Outline.ShowLevels(1, oMissing);
@@ -1134,7 +1134,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         ((System.Drawing.Bitmap)Resource.getImage("BMP_ERROR_IMAGE")).Save(imagePathName);
                     }
 
-                    Range docImageLocationRange = rowcolRange.Cells.get_Item(1, 1);
+                    Range docImageLocationRange = rowcolRange.Cells[1, 1];
                     docImageLocationRange = docImageLocationRange.get_Offset(current.rowindex, current.colindex);
 
                     //Once the image is rendered successfully, add a Excel.Shape

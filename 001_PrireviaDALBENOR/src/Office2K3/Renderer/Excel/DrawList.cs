@@ -533,7 +533,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
                     // Resized to the clipped size, so the arrays map onto exactly maxrows by
                     // maxcols cells.
-                    range = range.Resize[maxrows, maxcols];
+                    range = range.get_Resize(maxrows, maxcols);
 
                     if (format)
                     {
@@ -590,7 +590,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         Prirevia.Office.Framework.Excel.Range loc = range.Cells[1, 1] as Prirevia.Office.Framework.Excel.Range;
                         // rowindex and colindex are zero-based offsets from the block's top-left
                         // cell, so Offset[0, 0] is that cell.
-                        loc = loc.Offset[img.rowindex, img.colindex] as Prirevia.Office.Framework.Excel.Range;
+                        loc = loc.get_Offset(img.rowindex, img.colindex) as Prirevia.Office.Framework.Excel.Range;
 
                         Prirevia.Office.Framework.Excel.Shape shp = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.InsertPicture(loc.Worksheet, tempfile);
                         shp.Top = loc.Top;
@@ -618,7 +618,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                     Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.ExcelAddList(range, true);
                     // After conversion to a table the returned range is one row taller than the
                     // data block.
-                    range = range.Resize[range.Rows.Count + 1];
+                    range = range.get_Resize(range.Rows.Count + 1, Type.Missing);
                 }
 
                 if (m_list.AutoResize)

@@ -2130,7 +2130,7 @@ private void OverrideBorderStyle(Prirevia.DALBENOR.Engine.ReportData.Style.Borde
                 rows = maxRows;
             }
 
-            Excel.Range retRange = oldRange.Cells.get_Item(1, 1);
+            Excel.Range retRange = oldRange.Cells[1, 1];
             if (rows <= 0 && cols <= 0)
             {
                 return retRange;
@@ -2144,13 +2144,13 @@ private void OverrideBorderStyle(Prirevia.DALBENOR.Engine.ReportData.Style.Borde
             {
                 int c = oldRange.Columns.Count;
                 int r = Math.Max(rows - oldRange.Rows.Count, 1);
-                retRange.Cells.get_Item(oldRange.Rows.Count + 1, 1).get_Resize(r, c).Insert(Excel.XlDirection.xlDown, Type.Missing);
+                retRange.Cells[oldRange.Rows.Count + 1, 1].get_Resize(r, c).Insert(Excel.XlDirection.xlDown, Type.Missing);
             }
             else if (oldRange.Rows.Count > rows)
             {
                 int c = oldRange.Columns.Count;
                 int r = Math.Max(oldRange.Rows.Count - rows, 1);
-                oldRange.Cells.get_Item(oldRange.Rows.Count - r + 1, 1).get_Resize(r, c).Delete(Excel.XlDirection.xlUp);
+                oldRange.Cells[oldRange.Rows.Count - r + 1, 1].get_Resize(r, c).Delete(Excel.XlDirection.xlUp);
             }
 
             return OfficeUtils.GetLocation(m_app,oldLocation);

@@ -98,7 +98,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                     // the temp file that is about to be deleted.
                     object trueVal = Core.MsoTriState.msoFalse;
                     object falseVal = Core.MsoTriState.msoTrue;
-                    object newrange = m_app.Selection.Range;
+                    Range newrange = m_app.Selection.Range;
                     object newInlineRange = System.Type.Missing;
 
                     COCStyle format = new COCStyle();

@@ -545,7 +545,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 
 					object trueVal = Core.MsoTriState.msoFalse;
 					object falseVal = Core.MsoTriState.msoTrue;
-					object newrange = cell.Range;
+					Range newrange = cell.Range;
 
 					// The picture is embedded, not linked, through the same swapped
 					// msoFalse/msoTrue arguments as in DrawImage.
@@ -784,7 +784,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 
                     object trueVal = Core.MsoTriState.msoFalse;
                     object falseVal = Core.MsoTriState.msoTrue;
-                    object newrange = cell.Range;
+                    Range newrange = cell.Range;
 
 
                     cell.Range.InlineShapes.AddPicture(

@@ -343,7 +343,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
             Cell cell)
         {
             bool returnVal = true;
-            Style beforeStyle = m_App.Selection.Range.Style;
+            Style beforeStyle = (Style)m_App.Selection.Range.get_Style();
             object start = m_App.Selection.Start;
             if (cell != null)
             {

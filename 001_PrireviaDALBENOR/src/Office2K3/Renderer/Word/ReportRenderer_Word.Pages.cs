@@ -66,7 +66,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                 }
             }
 
-            m_app.Selection.Style = cstyle;
+            m_app.Selection.set_Style(ref cstyle);
             pg.Imported = true;
         }
 

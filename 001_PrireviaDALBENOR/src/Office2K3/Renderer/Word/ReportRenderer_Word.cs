@@ -962,7 +962,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                 CheckSelection();
                 
                 //save initial style
-                object cstyle = m_app.Selection.Style;
+                object cstyle = m_app.Selection.get_Style();
 
                 int top = 20;
                 int left = 20;
@@ -1393,7 +1393,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                 int top = 20;
                 int left = 20;
 
-                object cstyle = this.m_app.Selection.Range.Style;
+                object cstyle = this.m_app.Selection.Range.get_Style();
 
                 foreach (Page p in mReport.Pages)
                 {
