@@ -2,7 +2,10 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Linq;
 using System.Text;
+using Prirevia.Office.Framework.Communications;
+using Prirevia.Office.Framework.DataSource;
 using Xunit;
 
 namespace Prirevia.Tests
@@ -36,19 +39,45 @@ namespace Prirevia.Tests
                 return reader.ReadToEnd();
         }
 
-        [Fact]
-        public void NamespaceLogonSignsOnOnlyWithTheRightPassword()
+        static BIServer.Server Start(out string gateway)
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            using (BIServer.Server server = new BIServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
+            BIServer.Server server = new BIServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer"));
+            server.Start(port);
+            gateway = "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi";
+            return server;
+        }
+
+        [Fact]
+        public void NamespaceLogonSignsOnOnlyWithTheRightPassword()
+        {
+            string gateway;
+            using (Start(out gateway))
             {
-                server.Start(port);
-                string gateway = "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi";
                 Assert.DoesNotContain("var cafContextId", PageAfterLogon(gateway, "wrong"));
                 Assert.Contains("var cafContextId = \"", PageAfterLogon(gateway, "alice1"));
+            }
+        }
+
+        /// <summary>Through the provider: a logon fault before logon, then the root tree, then publish twice and open.</summary>
+        [Fact]
+        public void ProviderLogsOnBrowsesPublishesAndOpens()
+        {
+            string gateway;
+            using (Start(out gateway))
+            using (DataSourceManager manager = new DataSourceManager())
+            {
+                IDataSource ds = manager.GetDatasource("BIServer", gateway, false);
+                IContentStore store = ds.GetInterface<IContentStore>();
+                Assert.Equal("CAMException", Record.Exception(() => store.PortalTree(string.Empty)).GetType().Name);
+                Assert.True(ds.Logon(LogonType.Namespace, new DataSourcePropertiesCollection("namespace=Local;username=alice;password=alice1")));
+                Assert.Equal(new[] { "Drafts", "Public Folders" }, store.PortalTree(string.Empty).Select(n => n.DefaultName));
+                store.Publish("~", "Plan.docx", "d", "t", eDocumentClass.WORD_DOCX, new byte[] { 1 });
+                store.Publish("~", "Plan.docx", "d", "t", eDocumentClass.WORD_DOCX, new byte[] { 2, 3 });
+                Assert.Equal(new byte[] { 2, 3 }, store.DownLoadDocument("~/document[@name='Plan.docx']"));
             }
         }
     }
