@@ -6,6 +6,7 @@ using System.Linq;
 using System.Text;
 using Prirevia.Office.Framework.Communications;
 using Prirevia.Office.Framework.DataSource;
+using GalnoVex.Communications.rdsv85;
 using Xunit;
 
 namespace Prirevia.Tests
@@ -78,6 +79,30 @@ namespace Prirevia.Tests
                 store.Publish("~", "Plan.docx", "d", "t", eDocumentClass.WORD_DOCX, new byte[] { 1 });
                 store.Publish("~", "Plan.docx", "d", "t", eDocumentClass.WORD_DOCX, new byte[] { 2, 3 });
                 Assert.Equal(new byte[] { 2, 3 }, store.DownLoadDocument("~/document[@name='Plan.docx']"));
+            }
+        }
+
+        /// <summary>Through the report data service proxy: layout, then data by version and burst key.</summary>
+        [Fact]
+        public void ReportDataFollowsVersionAndBurstKey()
+        {
+            string gateway;
+            using (Start(out gateway))
+            {
+                CookieContainer cookies = new CookieContainer();
+                Send(gateway, "CAMNamespace=Local&CAMUsername=alice&CAMPassword=alice1&h_CAM_action=logonAs", cookies);
+                ReportDataService rds = new ReportDataService { Url = gateway, CookieContainer = cookies };
+                string report = "storeID(\"i0000000000000000000000000000a002\")";
+                ReportInfoOutputType info = (ReportInfoOutputType)rds.getReportInfo(new GetReportInfoRequest { sourceID = report }).output.Item;
+                Assert.Equal("List1", ((MListFrame)info.document.page[0].body.item[1].Item).id);
+                GetReportDataRequest request = new GetReportDataRequest { sourceID = report, filters = new[] { new Filter { filterValue = "List1" } },
+                    version = new versionSelection { versionType = VersionTypeEnum.namedversion, versionName = "2026-11-30T08:00:00.000Z" },
+                    burstInfo = new BurstType { burstKey = "West" } };
+                FilterResultSet data = (FilterResultSet)((LDXOutputType)rds.getReportData(request).output.Item).Item;
+                ListFrame list = (ListFrame)data.filterResult.Single().reportElement[0].Item;
+                Assert.Equal(new[] { "West", "West" }, list.group.Items.Select(r => ((TextFrame)((Row)r).cell[0].item[0].Item).val));
+                request.burstInfo.burstKey = "North";
+                Assert.Throws<System.Web.Services.Protocols.SoapException>(() => rds.getReportData(request));
             }
         }
     }

@@ -1,7 +1,7 @@
 // Stand-in of the report server for running the add-in on this machine (not a part of the product):
 // the HTTP side. version.xml, rds/apiversion, the gateway's portal pages with the namespace logon form
 // and the cafContextId, logoff, sessions (cookie cam_passport), and SOAP requests handed to the
-// content store, with the SOAP envelope, bus header and faults around them.
+// content store or the report data service, with the SOAP envelope, bus header and faults around them.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -20,6 +20,8 @@ namespace BIServer
     public class Session
     {
         public string Passport, ContextId, Namespace, User, CamId;
+        /// <summary>The report data service's last output, for getOutput until release.</summary>
+        public XElement Output;
     }
 
     public class Server : IDisposable
@@ -34,6 +36,7 @@ namespace BIServer
         readonly XmlElement m_Info;
         readonly XmlDocument m_Users = new XmlDocument();
         readonly ContentStore m_Store;
+        readonly ReportDataService m_Reports;
         readonly Dictionary<string, Session> m_Sessions = new Dictionary<string, Session>();
         HttpListener m_Listener;
 
@@ -44,6 +47,7 @@ namespace BIServer
             m_Info = info.DocumentElement;
             m_Users.Load(Path.Combine(dataFolder, "users.xml"));
             m_Store = new ContentStore(dataFolder, m_Users);
+            m_Reports = new ReportDataService(m_Store, dataFolder);
         }
 
         /// <summary>Listens on the loopback address only.</summary>
@@ -296,7 +300,8 @@ namespace BIServer
                 XElement body;
                 lock (m_Store)
                 {
-                    body = m_Store.Execute(operation, session, gateway);
+                    // The report data service's operations are named ...Request.
+                    body = operation.LocalName.EndsWith("Request") ? m_Reports.Execute(operation, session, gateway) : m_Store.Execute(operation, session, gateway);
                 }
                 Reply(ctx, 200, "text/xml", Envelope(session, body));
             }
