@@ -3,12 +3,16 @@
 // page with a text frame "Title" (the report's name) and a list "List1" (the CSV). Report data is
 // computed from the request: queryName filters, version (run, latest, named), burst key (rows holding
 // it), prompt values (rows whose column named by the prompt holds one of the values) and row limit.
-// Replies are in the namespace of the request.
+// Replies are in the namespace of the request. Also the Atom feed of a report and its thumbnails.
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Security;
 using System.Xml;
 using System.Xml.Linq;
 
@@ -70,6 +74,31 @@ namespace BIServer
                 default:
                     throw new SoapFault("bibusUnsupportedOperation", "The operation '" + operation.LocalName + "' is not supported by this server.");
             }
+        }
+
+        /// <summary>
+        /// The prompt page of getPromptPage's url: a form with each prompt's values (comma-separated);
+        /// posting it changes the answers that getPromptAnswers gives.
+        /// </summary>
+        public string PromptPage(NameValueCollection form)
+        {
+            List<KeyValuePair<string, string[]>> answers;
+            string id = form["promptID"] ?? string.Empty;
+            if (!m_Prompts.TryGetValue(id, out answers))
+            {
+                return "<html><body><p>No prompt page has the id '" + SecurityElement.Escape(id) + "'.</p></body></html>";
+            }
+            for (int i = 0; i < answers.Count; i++)
+            {
+                string value = form["p_" + answers[i].Key];
+                if (value != null)
+                {
+                    answers[i] = new KeyValuePair<string, string[]>(answers[i].Key, value.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(v => v.Trim()).ToArray());
+                }
+            }
+            return "<html><body><form method=\"post\"><input type=\"hidden\" name=\"promptID\" value=\"" + id + "\"/>\n"
+                + string.Concat(answers.Select(a => "<p>" + SecurityElement.Escape(a.Key) + " <input name=\"p_" + SecurityElement.Escape(a.Key) + "\" value=\"" + SecurityElement.Escape(string.Join(",", a.Value)) + "\"/></p>\n"))
+                + "<input type=\"submit\" value=\"Finish\"/></form></body></html>\n";
         }
 
         /// <summary>The answer is ready at once, so the session's status is always complete.</summary>
@@ -174,6 +203,64 @@ namespace BIServer
                 new XElement(ns + "versionBase", version == null ? string.Empty : version.GetAttribute("name")),
                 elements.Where(e => filters.Count == 0 || filters.Contains(e.Key)).Select(e => new XElement(ns + "filterResult",
                     new XElement(ns + "filterValue", e.Key), new XElement(ns + "reportElement", e.Value)))));
+        }
+
+        /// <summary>
+        /// The Atom feed of a report ("report/STOREID" or "searchPath/PATH" without its leading '/'):
+        /// the report with its thumbnail, one entry per layout element with its own thumbnail.
+        /// </summary>
+        public string Atom(string resource, Session session, string gateway)
+        {
+            string path = resource.StartsWith("report/") ? "storeID(\"" + resource.Substring(7) + "\")"
+                : resource.StartsWith("searchPath/") ? "/" + resource.Substring(11) : resource;
+            List<XmlElement> found = m_Store.Find(path, session);
+            if (found.Count != 1 || !found[0].HasAttribute("dataFile"))
+            {
+                throw new SoapFault("rdsNoReport", "No report was found at '" + path + "'.");
+            }
+            XmlElement report = found[0];
+            string storeID = report.GetAttribute("storeID");
+            XmlElement version = report.ChildNodes.OfType<XmlElement>().LastOrDefault(v => v.LocalName == "reportVersion");
+            string updated = version == null ? string.Empty : version.GetAttribute("name");
+            XNamespace atom = "http://www.w3.org/2005/Atom", d = "http://developer.prirevia.com/schemas/rds/contentmodel/1";
+            Func<string, string> thumbnail = part => gateway + "/rds/thumbnail/" + storeID + part + "?width=96&height=96";
+            string[] columns = File.ReadAllLines(Path.Combine(m_DataFolder, report.GetAttribute("dataFile"))).First(l => l.Trim() != string.Empty && !l.StartsWith("#")).Split(',');
+            Dictionary<string, string> parts = new Dictionary<string, string>
+            {
+                { "Title", "Text frame: " + report.GetAttribute("name") },
+                { "List1", "List: " + string.Join(", ", columns) }
+            };
+            XElement feed = new XElement(atom + "feed", new XAttribute(XNamespace.Xmlns + "d", d),
+                new XElement(atom + "id", storeID), new XElement(atom + "title", report.GetAttribute("name")), new XElement(atom + "updated", updated),
+                new XElement(d + "owner", report.GetAttribute("owner")), new XElement(d + "contact", report.GetAttribute("contact")),
+                new XElement(d + "description", report.GetAttribute("description")), new XElement(d + "thumbnailURL", thumbnail(string.Empty)),
+                new XElement(d + "location", ContentStore.PathOf((XmlElement)report.ParentNode)),
+                parts.Select(p => new XElement(atom + "entry", new XElement(atom + "id", p.Key), new XElement(atom + "title", p.Key),
+                    new XElement(atom + "updated", updated), new XElement(atom + "summary", p.Value),
+                    new XElement(atom + "link", new XAttribute("rel", "thumbnail"), new XAttribute("type", "image/png"), new XAttribute("href", thumbnail("/" + p.Key))))));
+            return "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + feed.ToString(SaveOptions.DisableFormatting);
+        }
+
+        /// <summary>"STOREID[/ELEMENT]": a PNG of the size asked for, naming the report (and element).</summary>
+        public byte[] Thumbnail(string resource, int width, int height, Session session)
+        {
+            string[] parts = resource.Split('/');
+            List<XmlElement> found = m_Store.Find("storeID(\"" + parts[0] + "\")", session);
+            if (found.Count != 1)
+            {
+                throw new SoapFault("rdsNoReport", "No report has the store id '" + parts[0] + "'.");
+            }
+            using (Bitmap image = new Bitmap(width, height))
+            using (Graphics g = Graphics.FromImage(image))
+            using (Font font = new Font(FontFamily.GenericSansSerif, 8))
+            using (MemoryStream png = new MemoryStream())
+            {
+                g.Clear(Color.White);
+                g.DrawRectangle(Pens.Gray, 0, 0, width - 1, height - 1);
+                g.DrawString(found[0].GetAttribute("name") + (parts.Length > 1 ? "\n" + parts[1] : string.Empty), font, Brushes.Black, new RectangleF(2, 2, width - 4, height - 4));
+                image.Save(png, ImageFormat.Png);
+                return png.ToArray();
+            }
         }
 
         /// <summary>A text frame; numbers and dates (yyyy-MM-dd) get their value type.</summary>

@@ -1,5 +1,5 @@
 // Stand-in of the report server for running the add-in on this machine (not a part of the product):
-// the HTTP side. version.xml, rds/apiversion, the gateway's portal pages with the namespace logon form
+// the HTTP side. version.xml, rds/apiversion, the Atom feed and thumbnails, the gateway's portal pages with the namespace logon form
 // and the cafContextId, logoff, sessions (cookie cam_passport), and SOAP requests handed to the
 // content store or the report data service, with the SOAP envelope, bus header and faults around them.
 using System;
@@ -102,6 +102,10 @@ namespace BIServer
                 {
                     Reply(ctx, 200, "text/plain", m_Info.GetAttribute("rdsApiVersion"));
                 }
+                else if (path.StartsWith("/bi/") && (path.Contains("/rds/atom/") || path.Contains("/rds/thumbnail/")))
+                {
+                    Resource(ctx, Uri.UnescapeDataString(path));
+                }
                 else if (!path.StartsWith("/bi/") || path.Contains("/rds/"))
                 {
                     Reply(ctx, 404, "text/plain", "Not found: " + path);
@@ -122,9 +126,44 @@ namespace BIServer
             }
         }
 
+        /// <summary>G/rds/atom/... and G/rds/thumbnail/...: for a signed-on user only.</summary>
+        void Resource(HttpListenerContext ctx, string path)
+        {
+            bool stale;
+            Session session = Find(ctx.Request, null, out stale);
+            if (session == null)
+            {
+                Reply(ctx, 500, "text/xml", Fault(null, "camAuthUserRecoverable", "You must log on to use this operation.", true));
+                return;
+            }
+            string gateway = ctx.Request.Url.GetLeftPart(UriPartial.Authority) + path.Substring(0, path.IndexOf("/rds/"));
+            try
+            {
+                lock (m_Store)
+                {
+                    if (path.Contains("/rds/atom/"))
+                    {
+                        Reply(ctx, 200, "application/atom+xml", m_Reports.Atom(path.Substring(path.IndexOf("/rds/atom/") + 10), session, gateway));
+                        return;
+                    }
+                    int width, height;
+                    byte[] png = m_Reports.Thumbnail(path.Substring(path.IndexOf("/rds/thumbnail/") + 15),
+                        int.TryParse(ctx.Request.QueryString["width"], out width) ? width : 96, int.TryParse(ctx.Request.QueryString["height"], out height) ? height : 96, session);
+                    ctx.Response.ContentType = "image/png";
+                    ctx.Response.ContentLength64 = png.Length;
+                    ctx.Response.OutputStream.Write(png, 0, png.Length);
+                    ctx.Response.Close();
+                }
+            }
+            catch (SoapFault fault)
+            {
+                Reply(ctx, 404, "text/xml", Fault(session, fault.Code, fault.Message, false));
+            }
+        }
+
         /// <summary>
         /// The portal page: h_CAM_action=logonAs with CAMUsername signs on (form body or query),
-        /// h_CAM_action=logoff signs off. Signed on, the page holds the cafContextId; otherwise the
+        /// h_CAM_action=logoff signs off; m=portal/prompt.xts is a prompt page. Signed on, the page holds the cafContextId; otherwise the
         /// logon form, with CAM_PASSPORT_ERROR when the passport sent is not (or no longer) valid.
         /// </summary>
         void Portal(HttpListenerContext ctx)
@@ -161,6 +200,15 @@ namespace BIServer
                 End(session);
                 session = null;
                 ExpirePassport(ctx);
+            }
+
+            if (session != null && form["m"] == "portal/prompt.xts")
+            {
+                lock (m_Store)
+                {
+                    Reply(ctx, 200, "text/html", m_Reports.PromptPage(form));
+                }
+                return;
             }
 
             StringBuilder page = new StringBuilder("<html><head><title>Report server</title>\n<script type=\"text/javascript\">\nvar caf_tpXSSCheckingUsed = false;\n");
