@@ -1,6 +1,7 @@
 // Stand-in of the report server for running the add-in on this machine (not a part of the product):
 // the report data service. A report's data is its dataFile (CSV in the data folder); its layout is one
-// page with a text frame "Title" (the report's name) and a list "List1" (the CSV). Report data is
+// page with a text frame "Title" (the report's name), a list "List1" (the CSV) and a chart "Chart1"
+// (a PNG drawn from the rows). Report data is
 // computed from the request: queryName filters, version (run, latest, named), burst key (rows holding
 // it), prompt values (rows whose column named by the prompt holds one of the values) and row limit.
 // Replies are in the namespace of the request. Also the Atom feed of a report and its thumbnails.
@@ -42,10 +43,11 @@ namespace BIServer
                     session.Output = new XElement(ns + "reportInfoOutput", new XElement(ns + "document",
                         new XElement(ns + "page", new XElement(ns + "id", "Page1"), new XElement(ns + "body",
                             new XElement(ns + "item", new XElement(ns + "conditional", "false"), new XElement(ns + "textFrame", new XElement(ns + "id", "Title"))),
-                            new XElement(ns + "item", new XElement(ns + "conditional", "false"), new XElement(ns + "listFrame", new XElement(ns + "id", "List1")))))));
+                            new XElement(ns + "item", new XElement(ns + "conditional", "false"), new XElement(ns + "listFrame", new XElement(ns + "id", "List1"))),
+                            new XElement(ns + "item", new XElement(ns + "conditional", "false"), new XElement(ns + "chart", new XElement(ns + "id", "Chart1")))))));
                     return Output(response, session);
                 case "getReportDataRequest":
-                    session.Output = ReportData(operation, session, ns);
+                    session.Output = ReportData(operation, session, ns, gateway);
                     return Output(response, session);
                 case "getOutputRequest":
                     if (session.Output == null)
@@ -138,25 +140,26 @@ namespace BIServer
                 p.SelectNodes(".//*[local-name()='useValue']").OfType<XmlNode>().Select(v => v.InnerText).ToArray())).ToList();
         }
 
-        XElement ReportData(XmlElement operation, Session session, XNamespace ns)
+        /// <summary>
+        /// The rows of a report's data for a version ("run", "latest" or "namedversion" with its name),
+        /// burst key, prompt values and row limit; version is the reportVersion chosen (null for run).
+        /// </summary>
+        List<string[]> Rows(XmlElement report, string versionType, string versionName, string burstKey,
+            List<KeyValuePair<string, string[]>> prompts, int rowLimit, out string[] columns, out XmlElement version)
         {
-            XmlElement report = Report(operation, session);
             List<string[]> lines = File.ReadAllLines(Path.Combine(m_DataFolder, report.GetAttribute("dataFile")))
                 .Where(l => l.Trim() != string.Empty && !l.StartsWith("#")).Select(l => l.Split(',')).ToList();
-            string[] columns = lines[0];
+            string[] names = columns = lines[0];
             IEnumerable<string[]> rows = lines.Skip(1);
 
             // The version: its name is the output's versionBase; a burst key must be among its outputs.
-            XmlElement versionSelection = operation.ChildNodes.OfType<XmlElement>().FirstOrDefault(x => x.LocalName == "version");
-            string versionType = versionSelection == null ? "run" : Child(versionSelection, "versionType");
-            XmlElement version = null;
+            version = null;
             if (versionType == "namedversion")
             {
-                string name = Child(versionSelection, "versionName");
-                version = report.ChildNodes.OfType<XmlElement>().FirstOrDefault(v => v.LocalName == "reportVersion" && v.GetAttribute("name") == name);
+                version = report.ChildNodes.OfType<XmlElement>().FirstOrDefault(v => v.LocalName == "reportVersion" && v.GetAttribute("name") == versionName);
                 if (version == null)
                 {
-                    throw new SoapFault("rdsNoVersion", "The report has no version named '" + name + "'.");
+                    throw new SoapFault("rdsNoVersion", "The report has no version named '" + versionName + "'.");
                 }
             }
             else if (versionType == "latest")
@@ -164,8 +167,6 @@ namespace BIServer
                 version = report.ChildNodes.OfType<XmlElement>().LastOrDefault(v => v.LocalName == "reportVersion");
             }
 
-            XmlElement burst = operation.ChildNodes.OfType<XmlElement>().FirstOrDefault(x => x.LocalName == "burstInfo");
-            string burstKey = burst == null ? string.Empty : Child(burst, "burstKey");
             if (burstKey != string.Empty)
             {
                 if (version != null && version.SelectSingleNode("output[@burstKey=" + ContentStore.Quote(burstKey) + "]") == null)
@@ -175,34 +176,92 @@ namespace BIServer
                 rows = rows.Where(r => r.Contains(burstKey));
             }
 
-            foreach (KeyValuePair<string, string[]> prompt in PromptValues(operation))
+            foreach (KeyValuePair<string, string[]> prompt in prompts)
             {
-                int column = Array.IndexOf(columns, prompt.Key);
+                int column = Array.IndexOf(names, prompt.Key);
                 if (column >= 0 && prompt.Value.Length > 0)
                 {
                     rows = rows.Where(r => prompt.Value.Contains(r[column]));
                 }
             }
+            return (rowLimit > 0 ? rows.Take(rowLimit) : rows).ToList();
+        }
 
+        XElement ReportData(XmlElement operation, Session session, XNamespace ns, string gateway)
+        {
+            XmlElement report = Report(operation, session);
+            XmlElement versionSelection = operation.ChildNodes.OfType<XmlElement>().FirstOrDefault(x => x.LocalName == "version");
+            string versionType = versionSelection == null ? "run" : Child(versionSelection, "versionType");
+            string versionName = versionSelection == null ? string.Empty : Child(versionSelection, "versionName");
+            XmlElement burst = operation.ChildNodes.OfType<XmlElement>().FirstOrDefault(x => x.LocalName == "burstInfo");
+            string burstKey = burst == null ? string.Empty : Child(burst, "burstKey");
+            List<KeyValuePair<string, string[]>> prompts = PromptValues(operation);
             int rowLimit;
-            if (int.TryParse(Child(operation, "rowLimit"), out rowLimit) && rowLimit > 0)
-            {
-                rows = rows.Take(rowLimit);
-            }
+            int.TryParse(Child(operation, "rowLimit"), out rowLimit);
+            string[] columns;
+            XmlElement version;
+            List<string[]> rows = Rows(report, versionType, versionName, burstKey, prompts, rowLimit, out columns, out version);
 
+            // The chart's url carries the same selection, so its image shows these rows.
+            string chartUrl = new Uri(gateway).AbsolutePath + "/rds/chart/" + report.GetAttribute("storeID") + "?versionType=" + versionType
+                + "&versionName=" + Uri.EscapeDataString(versionName) + "&burstKey=" + Uri.EscapeDataString(burstKey) + "&rowLimit=" + rowLimit
+                + string.Concat(prompts.Select(p => "&p_" + Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(string.Join(",", p.Value))));
             Func<string, XElement> cell = value => new XElement(ns + "cell", new XElement(ns + "item", TextFrame(ns, null, value)));
             Dictionary<string, XElement> elements = new Dictionary<string, XElement>
             {
                 { "Title", TextFrame(ns, "Title", report.GetAttribute("name")) },
                 { "List1", new XElement(ns + "listFrame", new XElement(ns + "id", "List1"),
                     columns.Select(c => new XElement(ns + "colTitle", new XElement(ns + "item", TextFrame(ns, null, c)))),
-                    new XElement(ns + "group", rows.Select(r => new XElement(ns + "row", r.Select(cell))))) }
+                    new XElement(ns + "group", rows.Select(r => new XElement(ns + "row", r.Select(cell))))) },
+                { "Chart1", new XElement(ns + "chart", new XElement(ns + "id", "Chart1"), new XElement(ns + "url", chartUrl)) }
             };
             List<string> filters = Children(operation, "filters").Select(f => Child(f, "filterValue")).ToList();
             return new XElement(ns + "ldxOutput", new XElement(ns + "filterResultSet",
                 new XElement(ns + "versionBase", version == null ? string.Empty : version.GetAttribute("name")),
                 elements.Where(e => filters.Count == 0 || filters.Contains(e.Key)).Select(e => new XElement(ns + "filterResult",
                     new XElement(ns + "filterValue", e.Key), new XElement(ns + "reportElement", e.Value)))));
+        }
+
+        /// <summary>
+        /// The chart of a report's data url ("STOREID" and the selection in the query): a bar per row,
+        /// labelled by the row's text values, as high as its first number.
+        /// </summary>
+        public byte[] Chart(string storeID, NameValueCollection query, Session session)
+        {
+            List<XmlElement> found = m_Store.Find("storeID(\"" + storeID + "\")", session);
+            if (found.Count != 1 || !found[0].HasAttribute("dataFile"))
+            {
+                throw new SoapFault("rdsNoReport", "No report has the store id '" + storeID + "'.");
+            }
+            int rowLimit;
+            int.TryParse(query["rowLimit"], out rowLimit);
+            List<KeyValuePair<string, string[]>> prompts = query.AllKeys.Where(k => k != null && k.StartsWith("p_"))
+                .Select(k => new KeyValuePair<string, string[]>(k.Substring(2), query[k].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))).ToList();
+            string[] columns;
+            XmlElement version;
+            List<string[]> rows = Rows(found[0], query["versionType"] ?? "run", query["versionName"] ?? string.Empty, query["burstKey"] ?? string.Empty, prompts, rowLimit, out columns, out version);
+            double number;
+            int valueColumn = rows.Count == 0 ? -1 : Array.FindIndex(rows[0], v => double.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out number));
+            Func<string[], double> value = r => valueColumn < 0 ? 0 : double.Parse(r[valueColumn], CultureInfo.InvariantCulture);
+            double max = Math.Max(1, rows.Select(value).DefaultIfEmpty(0).Max());
+            int width = 400, height = 300, bar = Math.Max(1, (width - 20) / Math.Max(1, rows.Count));
+            using (Bitmap image = new Bitmap(width, height))
+            using (Graphics g = Graphics.FromImage(image))
+            using (Font font = new Font(FontFamily.GenericSansSerif, 7))
+            using (MemoryStream png = new MemoryStream())
+            {
+                g.Clear(Color.White);
+                g.DrawString(found[0].GetAttribute("name") + (valueColumn < 0 ? string.Empty : ": " + columns[valueColumn]), font, Brushes.Black, 4, 4);
+                for (int i = 0; i < rows.Count; i++)
+                {
+                    int h = (int)((height - 60) * value(rows[i]) / max);
+                    g.FillRectangle(Brushes.SteelBlue, 10 + i * bar + 2, height - 40 - h, bar - 4, h);
+                    g.DrawString(string.Join(" ", rows[i].Where(v => !double.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out number))),
+                        font, Brushes.Black, new RectangleF(10 + i * bar, height - 38, bar, 36));
+                }
+                image.Save(png, ImageFormat.Png);
+                return png.ToArray();
+            }
         }
 
         /// <summary>
@@ -228,7 +287,8 @@ namespace BIServer
             Dictionary<string, string> parts = new Dictionary<string, string>
             {
                 { "Title", "Text frame: " + report.GetAttribute("name") },
-                { "List1", "List: " + string.Join(", ", columns) }
+                { "List1", "List: " + string.Join(", ", columns) },
+                { "Chart1", "Chart of the first number per row" }
             };
             XElement feed = new XElement(atom + "feed", new XAttribute(XNamespace.Xmlns + "d", d),
                 new XElement(atom + "id", storeID), new XElement(atom + "title", report.GetAttribute("name")), new XElement(atom + "updated", updated),

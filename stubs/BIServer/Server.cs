@@ -1,5 +1,5 @@
 // Stand-in of the report server for running the add-in on this machine (not a part of the product):
-// the HTTP side. version.xml, rds/apiversion, the Atom feed and thumbnails, the gateway's portal pages with the namespace logon form
+// the HTTP side. version.xml, rds/apiversion, the Atom feed, thumbnails and chart images, the gateway's portal pages with the namespace logon form
 // and the cafContextId, logoff, sessions (cookie cam_passport), and SOAP requests handed to the
 // content store or the report data service, with the SOAP envelope, bus header and faults around them.
 using System;
@@ -102,7 +102,7 @@ namespace BIServer
                 {
                     Reply(ctx, 200, "text/plain", m_Info.GetAttribute("rdsApiVersion"));
                 }
-                else if (path.StartsWith("/bi/") && (path.Contains("/rds/atom/") || path.Contains("/rds/thumbnail/")))
+                else if (path.StartsWith("/bi/") && (path.Contains("/rds/atom/") || path.Contains("/rds/thumbnail/") || path.Contains("/rds/chart/")))
                 {
                     Resource(ctx, Uri.UnescapeDataString(path));
                 }
@@ -126,7 +126,7 @@ namespace BIServer
             }
         }
 
-        /// <summary>G/rds/atom/... and G/rds/thumbnail/...: for a signed-on user only.</summary>
+        /// <summary>G/rds/atom/..., G/rds/thumbnail/... and G/rds/chart/...: for a signed-on user only.</summary>
         void Resource(HttpListenerContext ctx, string path)
         {
             bool stale;
@@ -146,13 +146,15 @@ namespace BIServer
                         Reply(ctx, 200, "application/atom+xml", m_Reports.Atom(path.Substring(path.IndexOf("/rds/atom/") + 10), session, gateway));
                         return;
                     }
+                    if (path.Contains("/rds/chart/"))
+                    {
+                        Png(ctx, m_Reports.Chart(path.Substring(path.IndexOf("/rds/chart/") + 11), ctx.Request.QueryString, session));
+                        return;
+                    }
                     int width, height;
                     byte[] png = m_Reports.Thumbnail(path.Substring(path.IndexOf("/rds/thumbnail/") + 15),
                         int.TryParse(ctx.Request.QueryString["width"], out width) ? width : 96, int.TryParse(ctx.Request.QueryString["height"], out height) ? height : 96, session);
-                    ctx.Response.ContentType = "image/png";
-                    ctx.Response.ContentLength64 = png.Length;
-                    ctx.Response.OutputStream.Write(png, 0, png.Length);
-                    ctx.Response.Close();
+                    Png(ctx, png);
                 }
             }
             catch (SoapFault fault)
@@ -402,6 +404,14 @@ namespace BIServer
                 new XElement("faultcode", "soapenv:Client"), new XElement("faultstring", message),
                 new XElement("detail", exception()));
             return Envelope(Header(session, logon ? exception() : null), fault);
+        }
+
+        static void Png(HttpListenerContext ctx, byte[] png)
+        {
+            ctx.Response.ContentType = "image/png";
+            ctx.Response.ContentLength64 = png.Length;
+            ctx.Response.OutputStream.Write(png, 0, png.Length);
+            ctx.Response.Close();
         }
 
         static void Reply(HttpListenerContext ctx, int status, string contentType, string text)
