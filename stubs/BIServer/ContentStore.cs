@@ -67,9 +67,11 @@ namespace BIServer
         {
             if (!o.HasAttribute("storeID"))
             {
-                // Taken from the search path, so the same object keeps its id from one start to the next.
+                // Taken from the search path, so the same object keeps its id from one start to the
+                // next; a new one when a renamed object already holds it.
                 byte[] hash = System.Security.Cryptography.MD5.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(PathOf(o)));
-                o.SetAttribute("storeID", "i" + BitConverter.ToString(hash).Replace("-", "").ToLowerInvariant());
+                string id = "i" + BitConverter.ToString(hash).Replace("-", "").ToLowerInvariant();
+                o.SetAttribute("storeID", o.OwnerDocument.SelectSingleNode("//*[@storeID='" + id + "']") == null ? id : "i" + Guid.NewGuid().ToString("N"));
             }
             if (!o.HasAttribute("permissions"))
             {

@@ -122,7 +122,14 @@ namespace BIServer
             catch (Exception ex)
             {
                 Console.Error.WriteLine(ex);
-                Reply(ctx, 500, "text/plain", ex.Message);
+                try
+                {
+                    Reply(ctx, 500, "text/plain", ex.Message);
+                }
+                catch (Exception)
+                {
+                    // The client has gone; an exception left here would end the server.
+                }
             }
         }
 
