@@ -1,6 +1,5 @@
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Excel;
-using Prirevia.Office.Framework.Excel.VBA;
 using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Excel
@@ -90,7 +89,7 @@ public class DownBars : Prirevia.Office.Framework.IWrapperObject, Prirevia.Offic
 	{
 		get
 		{
-			return m_obj.Creator;
+			return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 		}
 	}
 

@@ -116,6 +116,11 @@ namespace Prirevia.Office.Excel
                 m_obj.Caption = value;
             }
         }
+        public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+        {
+            return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+        }
+
         public object CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang)
         {
             return m_obj.CheckSpelling(CustomDictionary, IgnoreUppercase, AlwaysSuggest, SpellLang);
@@ -126,7 +131,7 @@ namespace Prirevia.Office.Excel
         }
         public object CopyPicture(Framework.Excel.XlPictureAppearance Appearance, Framework.Excel.XlCopyPictureFormat Format)
         {
-            return m_obj.CopyPicture(Appearance, Format);
+            return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
         }
         public int Count
         {
@@ -139,7 +144,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Creator;
+                return (Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
         public object Cut()

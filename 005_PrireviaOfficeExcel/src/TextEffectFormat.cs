@@ -7,12 +7,9 @@ using Prirevia.Office.Framework.Excel;
 using Prirevia.Office.Framework.PowerPoint;
 using Prirevia.Office.Framework.Word;
 using Prirevia.Office.Framework.Office;
-using Prirevia.Office.Framework.VBIDE;
 using XL=Microsoft.Office.Interop.Excel;
 using OFC=Microsoft.Office.Interop.Excel;
 using VBIDE=Microsoft.Vbe.Interop;
-using PPT=Microsoft.Office.Interop.PowerPoint;
-using WRD=Microsoft.Office.Interop.Word;
 using System;
 namespace Prirevia.Office.Excel
 {

@@ -1,7 +1,5 @@
 using System;
-using Prirevia.Office.Interop.Word12;
 using Framework = Prirevia.Office.Framework;
-using Extensibility = Prirevia.Office.Utility.Extensibility;
 namespace Prirevia.Office.Word
 {
 	/// <summary>
@@ -15,7 +13,7 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Keeps the latest enumeration snapshot alive until the next enumeration.
 		/// </summary>
-		private System.Collections.Generic.List<Dictionary> m_Enumerable;
+		private global::System.Collections.Generic.List<Dictionary> m_Enumerable;
 
 		public static Dictionaries Create(Microsoft.Office.Interop.Word.Dictionaries obj)
 		{
@@ -143,13 +141,18 @@ namespace Prirevia.Office.Word
 			}
 		}
 
+		public Prirevia.Office.Framework.Word.Dictionary get_Item(ref object Index)
+		{
+			return Dictionary.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Standard enumerator for enumerating the dictionaries
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// A snapshot of the collection at call time; later adds and removes are not seen.
-			System.Collections.Generic.List<Dictionary> ret = new System.Collections.Generic.List<Dictionary>();
+			global::System.Collections.Generic.List<Dictionary> ret = new global::System.Collections.Generic.List<Dictionary>();
 			foreach( Microsoft.Office.Interop.Word.Dictionary obj in m_obj )
 			{
 				// Reuses any cached wrapper for each dictionary.

@@ -2,9 +2,9 @@ namespace Prirevia.Office.Word
 {
     using Prirevia.Office.Framework;
     using Prirevia.Office.Wrappers;
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
 
     /// <summary>
     /// Wraps the recognizer collection of one COM object, and Create makes sure every COM object
@@ -80,6 +80,11 @@ namespace Prirevia.Office.Word
                 return (obj as SmartTagRecognizers);
             }
             return Create(obj as Microsoft.Office.Interop.Word.SmartTagRecognizers);
+        }
+
+        public Prirevia.Office.Framework.Word.SmartTagRecognizer get_Item(ref object Index)
+        {
+            return SmartTagRecognizer.Create(m_obj.Item(ref Index));
         }
 
         /// <summary>
@@ -201,6 +206,11 @@ namespace Prirevia.Office.Word
                 return (obj as SmartTags);
             }
             return Create(obj as Microsoft.Office.Interop.Word.SmartTags);
+        }
+
+        public Prirevia.Office.Framework.Word.SmartTag get_Item(ref object Index)
+        {
+            return SmartTag.Create(m_obj.Item(ref Index));
         }
 
         /// <summary>
@@ -430,6 +440,11 @@ namespace Prirevia.Office.Word
                 return (obj as SmartTagTypes);
             }
             return Create(obj as Microsoft.Office.Interop.Word.SmartTagTypes);
+        }
+
+        public Prirevia.Office.Framework.Word.SmartTagType get_Item(ref object Index)
+        {
+            return SmartTagType.Create(m_obj.Item(ref Index));
         }
 
         public IEnumerator GetEnumerator()

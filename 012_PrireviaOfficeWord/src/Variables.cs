@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using Prirevia.Office.Wrappers;
-using Word    = Prirevia.Office.Wrappers.Word;
 using Core    = Microsoft.Office.Core;
 using Core2   = Prirevia.Office.Framework.Core;
 using F       = Prirevia.Office.Framework;
 using Drawing = System.Drawing;
-using Custom  = Prirevia.Common;
 
 namespace Prirevia.Office.Word
 {
@@ -118,13 +116,18 @@ namespace Prirevia.Office.Word
 				get{ return m_obj.Creator;}
 			}
 
+			public Prirevia.Office.Framework.Word.Variable get_Item(ref object Index)
+			{
+				return Variable.Create(m_obj.Item(ref Index));
+			}
+
 			private List<Variable> m_Enumerable;
-			public System.Collections.IEnumerator
+			public global::System.Collections.IEnumerator
 			GetEnumerator()
 			{
 				// Builds a fresh list on each call, so every enumeration snapshots the collection
 				// as it is at that moment.
-				m_Enumerable = new System.Collections.Generic.List<Variable>();
+				m_Enumerable = new global::System.Collections.Generic.List<Variable>();
 				foreach (Microsoft.Office.Interop.Word.Variable item in m_obj)
 				{
 					m_Enumerable.Add( Variable.Create( item ) );

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Wrappers;
-using Prirevia.Office.RCW;
 
 using Microsoft.Office.Interop.Word;
 
@@ -103,12 +102,17 @@ namespace Prirevia.Office.Word
             return m_obj.CompareSideBySideWith(ref Document);
         }
 
+        public Prirevia.Office.Framework.Word.Window get_Item(ref object Index)
+        {
+            return Window.Create(m_obj.Item(ref Index));
+        }
+
         /// <summary>
         /// Builds the full list of windows before enumeration starts. Windows opened or closed
         /// later are therefore not seen by an enumerator already handed out. An empty collection
         /// gives an empty enumerator.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             m_Enumerable = new List<Prirevia.Office.Word.Window>();
             foreach(Microsoft.Office.Interop.Word.Window elem in m_obj)

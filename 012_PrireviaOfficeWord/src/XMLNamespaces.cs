@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Wrappers;
-using Prirevia.Office.RCW;
 
 using Microsoft.Office.Interop.Word;
 
@@ -88,11 +87,16 @@ namespace Prirevia.Office.Word
             return XMLNamespace.Create(m_obj.Add(Path, ref NamespaceURI, ref Alias, InstallForAllUsers));
         }
 
+        public Prirevia.Office.Framework.Word.XMLNamespace get_Item(ref object Index)
+        {
+            return XMLNamespace.Create(m_obj.Item(ref Index));
+        }
+
         /// <summary>
         /// Snapshot enumeration: namespaces added after this call do not appear in the enumerator
         /// it returns.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             m_Enumerable = new List<Prirevia.Office.Word.XMLNamespace>();
             foreach(Microsoft.Office.Interop.Word.XMLNamespace elem in m_obj)
