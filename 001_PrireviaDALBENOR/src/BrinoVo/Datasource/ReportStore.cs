@@ -63,8 +63,8 @@ namespace BrinoVo.Datasource
 			XPathNavigator nav = navigator.CreateNavigator();
 			XmlNamespaceManager nsmgr = new XmlNamespaceManager(nav.NameTable);
 			nsmgr.AddNamespace("soapenv", "http://schemas.xmlsoap.org/soap/envelope/");
-			nsmgr.AddNamespace("bus", "http://developer.vendor.example/schemas/bibus/3/");
-			nsmgr.AddNamespace("nav", "http://developer.vendor.example/schemas/cps/navigation/1/");
+			nsmgr.AddNamespace("bus", "http://developer.prirevia.com/schemas/bibus/3/");
+			nsmgr.AddNamespace("nav", "http://developer.prirevia.com/schemas/cps/navigation/1/");
 
 			XPathNodeIterator matches = nav.Select(sXMLPath, nsmgr);
 			req.ResponseObject = ParsePortalNodes(matches, nsmgr);
