@@ -1,6 +1,5 @@
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Excel;
-using Prirevia.Office.Framework.Excel.VBA;
 using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Excel
@@ -118,11 +117,16 @@ public class DisplayUnitLabel : Prirevia.Office.Framework.IWrapperObject, Prirev
 		}
 	}
 
+	public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+	{
+		return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+	}
+
 	public Prirevia.Office.Framework.Excel.XlCreator Creator
 	{
 		get
 		{
-			return m_obj.Creator;
+			return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 		}
 	}
 

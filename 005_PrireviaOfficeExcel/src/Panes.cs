@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 using System;
 using Microsoft.Office.Interop.Excel;
-using Res = Prirevia.Office.Framework.Resources.Messages;
 
 
 namespace Prirevia.Office.Excel
@@ -84,7 +83,7 @@ namespace Prirevia.Office.Excel
 
         // [COS_MS_CODEGEN_XL_CREATOR]
 		public Prirevia.Office.Framework.Excel.XlCreator Creator { get {
-			return m_obj.Creator;
+			return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 		}}
 
         // [COS_MS_CODEGEN_WRAP_OBJECT]

@@ -2,8 +2,8 @@ namespace Prirevia.Office.Word
 {
     using Microsoft.Office.Interop.Word;
 
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
 
     using Prirevia.Office.Framework;
     using Prirevia.Office.Framework.Core;
@@ -92,7 +92,7 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.WdLineType LineType
         {
-			get { return m_obj.LineType; }
+			get { return (Prirevia.Office.Framework.Word.WdLineType)m_obj.LineType; }
 		}
 
 		public object Parent

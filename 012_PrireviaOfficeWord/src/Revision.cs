@@ -121,7 +121,7 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Returns the date and time the selected tracked revision was created.
 		/// </summary>
-		public System.DateTime Date
+		public global::System.DateTime Date
 		{
 			get
 			{
@@ -203,7 +203,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.Type;
+				return (fw.WdRevisionType)m_obj.Type;
 			}
 		}
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Wrappers;
-using Prirevia.Office.RCW;
 
 using Microsoft.Office.Interop.Word;
 
@@ -400,7 +399,7 @@ namespace Prirevia.Office.Word
             }
             set
             {
-                m_obj.IMEMode = value;
+                m_obj.IMEMode = (Microsoft.Office.Interop.Word.WdIMEMode)value;
             }
         }
 
@@ -615,7 +614,7 @@ namespace Prirevia.Office.Word
             }
             set
             {
-                m_obj.WindowState = value;
+                m_obj.WindowState = (Microsoft.Office.Interop.Word.WdWindowState)value;
             }
         }
 

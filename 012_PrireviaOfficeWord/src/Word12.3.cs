@@ -184,7 +184,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.Level;
+				return (Prirevia.Office.Framework.Word.WdXMLNodeLevel)m_obj.Level;
 			}
 		}
 		// XMLNode.NamespaceURI
@@ -208,7 +208,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.NodeType;
+				return (Prirevia.Office.Framework.Word.WdXMLNodeType)m_obj.NodeType;
 			}
 		}
 		// XMLNode.NodeValue
@@ -300,7 +300,7 @@ namespace Prirevia.Office.Word
 		{
 			// ErrorText is passed by reference straight through, so any value the COM call writes
 			// back is visible to the caller.
-			m_obj.SetValidationError(Status, ref ErrorText, ClearedAutomatically);
+			m_obj.SetValidationError((Microsoft.Office.Interop.Word.WdXMLValidationStatus)Status, ref ErrorText, ClearedAutomatically);
 		}
 		// XMLNode.SmartTag
 		public Prirevia.Office.Framework.Word.SmartTag SmartTag
@@ -337,7 +337,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.ValidationStatus;
+				return (Prirevia.Office.Framework.Word.WdXMLValidationStatus)m_obj.ValidationStatus;
 			}
 		}
 		// XMLNode.XML
@@ -436,7 +436,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 		// IEnumerable 
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// Each call builds a fresh snapshot list and replaces the field, so an enumerator from
 			// an earlier call keeps walking its own list while later calls see the collection as
@@ -683,8 +683,13 @@ namespace Prirevia.Office.Word
 				return m_obj.Creator;
 			}
 		}
+		public Prirevia.Office.Framework.Word.XMLSchemaReference get_Item(ref object Index)
+		{
+			return XMLSchemaReference.Create(m_obj.Item(ref Index));
+		}
+
 		// IEnumerable 
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// A new list is built on every call, so the enumeration reflects the schema references
 			// present at that moment.
@@ -798,6 +803,15 @@ namespace Prirevia.Office.Word
 		}
 
 		// Set of XSLTransform
+		// XSLTransform.Alias
+		public string get_Alias(bool AllUsers)
+		{
+			return m_obj.get_Alias(AllUsers);
+		}
+		public void set_Alias(bool AllUsers, string prop)
+		{
+			m_obj.set_Alias(AllUsers, prop);
+		}
 		// XSLTransform.Application
 		public Prirevia.Office.Framework.Word.Application Application
 		{
@@ -925,8 +939,13 @@ namespace Prirevia.Office.Word
 				return m_obj.Creator;
 			}
 		}
+		public Prirevia.Office.Framework.Word.XSLTransform get_Item(ref object Index)
+		{
+			return XSLTransform.Create(m_obj.Item(ref Index));
+		}
+
 		// IEnumerable 
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// A new list is built on every call, replacing the previous snapshot.
 			m_Enumerable = new List<XSLTransform>();	
@@ -1031,11 +1050,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return m_obj.PageFit;
+				return (Prirevia.Office.Framework.Word.WdPageFit)m_obj.PageFit;
 			}
 			set
 			{
-				m_obj.PageFit = value;
+				m_obj.PageFit = (Microsoft.Office.Interop.Word.WdPageFit)value;
 			}
 		}
 		// Zoom.PageRows
@@ -1143,7 +1162,7 @@ namespace Prirevia.Office.Word
 		{
 			// Zoom settings are looked up by view type rather than by a numeric position, and the
 			// result goes through the Zoom cache.
-			return Prirevia.Office.Word.Zoom.Create(m_obj.Item(Index));
+			return Prirevia.Office.Word.Zoom.Create(m_obj.Item((Microsoft.Office.Interop.Word.WdViewType)Index));
 		}
 		// Zooms.Parent
 		public object Parent
@@ -1157,6 +1176,9 @@ namespace Prirevia.Office.Word
 
 	#endregion LIST OF CLASSES
 }
+// Second copy of Office's own Microsoft.Office.Core types (embedded interop stubs): the one copy is
+// built by the Office stand-in (stubs/Office/office), so this block stays out of the build.
+#if EMBEDDED_OFFICE_CORE_COPY
 namespace Microsoft.Office.Core
 {
 	#region LIST	  of		  interfaces
@@ -1291,3 +1313,4 @@ namespace Microsoft.Office.Core
 	#endregion LIST OF ENUMERATIONS
 
 }
+#endif
