@@ -1,6 +1,5 @@
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Excel;
-using Prirevia.Office.Framework.Excel.VBA;
 using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Excel
@@ -163,6 +162,11 @@ public class Drawing : Prirevia.Office.Framework.IWrapperObject, Prirevia.Office
 		}
 	}
 
+	public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+	{
+		return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+	}
+
 	public object CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang)
 	{
 		return m_obj.CheckSpelling(CustomDictionary, IgnoreUppercase, AlwaysSuggest, SpellLang);
@@ -179,14 +183,14 @@ public class Drawing : Prirevia.Office.Framework.IWrapperObject, Prirevia.Office
 	/// </summary>
 	public object CopyPicture(Prirevia.Office.Framework.Excel.XlPictureAppearance Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat Format)
 	{
-		return m_obj.CopyPicture(Appearance, Format);
+		return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 	}
 
 	public Prirevia.Office.Framework.Excel.XlCreator Creator
 	{
 		get
 		{
-			return m_obj.Creator;
+			return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator;
 		}
 	}
 

@@ -2,7 +2,7 @@ namespace Prirevia.Office.Word
 {
     using Microsoft.Office.Interop.Word;
 
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
 
     using Prirevia.Office.Framework;
     using Prirevia.Office.Framework.Core;
@@ -110,8 +110,8 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public Prirevia.Office.Framework.Word.WdNumberingRule RestartMode
         {
-			get { return m_obj.RestartMode; }
-			set { m_obj.RestartMode = value; }
+			get { return (Prirevia.Office.Framework.Word.WdNumberingRule)m_obj.RestartMode; }
+			set { m_obj.RestartMode = (Microsoft.Office.Interop.Word.WdNumberingRule)value; }
 		}
 
 		public int StartingNumber

@@ -1,6 +1,6 @@
 namespace Prirevia.Office.Word
 {
-	using System.Collections.Generic;
+	using global::System.Collections.Generic;
 
 	/// <summary>
 	/// Wraps the task collection, one wrapper per underlying collection object.
@@ -112,11 +112,16 @@ namespace Prirevia.Office.Word
 			m_obj.ExitWindows(  );
 		}
 
+		public Prirevia.Office.Framework.Word.Task get_Item(ref object Index)
+		{
+			return Task.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Builds a fresh snapshot list on each call, replacing the previous one. Later changes to
 		/// the tasks are not reflected in an enumerator already handed out.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			m_Enumerable = new List<Task>();
 			foreach( Microsoft.Office.Interop.Word.Task item in m_obj )
