@@ -21,5 +21,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         ppPlaceholderFooter = 15,
         ppPlaceholderDate = 16,
         ppPlaceholderMixed = -2,
+        ppPlaceholderText = 2,
     }
 }
