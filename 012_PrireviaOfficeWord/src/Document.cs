@@ -1320,8 +1320,8 @@ namespace Prirevia.Office.Word
                 if (m_DG_Open == null)
                 {
                     m_DG_Open = new Microsoft.Office.Interop.Word.DocumentEvents2_OpenEventHandler(Open_Handler);
-                    // ComAwareEventInfo hooks the event through the COM connection point of
-                    // DocumentEvents2.
+                    // ComAwareEventInfo hooks the event of DocumentEvents2_Event on the native
+                    // document.
                     new global::Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.Word.DocumentEvents2_Event), "Open").AddEventHandler(m_obj, m_DG_Open);
                 }
                 // Duplicates are kept, so a handler added twice runs twice and needs two removals.
