@@ -396,7 +396,7 @@ namespace Prirevia.Office.Core
             // button never holds more than one delegate from this wrapper.
             if (m_DG_Click == null) {
                m_DG_Click = new Microsoft.Office.Core._CommandBarButtonEvents_ClickEventHandler(this.Click_Handler);
-               new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Core._CommandBarButtonEvents_Event), "Click").AddEventHandler(m_obj, m_DG_Click);
+               new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Core._CommandBarButtonEvents_Event), "Click").AddEventHandler(m_obj, m_DG_Click);
             }
             // Adding the same listener twice stores it twice, so it is called twice on each click.
             m_List_Click.Add(value);
@@ -407,7 +407,7 @@ namespace Prirevia.Office.Core
             // The native handler is unhooked only once the last listener is gone, and m_DG_Click
             // is cleared so the next add hooks it again.
             if (m_List_Click.Count == 0) {
-               new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Core._CommandBarButtonEvents_Event), "Click").RemoveEventHandler(m_obj, m_DG_Click);
+               new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Core._CommandBarButtonEvents_Event), "Click").RemoveEventHandler(m_obj, m_DG_Click);
                m_DG_Click = null;
             }
          }
