@@ -128,11 +128,16 @@ namespace Prirevia.Office.Excel
             }
         }
 
+        public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+        {
+            return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+        }
+
         public Framework.Excel.XlCreator Creator
         {
             get
             {
-                return m_obj.Creator;
+                return (Framework.Excel.XlCreator)m_obj.Creator;
             }
         }
 
@@ -259,11 +264,11 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return m_obj.Position;
+                return (Framework.Excel.XlDataLabelPosition)m_obj.Position;
             }
             set
             {
-                m_obj.Position = value;
+                m_obj.Position = (Microsoft.Office.Interop.Excel.XlDataLabelPosition)value;
             }
         }
 

@@ -104,6 +104,11 @@ public string Caption
     }
 }
 
+public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+{
+    return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+}
+
 public object CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang)
 {
     return m_obj.CheckSpelling(CustomDictionary, IgnoreUppercase, AlwaysSuggest, SpellLang);
@@ -111,14 +116,14 @@ public object CheckSpelling(object CustomDictionary, object IgnoreUppercase, obj
 
 public object CopyPicture(Excel.XlPictureAppearance Appearance, Excel.XlCopyPictureFormat Format)
 {
-    return m_obj.CopyPicture(Appearance, Format);
+    return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 }
 
 public Excel.XlCreator Creator
 {
     get
     {
-        return m_obj.Creator;
+        return (Excel.XlCreator)m_obj.Creator;
     }
 }
 

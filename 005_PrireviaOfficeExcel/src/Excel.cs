@@ -130,6 +130,11 @@ namespace Prirevia.Office.Excel
 			set { m_obj.Caption = value; }
 		}
 
+		public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+		{
+			return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+		}
+
 		public object  CheckSpelling( object  CustomDictionary, object  IgnoreUppercase, object  AlwaysSuggest, object  SpellLang )
 		{
 			return m_obj.CheckSpelling(CustomDictionary,IgnoreUppercase,AlwaysSuggest,SpellLang);
@@ -142,7 +147,7 @@ namespace Prirevia.Office.Excel
 
 		public object  CopyPicture( Prirevia.Office.Framework.Excel.XlPictureAppearance  Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat  Format )
 		{
-			return m_obj.CopyPicture(Appearance,Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance,(Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 
 		public int  Count
@@ -152,7 +157,7 @@ namespace Prirevia.Office.Excel
 
 		public Prirevia.Office.Framework.Excel.XlCreator  Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		public object  Cut()
@@ -486,12 +491,12 @@ namespace Prirevia.Office.Excel
 
 		public object  CopyPicture( Prirevia.Office.Framework.Excel.XlPictureAppearance  Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat  Format )
 		{
-			return m_obj.CopyPicture(Appearance,Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance,(Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 
 		public Prirevia.Office.Framework.Excel.XlCreator  Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		public object  Cut()
@@ -817,7 +822,7 @@ namespace Prirevia.Office.Excel
 
 		public object  CopyPicture( Prirevia.Office.Framework.Excel.XlPictureAppearance  Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat  Format )
 		{
-			return m_obj.CopyPicture(Appearance,Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance,(Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 
 		public int  Count
@@ -827,7 +832,7 @@ namespace Prirevia.Office.Excel
 
 		public Prirevia.Office.Framework.Excel.XlCreator  Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		public object  Cut()
@@ -1166,7 +1171,7 @@ namespace Prirevia.Office.Excel
 
 		public Prirevia.Office.Framework.Excel.XlCreator  Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		public object  Delete()
@@ -1282,6 +1287,11 @@ namespace Prirevia.Office.Excel
 			set { m_obj.Caption = value; }
 		}
 
+		public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+		{
+			return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+		}
+
 		public object  CheckSpelling( object  CustomDictionary, object  IgnoreUppercase, object  AlwaysSuggest, object  SpellLang )
 		{
 			return m_obj.CheckSpelling(CustomDictionary,IgnoreUppercase,AlwaysSuggest,SpellLang);
@@ -1294,12 +1304,12 @@ namespace Prirevia.Office.Excel
 
 		public object  CopyPicture( Prirevia.Office.Framework.Excel.XlPictureAppearance  Appearance, Prirevia.Office.Framework.Excel.XlCopyPictureFormat  Format )
 		{
-			return m_obj.CopyPicture(Appearance,Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance,(Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 
 		public Prirevia.Office.Framework.Excel.XlCreator  Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (Prirevia.Office.Framework.Excel.XlCreator)m_obj.Creator; }
 		}
 
 		public object  Cut()

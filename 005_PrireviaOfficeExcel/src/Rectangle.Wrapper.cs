@@ -115,6 +115,11 @@ namespace Prirevia.Office.Excel
 			get { return m_obj.Caption; }
 			set { m_obj.Caption = value; }
 		}
+		public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+		{
+			return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+		}
+
 		/// <summary>
 		/// Optional arguments are forwarded as variants exactly as given.
 		/// </summary>
@@ -133,11 +138,11 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		public object CopyPicture(F.XlPictureAppearance Appearance, F.XlCopyPictureFormat Format)
 		{
-			return m_obj.CopyPicture(Appearance, Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 		public F.XlCreator Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (F.XlCreator)m_obj.Creator; }
 		}
 		public object Cut()
 		{

@@ -4,17 +4,13 @@ using Prirevia.Office.Wrappers;
 using Prirevia.Office.Framework.Excel;
 using Prirevia.Office.Framework.PowerPoint;
 using Prirevia.Office.Framework.Word;
-using Prirevia.Office.Framework.VBIDE;
 using XL=Microsoft.Office.Interop.Excel;
 using OFC=Microsoft.Office.Interop.Excel;
 using VBIDE=Microsoft.Vbe.Interop;
-using PPT=Microsoft.Office.Interop.PowerPoint;
-using WRD=Microsoft.Office.Interop.Word;
 using System;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Office;
 using System.IO;
-using Prirevia.Office.Framework.Exceptions;
 using System.Diagnostics.CodeAnalysis;
 namespace Prirevia.Office.Excel
 {
@@ -165,6 +161,11 @@ namespace Prirevia.Office.Excel
 			}		
 		}
 	
+		public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+		{
+			return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+		}
+
 		public object CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang)
 		{
             return m_obj.CheckSpelling(CustomDictionary, IgnoreUppercase, AlwaysSuggest, SpellLang);

@@ -109,10 +109,15 @@ namespace Prirevia.Office.Word
         /// snapshot lists.
         /// </summary>
         private List<Word.MailMergeFieldName> m_Enumerable;
+		public Prirevia.Office.Framework.Word.MailMergeFieldName get_Item(ref object Index)
+		{
+			return MailMergeFieldName.Create(m_obj.Item(ref Index));
+		}
+
         ///	<summary>
 		/// Get IEnumerator to iterate over the collection.
 		///	</summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// A new list is built on every call, so each enumeration reflects the names present at
 			// that moment and later changes are not seen.

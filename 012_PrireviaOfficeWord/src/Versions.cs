@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Prirevia.Office.Wrappers;
-using Word    = Prirevia.Office.Wrappers.Word;
 using Core    = Microsoft.Office.Core;
 using Core2   = Prirevia.Office.Framework.Core;
 using F       = Prirevia.Office.Framework;
 using Drawing = System.Drawing;
-using Custom  = Prirevia.Common;
 
 namespace Prirevia.Office.Word
 {
@@ -108,8 +106,8 @@ namespace Prirevia.Office.Word
 			public Prirevia.Office.Framework.Word.WdAutoVersions
 			AutoVersion
 			{
-				get{ return m_obj.AutoVersion;}
-				set{ m_obj.AutoVersion = value;}
+				get{ return (Prirevia.Office.Framework.Word.WdAutoVersions)m_obj.AutoVersion;}
+				set{ m_obj.AutoVersion = (Microsoft.Office.Interop.Word.WdAutoVersions)value;}
 			}
 
 			public int
@@ -125,12 +123,12 @@ namespace Prirevia.Office.Word
 			}
 
 			private List<Version> m_Enumerable;
-			public System.Collections.IEnumerator
+			public global::System.Collections.IEnumerator
 			GetEnumerator()
 			{
 				// Rebuilt on each call, so enumeration reflects the versions present when it
 				// starts.
-				m_Enumerable = new System.Collections.Generic.List<Version>();
+				m_Enumerable = new global::System.Collections.Generic.List<Version>();
 				foreach (Microsoft.Office.Interop.Word.Version item in m_obj)
 				{
 					m_Enumerable.Add( Version.Create( item ) );
