@@ -17,7 +17,7 @@ namespace Prirevia.Tests
             }
         }
 
-        [Theory(Skip = "needs the wrappers Excel12/Word12/PowerPoint12 and Office12 in the output folder")]
+        [Theory]
         [InlineData("Excel", OfficeAppType.Excel, "Book1")]
         [InlineData("Word", OfficeAppType.Word, "Document1")]
         [InlineData("PowerPoint", OfficeAppType.PowerPoint, "Presentation1")]
