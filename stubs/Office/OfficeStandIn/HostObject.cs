@@ -3,7 +3,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Dynamic;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
@@ -44,11 +46,11 @@ namespace OfficeStandIn
 
         private static Type Make(Type type)
         {
-            TypeBuilder builder = s_module.DefineType("OfficeStandIn.Objects." + type.FullName, TypeAttributes.Public | TypeAttributes.Class, typeof(OfficeObject), new[] { type });
+            TypeBuilder builder = s_module.DefineType("OfficeStandIn.Objects." + type.FullName, TypeAttributes.Public | TypeAttributes.Class, typeof(OfficeObject), new[] { type, typeof(IDynamicMetaObjectProvider) });
             var methods = new Dictionary<MethodInfo, MethodBuilder>();
             var signatures = new HashSet<string>();
             ConstructorInfo notSupported = typeof(NotSupportedException).GetConstructor(Type.EmptyTypes);
-            foreach (Type face in new[] { type }.Concat(type.GetInterfaces()))
+            foreach (Type face in new[] { type, typeof(IDynamicMetaObjectProvider) }.Concat(type.GetInterfaces()))
             {
                 foreach (MethodInfo method in face.GetMethods())
                 {
@@ -216,6 +218,7 @@ namespace OfficeStandIn
                 case "GetHashCode": return RuntimeHelpers.GetHashCode(Proxy);
                 case "Equals": return ReferenceEquals(Proxy, args[0]);
                 case "ToString": return m_type.FullName;
+                case "GetMetaObject": return new LateBound((Expression)args[0], Proxy);
             }
             throw new NotSupportedException("The Office stand-in does not play " + m_type.Name + "." + name);
         }
@@ -245,6 +248,31 @@ namespace OfficeStandIn
                 value = Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()));
             }
             return Convert.ChangeType(value, type);
+        }
+
+        /// <summary>
+        /// Late binding (C# dynamic) reaches any member by name, as Office's IDispatch does, also one
+        /// the interop interface does not declare.
+        /// </summary>
+        private sealed class LateBound : DynamicMetaObject
+        {
+            private static readonly MethodInfo s_call = typeof(LateBound).GetMethod(nameof(Call), BindingFlags.NonPublic | BindingFlags.Static);
+
+            public LateBound(Expression expression, object proxy) : base(expression, BindingRestrictions.Empty, proxy) { }
+
+            public override DynamicMetaObject BindGetMember(GetMemberBinder binder) => Bind("get_" + binder.Name);
+            public override DynamicMetaObject BindSetMember(SetMemberBinder binder, DynamicMetaObject value) => Bind("set_" + binder.Name, value);
+            public override DynamicMetaObject BindInvokeMember(InvokeMemberBinder binder, DynamicMetaObject[] args) => Bind(binder.Name, args);
+            public override DynamicMetaObject BindGetIndex(GetIndexBinder binder, DynamicMetaObject[] indexes) => Bind("get_Item", indexes);
+            public override DynamicMetaObject BindSetIndex(SetIndexBinder binder, DynamicMetaObject[] indexes, DynamicMetaObject value) =>
+                Bind("set_Item", indexes.Concat(new[] { value }).ToArray());
+
+            private DynamicMetaObject Bind(string member, params DynamicMetaObject[] args) => new DynamicMetaObject(
+                Expression.Call(s_call, Expression.Convert(Expression, typeof(object)), Expression.Constant(member),
+                    Expression.NewArrayInit(typeof(object), args.Select(a => Expression.Convert(a.Expression, typeof(object))))),
+                BindingRestrictions.GetTypeRestriction(Expression, LimitType));
+
+            private static object Call(object proxy, string member, object[] args) => Of(proxy).Call(member, args);
         }
 
         string IRemotingTypeInfo.TypeName
