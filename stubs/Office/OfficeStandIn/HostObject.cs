@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Dynamic;
 using System.Linq;
 using System.Linq.Expressions;
@@ -105,7 +106,6 @@ namespace OfficeStandIn
         {
             m_type = type;
             Proxy = GetTransparentProxy();
-            Parent = parent;
             if (parent != null)
             {
                 Values["Parent"] = parent.Proxy;
@@ -114,7 +114,6 @@ namespace OfficeStandIn
         }
 
         public object Proxy { get; }
-        public HostObject Parent { get; }
         public Dictionary<string, object> Values { get; } = new Dictionary<string, object>();
 
         public string Name
@@ -142,7 +141,10 @@ namespace OfficeStandIn
             return this;
         }
 
-        /// <summary>Raises an event as Office does; ref arguments (e.g. Cancel) come back in args.</summary>
+        /// <summary>
+        /// Raises an event as Office does: each handler in turn, ref arguments (e.g. Cancel) come back in
+        /// args; a handler's error goes no further than a trace line, as Office ignores a failing handler.
+        /// </summary>
         public void Raise(string eventName, params object[] args)
         {
             if (m_events.TryGetValue(eventName, out Delegate handlers) && handlers != null)
@@ -155,13 +157,11 @@ namespace OfficeStandIn
                     }
                     catch (TargetInvocationException e)
                     {
-                        throw e.InnerException;
+                        Trace.TraceError("Office stand-in: a " + eventName + " handler failed: " + e.InnerException);
                     }
                 }
             }
         }
-
-        public bool HasHandlers(string eventName) => m_events.TryGetValue(eventName, out Delegate d) && d != null;
 
         public override IMessage Invoke(IMessage msg)
         {
