@@ -1,0 +1,290 @@
+// Stand-in of Microsoft Office (the host): the window of Excel, Word or PowerPoint with its ribbon,
+// task panes and document, starting and calling the add-in as Office does; not Office's code.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace OfficeHost
+{
+    public class HostWindow : Form
+    {
+        private readonly string m_HostName;
+        private readonly Array m_Custom = new object[0];
+        private readonly TabControl m_Ribbon = new TabControl { Dock = DockStyle.Top, Height = 110 };
+        private readonly TextBox m_Document = new TextBox { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false };
+        private readonly Label m_Status = new Label { Dock = DockStyle.Bottom, Height = 20 };
+        private object m_Connect;
+        private object m_RibbonUI;
+        private bool m_RibbonChanged;
+        private string m_ActiveTab;
+
+        public HostWindow(string hostName)
+        {
+            m_HostName = hostName;
+            Text = "Microsoft " + hostName;
+            Width = 1100;
+            Height = 750;
+            Controls.Add(m_Document);
+            Controls.Add(m_Ribbon);
+            Controls.Add(m_Status);
+        }
+
+        public object Application { get; private set; }
+        public COMAddIn AddIn { get; } = new COMAddIn();
+        public XmlDocument RibbonXml { get; } = new XmlDocument();
+        public List<TaskPane> Panes { get; } = new List<TaskPane>();
+        /// <summary>The last error a callback of the add-in threw; Office only reports these.</summary>
+        public Exception LastError { get; private set; }
+
+        /// <summary>
+        /// Office's start of a COM add-in: connection, task-pane factory, ribbon XML, ribbon load,
+        /// start-up complete.
+        /// </summary>
+        public void Start()
+        {
+            Application = Activator.CreateInstance(Type.GetType("OfficeStandIn.InMemory" + m_HostName + "Application, Microsoft.Office.Interop." + m_HostName, true));
+            m_Connect = Addin.CreateObject(Addin.ProgId);
+            Call("OnConnection", Application, AddinEnum("Extensibility.ext_ConnectMode", "ext_cm_Startup"), AddIn, m_Custom);
+            Call("CTPFactoryAvailable", ComObject.Create("Microsoft.Office.Core.ICTPFactory", new TaskPaneFactory(this)));
+            var xml = (string)Call("GetCustomUI", "Microsoft." + m_HostName + ".Workbook");
+            if (!string.IsNullOrEmpty(xml))
+            {
+                RibbonXml.LoadXml(xml);
+                m_RibbonUI = ComObject.Create("Microsoft.Office.Core.IRibbonUI", new RibbonUI(this));
+                Callback(RibbonXml.DocumentElement, "onLoad", m_RibbonUI);
+            }
+            ShowRibbon();
+            Call("OnStartupComplete", m_Custom);
+            ShowDocument();
+        }
+
+        /// <summary>
+        /// Office's end: shutdown begins, then the add-in is disconnected.
+        /// </summary>
+        public void Shutdown()
+        {
+            Call("OnBeginShutdown", m_Custom);
+            Call("OnDisconnection", AddinEnum("Extensibility.ext_DisconnectMode", "ext_dm_HostShutdown"), m_Custom);
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            Shutdown();
+            base.OnFormClosing(e);
+        }
+
+        /// <summary>
+        /// Clicks the ribbon control of this id, as the user does.
+        /// </summary>
+        public void Click(string id)
+        {
+            Act((XmlElement)RibbonXml.SelectSingleNode("//*[@id='" + id + "']"));
+        }
+
+        /// <summary>
+        /// A label as Office shows it: the label attribute, else the getLabel callback.
+        /// </summary>
+        public string Label(XmlElement element)
+        {
+            return element.HasAttribute("label") ? element.GetAttribute("label") : (string)Callback(element, "getLabel") ?? element.GetAttribute("id");
+        }
+
+        internal void AddPane(TaskPane pane)
+        {
+            Panes.Add(pane);
+            Controls.Add(pane.Panel);
+        }
+
+        internal void ActivateTab(string id)
+        {
+            m_ActiveTab = id;
+            m_RibbonChanged = true;
+        }
+
+        /// <summary>
+        /// Builds the ribbon's tabs, groups and controls from the XML, asking the add-in for labels,
+        /// visibility and state.
+        /// </summary>
+        internal void ShowRibbon()
+        {
+            m_RibbonChanged = false;
+            m_Ribbon.TabPages.Clear();
+            foreach (XmlElement tab in RibbonXml.GetElementsByTagName("tab").Cast<XmlElement>().Where(IsVisible))
+            {
+                var page = new TabPage(Label(tab)) { Name = tab.GetAttribute("id") };
+                var groups = new FlowLayoutPanel { Dock = DockStyle.Fill };
+                foreach (XmlElement group in tab.ChildNodes.OfType<XmlElement>().Where(IsVisible))
+                {
+                    var box = new GroupBox { Text = Label(group), AutoSize = true };
+                    var controls = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, WrapContents = false };
+                    controls.Controls.AddRange(group.ChildNodes.OfType<XmlElement>().Where(IsVisible).Select(MakeControl).Where(c => c != null).ToArray());
+                    box.Controls.Add(controls);
+                    groups.Controls.Add(box);
+                }
+                page.Controls.Add(groups);
+                m_Ribbon.TabPages.Add(page);
+            }
+            if (m_ActiveTab != null && m_Ribbon.TabPages.ContainsKey(m_ActiveTab))
+                m_Ribbon.SelectedTab = m_Ribbon.TabPages[m_ActiveTab];
+        }
+
+        private Control MakeControl(XmlElement element)
+        {
+            var enabled = (bool?)Callback(element, "getEnabled") ?? element.GetAttribute("enabled") != "false";
+            switch (element.LocalName)
+            {
+                case "button":
+                    var button = new Button { Text = Label(element), AutoSize = true, Enabled = enabled };
+                    button.Click += (s, e) => Act(element);
+                    return button;
+                case "toggleButton":
+                    var toggle = new CheckBox { Text = Label(element), AutoSize = true, Enabled = enabled, Appearance = Appearance.Button, Checked = (bool?)Callback(element, "getPressed") ?? false };
+                    toggle.Click += (s, e) => Act(element, toggle.Checked);
+                    return toggle;
+                case "menu":
+                case "dynamicMenu":
+                    var menu = new Button { Text = Label(element) + " \u25BE", AutoSize = true, Enabled = enabled };
+                    menu.Click += (s, e) =>
+                    {
+                        var strip = new ContextMenuStrip();
+                        strip.Items.AddRange(MenuItems(element));
+                        strip.Show(menu, 0, menu.Height);
+                    };
+                    return menu;
+                case "dropDown":
+                    var list = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Enabled = enabled };
+                    var count = (int?)Callback(element, "getItemCount") ?? 0;
+                    var ids = Enumerable.Range(0, count).Select(i => (string)Callback(element, "getItemID", i)).ToList();
+                    list.Items.AddRange(Enumerable.Range(0, count).Select(i => (object)Callback(element, "getItemLabel", i)).ToArray());
+                    list.SelectedIndex = ids.IndexOf((string)Callback(element, "getSelectedItemID"));
+                    list.SelectionChangeCommitted += (s, e) => Act(element, ids[list.SelectedIndex], list.SelectedIndex);
+                    return list;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A menu's items: its children, or for a dynamic menu the XML its getContent callback gives.
+        /// </summary>
+        private ToolStripItem[] MenuItems(XmlElement menu)
+        {
+            var items = menu.ChildNodes.OfType<XmlElement>();
+            if (menu.LocalName == "dynamicMenu")
+            {
+                var content = new XmlDocument();
+                content.LoadXml((string)Callback(menu, "getContent") ?? "<menu/>");
+                items = content.DocumentElement.ChildNodes.OfType<XmlElement>();
+            }
+            var result = new List<ToolStripItem>();
+            foreach (var element in items.Where(IsVisible))
+            {
+                if (element.LocalName == "menuSeparator")
+                {
+                    result.Add(new ToolStripSeparator());
+                    continue;
+                }
+                var item = new ToolStripMenuItem(Label(element)) { Enabled = (bool?)Callback(element, "getEnabled") ?? true };
+                if (element.LocalName == "menu" || element.LocalName == "dynamicMenu")
+                    item.DropDownItems.AddRange(MenuItems(element));
+                else
+                    item.Click += (s, e) => Act(element);
+                result.Add(item);
+            }
+            return result.ToArray();
+        }
+
+        private bool IsVisible(XmlElement element)
+        {
+            return (bool?)Callback(element, "getVisible") ?? element.GetAttribute("visible") != "false";
+        }
+
+        /// <summary>
+        /// Runs a control's onAction, then redraws what the add-in invalidated and the document.
+        /// </summary>
+        private void Act(XmlElement element, params object[] more)
+        {
+            Callback(element, "onAction", more);
+            if (m_RibbonChanged)
+                ShowRibbon();
+            ShowDocument();
+        }
+
+        /// <summary>
+        /// Calls the callback an attribute names, with the control as IRibbonControl first; null when
+        /// the control has no such attribute or the callback failed.
+        /// </summary>
+        private object Callback(XmlElement element, string attribute, params object[] more)
+        {
+            var name = element.GetAttribute(attribute);
+            if (name.Length == 0)
+                return null;
+            if (attribute == "onLoad")
+                return Call(name, more);
+            var control = ComObject.Create("Microsoft.Office.Core.IRibbonControl", new RibbonControl(element.GetAttribute("id"), element.GetAttribute("tag")));
+            return Call(name, new[] { control }.Concat(more).ToArray());
+        }
+
+        /// <summary>
+        /// Calls a method of the add-in by name; an error it throws is shown and kept, as Office only
+        /// reports it.
+        /// </summary>
+        public object Call(string name, params object[] args)
+        {
+            try
+            {
+                return m_Connect.GetType().GetMethod(name).Invoke(m_Connect, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                LastError = ex.InnerException;
+                m_Status.Text = name + ": " + ex.InnerException.Message;
+                return null;
+            }
+        }
+
+        private static object AddinEnum(string type, string name)
+        {
+            return Enum.Parse(Addin.Assembly.GetType(type, true), name);
+        }
+
+        /// <summary>
+        /// Shows the active sheet's used cells, the active document's text or the slides' texts.
+        /// </summary>
+        public void ShowDocument()
+        {
+            var text = new StringBuilder();
+            try
+            {
+                switch (m_HostName)
+                {
+                    case "Excel":
+                        var sheet = ComObject.Get(ComObject.Get(Application, "ActiveWorkbook"), "ActiveSheet");
+                        var value = ComObject.Get(ComObject.Get(sheet, "UsedRange"), "Value2");
+                        var cells = value as object[,] ?? new object[,] { { value } };
+                        for (int r = cells.GetLowerBound(0); r <= cells.GetUpperBound(0); r++)
+                            text.AppendLine(string.Join("\t", Enumerable.Range(cells.GetLowerBound(1), cells.GetLength(1)).Select(c => cells[r, c])));
+                        break;
+                    case "Word":
+                        text.Append(ComObject.Get(ComObject.Get(ComObject.Get(Application, "ActiveDocument"), "Content"), "Text"));
+                        break;
+                    case "PowerPoint":
+                        foreach (var slide in (IEnumerable)ComObject.Get(ComObject.Get(Application, "ActivePresentation"), "Slides"))
+                            foreach (var shape in (IEnumerable)ComObject.Get(slide, "Shapes"))
+                                if (Convert.ToBoolean(ComObject.Get(shape, "HasTextFrame")))
+                                    text.AppendLine(ComObject.Get(ComObject.Get(ComObject.Get(shape, "TextFrame"), "TextRange"), "Text") as string);
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                text.Append("(no document: " + ex.Message + ")");
+            }
+            m_Document.Text = text.ToString().Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", Environment.NewLine);
+        }
+    }
+}
