@@ -11,7 +11,7 @@ namespace OfficeHost
     /// <summary>
     /// An object of one of the add-in's interop interfaces (ICTPFactory, CustomTaskPane, IRibbonUI,
     /// IRibbonControl) whose calls go by name to a host object, as through IDispatch: enum
-    /// arguments arrive as numbers, numbers return as the interface's enums.
+    /// arguments arrive as numbers, an omitted one as null; numbers return as the interface's enums.
     /// </summary>
     internal class ComObject : RealProxy
     {
@@ -30,7 +30,7 @@ namespace OfficeHost
         public override IMessage Invoke(IMessage msg)
         {
             var call = (IMethodCallMessage)msg;
-            var args = call.Args.Select(a => a is Enum ? Convert.ToInt32(a) : a).ToArray();
+            var args = call.Args.Select(a => a is Enum ? Convert.ToInt32(a) : a == Type.Missing ? null : a).ToArray();
             try
             {
                 var result = m_Target.GetType().GetMethod(call.MethodName).Invoke(m_Target, args);

@@ -79,7 +79,7 @@ namespace Prirevia.Office.BootStrap
                 // Setting the COM add-in's Object lets outside callers reach this instance, for
                 // example GetPlugin and AutomationServer.
                 addInInstance.GetType().InvokeMember("Object",
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.SetProperty, null, addInInstance, new object[] { this });
+                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.SetProperty, null, addInInstance, new object[] { this });
             }
             catch (Exception ex)
             {
