@@ -15,7 +15,7 @@ namespace OfficeHost
     {
         private readonly string m_HostName;
         private readonly Array m_Custom = new object[0];
-        private readonly TabControl m_Ribbon = new TabControl { Dock = DockStyle.Top, Height = 110 };
+        private readonly TabControl m_Ribbon = new TabControl { Dock = DockStyle.Top, Height = 125 };
         private readonly TextBox m_Document = new TextBox { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false };
         private readonly Label m_Status = new Label { Dock = DockStyle.Bottom, Height = 20 };
         private object m_Connect;
@@ -117,11 +117,11 @@ namespace OfficeHost
             foreach (XmlElement tab in RibbonXml.GetElementsByTagName("tab").Cast<XmlElement>().Where(IsVisible))
             {
                 var page = new TabPage(Label(tab)) { Name = tab.GetAttribute("id") };
-                var groups = new FlowLayoutPanel { Dock = DockStyle.Fill };
+                var groups = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
                 foreach (XmlElement group in tab.ChildNodes.OfType<XmlElement>().Where(IsVisible))
                 {
-                    var box = new GroupBox { Text = Label(group), AutoSize = true };
-                    var controls = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, WrapContents = false };
+                    var box = new GroupBox { Text = Label(group), AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
+                    var controls = new FlowLayoutPanel { Location = new System.Drawing.Point(6, 18), AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false };
                     controls.Controls.AddRange(group.ChildNodes.OfType<XmlElement>().Where(IsVisible).Select(MakeControl).Where(c => c != null).ToArray());
                     box.Controls.Add(controls);
                     groups.Controls.Add(box);
