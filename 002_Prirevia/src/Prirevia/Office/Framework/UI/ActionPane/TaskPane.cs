@@ -426,24 +426,3 @@ namespace Microsoft.Office.Core
     public delegate void _CustomTaskPaneEvents_VisibleStateChangeEventHandler([In][MarshalAs(UnmanagedType.Interface)] CustomTaskPane CustomTaskPaneInst);
     #endregion
 }
-
-namespace stdole
-{
-    #region Misc Definitions
-    [ComImport]
-    [DefaultMember("Handle")]
-    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [Guid("7BF80981-BF32-101A-8BBB-00AA00300CAB")]
-    [TypeIdentifier]
-    public interface IPictureDisp
-    {
-        [DispId(0)]
-        int Handle
-        {
-            [DispId(0)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-        }
-    }
-    #endregion
-}
