@@ -51,7 +51,7 @@ namespace OfficeHost
             m_Connect = Addin.CreateObject(Addin.ProgId);
             Call("OnConnection", Application, AddinEnum("Extensibility.ext_ConnectMode", "ext_cm_Startup"), AddIn, m_Custom);
             Call("CTPFactoryAvailable", ComObject.Create("Microsoft.Office.Core.ICTPFactory", new TaskPaneFactory(this)));
-            var xml = (string)Call("GetCustomUI", "Microsoft." + m_HostName + ".Workbook");
+            var xml = (string)Call("GetCustomUI", "Microsoft." + m_HostName + (m_HostName == "Excel" ? ".Workbook" : m_HostName == "Word" ? ".Document" : ".Presentation"));
             if (!string.IsNullOrEmpty(xml))
             {
                 RibbonXml.LoadXml(xml);
