@@ -85,7 +85,7 @@ namespace OfficeHost
     }
 
     /// <summary>
-    /// IRibbonUI: redraws the window's ribbon or brings a tab to front.
+    /// IRibbonUI: marks the window's ribbon for redrawing or brings a tab to front.
     /// </summary>
     internal class RibbonUI
     {
@@ -96,8 +96,8 @@ namespace OfficeHost
             m_Window = window;
         }
 
-        public void Invalidate() => m_Window.ShowRibbon();
-        public void InvalidateControl(string ControlID) => m_Window.ShowRibbon();
+        public void Invalidate() => m_Window.InvalidateRibbon();
+        public void InvalidateControl(string ControlID) => m_Window.InvalidateRibbon();
         public void ActivateTab(string ControlID) => m_Window.ActivateTab(ControlID);
     }
 

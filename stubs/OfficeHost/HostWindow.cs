@@ -32,6 +32,7 @@ namespace OfficeHost
             Controls.Add(m_Document);
             Controls.Add(m_Ribbon);
             Controls.Add(m_Status);
+            System.Windows.Forms.Application.Idle += Application_Idle;
         }
 
         public object Application { get; private set; }
@@ -68,6 +69,7 @@ namespace OfficeHost
         /// </summary>
         public void Shutdown()
         {
+            System.Windows.Forms.Application.Idle -= Application_Idle;
             Call("OnBeginShutdown", m_Custom);
             Call("OnDisconnection", AddinEnum("Extensibility.ext_DisconnectMode", "ext_dm_HostShutdown"), m_Custom);
         }
@@ -104,6 +106,21 @@ namespace OfficeHost
         {
             m_ActiveTab = id;
             m_RibbonChanged = true;
+        }
+
+        /// <summary>
+        /// Like Office, redraws an invalidated ribbon once the add-in's call has returned: after the
+        /// user's action, or when the window is next idle.
+        /// </summary>
+        internal void InvalidateRibbon()
+        {
+            m_RibbonChanged = true;
+        }
+
+        private void Application_Idle(object sender, EventArgs e)
+        {
+            if (m_RibbonChanged)
+                ShowRibbon();
         }
 
         /// <summary>
