@@ -1,6 +1,7 @@
 // Stand-in for Microsoft PowerPoint (the host): an in-memory PowerPoint application with
 // presentations, slides, shapes with text, and tags, so that the add-in runs on Linux. Not Office's code.
 using System;
+using System.Dynamic;
 using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
@@ -117,10 +118,20 @@ namespace OfficeStandIn
             var pageSetup = new HostObject(typeof(PowerPoint.PageSetup), this).Set("SlideWidth", 960f).Set("SlideHeight", 540f);
             Set("PageSetup", pageSetup.Proxy);
             Window.Set("Presentation", Proxy).Set("HWND", 0).Set("ViewType", 9 /* ppViewNormal */);
+            Window.Get("ViewType", () => new Variant(Window.Values["ViewType"]));
             var view = new HostObject(typeof(PowerPoint.View), Window);
             view.Get("Slide", () => CurrentSlide?.Proxy).On("set_Slide", a => CurrentSlide = Of(a[0]));
             view.On("GotoSlide", a => CurrentSlide = Slides.Item(a[0]));
             Window.Set("View", view.Proxy);
+            // In the normal view the selection is the slide shown.
+            var selection = new HostObject(typeof(PowerPoint.Selection), Window).Set("Type", 1 /* ppSelectionSlides */);
+            selection.Get("SlideRange", () =>
+            {
+                var range = new HostCollection(typeof(PowerPoint.SlideRange), selection);
+                if (CurrentSlide != null) range.Add(CurrentSlide);
+                return range.Proxy;
+            });
+            Window.Set("Selection", selection.Proxy);
             On("Save", a => { SaveTo(FullName, false); return null; });
             On("SaveAs", a => { SaveTo((string)a[0], true); return null; });
             On("SaveCopyAs", a => { WriteFile((string)a[0], false); return null; });
@@ -150,7 +161,12 @@ namespace OfficeStandIn
             shapes.On("AddLabel", a => add("TextBox", 17, a.Skip(1).ToArray()));
             shapes.On("AddShape", a => add("Rectangle", 1 /* msoAutoShape */, a.Skip(1).ToArray()));
             shapes.On("AddPicture", a => add("Picture", 13 /* msoPicture */, a.Skip(3).ToArray()));
-            shapes.On("AddTable", a => add("Table", 19 /* msoTable */, a.Skip(2).ToArray()));
+            shapes.On("AddTable", a =>
+            {
+                object table = add("Table", 19 /* msoTable */, a.Skip(2).ToArray());
+                AddTable(Of(table), Convert.ToInt32(a[0]), Convert.ToInt32(a[1]));
+                return table;
+            });
             slide.On("Delete", a => { Slides.Items.Remove(slide); Changed(); return null; });
             slide.On("Select", a => CurrentSlide = slide);
             Slides.Items.Insert(Math.Min(Math.Max(index, 1), Slides.Items.Count + 1) - 1, slide);
@@ -171,20 +187,87 @@ namespace OfficeStandIn
             }
             shape.Set("Tags", PowerPointApplication.Tags(shape, this).Proxy);
             bool hasText = type != 13 && type != 19;
-            shape.Set("HasTextFrame", hasText);
+            shape.Set("HasTextFrame", hasText).Set("HasTable", type == 19);
             if (hasText)
             {
-                var frame = new HostObject(typeof(PowerPoint.TextFrame), shape);
-                var text = new HostObject(typeof(PowerPoint.TextRange), frame).Set("Text", string.Empty);
-                text.On("set_Text", a => { text.Values["Text"] = a[0] ?? string.Empty; Changed(); return null; });
-                text.On("InsertAfter", a => { text.Values["Text"] = (string)text.Values["Text"] + a[0]; Changed(); return text.Proxy; });
-                frame.Set("TextRange", text.Proxy).Get("HasText", () => ((string)text.Values["Text"]).Length > 0);
-                frame.On("DeleteText", a => text.Values["Text"] = string.Empty);
-                shape.Set("TextFrame", frame.Proxy);
+                AddTextFrame(shape);
             }
             shape.On("Delete", a => { shapes.Items.Remove(shape); Changed(); return null; });
             Changed();
             return shape;
+        }
+
+        /// <summary>The shape's (or table cell's) text frame: its text, font, paragraph format; and a fill.</summary>
+        private void AddTextFrame(HostObject shape)
+        {
+            var frame = new HostObject(typeof(PowerPoint.TextFrame), shape);
+            var text = new HostObject(typeof(PowerPoint.TextRange), frame).Set("Text", string.Empty);
+            text.On("set_Text", a => { text.Values["Text"] = a[0] ?? string.Empty; Changed(); return null; });
+            text.On("InsertAfter", a => { text.Values["Text"] = (string)text.Values["Text"] + a[0]; Changed(); return text.Proxy; });
+            var font = new HostObject(typeof(PowerPoint.Font), text).Set("Name", "Calibri").Set("Size", 18f).Set("Bold", false);
+            font.Set("Color", new HostObject(typeof(PowerPoint.ColorFormat), font).Set("RGB", 0).Proxy);
+            text.Set("Font", font.Proxy).Set("ParagraphFormat", new HostObject(typeof(PowerPoint.ParagraphFormat), text).Proxy);
+            frame.Set("TextRange", text.Proxy).Get("HasText", () => ((string)text.Values["Text"]).Length > 0);
+            frame.On("DeleteText", a => text.Values["Text"] = string.Empty);
+            shape.Set("TextFrame", frame.Proxy);
+            var fill = new HostObject(typeof(PowerPoint.FillFormat), shape).On("Solid", a => null);
+            shape.Set("Fill", fill.Set("ForeColor", new HostObject(typeof(PowerPoint.ColorFormat), fill).Set("RGB", 0xFFFFFF).Proxy).Proxy);
+        }
+
+        /// <summary>
+        /// A table of rows by columns on the shape: Cell(row, column) has a shape with text; rows and
+        /// columns (100 by 25 points unless the shape is given a size) are added and deleted.
+        /// </summary>
+        private void AddTable(HostObject shape, int rows, int columns)
+        {
+            var table = new HostObject(typeof(PowerPoint.Table), shape);
+            var rowList = new HostCollection(typeof(PowerPoint.Rows), table);
+            var columnList = new HostCollection(typeof(PowerPoint.Columns), table);
+            var cells = new System.Collections.Generic.Dictionary<HostObject, System.Collections.Generic.List<HostObject>>();
+            Func<HostObject, HostObject, HostObject> cell = (row, column) =>
+            {
+                var made = new HostObject(typeof(PowerPoint.Cell), table);
+                var cellShape = new HostObject(typeof(PowerPoint.Shape), made).Set("HasTextFrame", true).Set("HasTable", false);
+                cellShape.Get("Left", () => (float)shape.Values["Left"] + columnList.Items.TakeWhile(c => c != column).Sum(c => (float)c.Values["Width"]));
+                cellShape.Get("Top", () => (float)shape.Values["Top"] + rowList.Items.TakeWhile(r => r != row).Sum(r => (float)r.Values["Height"]));
+                cellShape.On("PickUp", a => null);
+                AddTextFrame(cellShape);
+                return made.Set("Shape", cellShape.Proxy);
+            };
+            Func<int, HostObject> addRow = index =>
+            {
+                var row = new HostObject(typeof(PowerPoint.Row), rowList).Set("Height", 25f);
+                rowList.Items.Insert(index < 1 ? rowList.Items.Count : index - 1, row);
+                cells[row] = columnList.Items.Select(c => cell(row, c)).ToList();
+                row.On("Delete", a => { rowList.Items.Remove(row); Changed(); return null; });
+                Changed();
+                return row;
+            };
+            Func<int, HostObject> addColumn = index =>
+            {
+                var column = new HostObject(typeof(PowerPoint.Column), columnList).Set("Width", 100f);
+                int at = index < 1 ? columnList.Items.Count : index - 1;
+                columnList.Items.Insert(at, column);
+                foreach (HostObject row in rowList.Items) cells[row].Insert(at, cell(row, column));
+                column.On("Delete", a =>
+                {
+                    int i = columnList.Items.IndexOf(column);
+                    columnList.Items.RemoveAt(i);
+                    foreach (HostObject row in rowList.Items) cells[row].RemoveAt(i);
+                    Changed();
+                    return null;
+                });
+                Changed();
+                return column;
+            };
+            for (int c = 0; c < columns; c++) addColumn(-1);
+            for (int r = 0; r < rows; r++) addRow(-1);
+            rowList.On("Add", a => addRow(OfficeApplication.Given(a[0]) ? Convert.ToInt32(a[0]) : -1).Proxy);
+            columnList.On("Add", a => addColumn(OfficeApplication.Given(a[0]) ? Convert.ToInt32(a[0]) : -1).Proxy);
+            table.Set("Rows", rowList.Proxy).Set("Columns", columnList.Proxy);
+            table.On("Cell", a => cells[rowList.Item(a[0])][Convert.ToInt32(a[1]) - 1].Proxy);
+            shape.Set("Table", table.Proxy).On("Apply", a => null);
+            shape.Get("Width", () => columnList.Items.Sum(c => (float)c.Values["Width"])).Get("Height", () => rowList.Items.Sum(r => (float)r.Values["Height"]));
         }
 
         protected override void Save(XElement root)
@@ -233,6 +316,27 @@ namespace OfficeStandIn
                 }
             }
             CurrentSlide = Slides.Items.FirstOrDefault();
+        }
+    }
+
+    /// <summary>
+    /// The value of a member the interop stand-in declares dynamic (a variant in Office): it converts to
+    /// the type the caller asks for, as the add-in's own mirror enum or a number.
+    /// </summary>
+    public sealed class Variant : DynamicObject
+    {
+        private readonly object m_value;
+
+        public Variant(object value)
+        {
+            m_value = value;
+        }
+
+        public override bool TryConvert(ConvertBinder binder, out object result)
+        {
+            result = binder.Type.IsInstanceOfType(m_value) ? m_value
+                : binder.Type.IsEnum ? Enum.ToObject(binder.Type, Convert.ToInt32(m_value)) : Convert.ChangeType(m_value, binder.Type);
+            return true;
         }
     }
 }
