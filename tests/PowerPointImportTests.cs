@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -7,6 +9,9 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using OfficeStandIn;
 using ImportWizard = Prirevia.DALBENOR.CommonUI.ImportWizard;
+using treeReports = Prirevia.DALBENOR.CommonUI.treeReports;
+using Engine = Prirevia.DALBENOR.Engine;
+using Prirevia.DALBENOR.Office2K3;
 using Prirevia.DALBENOR.CommonUI.ActionPane;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Communications;
@@ -29,7 +34,7 @@ namespace Prirevia.Tests
         /// <summary>The texts of the active slide's shapes (a table's cells row by row), as one line.</summary>
         static string SlideText(PowerPointApplication app)
         {
-            var texts = new System.Collections.Generic.List<object>();
+            var texts = new List<object>();
             foreach (dynamic shape in ((dynamic)app.Proxy).ActiveWindow.View.Slide.Shapes)
             {
                 if (shape.HasTable)
@@ -42,18 +47,22 @@ namespace Prirevia.Tests
             return string.Join("|", texts);
         }
 
-        [Fact]
-        public void ImportThroughTheWizardShowsTheReportsRowsOnASlide()
+        /// <summary>Clicks a menu item of the Manage tab's report tree, as the user does on the selected node.</summary>
+        static void Click(treeReports tree, string menu) =>
+            ((MenuItem)typeof(treeReports).GetField(menu, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree)).PerformClick();
+
+        /// <summary>
+        /// Starts the plug-in in the in-memory PowerPoint, logs on to the report server stand-in and
+        /// imports "Top Products" from the Portal tab through the wizard (Finish on its first page).
+        /// </summary>
+        static void Import(Action<PowerPointApplication, PluginGO> then)
         {
             var app = new PowerPointApplication();
             var office = new OfficeManager();
             office.Initialize(app.Proxy);
             Service.Instance.Initialize(new UIManager(), office);
-            APlugInApplication coc = Service.Instance.PluginManager.Plugins["COC"];
+            var coc = (PluginGO)Service.Instance.PluginManager.Plugins["COC"];
             coc.Init();
-            Log.TraceLevel = System.Diagnostics.SourceLevels.All;
-            var pane = (ucActionPane)coc.ActionPane;
-
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -66,16 +75,55 @@ namespace Prirevia.Tests
                 PortalNode report = null;
                 foreach (string name in new[] { "Public Folders", "Samples", "Sales", "Top Products" })
                     report = (PortalNode)ds.GetInterface<IContentStore>().PortalTree(report == null ? string.Empty : report.SearchPath + "/*").First(n => n.DefaultName == name);
-
-                // The user presses Finish on the wizard's first page.
-                var timer = new Timer { Interval = 100, Enabled = true };
-                timer.Tick += (s, e) => Application.OpenForms.OfType<ImportWizard>().FirstOrDefault()?.bnFinish.PerformClick();
-                Prirevia.DALBENOR.Engine.Service.UIManager.DoImportReport(null, report, true);
-                Until(() => SlideText(app).Contains("Trail Boots"));
-                timer.Dispose();
-                Assert.Contains("Trail Boots", SlideText(app));
-                Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(ds) });
+                using (var timer = new Timer { Interval = 100, Enabled = true })
+                {
+                    timer.Tick += (s, e) => Application.OpenForms.OfType<ImportWizard>().FirstOrDefault()?.bnFinish.PerformClick();
+                    ((ucActionPane)coc.ActionPane).ImportReport(report, true);
+                    Until(() => SlideText(app).Contains("Trail Boots"));
+                }
+                try { then(app, coc); }
+                finally { Service.Instance.CommManager.DeleteServers(new List<ConnectionInfo> { new ConnectionInfo(ds) }); }
             }
+        }
+
+        [Fact]
+        public void ImportThroughTheWizardShowsTheReportsRowsOnASlide()
+        {
+            Import((app, coc) => Assert.Equal("Top Products|Product|Category|Revenue|Trail Boots|Footwear|88200", string.Join("|", SlideText(app).Split('|').Take(7))));
+        }
+
+        [Fact]
+        public void RefreshBringsClearedDataBackAndRemoveDeletesTheShapes()
+        {
+            Import((app, coc) =>
+            {
+                treeReports tree = Engine.Service.UIManager.ReportMgr.ActiveTree;
+                tree.SelectedNode = tree.Nodes[0];
+                Click(tree, "menuRemoveData");
+                Assert.DoesNotContain("Trail Boots", SlideText(app));
+                Click(tree, "menuRefreshNoFormat");
+                Until(() => SlideText(app).Contains("Trail Boots"));
+                Assert.Contains("Trail Boots|Footwear|88200", SlideText(app));
+                Click(tree, "menuRemoveReport");
+                Assert.Equal(string.Empty, SlideText(app));
+            });
+        }
+
+        [Fact]
+        public void SavedStateComesBackWhenThePresentationIsOpenedAgain()
+        {
+            Import((app, coc) =>
+            {
+                string file = Path.GetTempFileName();
+                dynamic presentation = ((dynamic)app.Proxy).ActivePresentation;
+                presentation.SaveAs(file);
+                presentation.Close();
+                ((dynamic)app.Proxy).Presentations.Open(file);
+                File.Delete(file);
+                treeReports tree = Engine.Service.UIManager.ReportMgr.ActiveTree;
+                Assert.Equal("Top Products", tree.Nodes.Cast<TreeNode>().Single().Text);
+                Assert.Contains("Trail Boots|Footwear|88200", SlideText(app));
+            });
         }
     }
 }

@@ -193,6 +193,8 @@ namespace OfficeStandIn
                 AddTextFrame(shape);
             }
             shape.On("Delete", a => { shapes.Items.Remove(shape); Changed(); return null; });
+            // Format painter: picks up a shape's formatting and applies it to another.
+            shape.Set("Rotation", 0f).On("PickUp", a => null).On("Apply", a => null);
             Changed();
             return shape;
         }
@@ -266,7 +268,7 @@ namespace OfficeStandIn
             columnList.On("Add", a => addColumn(OfficeApplication.Given(a[0]) ? Convert.ToInt32(a[0]) : -1).Proxy);
             table.Set("Rows", rowList.Proxy).Set("Columns", columnList.Proxy);
             table.On("Cell", a => cells[rowList.Item(a[0])][Convert.ToInt32(a[1]) - 1].Proxy);
-            shape.Set("Table", table.Proxy).On("Apply", a => null);
+            shape.Set("Table", table.Proxy);
             shape.Get("Width", () => columnList.Items.Sum(c => (float)c.Values["Width"])).Get("Height", () => rowList.Items.Sum(r => (float)r.Values["Height"]));
         }
 
@@ -279,10 +281,18 @@ namespace OfficeStandIn
                 root.Add(new XElement("slide", new XAttribute("layout", slide.Values["Layout"]), Tags(slide),
                     shapes.Items.Select(s => new XElement("shape", new XAttribute("name", s.Name), new XAttribute("type", s.Values["Type"]),
                         new[] { "Left", "Top", "Width", "Height" }.Select(e => new XAttribute(e.ToLowerInvariant(), Convert.ToString(s.Values[e], CultureInfo.InvariantCulture))),
-                        s.Values.TryGetValue("TextFrame", out object frame) ? new XElement("text", ((HostObject)Of(Of(frame).Values["TextRange"])).Values["Text"]) : null,
+                        s.Values.TryGetValue("TextFrame", out object frame) ? new XElement("text", Text(frame)) : null,
+                        s.Values.TryGetValue("Table", out object table) ? TableElement((PowerPoint.Table)table) : null,
                         Tags(s)))));
             }
         }
+
+        private static string Text(object frame) => (string)((HostObject)Of(Of(frame).Values["TextRange"])).Values["Text"];
+
+        /// <summary>A table as rows of cell texts.</summary>
+        private static XElement TableElement(PowerPoint.Table table) =>
+            new XElement("table", new XAttribute("columns", table.Columns.Count), Enumerable.Range(1, table.Rows.Count).Select(r =>
+                new XElement("row", Enumerable.Range(1, table.Columns.Count).Select(c => new XElement("cell", Text(table.Cell(r, c).Shape.TextFrame))))));
 
         private static XElement[] Tags(HostObject owner) =>
             ((HostCollection)Of(owner.Values["Tags"])).Items.Select(t => new XElement("tag", new XAttribute("name", t.Name), new XAttribute("value", t.Values["Value"]))).ToArray();
@@ -311,6 +321,19 @@ namespace OfficeStandIn
                     if (s.Element("text") != null)
                     {
                         ((HostObject)Of(Of(shape.Values["TextFrame"]).Values["TextRange"])).Values["Text"] = (string)s.Element("text");
+                    }
+                    XElement table = s.Element("table");
+                    if (table != null)
+                    {
+                        AddTable(shape, table.Elements("row").Count(), (int)table.Attribute("columns"));
+                        int r = 1;
+                        foreach (XElement row in table.Elements("row"))
+                        {
+                            int c = 1;
+                            foreach (XElement cell in row.Elements("cell"))
+                                ((PowerPoint.Table)shape.Values["Table"]).Cell(r, c++).Shape.TextFrame.TextRange.Text = (string)cell;
+                            r++;
+                        }
                     }
                     LoadTags(s, shape);
                 }
