@@ -160,7 +160,18 @@ namespace OfficeStandIn
             shapes.On("AddTextbox", a => add("TextBox", 17 /* msoTextBox */, a.Skip(1).ToArray()));
             shapes.On("AddLabel", a => add("TextBox", 17, a.Skip(1).ToArray()));
             shapes.On("AddShape", a => add("Rectangle", 1 /* msoAutoShape */, a.Skip(1).ToArray()));
-            shapes.On("AddPicture", a => add("Picture", 13 /* msoPicture */, a.Skip(3).ToArray()));
+            shapes.On("AddPicture", a =>
+            {
+                // A picture given no size (-1) gets the file's own, in points.
+                object[] bounds = a.Skip(3).ToArray();
+                using (var image = System.Drawing.Image.FromFile((string)a[0]))
+                {
+                    float[] size = { image.Width * 72f / image.HorizontalResolution, image.Height * 72f / image.VerticalResolution };
+                    for (int i = 2; i < bounds.Length; i++)
+                        if (!OfficeApplication.Given(bounds[i]) || Convert.ToSingle(bounds[i], CultureInfo.InvariantCulture) < 0) bounds[i] = size[i - 2];
+                }
+                return add("Picture", 13 /* msoPicture */, bounds);
+            });
             shapes.On("AddTable", a =>
             {
                 object table = add("Table", 19 /* msoTable */, a.Skip(2).ToArray());
