@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Threading;
 using Microsoft.Office.Interop.Excel;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Excel;
-using Prirevia.Office.Framework.Excel.Events;
 using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Excel
@@ -110,8 +108,8 @@ internal class ProtectedViewWindow : IWrapperObject, Framework.Excel.ProtectedVi
 	
 	public Framework.Excel.XlProtectedViewWindowState WindowState
 	{
-	get { return m_obj.WindowState; }
-	set { m_obj.WindowState = value; }
+	get { return (Framework.Excel.XlProtectedViewWindowState)m_obj.WindowState; }
+	set { m_obj.WindowState = (Microsoft.Office.Interop.Excel.XlProtectedViewWindowState)value; }
 
 	}
 	

@@ -115,6 +115,11 @@ namespace Prirevia.Office.Excel
 			get { return m_obj.Caption; }
 			set { m_obj.Caption = value; }
 		}
+		public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
+		{
+			return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
+		}
+
 		public object CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang)
 		{
 			return m_obj.CheckSpelling(CustomDictionary, IgnoreUppercase, AlwaysSuggest, SpellLang);
@@ -126,7 +131,7 @@ namespace Prirevia.Office.Excel
 
 		public object CopyPicture(F.XlPictureAppearance Appearance, F.XlCopyPictureFormat Format)
 		{
-			return m_obj.CopyPicture(Appearance, Format);
+			return m_obj.CopyPicture((Microsoft.Office.Interop.Excel.XlPictureAppearance)Appearance, (Microsoft.Office.Interop.Excel.XlCopyPictureFormat)Format);
 		}
 		public int Count
 		{
@@ -134,7 +139,7 @@ namespace Prirevia.Office.Excel
 		}
 		public F.XlCreator Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (F.XlCreator)m_obj.Creator; }
 		}
 		public object Cut()
 		{

@@ -91,7 +91,7 @@ namespace Prirevia.Office.Excel
 		}
 		public F.XlCreator Creator
 		{
-			get { return m_obj.Creator; }
+			get { return (F.XlCreator)m_obj.Creator; }
 		}
 		public object Delete()
 		{
@@ -119,6 +119,10 @@ namespace Prirevia.Office.Excel
 		public object Show()
 		{
 			return m_obj.Show();
+		}
+		public object get_Values(object Index)
+		{
+			return m_obj.get_Values(Index);
 		}
 
 		#endregion

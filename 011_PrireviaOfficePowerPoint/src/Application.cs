@@ -77,7 +77,7 @@ namespace Prirevia.Office.PowerPoint {
 			m_obj.Activate();
 		}
 
-		public MsoTriState Active { get { return m_obj.Active; } }
+		public MsoTriState Active { get { return (MsoTriState)m_obj.Active; } }
 
 		/// <summary>
 		/// A fresh interop reference comes back on each read, and it is wrapped through
@@ -101,7 +101,7 @@ namespace Prirevia.Office.PowerPoint {
 		/// The incoming framework value is cast to the Office Core enum before it is assigned. The
 		/// getter returns the native value directly.
 		/// </summary>
-		public MsoAutomationSecurity AutomationSecurity { get { return m_obj.AutomationSecurity; } set { m_obj.AutomationSecurity = (Microsoft.Office.Core.MsoAutomationSecurity)value; } }
+		public MsoAutomationSecurity AutomationSecurity { get { return (MsoAutomationSecurity)m_obj.AutomationSecurity; } set { m_obj.AutomationSecurity = (Microsoft.Office.Core.MsoAutomationSecurity)value; } }
 
 		public string Build { get { return m_obj.Build; } }
 
@@ -115,11 +115,13 @@ namespace Prirevia.Office.PowerPoint {
 
 		public object Dialogs { get { return m_obj.Dialogs; } }
 
-		public PpAlertLevel DisplayAlerts { get { return m_obj.DisplayAlerts; } set { m_obj.DisplayAlerts = value; } }
+		public PpAlertLevel DisplayAlerts { get { return (PpAlertLevel)m_obj.DisplayAlerts; } set { m_obj.DisplayAlerts = (Microsoft.Office.Interop.PowerPoint.PpAlertLevel)value; } }
 
-		public MsoTriState DisplayGridLines { get { return m_obj.DisplayGridLines; } set { m_obj.DisplayGridLines = value; } }
+		public MsoTriState DisplayGridLines { get { return (MsoTriState)m_obj.DisplayGridLines; } set { m_obj.DisplayGridLines = (Microsoft.Office.Core.MsoTriState)value; } }
 
-		public MsoFeatureInstall FeatureInstall { get { return m_obj.FeatureInstall; } set { m_obj.FeatureInstall = value; } }
+		public MsoFeatureInstall FeatureInstall { get { return (MsoFeatureInstall)m_obj.FeatureInstall; } set { m_obj.FeatureInstall = (Microsoft.Office.Core.MsoFeatureInstall)value; } }
+
+		public Prirevia.Office.Framework.Core.FileDialog get_FileDialog(Prirevia.Office.Framework.Core.MsoFileDialogType Type) { return Prirevia.Office.Core.FileDialog.Create(m_obj.get_FileDialog((Microsoft.Office.Core.MsoFileDialogType)Type)); }
 
 		public Framework.Core.IFind FileFind { get { return Prirevia.Office.Core.IFind.Create(m_obj.FileFind); } }
 
@@ -193,9 +195,9 @@ namespace Prirevia.Office.PowerPoint {
 			m_obj.SetPerfMarker(Marker);
 		}
 
-		public MsoTriState ShowStartupDialog { get { return m_obj.ShowStartupDialog; } set { m_obj.ShowStartupDialog = value; } }
+		public MsoTriState ShowStartupDialog { get { return (MsoTriState)m_obj.ShowStartupDialog; } set { m_obj.ShowStartupDialog = (Microsoft.Office.Core.MsoTriState)value; } }
 
-		public MsoTriState ShowWindowsInTaskbar { get { return m_obj.ShowWindowsInTaskbar; } set { m_obj.ShowWindowsInTaskbar = value; } }
+		public MsoTriState ShowWindowsInTaskbar { get { return (MsoTriState)m_obj.ShowWindowsInTaskbar; } set { m_obj.ShowWindowsInTaskbar = (Microsoft.Office.Core.MsoTriState)value; } }
 
 		public Prirevia.Office.Framework.PowerPoint.SlideShowWindows SlideShowWindows { get { return Prirevia.Office.PowerPoint.SlideShowWindows.Create(m_obj.SlideShowWindows); } }
 
@@ -207,7 +209,7 @@ namespace Prirevia.Office.PowerPoint {
 		/// </summary>
 		public string Version { get { using (new USCultureSwitcher()) return m_obj.Version; } }
 
-		public MsoTriState Visible { get { return m_obj.Visible; } set { m_obj.Visible = value; } }
+		public MsoTriState Visible { get { return (MsoTriState)m_obj.Visible; } set { m_obj.Visible = (Microsoft.Office.Core.MsoTriState)value; } }
 
 		public float Width { get { return m_obj.Width; } set { m_obj.Width = value; } }
 
@@ -241,7 +243,7 @@ namespace Prirevia.Office.PowerPoint {
 					m_DG_WindowSelectionChange = new Microsoft.Office.Interop.PowerPoint.EApplication_WindowSelectionChangeEventHandler(WindowSelectionChange_Handler);
 					// Connects through the COM source interface EApplication_Event. The event name
 					// string must match the member name on that interface.
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowSelectionChange");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowSelectionChange");
                     __temp.AddEventHandler(m_obj, m_DG_WindowSelectionChange);
 				}
 			}
@@ -250,7 +252,7 @@ namespace Prirevia.Office.PowerPoint {
 				// it has been removed twice.
 				m_List_WindowSelectionChange.Remove(value);
 				if (m_List_WindowSelectionChange.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowSelectionChange");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowSelectionChange");
                     __temp.RemoveEventHandler(m_obj, m_DG_WindowSelectionChange);
 					// Cleared so the next add sees null and connects a new sink.
 					m_DG_WindowSelectionChange = null;
@@ -286,7 +288,7 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_WindowDeactivate.Add(value);
 				if (m_DG_WindowDeactivate == null) {
 					m_DG_WindowDeactivate = new Microsoft.Office.Interop.PowerPoint.EApplication_WindowDeactivateEventHandler(WindowDeactivate_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowDeactivate");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowDeactivate");
                     __temp.AddEventHandler(m_obj, m_DG_WindowDeactivate);
 				}
 			}
@@ -295,7 +297,7 @@ namespace Prirevia.Office.PowerPoint {
 				// cleared.
 				m_List_WindowDeactivate.Remove(value);
 				if (m_List_WindowDeactivate.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowDeactivate");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowDeactivate");
                     __temp.RemoveEventHandler(m_obj, m_DG_WindowDeactivate);
 					m_DG_WindowDeactivate = null;
 				}
@@ -328,14 +330,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_WindowBeforeRightClick.Add(value);
 				if (m_DG_WindowBeforeRightClick == null) {
 					m_DG_WindowBeforeRightClick = new Microsoft.Office.Interop.PowerPoint.EApplication_WindowBeforeRightClickEventHandler(WindowBeforeRightClick_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeRightClick");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeRightClick");
                     __temp.AddEventHandler(m_obj, m_DG_WindowBeforeRightClick);
 				}
 			}
 			remove {
 				m_List_WindowBeforeRightClick.Remove(value);
 				if (m_List_WindowBeforeRightClick.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeRightClick");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeRightClick");
                     __temp.RemoveEventHandler(m_obj, m_DG_WindowBeforeRightClick);
 					m_DG_WindowBeforeRightClick = null;
 				}
@@ -369,14 +371,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_WindowBeforeDoubleClick.Add(value);
 				if (m_DG_WindowBeforeDoubleClick == null) {
 					m_DG_WindowBeforeDoubleClick = new Microsoft.Office.Interop.PowerPoint.EApplication_WindowBeforeDoubleClickEventHandler(WindowBeforeDoubleClick_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeDoubleClick");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeDoubleClick");
                     __temp.AddEventHandler(m_obj, m_DG_WindowBeforeDoubleClick);
 				}
 			}
 			remove {
 				m_List_WindowBeforeDoubleClick.Remove(value);
 				if (m_List_WindowBeforeDoubleClick.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeDoubleClick");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowBeforeDoubleClick");
                     __temp.RemoveEventHandler(m_obj, m_DG_WindowBeforeDoubleClick);
 					m_DG_WindowBeforeDoubleClick = null;
 				}
@@ -408,14 +410,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_WindowActivate.Add(value);
 				if (m_DG_WindowActivate == null) {
 					m_DG_WindowActivate = new Microsoft.Office.Interop.PowerPoint.EApplication_WindowActivateEventHandler(WindowActivate_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowActivate");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowActivate");
                     __temp.AddEventHandler(m_obj, m_DG_WindowActivate);
 				}
 			}
 			remove {
 				m_List_WindowActivate.Remove(value);
 				if (m_List_WindowActivate.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowActivate");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "WindowActivate");
                     __temp.RemoveEventHandler(m_obj, m_DG_WindowActivate);
 					m_DG_WindowActivate = null;
 				}
@@ -447,14 +449,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_SlideShowNextSlide.Add(value);
 				if (m_DG_SlideShowNextSlide == null) {
 					m_DG_SlideShowNextSlide = new Microsoft.Office.Interop.PowerPoint.EApplication_SlideShowNextSlideEventHandler(SlideShowNextSlide_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextSlide");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextSlide");
                     __temp.AddEventHandler(m_obj, m_DG_SlideShowNextSlide);
 				}
 			}
 			remove {
 				m_List_SlideShowNextSlide.Remove(value);
 				if (m_List_SlideShowNextSlide.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextSlide");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextSlide");
                     __temp.RemoveEventHandler(m_obj, m_DG_SlideShowNextSlide);
 					m_DG_SlideShowNextSlide = null;
 				}
@@ -485,14 +487,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_SlideShowNextClick.Add(value);
 				if (m_DG_SlideShowNextClick == null) {
 					m_DG_SlideShowNextClick = new Microsoft.Office.Interop.PowerPoint.EApplication_SlideShowNextClickEventHandler(SlideShowNextClick_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextClick");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextClick");
                     __temp.AddEventHandler(m_obj, m_DG_SlideShowNextClick);
 				}
 			}
 			remove {
 				m_List_SlideShowNextClick.Remove(value);
 				if (m_List_SlideShowNextClick.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextClick");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextClick");
                     __temp.RemoveEventHandler(m_obj, m_DG_SlideShowNextClick);
 					m_DG_SlideShowNextClick = null;
 				}
@@ -523,14 +525,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_SlideShowNextBuild.Add(value);
 				if (m_DG_SlideShowNextBuild == null) {
 					m_DG_SlideShowNextBuild = new Microsoft.Office.Interop.PowerPoint.EApplication_SlideShowNextBuildEventHandler(SlideShowNextBuild_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextBuild");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextBuild");
                     __temp.AddEventHandler(m_obj, m_DG_SlideShowNextBuild);
 				}
 			}
 			remove {
 				m_List_SlideShowNextBuild.Remove(value);
 				if (m_List_SlideShowNextBuild.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextBuild");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowNextBuild");
                     __temp.RemoveEventHandler(m_obj, m_DG_SlideShowNextBuild);
 					m_DG_SlideShowNextBuild = null;
 				}
@@ -561,14 +563,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_SlideShowEnd.Add(value);
 				if (m_DG_SlideShowEnd == null) {
 					m_DG_SlideShowEnd = new Microsoft.Office.Interop.PowerPoint.EApplication_SlideShowEndEventHandler(SlideShowEnd_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowEnd");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowEnd");
                     __temp.AddEventHandler(m_obj, m_DG_SlideShowEnd);
 				}
 			}
 			remove {
 				m_List_SlideShowEnd.Remove(value);
 				if (m_List_SlideShowEnd.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowEnd");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowEnd");
                     __temp.RemoveEventHandler(m_obj, m_DG_SlideShowEnd);
 					m_DG_SlideShowEnd = null;
 				}
@@ -599,14 +601,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_SlideShowBegin.Add(value);
 				if (m_DG_SlideShowBegin == null) {
 					m_DG_SlideShowBegin = new Microsoft.Office.Interop.PowerPoint.EApplication_SlideShowBeginEventHandler(SlideShowBegin_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowBegin");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowBegin");
                     __temp.AddEventHandler(m_obj, m_DG_SlideShowBegin);
 				}
 			}
 			remove {
 				m_List_SlideShowBegin.Remove(value);
 				if (m_List_SlideShowBegin.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowBegin");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideShowBegin");
                     __temp.RemoveEventHandler(m_obj, m_DG_SlideShowBegin);
 					m_DG_SlideShowBegin = null;
 				}
@@ -638,14 +640,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_SlideSelectionChanged.Add(value);
 				if (m_DG_SlideSelectionChanged == null) {
 					m_DG_SlideSelectionChanged = new Microsoft.Office.Interop.PowerPoint.EApplication_SlideSelectionChangedEventHandler(SlideSelectionChanged_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideSelectionChanged");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideSelectionChanged");
                     __temp.AddEventHandler(m_obj, m_DG_SlideSelectionChanged);
 				}
 			}
 			remove {
 				m_List_SlideSelectionChanged.Remove(value);
 				if (m_List_SlideSelectionChanged.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideSelectionChanged");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "SlideSelectionChanged");
                     __temp.RemoveEventHandler(m_obj, m_DG_SlideSelectionChanged);
 					m_DG_SlideSelectionChanged = null;
 				}
@@ -676,14 +678,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_PresentationSync.Add(value);
 				if (m_DG_PresentationSync == null) {
 					m_DG_PresentationSync = new Microsoft.Office.Interop.PowerPoint.EApplication_PresentationSyncEventHandler(PresentationSync_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSync");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSync");
                     __temp.AddEventHandler(m_obj, m_DG_PresentationSync);
 				}
 			}
 			remove {
 				m_List_PresentationSync.Remove(value);
 				if (m_List_PresentationSync.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSync");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSync");
                     __temp.RemoveEventHandler(m_obj, m_DG_PresentationSync);
 					m_DG_PresentationSync = null;
 				}
@@ -697,7 +699,7 @@ namespace Prirevia.Office.PowerPoint {
 			EApplication_PresentationSyncEventHandler[] all_handlers = new List<EApplication_PresentationSyncEventHandler>(m_List_PresentationSync).ToArray();
 			foreach (EApplication_PresentationSyncEventHandler handler in all_handlers) {
 				if (handler != null)
-					handler(Presentation.Create(Pres), SyncEventType);
+					handler(Presentation.Create(Pres), (MsoSyncEventType)SyncEventType);
 			}
 		}
 
@@ -714,14 +716,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_PresentationSave.Add(value);
 				if (m_DG_PresentationSave == null) {
 					m_DG_PresentationSave = new Microsoft.Office.Interop.PowerPoint.EApplication_PresentationSaveEventHandler(PresentationSave_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSave");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSave");
                     __temp.AddEventHandler(m_obj, m_DG_PresentationSave);
 				}
 			}
 			remove {
 				m_List_PresentationSave.Remove(value);
 				if (m_List_PresentationSave.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSave");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationSave");
                     __temp.RemoveEventHandler(m_obj, m_DG_PresentationSave);
 					m_DG_PresentationSave = null;
 				}
@@ -752,14 +754,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_PresentationPrint.Add(value);
 				if (m_DG_PresentationPrint == null) {
 					m_DG_PresentationPrint = new Microsoft.Office.Interop.PowerPoint.EApplication_PresentationPrintEventHandler(PresentationPrint_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationPrint");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationPrint");
                     __temp.AddEventHandler(m_obj, m_DG_PresentationPrint);
 				}
 			}
 			remove {
 				m_List_PresentationPrint.Remove(value);
 				if (m_List_PresentationPrint.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationPrint");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationPrint");
                     __temp.RemoveEventHandler(m_obj, m_DG_PresentationPrint);
 					m_DG_PresentationPrint = null;
 				}
@@ -790,14 +792,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_PresentationOpen.Add(value);
 				if (m_DG_PresentationOpen == null) {
 					m_DG_PresentationOpen = new Microsoft.Office.Interop.PowerPoint.EApplication_PresentationOpenEventHandler(PresentationOpen_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationOpen");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationOpen");
                     __temp.AddEventHandler(m_obj, m_DG_PresentationOpen);
 				}
 			}
 			remove {
 				m_List_PresentationOpen.Remove(value);
 				if (m_List_PresentationOpen.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationOpen");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationOpen");
                     __temp.RemoveEventHandler(m_obj, m_DG_PresentationOpen);
 					m_DG_PresentationOpen = null;
 				}
@@ -828,14 +830,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_PresentationNewSlide.Add(value);
 				if (m_DG_PresentationNewSlide == null) {
 					m_DG_PresentationNewSlide = new Microsoft.Office.Interop.PowerPoint.EApplication_PresentationNewSlideEventHandler(PresentationNewSlide_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationNewSlide");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationNewSlide");
                     __temp.AddEventHandler(m_obj, m_DG_PresentationNewSlide);
 				}
 			}
 			remove {
 				m_List_PresentationNewSlide.Remove(value);
 				if (m_List_PresentationNewSlide.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationNewSlide");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationNewSlide");
                     __temp.RemoveEventHandler(m_obj, m_DG_PresentationNewSlide);
 					m_DG_PresentationNewSlide = null;
 				}
@@ -866,14 +868,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_PresentationClose.Add(value);
 				if (m_DG_PresentationClose == null) {
 					m_DG_PresentationClose = new Microsoft.Office.Interop.PowerPoint.EApplication_PresentationCloseEventHandler(PresentationClose_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationClose");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationClose");
                     __temp.AddEventHandler(m_obj, m_DG_PresentationClose);
 				}
 			}
 			remove {
 				m_List_PresentationClose.Remove(value);
 				if (m_List_PresentationClose.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationClose");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationClose");
                     __temp.RemoveEventHandler(m_obj, m_DG_PresentationClose);
 					m_DG_PresentationClose = null;
 				}
@@ -904,14 +906,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_PresentationBeforeSave.Add(value);
 				if (m_DG_PresentationBeforeSave == null) {
 					m_DG_PresentationBeforeSave = new Microsoft.Office.Interop.PowerPoint.EApplication_PresentationBeforeSaveEventHandler(PresentationBeforeSave_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationBeforeSave");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationBeforeSave");
                     __temp.AddEventHandler(m_obj, m_DG_PresentationBeforeSave);
 				}
 			}
 			remove {
 				m_List_PresentationBeforeSave.Remove(value);
 				if (m_List_PresentationBeforeSave.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationBeforeSave");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "PresentationBeforeSave");
                     __temp.RemoveEventHandler(m_obj, m_DG_PresentationBeforeSave);
 					m_DG_PresentationBeforeSave = null;
 				}
@@ -943,14 +945,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_ColorSchemeChanged.Add(value);
 				if (m_DG_ColorSchemeChanged == null) {
 					m_DG_ColorSchemeChanged = new Microsoft.Office.Interop.PowerPoint.EApplication_ColorSchemeChangedEventHandler(ColorSchemeChanged_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "ColorSchemeChanged");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "ColorSchemeChanged");
                     __temp.AddEventHandler(m_obj, m_DG_ColorSchemeChanged);
 				}
 			}
 			remove {
 				m_List_ColorSchemeChanged.Remove(value);
 				if (m_List_ColorSchemeChanged.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "ColorSchemeChanged");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "ColorSchemeChanged");
                     __temp.RemoveEventHandler(m_obj, m_DG_ColorSchemeChanged);
 					m_DG_ColorSchemeChanged = null;
 				}
@@ -981,14 +983,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_AfterPresentationOpen.Add(value);
 				if (m_DG_AfterPresentationOpen == null) {
 					m_DG_AfterPresentationOpen = new Microsoft.Office.Interop.PowerPoint.EApplication_AfterPresentationOpenEventHandler(AfterPresentationOpen_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterPresentationOpen");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterPresentationOpen");
                     __temp.AddEventHandler(m_obj, m_DG_AfterPresentationOpen);
 				}
 			}
 			remove {
 				m_List_AfterPresentationOpen.Remove(value);
 				if (m_List_AfterPresentationOpen.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterPresentationOpen");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterPresentationOpen");
                     __temp.RemoveEventHandler(m_obj, m_DG_AfterPresentationOpen);
 					m_DG_AfterPresentationOpen = null;
 				}
@@ -1019,14 +1021,14 @@ namespace Prirevia.Office.PowerPoint {
 				m_List_AfterNewPresentation.Add(value);
 				if (m_DG_AfterNewPresentation == null) {
 					m_DG_AfterNewPresentation = new Microsoft.Office.Interop.PowerPoint.EApplication_AfterNewPresentationEventHandler(AfterNewPresentation_Handler);
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterNewPresentation");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterNewPresentation");
                     __temp.AddEventHandler(m_obj, m_DG_AfterNewPresentation);
 				}
 			}
 			remove {
 				m_List_AfterNewPresentation.Remove(value);
 				if (m_List_AfterNewPresentation.Count == 0) {
-					var __temp = new System.Runtime.InteropServices.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterNewPresentation");
+					var __temp = new Prirevia.Office.Framework.ComAwareEventInfo(typeof(Microsoft.Office.Interop.PowerPoint.EApplication_Event), "AfterNewPresentation");
                     __temp.RemoveEventHandler(m_obj, m_DG_AfterNewPresentation);
 					m_DG_AfterNewPresentation = null;
 				}

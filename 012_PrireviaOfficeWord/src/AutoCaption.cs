@@ -1,6 +1,6 @@
 namespace Prirevia.Office.Word {
     using Prirevia.Office.Wrappers;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     using MSWord = Microsoft.Office.Interop.Word;
 
 
@@ -267,7 +267,12 @@ namespace Prirevia.Office.Word {
         }
 
         private List<AutoCaption> m_Enumerable;
-        public System.Collections.IEnumerator GetEnumerator()
+        public Prirevia.Office.Framework.Word.AutoCaption get_Item(ref object Index)
+        {
+            return AutoCaption.Create(m_obj.Item(ref Index));
+        }
+
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             // This builds a full snapshot before returning, so the enumerator does not see
             // captions added or removed afterwards. Each item goes through AutoCaption.Create, so
@@ -660,7 +665,12 @@ namespace Prirevia.Office.Word {
         }
 
         private List<AutoCorrectEntry> m_Enumerable;
-        public System.Collections.IEnumerator GetEnumerator()
+        public Prirevia.Office.Framework.Word.AutoCorrectEntry get_Item(ref object Index)
+        {
+            return AutoCorrectEntry.Create(m_obj.Item(ref Index));
+        }
+
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             // This builds a snapshot of every entry before returning, so later changes to the
             // collection do not show up in this enumerator. Entries are wrapped through
@@ -943,7 +953,12 @@ namespace Prirevia.Office.Word {
         }
 
         private List<AutoTextEntry> m_Enumerable;
-        public System.Collections.IEnumerator GetEnumerator()
+        public Prirevia.Office.Framework.Word.AutoTextEntry get_Item(ref object Index)
+        {
+            return AutoTextEntry.Create(m_obj.Item(ref Index));
+        }
+
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             // This builds a snapshot list before returning. Items go through AutoTextEntry.Create,
             // so an entry that was wrapped earlier keeps its wrapper identity.
@@ -1259,7 +1274,7 @@ namespace Prirevia.Office.Word {
 
         public Prirevia.Office.Framework.Word.WdStoryType StoryType{
             get{
-                return m_obj.StoryType;
+                return (Prirevia.Office.Framework.Word.WdStoryType)m_obj.StoryType;
             }
         }
         #endregion PUBLIC PROPERTIES
@@ -1373,10 +1388,10 @@ namespace Prirevia.Office.Word {
 
         public Prirevia.Office.Framework.Word.WdBookmarkSortBy DefaultSorting{
             get{
-                return m_obj.DefaultSorting;
+                return (Prirevia.Office.Framework.Word.WdBookmarkSortBy)m_obj.DefaultSorting;
             }
             set{
-                m_obj.DefaultSorting = value;
+                m_obj.DefaultSorting = (Microsoft.Office.Interop.Word.WdBookmarkSortBy)value;
             }
         }
 
@@ -1404,7 +1419,12 @@ namespace Prirevia.Office.Word {
         #region PUBLIC METHODS
 
         private List<Bookmark> m_Enumerable;
-        public System.Collections.IEnumerator GetEnumerator()
+        public Prirevia.Office.Framework.Word.Bookmark get_Item(ref object Index)
+        {
+            return Bookmark.Create(m_obj.Item(ref Index));
+        }
+
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             // This builds a snapshot of the bookmarks at call time. Bookmark.Create returns the
             // cached wrapper for any bookmark that already has one.
@@ -1504,10 +1524,10 @@ namespace Prirevia.Office.Word {
 
         public Prirevia.Office.Framework.Word.WdPageBorderArt ArtStyle{
             get{
-                return m_obj.ArtStyle;
+                return (Prirevia.Office.Framework.Word.WdPageBorderArt)m_obj.ArtStyle;
             }
             set{
-                m_obj.ArtStyle = value;
+                m_obj.ArtStyle = (Microsoft.Office.Interop.Word.WdPageBorderArt)value;
             }
         }
 
@@ -1522,19 +1542,19 @@ namespace Prirevia.Office.Word {
 
         public Prirevia.Office.Framework.Word.WdColor Color{
             get{
-                return m_obj.Color;
+                return (Prirevia.Office.Framework.Word.WdColor)m_obj.Color;
             }
             set{
-                m_obj.Color = value;
+                m_obj.Color = (Microsoft.Office.Interop.Word.WdColor)value;
             }
         }
 
         public Prirevia.Office.Framework.Word.WdColorIndex ColorIndex{
             get{
-                return m_obj.ColorIndex;
+                return (Prirevia.Office.Framework.Word.WdColorIndex)m_obj.ColorIndex;
             }
             set{
-                m_obj.ColorIndex = value;
+                m_obj.ColorIndex = (Microsoft.Office.Interop.Word.WdColorIndex)value;
             }
         }
 
@@ -1552,19 +1572,19 @@ namespace Prirevia.Office.Word {
 
         public Prirevia.Office.Framework.Word.WdLineStyle LineStyle{
             get{
-                return m_obj.LineStyle;
+                return (Prirevia.Office.Framework.Word.WdLineStyle)m_obj.LineStyle;
             }
             set{
-                m_obj.LineStyle = value;
+                m_obj.LineStyle = (Microsoft.Office.Interop.Word.WdLineStyle)value;
             }
         }
 
         public Prirevia.Office.Framework.Word.WdLineWidth LineWidth{
             get{
-                return m_obj.LineWidth;
+                return (Prirevia.Office.Framework.Word.WdLineWidth)m_obj.LineWidth;
             }
             set{
-                m_obj.LineWidth = value;
+                m_obj.LineWidth = (Microsoft.Office.Interop.Word.WdLineWidth)value;
             }
         }
 

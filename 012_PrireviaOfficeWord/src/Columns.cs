@@ -13,7 +13,7 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// The last enumeration snapshot, replaced on each GetEnumerator call.
 		/// </summary>
-		System.Collections.Generic.List<Column> m_Enumerable;
+		global::System.Collections.Generic.List<Column> m_Enumerable;
 
 		/// <summary>
 		/// Null gives null; the same collection object always maps to the single live wrapper.
@@ -124,9 +124,9 @@ namespace Prirevia.Office.Word
 		/// Builds a new wrapper list on every call, so the snapshot does not follow columns added
 		/// later, and a second call replaces the list.
 		/// </summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
-			m_Enumerable = new System.Collections.Generic.List<Column>();
+			m_Enumerable = new global::System.Collections.Generic.List<Column>();
 			foreach (Microsoft.Office.Interop.Word.Column obj in m_obj)
 			{
 				m_Enumerable.Add(Column.Create(obj));
@@ -159,9 +159,9 @@ namespace Prirevia.Office.Word
 
 		public Prirevia.Office.Framework.Word.WdPreferredWidthType PreferredWidthType
 		{
-			get { return m_obj.PreferredWidthType; }
+			get { return (Prirevia.Office.Framework.Word.WdPreferredWidthType)m_obj.PreferredWidthType; }
 
-			set { m_obj.PreferredWidthType = value; }
+			set { m_obj.PreferredWidthType = (Microsoft.Office.Interop.Word.WdPreferredWidthType)value; }
 		}
 
 		public void Select()
@@ -171,7 +171,7 @@ namespace Prirevia.Office.Word
 
 		public void SetWidth(float ColumnWidth, Prirevia.Office.Framework.Word.WdRulerStyle RulerStyle)
 		{
-			m_obj.SetWidth(ColumnWidth, RulerStyle);
+			m_obj.SetWidth(ColumnWidth, (Microsoft.Office.Interop.Word.WdRulerStyle)RulerStyle);
 		}
 
 		public Prirevia.Office.Framework.Word.Shading Shading

@@ -109,10 +109,15 @@ namespace Prirevia.Office.Word
         /// enumerators handed out earlier keep the lists they were made from.
         /// </summary>
         private List<Word.MailMergeDataField> m_Enumerable;
+		public Prirevia.Office.Framework.Word.MailMergeDataField get_Item(ref object Index)
+		{
+			return MailMergeDataField.Create(m_obj.Item(ref Index));
+		}
+
         ///	<summary>
 		/// Get IEnumerator to iterate over the collection.
 		///	</summary>
-		public System.Collections.IEnumerator GetEnumerator()
+		public global::System.Collections.IEnumerator GetEnumerator()
 		{
 			// Builds a new list on every call, so the enumeration is a snapshot. Fields added or
 			// removed later are not seen by an enumerator already returned.

@@ -16,7 +16,7 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Holds the snapshot built by the latest GetEnumerator call. Each call replaces it.
 		/// </summary>
-		private	System.Collections.Generic.List<Dictionary> m_Enumerable;
+		private	global::System.Collections.Generic.List<Dictionary> m_Enumerable;
 		
 		/// <summary>
 		/// A null input gives null. Otherwise the wrapper already registered under this object's
@@ -74,7 +74,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -143,18 +143,23 @@ namespace Prirevia.Office.Word
 			}
 		}
 
+		public Prirevia.Office.Framework.Word.Dictionary get_Item(ref object Index)
+		{
+			return Dictionary.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Wraps every element up front into a list, then enumerates that list. Changes made to the
 		/// document while the caller is iterating are not seen.
 		/// </summary>
-		public	System.Collections.IEnumerator	GetEnumerator()
+		public	global::System.Collections.IEnumerator	GetEnumerator()
 		{
-			m_Enumerable = new System.Collections.Generic.List<Dictionary>();
+			m_Enumerable = new global::System.Collections.Generic.List<Dictionary>();
 			foreach(Microsoft.Office.Interop.Word.Dictionary val in	m_obj)
 			{
 				m_Enumerable.Add(Dictionary.Create(val));
 			}
-			return	m_Enumerable.GetEnumerator() as System.Collections.IEnumerator;
+			return	m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator;
 		}
 
 
@@ -246,7 +251,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -274,7 +279,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.Boolean	Exists
+		public	global::System.Boolean	Exists
 		{
 			get
 			{
@@ -291,7 +296,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return	m_obj.Index;
+				return	(Prirevia.Office.Framework.Word.WdHeaderFooterIndex)m_obj.Index;
 			}
 		}
 
@@ -362,7 +367,7 @@ namespace Prirevia.Office.Word
 	{
 		private	Microsoft.Office.Interop.Word.HeadersFooters m_obj;
 		private	Prirevia.Office.Wrappers.WeakWrapper<HeadersFooters> m_WeakWrapper;
-		private	System.Collections.Generic.List<HeaderFooter> m_Enumerable;
+		private	global::System.Collections.Generic.List<HeaderFooter> m_Enumerable;
 		
 		/// <summary>
 		/// A null input gives null. An existing wrapper for the same interop object is returned in
@@ -412,7 +417,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -451,14 +456,14 @@ namespace Prirevia.Office.Word
 		/// Builds a complete list of element wrappers before iteration starts. Later edits to the
 		/// headers or footers are not reflected.
 		/// </summary>
-		public	System.Collections.IEnumerator	GetEnumerator()
+		public	global::System.Collections.IEnumerator	GetEnumerator()
 		{
-			m_Enumerable = new System.Collections.Generic.List<HeaderFooter>();
+			m_Enumerable = new global::System.Collections.Generic.List<HeaderFooter>();
 			foreach(Microsoft.Office.Interop.Word.HeaderFooter val in	m_obj)
 			{
 				m_Enumerable.Add(HeaderFooter.Create(val));
 			}
-			return	m_Enumerable.GetEnumerator() as System.Collections.IEnumerator;
+			return	m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator;
 		}
 
 		public	object	Parent
@@ -478,7 +483,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return	HeaderFooter.Create(m_obj[Index]);
+				return	HeaderFooter.Create(m_obj[(Microsoft.Office.Interop.Word.WdHeaderFooterIndex)Index]);
 			}
 		}
 
@@ -542,7 +547,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -576,7 +581,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.Int16	Level
+		public	global::System.Int16	Level
 		{
 			get
 			{
@@ -605,6 +610,11 @@ namespace Prirevia.Office.Word
 			return	m_obj.Style;
 		}
 
+		public	void	set_Style(ref object prop)
+		{
+			m_obj.Style	= prop;
+		}
+
 		#endregion
 
 		private	static	Prirevia.Office.Wrappers.WrapperDictionary<HeadingStyle> s_Instances = new Prirevia.Office.Wrappers.WrapperDictionary<HeadingStyle>();
@@ -619,7 +629,7 @@ namespace Prirevia.Office.Word
 	{
 		private	Microsoft.Office.Interop.Word.HeadingStyles m_obj;
 		private	Prirevia.Office.Wrappers.WeakWrapper<HeadingStyles> m_WeakWrapper;
-		private	System.Collections.Generic.List<HeadingStyle> m_Enumerable;
+		private	global::System.Collections.Generic.List<HeadingStyle> m_Enumerable;
 		
 		/// <summary>
 		/// A null input gives null. Otherwise the registered wrapper is reused, or a new one is
@@ -666,7 +676,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -681,7 +691,7 @@ namespace Prirevia.Office.Word
 		/// Style is passed by reference straight to the interop call, so any value that call writes
 		/// back reaches the caller's variable.
 		/// </summary>
-		public	Prirevia.Office.Framework.Word.HeadingStyle	Add(ref object	Style, System.Int16 Level)
+		public	Prirevia.Office.Framework.Word.HeadingStyle	Add(ref object	Style, global::System.Int16 Level)
 		{
 			return	HeadingStyle.Create(m_obj.Add(ref Style, Level));
 		}
@@ -713,14 +723,14 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Snapshots every heading style into a list before enumerating it.
 		/// </summary>
-		public	System.Collections.IEnumerator	GetEnumerator()
+		public	global::System.Collections.IEnumerator	GetEnumerator()
 		{
-			m_Enumerable = new System.Collections.Generic.List<HeadingStyle>();
+			m_Enumerable = new global::System.Collections.Generic.List<HeadingStyle>();
 			foreach(Microsoft.Office.Interop.Word.HeadingStyle val in	m_obj)
 			{
 				m_Enumerable.Add(HeadingStyle.Create(val));
 			}
-			return	m_Enumerable.GetEnumerator() as System.Collections.IEnumerator;
+			return	m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator;
 		}
 
 
@@ -733,7 +743,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	Prirevia.Office.Framework.Word.HeadingStyle	this[System.Int32 Index]
+		public	Prirevia.Office.Framework.Word.HeadingStyle	this[global::System.Int32 Index]
 		{
 			get
 			{
@@ -802,7 +812,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -817,11 +827,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return	m_obj.Alignment;
+				return	(Prirevia.Office.Framework.Word.WdHorizontalLineAlignment)m_obj.Alignment;
 			}
 			set
 			{
-				m_obj.Alignment = value;
+				m_obj.Alignment = (Microsoft.Office.Interop.Word.WdHorizontalLineAlignment)value;
 			}
 		}
 
@@ -843,7 +853,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.Boolean	NoShade
+		public	global::System.Boolean	NoShade
 		{
 			get
 			{
@@ -865,7 +875,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.Single	PercentWidth
+		public	global::System.Single	PercentWidth
 		{
 			get
 			{
@@ -882,11 +892,11 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return	m_obj.WidthType;
+				return	(Prirevia.Office.Framework.Word.WdHorizontalLineWidthType)m_obj.WidthType;
 			}
 			set
 			{
-				m_obj.WidthType = value;
+				m_obj.WidthType = (Microsoft.Office.Interop.Word.WdHorizontalLineWidthType)value;
 			}
 		}
 
@@ -951,7 +961,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -1010,7 +1020,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 
-		public	System.Single	LeftIndent
+		public	global::System.Single	LeftIndent
 		{
 			get
 			{
@@ -1039,7 +1049,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 
-		public	System.Single	RightIndent
+		public	global::System.Single	RightIndent
 		{
 			get
 			{
@@ -1052,7 +1062,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.Single	SpaceAfter
+		public	global::System.Single	SpaceAfter
 		{
 			get
 			{
@@ -1065,7 +1075,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.Single	SpaceBefore
+		public	global::System.Single	SpaceBefore
 		{
 			get
 			{
@@ -1092,7 +1102,7 @@ namespace Prirevia.Office.Word
 	{
 		private	Microsoft.Office.Interop.Word.HTMLDivisions m_obj;
 		private	Prirevia.Office.Wrappers.WeakWrapper<HTMLDivisions> m_WeakWrapper;
-		private	System.Collections.Generic.List<HTMLDivision> m_Enumerable;
+		private	global::System.Collections.Generic.List<HTMLDivision> m_Enumerable;
 		
 		/// <summary>
 		/// A null input gives null. Otherwise the registered wrapper is reused, or a new one is
@@ -1139,7 +1149,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -1189,14 +1199,14 @@ namespace Prirevia.Office.Word
 		/// <summary>
 		/// Snapshots every division into a list before enumerating it.
 		/// </summary>
-		public	System.Collections.IEnumerator	GetEnumerator()
+		public	global::System.Collections.IEnumerator	GetEnumerator()
 		{
-			m_Enumerable = new System.Collections.Generic.List<HTMLDivision>();
+			m_Enumerable = new global::System.Collections.Generic.List<HTMLDivision>();
 			foreach(Microsoft.Office.Interop.Word.HTMLDivision val in	m_obj)
 			{
 				m_Enumerable.Add(HTMLDivision.Create(val));
 			}
-			return	m_Enumerable.GetEnumerator() as System.Collections.IEnumerator;
+			return	m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator;
 		}
 
 
@@ -1285,7 +1295,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -1302,7 +1312,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.String	Address
+		public	global::System.String	Address
 		{
 			get
 			{
@@ -1315,7 +1325,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.String	AddressOld
+		public	global::System.String	AddressOld
 		{
 			get
 			{
@@ -1331,7 +1341,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 
-		public	void	CreateNewDocument(System.String FileName, System.Boolean EditNow, System.Boolean Overwrite)
+		public	void	CreateNewDocument(global::System.String FileName, global::System.Boolean EditNow, global::System.Boolean Overwrite)
 		{
 			m_obj.CreateNewDocument(FileName, EditNow, Overwrite);
 		}
@@ -1351,7 +1361,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.String	EmailSubject
+		public	global::System.String	EmailSubject
 		{
 			get
 			{
@@ -1364,7 +1374,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.Boolean	ExtraInfoRequired
+		public	global::System.Boolean	ExtraInfoRequired
 		{
 			get
 			{
@@ -1381,7 +1391,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.String	Name
+		public	global::System.String	Name
 		{
 			get
 			{
@@ -1405,7 +1415,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 
-		public	System.String	ScreenTip
+		public	global::System.String	ScreenTip
 		{
 			get
 			{
@@ -1426,7 +1436,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 
-		public	System.String	SubAddress
+		public	global::System.String	SubAddress
 		{
 			get
 			{
@@ -1439,7 +1449,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.String	SubAddressOld
+		public	global::System.String	SubAddressOld
 		{
 			get
 			{
@@ -1447,7 +1457,7 @@ namespace Prirevia.Office.Word
 			}
 		}
 
-		public	System.String	Target
+		public	global::System.String	Target
 		{
 			get
 			{
@@ -1460,7 +1470,7 @@ namespace Prirevia.Office.Word
 		}
 
 
-		public	System.String	TextToDisplay
+		public	global::System.String	TextToDisplay
 		{
 			get
 			{
@@ -1477,7 +1487,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return	m_obj.Type;
+				return	(Prirevia.Office.Framework.Core.MsoHyperlinkType)m_obj.Type;
 			}
 		}
 
@@ -1495,7 +1505,7 @@ namespace Prirevia.Office.Word
 	{
 		private	Microsoft.Office.Interop.Word.Hyperlinks m_obj;
 		private	Prirevia.Office.Wrappers.WeakWrapper<Hyperlinks> m_WeakWrapper;
-		private	System.Collections.Generic.List<Hyperlink> m_Enumerable;
+		private	global::System.Collections.Generic.List<Hyperlink> m_Enumerable;
 		
 		/// <summary>
 		/// A null input gives null. Otherwise the registered wrapper is reused, or a new one is
@@ -1542,7 +1552,7 @@ namespace Prirevia.Office.Word
 		
 		#region IWrapperObject Members
 		
-		public System.Object UnderlyingCOMObject
+		public global::System.Object UnderlyingCOMObject
 		{
 			get
 			{
@@ -1600,18 +1610,23 @@ namespace Prirevia.Office.Word
 			}
 		}
 
+		public Prirevia.Office.Framework.Word.Hyperlink get_Item(ref object Index)
+		{
+			return Hyperlink.Create(m_obj.Item(ref Index));
+		}
+
 		/// <summary>
 		/// Snapshots every hyperlink into a list before enumerating it, so hyperlinks added or
 		/// deleted during the loop are not seen.
 		/// </summary>
-		public	System.Collections.IEnumerator	GetEnumerator()
+		public	global::System.Collections.IEnumerator	GetEnumerator()
 		{
-			m_Enumerable = new System.Collections.Generic.List<Hyperlink>();
+			m_Enumerable = new global::System.Collections.Generic.List<Hyperlink>();
 			foreach(Microsoft.Office.Interop.Word.Hyperlink val in	m_obj)
 			{
 				m_Enumerable.Add(Hyperlink.Create(val));
 			}
-			return	m_Enumerable.GetEnumerator() as System.Collections.IEnumerator;
+			return	m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator;
 		}
 
 		public	object	Parent

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Wrappers;
-using Prirevia.Office.RCW;
 
 using Microsoft.Office.Interop.Word;
 
@@ -184,7 +183,7 @@ namespace Prirevia.Office.Word
             }
             set
             {
-                m_obj.Side = value;
+                m_obj.Side = (Microsoft.Office.Interop.Word.WdWrapSideType)value;
             }
         }
 
@@ -196,7 +195,7 @@ namespace Prirevia.Office.Word
             }
             set
             {
-                m_obj.Type = value;
+                m_obj.Type = (Microsoft.Office.Interop.Word.WdWrapType)value;
             }
         }
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using Prirevia.Office.Framework;
 using Prirevia.Office.Wrappers;
-using Prirevia.Office.RCW;
 
 using Microsoft.Office.Interop.Word;
 
@@ -79,12 +78,17 @@ namespace Prirevia.Office.Word
 
         #region Methods
 
+        public Prirevia.Office.Framework.Word.XMLChildNodeSuggestion get_Item(ref object Index)
+        {
+            return XMLChildNodeSuggestion.Create(m_obj.Item(ref Index));
+        }
+
         /// <summary>
         /// Copies all suggestions into a list first, so the enumerator is a snapshot taken at call
         /// time. Each element is passed through Create, so every suggestion keeps one shared
         /// wrapper.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator()
+        public global::System.Collections.IEnumerator GetEnumerator()
         {
             m_Enumerable = new List<Prirevia.Office.Word.XMLChildNodeSuggestion>();
             foreach(Microsoft.Office.Interop.Word.XMLChildNodeSuggestion elem in m_obj)

@@ -1,0 +1,14 @@
+// Stand-in of Microsoft Office's interop library (office), generated from the add-in's wrapper
+// sources so that the add-in compiles and runs on Linux. It is not Office's code.
+namespace Microsoft.Office.Core
+{
+    public enum MsoAlignCmd
+    {
+        msoAlignLefts = 0,
+        msoAlignCenters = 1,
+        msoAlignRights = 2,
+        msoAlignTops = 3,
+        msoAlignMiddles = 4,
+        msoAlignBottoms = 5,
+    }
+}
