@@ -308,11 +308,13 @@ namespace Prirevia.Office.Framework.Properties
             }
 
             /// <summary>
-            /// Clear and Delete change only the in-memory document and do not save.
+            /// Clear saves the emptied entry, so a section left empty is written too; Delete
+            /// changes only the in-memory document.
             /// </summary>
             public void Clear()
             {
                 m_Node.RemoveAll();
+                m_File.Save();
             }
 
             public void Delete()
