@@ -587,6 +587,7 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
                     return Logon();
                 case LogonType.Context:
                     return ContextLogon(false);
+                case LogonType.WithCredentials:
                 case LogonType.Namespace:
                     return LogonWithCredentials(properties["namespace"], properties["username"], properties["password"]);
                 case LogonType.FBAC:

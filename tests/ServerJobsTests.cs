@@ -1,0 +1,178 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Prirevia.Office.Framework;
+using Prirevia.Office.Framework.Communications;
+using Prirevia.Office.Framework.DataSource;
+using Prirevia.Office.Framework.DataSource.Taldevio;
+using Prirevia.Office.Framework.DatasourceManager;
+using Prirevia.Office.Framework.DatasourceManager.AddEditDataSource;
+using Xunit;
+
+// Every DataSourceManager of the process writes the one cached CommManagerSettings.xml: test classes
+// running side by side would meet in it (sharing violation).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Prirevia.Tests
+{
+    /// <summary>
+    /// The report-server jobs through the program's own code against the stand-in (stubs/BIServer),
+    /// with the settings folder (XDG_DATA_HOME under Mono) in a new temporary folder.
+    /// </summary>
+    public class ServerJobsTests
+    {
+        static readonly string Home = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        static ServerJobsTests()
+        {
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Home);
+            Directory.CreateDirectory(Path.Combine(Home, "Prirevia", "Office Connection"));
+            Prirevia.Office.Framework.Properties.Settings.Default.GetSettingsFile("CommManagerSettings.xml", true);
+        }
+
+        static string SettingsXml => File.ReadAllText(Path.Combine(Home, "Prirevia", "Office Connection", "CommManagerSettings.xml"));
+
+        static int FreePort()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        static BIServer.Server Start(out string gateway)
+        {
+            int port = FreePort();
+            BIServer.Server server = new BIServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer"));
+            server.Start(port);
+            gateway = "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi";
+            return server;
+        }
+
+        static C8DataSource LoggedOn(DataSourceManager manager, string gateway)
+        {
+            C8DataSource ds = (C8DataSource)manager.GetDatasource("BIServer", gateway, false);
+            Assert.True(ds.LogonWithCredentials("Local", "alice", "alice1"));
+            return ds;
+        }
+
+        /// <summary>The options pane's path: the data source manager's model over the manager, and the add/edit dialog's model.</summary>
+        [Fact]
+        public void DataSourcesAreAddedTestedEditedAndDeleted()
+        {
+            string gateway;
+            using (Start(out gateway))
+            using (DataSourceManager manager = new DataSourceManager())
+            {
+                IDataSourceManagerModel model = (IDataSourceManagerModel)Activator.CreateInstance(
+                    typeof(IDataSourceManagerModel).Assembly.GetType("Prirevia.Office.Framework.DatasourceManager.DataSourceManagerModel"), manager);
+                Assert.True(new AddEditDataSourceModel(model).Save("BIServer", gateway, "Local BI"));
+                Assert.Contains("friendlyname=\"Local BI\"", SettingsXml);
+                AddEditDataSourceModel edit = new AddEditDataSourceModel(model);
+                Assert.True(edit.Test("BIServer", gateway, "Local BI"));
+                edit.Delete("Local BI");
+                Assert.True(edit.Save("BIServer", gateway, "Renamed BI"));
+                Assert.Equal(new[] { "Renamed BI" }, model.GetDataSources().Select(c => c.FriendlyName));
+                model.DeleteDataSource("Renamed BI");
+                Assert.DoesNotContain(gateway, SettingsXml);
+            }
+        }
+        [Fact]
+        public void LogOffEndsTheSession()
+        {
+            string gateway;
+            using (Start(out gateway))
+            using (DataSourceManager manager = new DataSourceManager())
+            {
+                C8DataSource ds = LoggedOn(manager, gateway);
+                Assert.NotEmpty(ds.ContentStore.PortalTree(string.Empty));
+                ds.LogOff();
+                Assert.Throws<CAMException>(() => ds.ContentStore.PortalTree(string.Empty));
+            }
+        }
+
+        /// <summary>Off the UI thread no logon window can be asked for: the logon's CAMException is the answer.</summary>
+        [Fact]
+        public void WrongPasswordThrowsCAMExceptionOffTheUIThread()
+        {
+            string gateway;
+            using (Start(out gateway))
+            using (DataSourceManager manager = new DataSourceManager())
+            {
+                IDataSource ds = manager.GetDatasource("BIServer", gateway, false);
+                Assert.Throws<CAMException>(() => ds.Logon(LogonType.Namespace, new DataSourcePropertiesCollection("namespace=Local;username=alice;password=wrong")));
+                Assert.Throws<CAMException>(() => ds.ContentStore.PortalTree(string.Empty));
+            }
+        }
+
+        /// <summary>Browse a folder, publish a document into a folder found there and open it through its node.</summary>
+        [Fact]
+        public void PublishToAFolderAndOpenItFromTheTree()
+        {
+            string gateway;
+            using (Start(out gateway))
+            using (DataSourceManager manager = new DataSourceManager())
+            {
+                IContentStore store = LoggedOn(manager, gateway).ContentStore;
+                string samples = store.PortalTreeGetChildren("/content").Single().SearchPath;
+                var children = store.PortalTreeGetChildren(samples);
+                Assert.Equal(new[] { "Documents", "Sales" }, children.Select(n => n.DefaultName));
+                IPortalNode docs = children[0];
+                store.Publish(docs.SearchPath, "Plan.xlsx", "d", "t", eDocumentClass.EXCEL_XLSX, new byte[] { 7, 8 });
+                IPortalNode plan = store.PortalTreeGetChildren(docs.SearchPath).Single();
+                Assert.Equal(new byte[] { 7, 8 }, store.DownLoadDocument(plan.SearchPath));
+            }
+        }
+
+        [Fact]
+        public void UnknownFolderGivesTheServersFault()
+        {
+            string gateway;
+            using (Start(out gateway))
+            using (DataSourceManager manager = new DataSourceManager())
+            {
+                IContentStore store = LoggedOn(manager, gateway).ContentStore;
+                Assert.Empty(store.PortalTreeGetChildren("/content/folder[@name='Nope']"));
+                Exception ex = Record.Exception(() => store.Publish("/content/folder[@name='Nope']", "a.docx", "", "", eDocumentClass.WORD_DOCX, new byte[1]));
+                Assert.StartsWith("No object was found", Assert.IsType<BIBusException>(ex).Message);
+            }
+        }
+
+        /// <summary>A closed loopback port refuses at once: test connection and logon fail without waiting.</summary>
+        [Fact]
+        public void ServerThatDoesNotAnswer()
+        {
+            string gateway = "http://127.0.0.1:" + FreePort() + "/bi/cgi-bin/disp.cgi";
+            using (DataSourceManager manager = new DataSourceManager())
+            {
+                AddEditDataSourceModel model = new AddEditDataSourceModel((IDataSourceManagerModel)Activator.CreateInstance(
+                    typeof(IDataSourceManagerModel).Assembly.GetType("Prirevia.Office.Framework.DatasourceManager.DataSourceManagerModel"), manager));
+                TestConnectionException ex = Assert.Throws<TestConnectionException>(() => model.Test("BIServer", gateway, "x"));
+                Assert.Equal("ERR_TESTWEBEXC", model.GetErrorString(ex));
+                Assert.False(C8ContentStore.TestServerConnection(gateway));
+                Assert.False(((C8DataSource)manager.GetDatasource("BIServer", gateway, false)).LogonWithCredentials("Local", "alice", "alice1"));
+            }
+        }
+
+        /// <summary>The automation API on a configured server (Publish needs the Office layer's document type).</summary>
+        [Fact]
+        public void AutomationLogsOnAndOff()
+        {
+            string gateway;
+            using (Start(out gateway))
+            {
+                Service.Instance.CommManager.AddServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(gateway, "BIServer", "Auto") });
+                Assert.True(Service.Instance.AutomationServer.Logon(gateway, "alice", "alice1", "Local"));
+                Assert.True(Service.Instance.AutomationServer.LogonWithPropertiesCollection("url=" + gateway + ";namespace=Local;username=alice;password=alice1"));
+                IContentStore store = Service.Instance.CommManager.GetDatasource(null, gateway).ContentStore;
+                Assert.NotEmpty(store.PortalTree(string.Empty));
+                Service.Instance.AutomationServer.Logoff();
+                Assert.True(SpinWait.SpinUntil(() => Record.Exception(() => store.PortalTree(string.Empty)) is CAMException, 5000));
+            }
+        }
+    }
+}
