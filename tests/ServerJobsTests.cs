@@ -53,6 +53,10 @@ namespace Prirevia.Tests
             return server;
         }
 
+        /// <summary>The options pane's data source list model (internal to 009) over the manager.</summary>
+        static IDataSourceManagerModel Model(IDataSourceManager manager) => (IDataSourceManagerModel)Activator.CreateInstance(
+            typeof(IDataSourceManagerModel).Assembly.GetType("Prirevia.Office.Framework.DatasourceManager.DataSourceManagerModel"), manager);
+
         static C8DataSource LoggedOn(DataSourceManager manager, string gateway)
         {
             C8DataSource ds = (C8DataSource)manager.GetDatasource("BIServer", gateway, false);
@@ -60,7 +64,7 @@ namespace Prirevia.Tests
             return ds;
         }
 
-        /// <summary>The options pane's path: the data source manager's model over the manager, and the add/edit dialog's model.</summary>
+        /// <summary>The options pane's path: the list's model and the add/edit dialog's model (an edit deletes, then saves).</summary>
         [Fact]
         public void DataSourcesAreAddedTestedEditedAndDeleted()
         {
@@ -68,15 +72,15 @@ namespace Prirevia.Tests
             using (Start(out gateway))
             using (DataSourceManager manager = new DataSourceManager())
             {
-                IDataSourceManagerModel model = (IDataSourceManagerModel)Activator.CreateInstance(
-                    typeof(IDataSourceManagerModel).Assembly.GetType("Prirevia.Office.Framework.DatasourceManager.DataSourceManagerModel"), manager);
+                IDataSourceManagerModel model = Model(manager);
                 Assert.True(new AddEditDataSourceModel(model).Save("BIServer", gateway, "Local BI"));
                 Assert.Contains("friendlyname=\"Local BI\"", SettingsXml);
                 AddEditDataSourceModel edit = new AddEditDataSourceModel(model);
                 Assert.True(edit.Test("BIServer", gateway, "Local BI"));
                 edit.Delete("Local BI");
                 Assert.True(edit.Save("BIServer", gateway, "Renamed BI"));
-                Assert.Equal(new[] { "Renamed BI" }, model.GetDataSources().Select(c => c.FriendlyName));
+                Assert.DoesNotContain("Local BI", SettingsXml);
+                Assert.Contains("friendlyname=\"Renamed BI\"", SettingsXml);
                 model.DeleteDataSource("Renamed BI");
                 Assert.DoesNotContain(gateway, SettingsXml);
             }
@@ -149,8 +153,7 @@ namespace Prirevia.Tests
             string gateway = "http://127.0.0.1:" + FreePort() + "/bi/cgi-bin/disp.cgi";
             using (DataSourceManager manager = new DataSourceManager())
             {
-                AddEditDataSourceModel model = new AddEditDataSourceModel((IDataSourceManagerModel)Activator.CreateInstance(
-                    typeof(IDataSourceManagerModel).Assembly.GetType("Prirevia.Office.Framework.DatasourceManager.DataSourceManagerModel"), manager));
+                AddEditDataSourceModel model = new AddEditDataSourceModel(Model(manager));
                 TestConnectionException ex = Assert.Throws<TestConnectionException>(() => model.Test("BIServer", gateway, "x"));
                 Assert.Equal("ERR_TESTWEBEXC", model.GetErrorString(ex));
                 Assert.False(C8ContentStore.TestServerConnection(gateway));
