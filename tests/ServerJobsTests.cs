@@ -16,6 +16,13 @@ using Xunit;
 // running side by side would meet in it (sharing violation).
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
+namespace System.Runtime.CompilerServices
+{
+    /// <summary>Not in .NET Framework 4.8; the compiler needs only the name.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    sealed class ModuleInitializerAttribute : Attribute { }
+}
+
 namespace Prirevia.Tests
 {
     /// <summary>
@@ -26,11 +33,11 @@ namespace Prirevia.Tests
     {
         static readonly string Home = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
-        static ServerJobsTests()
+        /// <summary>Before any test: the whole test process keeps its settings there.</summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void SettingsInTemporaryFolder()
         {
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Home);
-            Directory.CreateDirectory(Path.Combine(Home, "Prirevia", "Office Connection"));
-            Prirevia.Office.Framework.Properties.Settings.Default.GetSettingsFile("CommManagerSettings.xml", true);
         }
 
         static string SettingsXml => File.ReadAllText(Path.Combine(Home, "Prirevia", "Office Connection", "CommManagerSettings.xml"));
