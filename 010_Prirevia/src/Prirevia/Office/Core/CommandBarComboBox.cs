@@ -1,5 +1,4 @@
 using Prirevia.Office.Framework;
-using Prirevia.Office.Framework.Factories;
 
 
 namespace Prirevia.Office.Core
@@ -369,11 +368,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.OLEUsage;
+                return (Prirevia.Office.Framework.Core.MsoControlOLEUsage)m_obj.OLEUsage;
             }
             set
             {
-                m_obj.OLEUsage = value;
+                m_obj.OLEUsage = (Microsoft.Office.Core.MsoControlOLEUsage)value;
             }
         }
 
@@ -479,11 +478,11 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.Style;
+                return (Prirevia.Office.Framework.Core.MsoComboStyle)m_obj.Style;
             }
             set
             {
-                m_obj.Style = value;
+                m_obj.Style = (Microsoft.Office.Core.MsoComboStyle)value;
             }
         }
 
@@ -535,7 +534,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.Type;
+                return (Prirevia.Office.Framework.Core.MsoControlType)m_obj.Type;
             }
         }
 

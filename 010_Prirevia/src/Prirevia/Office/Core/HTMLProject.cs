@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Core;
-using Prirevia.Office.Framework.Event;
 using Prirevia.Office.Wrappers;
 using Prirevia.Office;
 
@@ -126,7 +125,7 @@ namespace Prirevia.Office.Core
         {
             get
             {
-                return m_obj.State;
+                return (Prirevia.Office.Framework.Core.MsoHTMLProjectState)m_obj.State;
             }
         }
 
