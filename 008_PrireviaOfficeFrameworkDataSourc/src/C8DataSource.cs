@@ -576,7 +576,8 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
         }
 
         /// <summary>
-        /// BrowserBog is handled like IWA. Anonymous and unknown types never sign on.
+        /// BrowserBog is handled like IWA, the automation API's WithCredentials like Namespace. Anonymous
+        /// and unknown types never sign on.
         /// </summary>
         public bool Logon(LogonType logonType, DataSourcePropertiesCollection properties)
         {
