@@ -1,19 +1,10 @@
-// Stand-in of Microsoft Office (the host): the objects Office hands the add-in (COM add-in, task
-// pane factory and panes, ribbon, ribbon controls), so that it runs on Linux; not Office's code.
+// Stand-in of Microsoft Office (the host): the objects Office hands the add-in (task pane factory
+// and panes, ribbon, ribbon controls), so that it runs on Linux; not Office's code.
 using System;
 using System.Windows.Forms;
 
 namespace OfficeHost
 {
-    /// <summary>
-    /// The add-in's COM add-in object: Object is what the add-in offers to outside callers.
-    /// </summary>
-    public class COMAddIn
-    {
-        public string ProgId => Addin.ProgId;
-        public object Object { get; set; }
-    }
-
     /// <summary>
     /// ICTPFactory: CreateCTP makes the control of the ProgId and hosts it in a pane of the window.
     /// </summary>

@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
+using OfficeStandIn;
 
 namespace OfficeHost
 {
@@ -35,8 +36,10 @@ namespace OfficeHost
             System.Windows.Forms.Application.Idle += Application_Idle;
         }
 
-        public object Application { get; private set; }
-        public COMAddIn AddIn { get; } = new COMAddIn();
+        /// <summary>The in-memory Excel, Word or PowerPoint (stubs/Office/OfficeStandIn).</summary>
+        public OfficeApplication Application { get; private set; }
+        /// <summary>The add-in's entry in COMAddIns; the add-in sets its Object.</summary>
+        public HostObject AddIn { get; private set; }
         public XmlDocument RibbonXml { get; } = new XmlDocument();
         public List<TaskPane> Panes { get; } = new List<TaskPane>();
         /// <summary>The last error a callback of the add-in threw; Office only reports these.</summary>
@@ -48,9 +51,16 @@ namespace OfficeHost
         /// </summary>
         public void Start()
         {
-            Application = Activator.CreateInstance(Type.GetType("OfficeStandIn.InMemory" + m_HostName + "Application, Microsoft.Office.Interop." + m_HostName, true));
+            switch (m_HostName)
+            {
+                case "Excel": Application = new ExcelApplication(); break;
+                case "Word": Application = new WordApplication(); break;
+                case "PowerPoint": Application = new PowerPointApplication(); break;
+                default: throw new ArgumentException("Excel, Word or PowerPoint: " + m_HostName);
+            }
+            AddIn = Application.AddIn(Addin.ProgId, Addin.ProgId);
             m_Connect = Addin.CreateObject(Addin.ProgId);
-            Call("OnConnection", Application, AddinEnum("Extensibility.ext_ConnectMode", "ext_cm_Startup"), AddIn, m_Custom);
+            Call("OnConnection", Application.Proxy, AddinEnum("Extensibility.ext_ConnectMode", "ext_cm_Startup"), AddIn.Proxy, m_Custom);
             Call("CTPFactoryAvailable", ComObject.Create("Microsoft.Office.Core.ICTPFactory", new TaskPaneFactory(this)));
             var xml = (string)Call("GetCustomUI", "Microsoft." + m_HostName + (m_HostName == "Excel" ? ".Workbook" : m_HostName == "Word" ? ".Document" : ".Presentation"));
             if (!string.IsNullOrEmpty(xml))
@@ -280,17 +290,17 @@ namespace OfficeHost
                 switch (m_HostName)
                 {
                     case "Excel":
-                        var sheet = ComObject.Get(ComObject.Get(Application, "ActiveWorkbook"), "ActiveSheet");
+                        var sheet = ComObject.Get(ComObject.Get(Application.Proxy, "ActiveWorkbook"), "ActiveSheet");
                         var value = ComObject.Get(ComObject.Get(sheet, "UsedRange"), "Value2");
                         var cells = value as object[,] ?? new object[,] { { value } };
                         for (int r = cells.GetLowerBound(0); r <= cells.GetUpperBound(0); r++)
                             text.AppendLine(string.Join("\t", Enumerable.Range(cells.GetLowerBound(1), cells.GetLength(1)).Select(c => cells[r, c])));
                         break;
                     case "Word":
-                        text.Append(ComObject.Get(ComObject.Get(ComObject.Get(Application, "ActiveDocument"), "Content"), "Text"));
+                        text.Append(ComObject.Get(ComObject.Get(ComObject.Get(Application.Proxy, "ActiveDocument"), "Content"), "Text"));
                         break;
                     case "PowerPoint":
-                        foreach (var slide in (IEnumerable)ComObject.Get(ComObject.Get(Application, "ActivePresentation"), "Slides"))
+                        foreach (var slide in (IEnumerable)ComObject.Get(ComObject.Get(Application.Proxy, "ActivePresentation"), "Slides"))
                             foreach (var shape in (IEnumerable)ComObject.Get(slide, "Shapes"))
                                 if (Convert.ToBoolean(ComObject.Get(shape, "HasTextFrame")))
                                     text.AppendLine(ComObject.Get(ComObject.Get(ComObject.Get(shape, "TextFrame"), "TextRange"), "Text") as string);
