@@ -44,16 +44,6 @@ namespace OfficeHost
                 return new ReturnMessage(ex.InnerException, call);
             }
         }
-
-        /// <summary>
-        /// Reads a property by name, through the object's interfaces as well.
-        /// </summary>
-        public static object Get(object target, string name, params object[] index)
-        {
-            var type = target.GetType();
-            var property = type.GetProperty(name) ?? type.GetInterfaces().Select(i => i.GetProperty(name)).First(p => p != null);
-            return property.GetValue(target, index.Length == 0 ? null : index);
-        }
     }
 
     /// <summary>

@@ -1,7 +1,6 @@
 // Stand-in of Microsoft Office (the host): the window of Excel, Word or PowerPoint with its ribbon,
 // task panes and document, starting and calling the add-in as Office does; not Office's code.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -287,23 +286,24 @@ namespace OfficeHost
             var text = new StringBuilder();
             try
             {
+                dynamic app = Application.Proxy;
                 switch (m_HostName)
                 {
                     case "Excel":
-                        var sheet = ComObject.Get(ComObject.Get(Application.Proxy, "ActiveWorkbook"), "ActiveSheet");
-                        var value = ComObject.Get(ComObject.Get(sheet, "UsedRange"), "Value2");
+                        object value = app.ActiveWorkbook.ActiveSheet.UsedRange.Value2;
                         var cells = value as object[,] ?? new object[,] { { value } };
                         for (int r = cells.GetLowerBound(0); r <= cells.GetUpperBound(0); r++)
                             text.AppendLine(string.Join("\t", Enumerable.Range(cells.GetLowerBound(1), cells.GetLength(1)).Select(c => cells[r, c])));
                         break;
                     case "Word":
-                        text.Append(ComObject.Get(ComObject.Get(ComObject.Get(Application.Proxy, "ActiveDocument"), "Content"), "Text"));
+                        text.Append((string)app.ActiveDocument.Content.Text);
                         break;
                     case "PowerPoint":
-                        foreach (var slide in (IEnumerable)ComObject.Get(ComObject.Get(Application.Proxy, "ActivePresentation"), "Slides"))
-                            foreach (var shape in (IEnumerable)ComObject.Get(slide, "Shapes"))
-                                if (Convert.ToBoolean(ComObject.Get(shape, "HasTextFrame")))
-                                    text.AppendLine(ComObject.Get(ComObject.Get(ComObject.Get(shape, "TextFrame"), "TextRange"), "Text") as string);
+                        var slides = app.ActivePresentation.Slides;
+                        for (var slide = slides.GetEnumerator(); slide.MoveNext();)
+                            foreach (var shape in slide.Current.Shapes)
+                                if (Convert.ToBoolean(shape.HasTextFrame))
+                                    text.AppendLine((string)shape.TextFrame.TextRange.Text);
                         break;
                 }
             }
