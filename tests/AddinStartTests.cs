@@ -2,6 +2,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using OfficeHost;
+using OfficeStandIn;
 using Prirevia.Office.Framework;
 using Xunit;
 
@@ -18,7 +19,6 @@ namespace Prirevia.Tests
             var host = new HostWindow("Excel");
             host.Start();
             Assert.Null(host.LastError);
-            Assert.Equal("http://schemas.microsoft.com/office/2009/07/customui", host.RibbonXml.DocumentElement.NamespaceURI);
             // Office may ask again: the same XML, not a second registration.
             var again = new XmlDocument();
             again.LoadXml((string)host.Call("GetCustomUI", "Microsoft.Excel.Workbook"));
@@ -40,6 +40,20 @@ namespace Prirevia.Tests
             Assert.Contains(Service.Instance.PluginManager.Plugins["WELCOME"].ActionPane, ((Control)main.ContentControl).Controls[0].Controls.Cast<Control>());
             host.Shutdown();
             Assert.Null(host.LastError);
+        }
+
+        [Theory]
+        [InlineData("12.0", "http://schemas.microsoft.com/office/2006/01/customui")]
+        [InlineData("14.0", "http://schemas.microsoft.com/office/2009/07/customui")]
+        public void RibbonNamespaceFollowsTheOfficeVersion(string version, string customUI)
+        {
+            var host = new HostWindow("Word");
+            var word = new WordApplication();
+            word.Set("Version", version);
+            host.Start(word);
+            Assert.Null(host.LastError);
+            Assert.Equal(customUI, host.RibbonXml.DocumentElement.NamespaceURI);
+            host.Shutdown();
         }
     }
 }

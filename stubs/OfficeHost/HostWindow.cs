@@ -52,11 +52,16 @@ namespace OfficeHost
         {
             switch (m_HostName)
             {
-                case "Excel": Application = new ExcelApplication(); break;
-                case "Word": Application = new WordApplication(); break;
-                case "PowerPoint": Application = new PowerPointApplication(); break;
+                case "Excel": Start(new ExcelApplication()); break;
+                case "Word": Start(new WordApplication()); break;
+                case "PowerPoint": Start(new PowerPointApplication()); break;
                 default: throw new ArgumentException("Excel, Word or PowerPoint: " + m_HostName);
             }
+        }
+
+        public void Start(OfficeApplication application)
+        {
+            Application = application;
             AddIn = Application.AddIn(Addin.ProgId, Addin.ProgId);
             m_Connect = Addin.CreateObject(Addin.ProgId);
             Call("OnConnection", Application.Proxy, AddinEnum("Extensibility.ext_ConnectMode", "ext_cm_Startup"), AddIn.Proxy, m_Custom);
