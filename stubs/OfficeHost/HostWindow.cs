@@ -45,8 +45,7 @@ namespace OfficeHost
         public Exception LastError { get; private set; }
 
         /// <summary>
-        /// Office's start of a COM add-in: connection, task-pane factory, ribbon XML, ribbon load,
-        /// start-up complete.
+        /// Starts the host's in-memory application with a new document and the add-in in it.
         /// </summary>
         public void Start()
         {
@@ -59,6 +58,10 @@ namespace OfficeHost
             }
         }
 
+        /// <summary>
+        /// Office's start of a COM add-in: connection, task-pane factory, ribbon XML, ribbon load,
+        /// start-up complete.
+        /// </summary>
         public void Start(OfficeApplication application)
         {
             Application = application;
