@@ -426,3 +426,26 @@ namespace Microsoft.Office.Core
     public delegate void _CustomTaskPaneEvents_VisibleStateChangeEventHandler([In][MarshalAs(UnmanagedType.Interface)] CustomTaskPane CustomTaskPaneInst);
     #endregion
 }
+
+#if EMBEDDED_STDOLE_COPY // second copy of stdole.IPictureDisp: 007's copy is the one built
+namespace stdole
+{
+    #region Misc Definitions
+    [ComImport]
+    [DefaultMember("Handle")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [Guid("7BF80981-BF32-101A-8BBB-00AA00300CAB")]
+    [TypeIdentifier]
+    public interface IPictureDisp
+    {
+        [DispId(0)]
+        int Handle
+        {
+            [DispId(0)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+    }
+    #endregion
+}
+#endif
