@@ -53,9 +53,9 @@ namespace Prirevia.Tests
 
         /// <summary>
         /// Starts the plug-in in the in-memory PowerPoint, logs on to the report server stand-in and
-        /// imports "Top Products" from the Portal tab through the wizard (Finish on its first page).
+        /// imports "Top Products" from the Portal tab through the wizard: Next through each step, then Finish.
         /// </summary>
-        static void Import(Action<PowerPointApplication, PluginGO> then)
+        static void Import(Action<PowerPointApplication> then)
         {
             var app = new PowerPointApplication();
             var office = new OfficeManager();
@@ -77,11 +77,11 @@ namespace Prirevia.Tests
                     report = (PortalNode)ds.GetInterface<IContentStore>().PortalTree(report == null ? string.Empty : report.SearchPath + "/*").First(n => n.DefaultName == name);
                 using (var timer = new Timer { Interval = 100, Enabled = true })
                 {
-                    timer.Tick += (s, e) => Application.OpenForms.OfType<ImportWizard>().FirstOrDefault()?.bnFinish.PerformClick();
+                    timer.Tick += (s, e) => { ImportWizard w = Application.OpenForms.OfType<ImportWizard>().FirstOrDefault(); (w == null ? null : w.bnNext.Enabled && w.bnNext.Visible ? w.bnNext : w.bnFinish)?.PerformClick(); };
                     ((ucActionPane)coc.ActionPane).ImportReport(report, true);
                     Until(() => SlideText(app).Contains("Trail Boots"));
                 }
-                try { then(app, coc); }
+                try { then(app); }
                 finally { Service.Instance.CommManager.DeleteServers(new List<ConnectionInfo> { new ConnectionInfo(ds) }); }
             }
         }
@@ -89,13 +89,13 @@ namespace Prirevia.Tests
         [Fact]
         public void ImportThroughTheWizardShowsTheReportsRowsOnASlide()
         {
-            Import((app, coc) => Assert.Equal("Top Products|Product|Category|Revenue|Trail Boots|Footwear|88200", string.Join("|", SlideText(app).Split('|').Take(7))));
+            Import(app => Assert.Equal("Top Products|Product|Category|Revenue|Trail Boots|Footwear|88200", string.Join("|", SlideText(app).Split('|').Take(7))));
         }
 
         [Fact]
         public void RefreshBringsClearedDataBackAndRemoveDeletesTheShapes()
         {
-            Import((app, coc) =>
+            Import(app =>
             {
                 treeReports tree = Engine.Service.UIManager.ReportMgr.ActiveTree;
                 tree.SelectedNode = tree.Nodes[0];
@@ -112,7 +112,7 @@ namespace Prirevia.Tests
         [Fact]
         public void SavedStateComesBackWhenThePresentationIsOpenedAgain()
         {
-            Import((app, coc) =>
+            Import(app =>
             {
                 string file = Path.GetTempFileName();
                 dynamic presentation = ((dynamic)app.Proxy).ActivePresentation;
