@@ -10,14 +10,20 @@ using Prirevia.DALBENOR.CommonUI.ActionPane;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Communications;
 using Prirevia.Office.Framework.DataSource;
-using Prirevia.Office.Framework.Plugins;
-using Prirevia.Office.Framework.UI;
+using Prirevia.Office.Framework.Office;
+using Prirevia.Office.BootStrap;
+using Prirevia.Office.Framework.UI.ActionPane;
 using Xunit;
 
 namespace Prirevia.Tests
 {
     public class CocPluginTests
     {
+        /// <summary>Office's interop types as the add-in embeds them.</summary>
+        static Type Interop(string name) => typeof(Connect).Assembly.GetType(name, true);
+
+        static void Call(Connect connect, string method, params object[] args) => typeof(Connect).GetMethod(method).Invoke(connect, args);
+
         /// <summary>Expands the node as a click does and waits for the program to fill it.</summary>
         static TreeNode Open(TreeNode node, string child)
         {
@@ -38,12 +44,15 @@ namespace Prirevia.Tests
             app.On("get_International", a => ",");
             foreach (HostObject sheet in (app as ExcelApplication)?.ActiveWorkbook.Sheets.Items ?? new System.Collections.Generic.List<HostObject>())
                 sheet.Set("Shapes", new HostCollection(typeof(Microsoft.Office.Interop.Excel.Shapes), sheet).Proxy);
-            var office = new OfficeManager();
-            office.Initialize(app.Proxy);
-            Service.Instance.Initialize(new UIManager(), office);
-            APlugInApplication coc = Service.Instance.PluginManager.Plugins["COC"];
-            coc.Init();
-            tabPortal portal = ((ucActionPane)coc.ActionPane).Portal;
+            // Office's start of the add-in, then a click on the plug-in's start button.
+            var connect = new Connect();
+            Call(connect, "OnConnection", app.Proxy, Enum.ToObject(Interop("Extensibility.ext_ConnectMode"), 0), app.AddIn("PrireviaOfficeAddin.Connect", "").Proxy, new object[0]);
+            Call(connect, "CTPFactoryAvailable", new HostObject(Interop("Microsoft.Office.Core.ICTPFactory"))
+                .On("CreateCTP", a => new HostObject(Interop("Microsoft.Office.Core.CustomTaskPane")).Set("ContentControl", new MainFormProxy()).Set("Visible", false).Set("Width", 300).Proxy).Proxy);
+            connect.GetCustomUI("");
+            Call(connect, "OnLoad", new HostObject(Interop("Microsoft.Office.Core.IRibbonUI")).On("Invalidate", a => null).On("InvalidateControl", a => null).On("ActivateTab", a => null).Proxy);
+            Call(connect, "OnAction", new HostObject(Interop("Microsoft.Office.Core.IRibbonControl")).Set("Id", RibbonStrings.BuildID("btnStart", "COC", "Addin")).Set("Tag", "").Proxy);
+            tabPortal portal = ((ucActionPane)Service.Instance.PluginManager.Plugins["COC"].ActionPane).Portal;
 
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
