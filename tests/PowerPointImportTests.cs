@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
@@ -11,13 +11,10 @@ using OfficeStandIn;
 using ImportWizard = Prirevia.DALBENOR.CommonUI.ImportWizard;
 using treeReports = Prirevia.DALBENOR.CommonUI.treeReports;
 using Engine = Prirevia.DALBENOR.Engine;
-using Prirevia.DALBENOR.Office2K3;
 using Prirevia.DALBENOR.CommonUI.ActionPane;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Communications;
 using Prirevia.Office.Framework.DataSource;
-using Prirevia.Office.Framework.Plugins;
-using Prirevia.Office.Framework.UI;
 using Xunit;
 
 namespace Prirevia.Tests
@@ -52,17 +49,18 @@ namespace Prirevia.Tests
             ((MenuItem)typeof(treeReports).GetField(menu, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree)).PerformClick();
 
         /// <summary>
-        /// Starts the plug-in in the in-memory PowerPoint, logs on to the report server stand-in and
-        /// imports "Top Products" from the Portal tab through the wizard: Next through each step, then Finish.
+        /// Starts the add-in and its COC plug-in in the in-memory PowerPoint, logs on to the report server
+        /// stand-in and imports "Top Products" from the Portal tab through the wizard: Next through each
+        /// step, then Finish.
         /// </summary>
         static void Import(Action<PowerPointApplication> then)
         {
-            var app = new PowerPointApplication();
-            var office = new OfficeManager();
-            office.Initialize(app.Proxy);
-            Service.Instance.Initialize(new UIManager(), office);
-            var coc = (PluginGO)Service.Instance.PluginManager.Plugins["COC"];
-            coc.Init();
+            // Office starts the add-in; the user clicks the plug-in's start button.
+            var host = new OfficeHost.HostWindow("PowerPoint");
+            host.Start();
+            host.Click("btnStartQQCOCQQAddin");
+            Assert.Null(host.LastError);
+            var app = (PowerPointApplication)host.Application;
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -78,11 +76,11 @@ namespace Prirevia.Tests
                 using (var timer = new Timer { Interval = 100, Enabled = true })
                 {
                     timer.Tick += (s, e) => { ImportWizard w = Application.OpenForms.OfType<ImportWizard>().FirstOrDefault(); (w == null ? null : w.bnNext.Enabled && w.bnNext.Visible ? w.bnNext : w.bnFinish)?.PerformClick(); };
-                    ((ucActionPane)coc.ActionPane).ImportReport(report, true);
+                    ((ucActionPane)Service.Instance.PluginManager.Plugins["COC"].ActionPane).ImportReport(report, true);
                     Until(() => SlideText(app).Contains("Trail Boots"));
                 }
                 try { then(app); }
-                finally { Service.Instance.CommManager.DeleteServers(new List<ConnectionInfo> { new ConnectionInfo(ds) }); }
+                finally { Service.Instance.CommManager.DeleteServers(new List<ConnectionInfo> { new ConnectionInfo(ds) }); host.Shutdown(); }
             }
         }
 
