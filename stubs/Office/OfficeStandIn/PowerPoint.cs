@@ -1,5 +1,6 @@
 // Stand-in for Microsoft PowerPoint (the host): an in-memory PowerPoint application with
-// presentations, slides, shapes with text, and tags, so that the add-in runs on Linux. Not Office's code.
+// presentations, slides, shapes with text, tables and pictures, and tags, so that the add-in runs on
+// Linux. Not Office's code.
 using System;
 using System.Dynamic;
 using System.Globalization;
@@ -228,8 +229,8 @@ namespace OfficeStandIn
         }
 
         /// <summary>
-        /// A table of rows by columns on the shape: Cell(row, column) has a shape with text; rows and
-        /// columns (100 by 25 points unless the shape is given a size) are added and deleted.
+        /// A table of rows by columns on the shape: Cell(row, column) has a shape with text; rows (25
+        /// points high) and columns (100 points wide) are added and deleted, the shape's size follows.
         /// </summary>
         private void AddTable(HostObject shape, int rows, int columns)
         {
