@@ -50,7 +50,7 @@ namespace Prirevia.Tests
 
         /// <summary>
         /// Starts the add-in and its COC plug-in in the in-memory PowerPoint, logs on to the report server
-        /// stand-in and imports "Top Products" from the Portal tab through the wizard: Next through each
+        /// stand-in and imports "Revenue by Region" (a report with versions and burst keys) from the Portal tab through the wizard: Next through each
         /// step, then Finish.
         /// </summary>
         static void Import(Action<PowerPointApplication> then)
@@ -71,13 +71,13 @@ namespace Prirevia.Tests
                 IDataSource ds = Service.Instance.CommManager.GetDatasource("BIServer", "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi");
                 Assert.True(ds.Logon(LogonType.Namespace, new DataSourcePropertiesCollection("namespace=Local;username=alice;password=alice1")));
                 PortalNode report = null;
-                foreach (string name in new[] { "Public Folders", "Samples", "Sales", "Top Products" })
+                foreach (string name in new[] { "Public Folders", "Samples", "Sales", "Revenue by Region" })
                     report = (PortalNode)ds.GetInterface<IContentStore>().PortalTree(report == null ? string.Empty : report.SearchPath + "/*").First(n => n.DefaultName == name);
                 using (var timer = new Timer { Interval = 100, Enabled = true })
                 {
                     timer.Tick += (s, e) => { ImportWizard w = Application.OpenForms.OfType<ImportWizard>().FirstOrDefault(); (w == null ? null : w.bnNext.Enabled && w.bnNext.Visible ? w.bnNext : w.bnFinish)?.PerformClick(); };
                     ((ucActionPane)Service.Instance.PluginManager.Plugins["COC"].ActionPane).ImportReport(report, true);
-                    Until(() => SlideText(app).Contains("Trail Boots"));
+                    Until(() => SlideText(app).Contains("West"));
                 }
                 try { then(app); }
                 finally { Service.Instance.CommManager.DeleteServers(new List<ConnectionInfo> { new ConnectionInfo(ds) }); host.Shutdown(); }
@@ -87,7 +87,7 @@ namespace Prirevia.Tests
         [Fact]
         public void ImportThroughTheWizardShowsTheReportsRowsOnASlide()
         {
-            Import(app => Assert.Equal("Top Products|Product|Category|Revenue|Trail Boots|Footwear|88200", string.Join("|", SlideText(app).Split('|').Take(7))));
+            Import(app => Assert.Equal("Revenue by Region|Region|Quarter|Revenue|Units|East|Q1|120500|410", string.Join("|", SlideText(app).Split('|').Take(9))));
         }
 
         [Fact]
@@ -98,10 +98,10 @@ namespace Prirevia.Tests
                 treeReports tree = Engine.Service.UIManager.ReportMgr.ActiveTree;
                 tree.SelectedNode = tree.Nodes[0];
                 Click(tree, "menuRemoveData");
-                Assert.DoesNotContain("Trail Boots", SlideText(app));
+                Assert.DoesNotContain("West", SlideText(app));
                 Click(tree, "menuRefreshNoFormat");
-                Until(() => SlideText(app).Contains("Trail Boots"));
-                Assert.Contains("Trail Boots|Footwear|88200", SlideText(app));
+                Until(() => SlideText(app).Contains("West"));
+                Assert.Contains("West|Q1|98700|352", SlideText(app));
                 Click(tree, "menuRemoveReport");
                 Assert.Equal(string.Empty, SlideText(app));
             });
@@ -119,8 +119,8 @@ namespace Prirevia.Tests
                 ((dynamic)app.Proxy).Presentations.Open(file);
                 File.Delete(file);
                 treeReports tree = Engine.Service.UIManager.ReportMgr.ActiveTree;
-                Assert.Equal("Top Products", tree.Nodes.Cast<TreeNode>().Single().Text);
-                Assert.Contains("Trail Boots|Footwear|88200", SlideText(app));
+                Assert.Equal("Revenue by Region", tree.Nodes.Cast<TreeNode>().Single().Text);
+                Assert.Contains("West|Q1|98700|352", SlideText(app));
             });
         }
     }
