@@ -576,8 +576,8 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
         }
 
         /// <summary>
-        /// BrowserBog is handled like IWA, the automation API's WithCredentials like Namespace. Anonymous
-        /// and unknown types never sign on.
+        /// BrowserBog, Windows and the plug-in's UserInterface are handled like IWA, Form like FBAC, the
+        /// automation API's WithCredentials like Namespace. Anonymous and unknown types never sign on.
         /// </summary>
         public bool Logon(LogonType logonType, DataSourcePropertiesCollection properties)
         {
@@ -585,6 +585,8 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
             {
                 case LogonType.IWA:
                 case LogonType.BrowserBog:
+                case LogonType.Windows:
+                case LogonType.UserInterface:
                     return Logon();
                 case LogonType.Context:
                     return ContextLogon(false);
@@ -592,6 +594,7 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
                 case LogonType.Namespace:
                     return LogonWithCredentials(properties["namespace"], properties["username"], properties["password"]);
                 case LogonType.FBAC:
+                case LogonType.Form:
                     return FBACAuthenticate();
                 case LogonType.HTTP:
                     return HTTPLogon(null);

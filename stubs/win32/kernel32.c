@@ -7,6 +7,7 @@
 #include <fcntl.h>
 #include <pthread.h>
 #include <stdint.h>
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <sys/file.h>
@@ -33,6 +34,23 @@ static void shm_name(const char *name, char *out, size_t n)
     out[j] = 0;
 }
 
+/* Creating, opening and closing a mapping of one name happen one at a time (under a lock object
+ * beside it), since flock's change from exclusive to shared is not atomic. */
+static int name_lock(const char *shm)
+{
+    char lock[272];
+    int fd;
+    snprintf(lock, sizeof lock, "%s.lock", shm);
+    fd = shm_open(lock, O_RDWR | O_CREAT, 0600);
+    if (fd >= 0) flock(fd, LOCK_EX);
+    return fd;
+}
+
+static void name_unlock(int fd)
+{
+    if (fd >= 0) close(fd);
+}
+
 static mapping_t *new_mapping(int fd, const char *shm)
 {
     struct stat st;
@@ -52,15 +70,18 @@ static mapping_t *new_mapping(int fd, const char *shm)
 void *CreateFileMapping(uint32_t hFile, void *attributes, uint32_t protect, int32_t sizeHigh, int32_t sizeLow, const char *name)
 {
     char shm[256];
-    int fd;
+    int fd, lock;
+    mapping_t *m;
     if (!name) { errno = EINVAL; return NULL; }
     shm_name(name, shm, sizeof shm);
+    lock = name_lock(shm);
     fd = shm_open(shm, O_RDWR | O_CREAT, 0600);
-    if (fd < 0) return NULL;
+    if (fd < 0) { name_unlock(lock); return NULL; }
     if (flock(fd, LOCK_EX | LOCK_NB) == 0) {
         /* nobody else holds it: a new (zero-filled) mapping */
         if (ftruncate(fd, 0) != 0 || ftruncate(fd, ((off_t)(uint32_t)sizeHigh << 32) | (uint32_t)sizeLow) != 0) {
             close(fd);
+            name_unlock(lock);
             return NULL;
         }
         flock(fd, LOCK_SH);
@@ -69,26 +90,33 @@ void *CreateFileMapping(uint32_t hFile, void *attributes, uint32_t protect, int3
         flock(fd, LOCK_SH);
         errno = EEXIST;
     }
-    return new_mapping(fd, shm);
+    m = new_mapping(fd, shm);
+    name_unlock(lock);
+    return m;
 }
 
 void *OpenFileMapping(uint32_t access, int32_t inherit, const char *name)
 {
     char shm[256];
-    int fd;
+    int fd, lock;
+    mapping_t *m;
     if (!name) { errno = EINVAL; return NULL; }
     shm_name(name, shm, sizeof shm);
+    lock = name_lock(shm);
     fd = shm_open(shm, O_RDWR, 0600);
-    if (fd < 0) return NULL;
+    if (fd < 0) { name_unlock(lock); return NULL; }
     if (flock(fd, LOCK_EX | LOCK_NB) == 0) {
         /* left over from a process that ended without closing it: not there */
         close(fd);
         shm_unlink(shm);
+        name_unlock(lock);
         errno = ENOENT;
         return NULL;
     }
     flock(fd, LOCK_SH);
-    return new_mapping(fd, shm);
+    m = new_mapping(fd, shm);
+    name_unlock(lock);
+    return m;
 }
 
 void *MapViewOfFile(mapping_t *m, uint32_t access, int32_t offsetHigh, int32_t offsetLow, int32_t bytes)
@@ -139,7 +167,9 @@ int FlushViewOfFile(void *p, int32_t bytes)
 int CloseHandle(mapping_t *m)
 {
     mapping_t **pm;
+    int lock;
     if (!m || m->magic != MAPPING_MAGIC) { errno = EBADF; return 0; }
+    lock = name_lock(m->name);
     pthread_mutex_lock(&views_lock);
     for (pm = &mappings; *pm; pm = &(*pm)->next)
         if (*pm == m) { *pm = m->next; break; }
@@ -147,6 +177,7 @@ int CloseHandle(mapping_t *m)
     if (flock(m->fd, LOCK_EX | LOCK_NB) == 0)
         shm_unlink(m->name); /* the last handle */
     close(m->fd);
+    name_unlock(lock);
     m->magic = 0;
     free(m);
     return 1;
