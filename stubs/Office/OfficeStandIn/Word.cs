@@ -29,6 +29,7 @@ namespace OfficeStandIn
             Get("ActiveWindow", () => ActiveDocument?.Window.Proxy);
             Get("Selection", () => ((WordDocument)ActiveDocument)?.Selection.Proxy);
             On("Activate", a => null);
+            Set("Options", new WordFormat(typeof(Word.Options), this).Proxy);
             AddDocument(document);
         }
 
@@ -90,6 +91,8 @@ namespace OfficeStandIn
             Set("Type", 0 /* wdTypeDocument */).Set("SaveFormat", 16 /* wdFormatDocumentDefault */);
             Selection = new WordRange(typeof(Word.Selection), this, 0, 0);
             Window.Get("Selection", () => Selection.Proxy);
+            Window.Set("View", new WordFormat(typeof(Word.View), Window).Set("Type", 1 /* wdNormalView */).Proxy);
+            On("UndoClear", a => null);
             Get("Content", () => new WordRange(typeof(Word.Range), this, 0, Text.Length).Proxy);
             On("Range", a => new WordRange(typeof(Word.Range), this, Given(a, 0) ? Convert.ToInt32(a[0]) : 0, Given(a, 1) ? Convert.ToInt32(a[1]) : Text.Length).Proxy);
             On("Save", a => { SaveTo(FullName, false); return null; });
@@ -107,6 +110,97 @@ namespace OfficeStandIn
             });
             Bookmarks.On("Exists", a => Bookmarks.Items.Any(b => string.Equals(b.Name, (string)a[0], StringComparison.OrdinalIgnoreCase)));
             Set("Variables", Variables.Proxy).Set("Bookmarks", Bookmarks.Proxy);
+
+            Tables = new HostCollection(typeof(Word.Tables), this);
+            Tables.On("Add", a =>
+            {
+                var range = (WordRange)Of(a[0]);
+                string row = new string('\a', Convert.ToInt32(a[2])) + "\r";
+                int end = Replace(range.Start, range.End, string.Concat(Enumerable.Repeat(row, Convert.ToInt32(a[1]))));
+                return AddTable(range.Start, end).Proxy;
+            });
+            Fields = new HostCollection(typeof(Word.Fields), this);
+            // Updates each field; 0 when none failed.
+            Fields.On("Update", a => { Fields.Items.ToList().ForEach(f => ((Word.Field)f.Proxy).Update()); return 0; });
+            InlineShapes = new HostCollection(typeof(Word.InlineShapes), this);
+            InlineShapes.On("AddPicture", a =>
+            {
+                var range = Given(a, 3) ? (WordRange)Of(a[3]) : Selection;
+                // An inline picture stands in the text as one character, as in Word.
+                int start = range.Start, end = Replace(range.Start, range.End, "\u0001");
+                var shape = Track(InlineShapes.Add(new WordFormat(typeof(Word.InlineShape), this)), start, end);
+                shape.Set("AlternativeText", string.Empty).Set("FileName", (string)a[0]);
+                shape.On("Delete", a2 => { InlineShapes.Items.Remove(shape); Replace((int)shape.Values["Start"], (int)shape.Values["End"], string.Empty); return null; });
+                return shape.Proxy;
+            });
+            // Floating shapes: none are made by the jobs played here.
+            var shapes = new HostCollection(typeof(Word.Shapes), this);
+            // One section whose headers and footers hold no fields or pictures.
+            var sections = new HostCollection(typeof(Word.Sections), this);
+            var section = sections.Add(new WordFormat(typeof(Word.Section), this));
+            foreach (string part in new[] { "Headers", "Footers" })
+            {
+                var headers = new HostCollection(typeof(Word.HeadersFooters), section);
+                var header = headers.Add(new WordFormat(typeof(Word.HeaderFooter), section));
+                var story = new WordFormat(typeof(Word.Range), header);
+                story.Set("Fields", new HostCollection(typeof(Word.Fields), story).Proxy).Set("InlineShapes", new HostCollection(typeof(Word.InlineShapes), story).Proxy);
+                header.Set("Range", story.Proxy);
+                section.Set(part, headers.Proxy);
+            }
+            Set("Tables", Tables.Proxy).Set("Fields", Fields.Proxy).Set("InlineShapes", InlineShapes.Proxy).Set("Shapes", shapes.Proxy).Set("Sections", sections.Proxy);
+        }
+
+        public HostCollection Tables { get; }
+        public HostCollection Fields { get; }
+        public HostCollection InlineShapes { get; }
+
+        /// <summary>What keeps its place in the text as the text changes.</summary>
+        private System.Collections.Generic.IEnumerable<HostObject> Tracked => Bookmarks.Items.Concat(Tables.Items).Concat(Fields.Items).Concat(InlineShapes.Items);
+
+        internal HostObject Track(HostObject item, int start, int end)
+        {
+            item.Set("Start", start).Set("End", end);
+            item.Get("Range", () => new WordRange(typeof(Word.Range), this, (int)item.Values["Start"], (int)item.Values["End"]).Proxy);
+            return item;
+        }
+
+        /// <summary>A table over the text from start to end: rows end with a paragraph mark, cells with a cell mark (\a).</summary>
+        public WordTable AddTable(int start, int end)
+        {
+            var table = Tables.Add(new WordTable(this));
+            Track(table, start, end);
+            Changed();
+            return table;
+        }
+
+        /// <summary>A field whose result is the text from start to end; a DOCVARIABLE field shows the variable's value.</summary>
+        public HostObject AddField(int start, int end, string code)
+        {
+            var field = Track(Fields.Add(new WordFormat(typeof(Word.Field), this)), start, end);
+            var codeRange = new WordFormat(typeof(Word.Range), field).Set("Text", code);
+            bool docVariable = code.Trim().StartsWith("DOCVARIABLE", StringComparison.OrdinalIgnoreCase);
+            field.Set("Code", codeRange.Proxy).Set("Type", docVariable ? 64 /* wdFieldDocVariable */ : -1 /* wdFieldEmpty */);
+            field.Get("Result", () => new WordRange(typeof(Word.Range), this, (int)field.Values["Start"], (int)field.Values["End"]).Proxy);
+            Func<object[], object> update = a =>
+            {
+                int at = (int)field.Values["Start"];
+                string name = ((string)codeRange.Values["Text"]).Trim().Substring("DOCVARIABLE".Length).Trim().Trim('"');
+                HostObject variable = Variables.Items.Find(v => string.Equals(v.Name, name, StringComparison.OrdinalIgnoreCase));
+                field.Values["End"] = Replace(at, (int)field.Values["End"], variable == null ? "Error! No document variable supplied." : (string)variable.Values["Value"]);
+                field.Values["Start"] = at;
+                return true;
+            };
+            field.On("Update", update);
+            field.On("Select", a => { Selection.Start = (int)field.Values["Start"]; Selection.End = (int)field.Values["End"]; return null; });
+            field.On("Delete", a => { Fields.Items.Remove(field); Replace((int)field.Values["Start"], (int)field.Values["End"], string.Empty); return null; });
+            // Unlinking leaves the result as plain text.
+            field.On("Unlink", a => Fields.Items.Remove(field));
+            if (docVariable)
+            {
+                update(null);
+            }
+            Changed();
+            return field;
         }
 
         public string Text { get; set; } = "\r";
@@ -145,12 +239,15 @@ namespace OfficeStandIn
             start = Math.Min(start, end);
             Text = Text.Substring(0, start) + text + Text.Substring(end);
             int shift = text.Length - (end - start);
-            foreach (HostObject bookmark in Bookmarks.Items)
+            foreach (HostObject bookmark in Tracked)
             {
+                // Text put in just after an item stays out of it, unless the item is empty.
+                bool empty = (int)bookmark.Values["Start"] == (int)bookmark.Values["End"];
                 foreach (string edge in new[] { "Start", "End" })
                 {
                     int at = (int)bookmark.Values[edge];
-                    bookmark.Values[edge] = at >= end ? at + shift : Math.Min(at, start + text.Length);
+                    bool after = at > end || at == end && (edge == "Start" || start < end || empty);
+                    bookmark.Values[edge] = after ? at + shift : Math.Min(at, start + text.Length);
                 }
             }
             Changed();
@@ -181,7 +278,7 @@ namespace OfficeStandIn
     }
 
     /// <summary>A stretch of a document's text (a Range, or the Selection): Start, End, Text and edits.</summary>
-    public class WordRange : HostObject
+    public class WordRange : WordFormat
     {
         public WordRange(Type type, WordDocument document, int start, int end) : base(type, document)
         {
@@ -216,10 +313,151 @@ namespace OfficeStandIn
             // A line break (wdLineBreak, 6) is a vertical tab; page and section breaks are a form feed.
             On("InsertBreak", a => Start = End = document.Replace(Start, End, a.Length > 0 && OfficeApplication.Given(a[0]) && Convert.ToInt32(a[0]) == 6 ? "\v" : "\f"));
             On("Unselect", a => End = Start);
+            Get("Tables", () => Within(document.Tables, typeof(Word.Tables)).Proxy);
+            Get("InlineShapes", () => Within(document.InlineShapes, typeof(Word.InlineShapes)).Proxy);
+            Get("Fields", () =>
+            {
+                HostCollection fields = Within(document.Fields, typeof(Word.Fields));
+                fields.On("Add", a =>
+                {
+                    var range = (WordRange)Of(a[0]);
+                    return document.AddField(range.Start, range.End, Convert.ToString(a.Length > 2 && OfficeApplication.Given(a[2]) ? a[2] : string.Empty)).Proxy;
+                });
+                return fields.Proxy;
+            });
+            // The text's tabs part the cells, its paragraph marks the rows.
+            On("ConvertToTable", a =>
+            {
+                string text = document.Text.Substring(Start, End - Start).TrimEnd('\r').Replace("\t", "\a").Replace("\r", "\a\r") + "\a\r";
+                int start = Start;
+                End = document.Replace(Start, End, text);
+                return document.AddTable(start, End).Proxy;
+            });
+            // The cells of the tables in the range, which take formatting.
+            Get("Cells", () => new WordFormat(typeof(Word.Cells), this).Proxy);
+        }
+
+        /// <summary>The items that overlap this range.</summary>
+        private HostCollection Within(HostCollection all, Type type)
+        {
+            var inside = new HostCollection(type, this);
+            inside.Items.AddRange(all.Items.Where(i => (int)i.Values["Start"] < Math.Max(End, Start + 1) && (int)i.Values["End"] > Start
+                || (int)i.Values["Start"] == Start && (int)i.Values["End"] == End));
+            return inside;
         }
 
         public WordDocument Document { get; }
         public int Start { get; set; }
         public int End { get; set; }
+    }
+
+    /// <summary>
+    /// An object that takes formatting (Font, Borders, Shading, ParagraphFormat, ...): a property never
+    /// set reads as a new such object, or as the type's empty value, and what is set is kept.
+    /// </summary>
+    public class WordFormat : HostObject
+    {
+        private readonly System.Collections.Generic.HashSet<string> m_handled = new System.Collections.Generic.HashSet<string>();
+
+        public WordFormat(Type type, HostObject parent) : base(type, parent)
+        {
+        }
+
+        public new HostObject On(string member, Func<object[], object> handler)
+        {
+            m_handled.Add(member);
+            return base.On(member, handler);
+        }
+
+        public override System.Runtime.Remoting.Messaging.IMessage Invoke(System.Runtime.Remoting.Messaging.IMessage msg)
+        {
+            var call = (System.Runtime.Remoting.Messaging.IMethodCallMessage)msg;
+            string name = call.MethodName.Substring(call.MethodName.LastIndexOf('.') + 1);
+            Type type = (call.MethodBase as System.Reflection.MethodInfo)?.ReturnType;
+            if (type != null && type != typeof(void) && name.StartsWith("get_", StringComparison.Ordinal))
+            {
+                string key = call.ArgCount == 0 ? name.Substring(4) : name.Substring(4) + "(" + string.Join(",", call.Args) + ")";
+                if (m_handled.Contains(name))
+                {
+                    return base.Invoke(msg);
+                }
+                if (!Values.ContainsKey(key))
+                {
+                    Values[key] = type.IsInterface ? new WordFormat(type, this).Proxy : type == typeof(string) ? string.Empty : type.IsValueType ? Activator.CreateInstance(type) : null;
+                }
+                if (call.ArgCount > 0)
+                {
+                    base.On(name, a => Values[name.Substring(4) + "(" + string.Join(",", a) + ")"]);
+                }
+            }
+            return base.Invoke(msg);
+        }
+    }
+
+    /// <summary>A table: its text holds each cell's text and cell mark (\a), each row ending with a paragraph mark.</summary>
+    public class WordTable : WordFormat
+    {
+        public WordTable(WordDocument document) : base(typeof(Word.Table), document)
+        {
+            Document = document;
+            var rows = new WordFormat(typeof(Word.Rows), this);
+            rows.Get("Count", () => Cells().Count);
+            rows.On("get_Item", a => Row(Convert.ToInt32(a[0])).Proxy).On("Item", a => Row(Convert.ToInt32(a[0])).Proxy);
+            rows.On("GetEnumerator", a => Enumerable.Range(1, Cells().Count).Select(i => Row(i).Proxy).ToList().GetEnumerator());
+            var columns = new WordFormat(typeof(Word.Columns), this);
+            columns.Get("Count", () => Cells().Max(r => r.Length));
+            columns.On("DistributeWidth", a => null);
+            Set("Rows", rows.Proxy).Set("Columns", columns.Proxy);
+            On("Cell", a => Cell(Convert.ToInt32(a[0]), Convert.ToInt32(a[1])).Proxy);
+            On("Delete", a => { document.Tables.Items.Remove(this); document.Replace((int)Values["Start"], (int)Values["End"], string.Empty); return null; });
+            On("Select", a => { document.Selection.Start = (int)Values["Start"]; document.Selection.End = (int)Values["End"]; return null; });
+        }
+
+        public WordDocument Document { get; }
+
+        /// <summary>Each row's cells as (start, end) of their text.</summary>
+        public System.Collections.Generic.List<Tuple<int, int>[]> Cells()
+        {
+            var rows = new System.Collections.Generic.List<Tuple<int, int>[]>();
+            var cells = new System.Collections.Generic.List<Tuple<int, int>>();
+            int from = (int)Values["Start"];
+            for (int at = from; at < (int)Values["End"]; at++)
+            {
+                char c = Document.Text[at];
+                if (c == '\a')
+                {
+                    cells.Add(Tuple.Create(from, at));
+                    from = at + 1;
+                }
+                else if (c == '\r' && cells.Count > 0 && from == at)
+                {
+                    rows.Add(cells.ToArray());
+                    cells.Clear();
+                    from = at + 1;
+                }
+            }
+            return rows;
+        }
+
+        /// <summary>The text of each cell, row by row.</summary>
+        public string[][] Text => Cells().Select(r => r.Select(c => Document.Text.Substring(c.Item1, c.Item2 - c.Item1)).ToArray()).ToArray();
+
+        private HostObject Row(int index)
+        {
+            var row = new WordFormat(typeof(Word.Row), this);
+            var cells = new HostCollection(typeof(Word.Cells), row);
+            cells.Items.AddRange(Enumerable.Range(1, Cells()[index - 1].Length).Select(c => Cell(index, c)));
+            row.Set("Cells", cells.Proxy).Set("Index", index);
+            row.Get("Range", () => { var r = Cells()[index - 1]; return new WordRange(typeof(Word.Range), Document, r[0].Item1, r[r.Length - 1].Item2 + 2).Proxy; });
+            return row;
+        }
+
+        private HostObject Cell(int row, int column)
+        {
+            var cell = new WordFormat(typeof(Word.Cell), this).Set("RowIndex", row).Set("ColumnIndex", column);
+            cell.Get("Range", () => { var c = Cells()[row - 1][column - 1]; return new WordRange(typeof(Word.Range), Document, c.Item1, c.Item2).Proxy; });
+            cell.On("Select", a => { var c = Cells()[row - 1][column - 1]; Document.Selection.Start = c.Item1; Document.Selection.End = c.Item2; return null; });
+            return cell;
+        }
     }
 }
