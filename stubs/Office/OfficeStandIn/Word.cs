@@ -127,11 +127,8 @@ namespace OfficeStandIn
             {
                 var range = Given(a, 3) ? (WordRange)Of(a[3]) : Selection;
                 // An inline picture stands in the text as one character, as in Word.
-                int start = range.Start, end = Replace(range.Start, range.End, "\u0001");
-                var shape = Track(InlineShapes.Add(new WordFormat(typeof(Word.InlineShape), this)), start, end);
-                shape.Set("AlternativeText", string.Empty).Set("FileName", (string)a[0]);
-                shape.On("Delete", a2 => { InlineShapes.Items.Remove(shape); Replace((int)shape.Values["Start"], (int)shape.Values["End"], string.Empty); return null; });
-                return shape.Proxy;
+                int start = range.Start;
+                return AddInlineShape(start, Replace(range.Start, range.End, "\u0001"), string.Empty).Proxy;
             });
             // Floating shapes: none are made by the jobs played here.
             var shapes = new HostCollection(typeof(Word.Shapes), this);
@@ -162,6 +159,14 @@ namespace OfficeStandIn
             item.Set("Start", start).Set("End", end);
             item.Get("Range", () => new WordRange(typeof(Word.Range), this, (int)item.Values["Start"], (int)item.Values["End"]).Proxy);
             return item;
+        }
+
+        public HostObject AddInlineShape(int start, int end, string alternativeText)
+        {
+            var shape = Track(InlineShapes.Add(new WordFormat(typeof(Word.InlineShape), this)), start, end).Set("AlternativeText", alternativeText);
+            shape.On("Delete", a => { InlineShapes.Items.Remove(shape); Replace((int)shape.Values["Start"], (int)shape.Values["End"], string.Empty); return null; });
+            Changed();
+            return shape;
         }
 
         /// <summary>A table over the text from start to end: rows end with a paragraph mark, cells with a cell mark (\a).</summary>
@@ -258,14 +263,18 @@ namespace OfficeStandIn
 
         protected override void Save(XElement root)
         {
-            root.Add(new XElement("text", Text));
+            // Cell marks and picture characters cannot stand in XML: they are kept as private-use characters.
+            root.Add(new XElement("text", Text.Replace('\a', '\uE007').Replace('\u0001', '\uE001')));
             root.Add(Variables.Items.Select(v => new XElement("variable", new XAttribute("name", v.Name), new XAttribute("value", v.Values["Value"]))));
             root.Add(Bookmarks.Items.Select(b => new XElement("bookmark", new XAttribute("name", b.Name), new XAttribute("start", b.Values["Start"]), new XAttribute("end", b.Values["End"]))));
+            root.Add(Tables.Items.Select(t => new XElement("table", new XAttribute("start", t.Values["Start"]), new XAttribute("end", t.Values["End"]))));
+            root.Add(InlineShapes.Items.Select(i => new XElement("picture", new XAttribute("start", i.Values["Start"]), new XAttribute("end", i.Values["End"]), new XAttribute("alternativeText", i.Values["AlternativeText"]))));
+            root.Add(Fields.Items.Select(f => new XElement("field", new XAttribute("start", f.Values["Start"]), new XAttribute("end", f.Values["End"]), new XAttribute("code", HostObject.Of(f.Values["Code"]).Values["Text"]))));
         }
 
         protected override void Load(XElement root)
         {
-            Text = ((string)root.Element("text") ?? string.Empty).Replace("\n", "\r");
+            Text = ((string)root.Element("text") ?? string.Empty).Replace("\n", "\r").Replace('\uE007', '\a').Replace('\uE001', '\u0001');
             foreach (XElement variable in root.Elements("variable"))
             {
                 AddVariable((string)variable.Attribute("name"), (string)variable.Attribute("value"));
@@ -273,6 +282,18 @@ namespace OfficeStandIn
             foreach (XElement bookmark in root.Elements("bookmark"))
             {
                 AddBookmark((string)bookmark.Attribute("name"), (int)bookmark.Attribute("start"), (int)bookmark.Attribute("end"));
+            }
+            foreach (XElement table in root.Elements("table"))
+            {
+                AddTable((int)table.Attribute("start"), (int)table.Attribute("end"));
+            }
+            foreach (XElement shape in root.Elements("picture"))
+            {
+                AddInlineShape((int)shape.Attribute("start"), (int)shape.Attribute("end"), (string)shape.Attribute("alternativeText"));
+            }
+            foreach (XElement field in root.Elements("field"))
+            {
+                AddField((int)field.Attribute("start"), (int)field.Attribute("end"), (string)field.Attribute("code"));
             }
         }
     }

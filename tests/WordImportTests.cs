@@ -1,0 +1,123 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using OfficeStandIn;
+using Prirevia.DALBENOR.CommonUI.ActionPane;
+using Prirevia.Office.Framework;
+using Prirevia.Office.Framework.Communications;
+using Prirevia.Office.Framework.DataSource;
+using Prirevia.Office.Framework.Plugins;
+using Prirevia.Office.Framework.UI;
+using Xunit;
+
+namespace Prirevia.Tests
+{
+    /// <summary>The COC plug-in's import job in the in-memory Word, against the report-server stand-in.</summary>
+    public class WordImportTests : IDisposable
+    {
+        readonly WordApplication word = new WordApplication();
+        readonly string data = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        readonly BIServer.Server server;
+        readonly IDataSource ds;
+        readonly APlugInApplication coc;
+
+        static bool Wait(Func<bool> done)
+        {
+            for (var clock = Stopwatch.StartNew(); !done() && clock.ElapsedMilliseconds < 20000;)
+                Application.DoEvents();
+            return done();
+        }
+
+        static TreeNode Open(TreeNode node, string child)
+        {
+            node.Expand();
+            Wait(() => !node.Nodes.ContainsKey("VIRTUAL_LOADING"));
+            return node.Nodes[child];
+        }
+
+        WordDocument Document => (WordDocument)word.ActiveDocument;
+
+        /// <summary>Starts the plug-in in Word, logs on to a server on its own copy of the data and imports "Top Products" as the pane does.</summary>
+        public WordImportTests()
+        {
+            word.On("get_International", a => ",");
+            var office = new OfficeManager();
+            office.Initialize(word.Proxy);
+            Service.Instance.Initialize(new UIManager(), office);
+            coc = Service.Instance.PluginManager.Plugins["COC"];
+            coc.Init();
+            var pane = (ucActionPane)coc.ActionPane;
+
+            Directory.CreateDirectory(data);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
+                File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            server = new BIServer.Server(data);
+            server.Start(port);
+            ds = Service.Instance.CommManager.GetDatasource("BIServer", "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi");
+            var credentials = new DataSourcePropertiesCollection();
+            credentials.Add("namespace", "Local");
+            credentials.Add("username", "alice");
+            credentials.Add("password", "alice1");
+            Assert.True(ds.Logon(LogonType.Namespace, credentials));
+            var tree = (TreeView)pane.Portal.Controls["treePortals"];
+            Application.DoEvents();
+            TreeNode report = Open(Open(Open(Open(tree.Nodes.Cast<TreeNode>().First(n => n.Tag == ds), "Public Folders"), "Samples"), "Sales"), "Top Products");
+            pane.ImportReport((PortalNode)report.Tag, false);
+        }
+
+        public void Dispose()
+        {
+            Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(ds) });
+            server.Dispose();
+            Directory.Delete(data, true);
+        }
+
+        [Fact]
+        public void ImportShowsTheReportsRowsInTheDocument()
+        {
+            Assert.True(Wait(() => Document.Text.Contains("Trail Boots")), Document.Text);
+            WordTable table = (WordTable)Document.Tables.Items.Single();
+            Assert.Equal(new[] { "Trail Boots", "Footwear", "88200" }, table.Text[1]);
+            Assert.Equal(5, table.Text.Length);
+            Assert.StartsWith("Top Products", Document.Text);
+        }
+
+        [Fact]
+        public void RefreshShowsTheNewDataAndClearEmptiesTheTable()
+        {
+            Assert.True(Wait(() => Document.Text.Contains("Trail Boots")));
+            File.WriteAllText(Path.Combine(data, "products.csv"), File.ReadAllText(Path.Combine(data, "products.csv")).Replace("88200", "91234"));
+            coc.RefreshAllData(false);
+            Assert.True(Wait(() => Document.Text.Contains("91234")), Document.Text);
+            Assert.Single(Document.Tables.Items);
+
+            coc.ClearAllData();
+            Assert.True(Wait(() => !Document.Text.Contains("Trail Boots")), Document.Text);
+        }
+
+        [Fact]
+        public void SavedStateComesBackWithTheDocument()
+        {
+            Assert.True(Wait(() => Document.Text.Contains("Trail Boots")));
+            string file = Path.Combine(data, "saved.docx");
+            Document.SaveTo(file, true);
+            word.Close(Document);
+
+            word.OpenDocument(file);
+            Assert.True(Wait(() => coc.HasActiveContent()));
+            Assert.Contains("Trail Boots", Document.Text);
+            File.WriteAllText(Path.Combine(data, "products.csv"), File.ReadAllText(Path.Combine(data, "products.csv")).Replace("Trail Boots", "Hiking Boots"));
+            coc.RefreshAllData(false);
+            Assert.True(Wait(() => Document.Text.Contains("Hiking Boots")), Document.Text);
+            Assert.Single(Document.Tables.Items);
+        }
+    }
+}
