@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using OfficeStandIn;
+using ImportWizard = Prirevia.DALBENOR.CommonUI.ImportWizard;
 using Prirevia.DALBENOR.CommonUI.ActionPane;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Communications;
@@ -39,9 +40,10 @@ namespace Prirevia.Tests
             return node.Nodes[child];
         }
 
+        ucActionPane Coc => (ucActionPane)coc.ActionPane;
         WordDocument Document => (WordDocument)word.ActiveDocument;
 
-        /// <summary>Starts the plug-in in Word, logs on to a server on its own copy of the data and imports "Top Products" as the pane does.</summary>
+        /// <summary>Starts the plug-in in Word and logs on to a server on its own copy of the data; finds "Top Products" in the portal tree.</summary>
         public WordImportTests()
         {
             word.On("get_International", a => ",");
@@ -50,7 +52,6 @@ namespace Prirevia.Tests
             Service.Instance.Initialize(new UIManager(), office);
             coc = Service.Instance.PluginManager.Plugins["COC"];
             coc.Init();
-            var pane = (ucActionPane)coc.ActionPane;
 
             Directory.CreateDirectory(data);
             foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
@@ -67,10 +68,24 @@ namespace Prirevia.Tests
             credentials.Add("username", "alice");
             credentials.Add("password", "alice1");
             Assert.True(ds.Logon(LogonType.Namespace, credentials));
-            var tree = (TreeView)pane.Portal.Controls["treePortals"];
+            var tree = (TreeView)Coc.Portal.Controls["treePortals"];
             Application.DoEvents();
             TreeNode report = Open(Open(Open(Open(tree.Nodes.Cast<TreeNode>().First(n => n.Tag == ds), "Public Folders"), "Samples"), "Sales"), "Top Products");
-            pane.ImportReport((PortalNode)report.Tag, false);
+            node = (PortalNode)report.Tag;
+        }
+
+        readonly PortalNode node;
+
+        /// <summary>Imports the report as the pane does; through the wizard, its Finish is pressed when it shows.</summary>
+        void Import(bool wizard)
+        {
+            var timer = new Timer { Interval = 100, Enabled = wizard };
+            bool shown = false;
+            timer.Tick += (s, e) => Application.OpenForms.OfType<ImportWizard>().ToList().ForEach(w => { shown = true; w.bnFinish.PerformClick(); });
+            Coc.ImportReport(node, wizard);
+            Assert.True(Wait(() => Document.Text.Contains("Trail Boots")), Document.Text);
+            Assert.Equal(wizard, shown);
+            timer.Dispose();
         }
 
         public void Dispose()
@@ -80,10 +95,12 @@ namespace Prirevia.Tests
             Directory.Delete(data, true);
         }
 
-        [Fact]
-        public void ImportShowsTheReportsRowsInTheDocument()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ImportShowsTheReportsRowsInTheDocument(bool wizard)
         {
-            Assert.True(Wait(() => Document.Text.Contains("Trail Boots")), Document.Text);
+            Import(wizard);
             WordTable table = (WordTable)Document.Tables.Items.Single();
             Assert.Equal(new[] { "Trail Boots", "Footwear", "88200" }, table.Text[1]);
             Assert.Equal(5, table.Text.Length);
@@ -93,7 +110,7 @@ namespace Prirevia.Tests
         [Fact]
         public void RefreshShowsTheNewDataAndClearEmptiesTheTable()
         {
-            Assert.True(Wait(() => Document.Text.Contains("Trail Boots")));
+            Import(false);
             File.WriteAllText(Path.Combine(data, "products.csv"), File.ReadAllText(Path.Combine(data, "products.csv")).Replace("88200", "91234"));
             coc.RefreshAllData(false);
             Assert.True(Wait(() => Document.Text.Contains("91234")), Document.Text);
@@ -106,7 +123,7 @@ namespace Prirevia.Tests
         [Fact]
         public void SavedStateComesBackWithTheDocument()
         {
-            Assert.True(Wait(() => Document.Text.Contains("Trail Boots")));
+            Import(false);
             string file = Path.Combine(data, "saved.docx");
             Document.SaveTo(file, true);
             word.Close(Document);
