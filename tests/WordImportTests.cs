@@ -118,6 +118,21 @@ namespace Prirevia.Tests
 
             coc.ClearAllData();
             Assert.True(Wait(() => !Document.Text.Contains("Trail Boots")), Document.Text);
+            Assert.All(((WordTable)Document.Tables.Items.Single()).Text.SelectMany(r => r), Assert.Empty);
+        }
+
+        [Fact]
+        public void RemoveReportTakesItsContentOutOfTheDocument()
+        {
+            Import(false);
+            var tree = Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveTree;
+            tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Top Products");
+            // The report's context menu item "Remove report and data".
+            ((MenuItem)tree.GetType().GetField("menuRemoveReport", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tree)).PerformClick();
+            Assert.False(coc.HasActiveContent());
+            // Only paragraph marks stay (the list leaves a blank paragraph after its table on purpose).
+            Assert.Equal(string.Empty, Document.Text.Trim('\r'));
+            Assert.Empty(Document.Tables.Items.Concat(Document.Fields.Items).Concat(Document.Bookmarks.Items).Concat(Document.InlineShapes.Items));
         }
 
         [Fact]

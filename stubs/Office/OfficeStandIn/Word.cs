@@ -144,7 +144,8 @@ namespace OfficeStandIn
                 header.Set("Range", story.Proxy);
                 section.Set(part, headers.Proxy);
             }
-            Set("Tables", Tables.Proxy).Set("Fields", Fields.Proxy).Set("InlineShapes", InlineShapes.Proxy).Set("Shapes", shapes.Proxy).Set("Sections", sections.Proxy);
+            Set("Tables", Tables.Proxy).Set("Fields", Fields.Proxy).Set("InlineShapes", InlineShapes.Proxy).Set("Shapes", shapes.Proxy).Set("Sections", sections.Proxy)
+                .Set("Styles", new HostCollection(typeof(Word.Styles), this).Proxy);
         }
 
         public HostCollection Tables { get; }
