@@ -107,12 +107,14 @@ namespace Prirevia.Tests
             Assert.StartsWith("Top Products", Document.Text);
         }
 
-        [Fact]
-        public void RefreshShowsTheNewDataAndClearEmptiesTheTable()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void RefreshShowsTheNewDataAndClearEmptiesTheTable(bool format)
         {
             Import(false);
             File.WriteAllText(Path.Combine(data, "products.csv"), File.ReadAllText(Path.Combine(data, "products.csv")).Replace("88200", "91234"));
-            coc.RefreshAllData(false);
+            coc.RefreshAllData(format);
             Assert.True(Wait(() => Document.Text.Contains("91234")), Document.Text);
             Assert.Single(Document.Tables.Items);
 
