@@ -105,6 +105,7 @@ namespace Prirevia.Tests
             Assert.Equal(new[] { "Trail Boots", "Footwear", "88200" }, table.Text[1]);
             Assert.Equal(5, table.Text.Length);
             Assert.StartsWith("Top Products", Document.Text);
+            Assert.Equal("TopProducts_Chart1_Chart1", Document.InlineShapes.Items.Single().Values["AlternativeText"]);
         }
 
         [Theory]
