@@ -1,5 +1,5 @@
 // Stand-in for Microsoft Word (the host): an in-memory Word application with documents holding real
-// text, variables and bookmarks, so that the add-in runs on Linux. Not Office's code.
+// text, variables, bookmarks, tables, DOCVARIABLE fields and inline pictures, so that the add-in runs on Linux. Not Office's code.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -81,7 +81,7 @@ namespace OfficeStandIn
 
     /// <summary>
     /// A Word document: its text (ending, as in Word, with a paragraph mark that stays), Content and
-    /// Range(start, end), the selection, Variables and Bookmarks.
+    /// Range(start, end), the selection, Variables, Bookmarks, Tables, Fields and InlineShapes.
     /// </summary>
     public class WordDocument : OfficeDocument
     {
@@ -237,7 +237,7 @@ namespace OfficeStandIn
             return bookmark;
         }
 
-        /// <summary>Replaces the text from start to end; bookmarks after it move with the text.</summary>
+        /// <summary>Replaces the text from start to end; bookmarks, tables, fields and pictures after it move with the text.</summary>
         internal int Replace(int start, int end, string text)
         {
             // The last paragraph mark cannot be removed.
