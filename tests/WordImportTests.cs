@@ -70,20 +70,27 @@ namespace Prirevia.Tests
             Assert.True(ds.Logon(LogonType.Namespace, credentials));
             var tree = (TreeView)Coc.Portal.Controls["treePortals"];
             Application.DoEvents();
-            TreeNode report = Open(Open(Open(Open(tree.Nodes.Cast<TreeNode>().First(n => n.Tag == ds), "Public Folders"), "Samples"), "Sales"), "Top Products");
-            node = (PortalNode)report.Tag;
+            sales = Open(Open(Open(tree.Nodes.Cast<TreeNode>().First(n => n.Tag == ds), "Public Folders"), "Samples"), "Sales");
         }
 
-        readonly PortalNode node;
+        readonly TreeNode sales;
 
-        /// <summary>Imports the report as the pane does; through the wizard, its Finish is pressed when it shows.</summary>
-        void Import(bool wizard)
+        /// <summary>
+        /// Imports the report as the pane does; through the wizard, the choices are made on it when it
+        /// shows and its Finish is pressed.
+        /// </summary>
+        void Import(bool wizard, string report = "Top Products", string shows = "Trail Boots", Action<Func<string, Control>> choose = null)
         {
             var timer = new Timer { Interval = 100, Enabled = wizard };
             bool shown = false;
-            timer.Tick += (s, e) => Application.OpenForms.OfType<ImportWizard>().ToList().ForEach(w => { shown = true; w.bnFinish.PerformClick(); });
-            Coc.ImportReport(node, wizard);
-            Assert.True(Wait(() => Document.Text.Contains("Trail Boots")), Document.Text);
+            timer.Tick += (s, e) => Application.OpenForms.OfType<ImportWizard>().ToList().ForEach(w =>
+            {
+                shown = true;
+                choose?.Invoke(name => w.Controls.Find(name, true).Single());
+                w.bnFinish.PerformClick();
+            });
+            Coc.ImportReport((PortalNode)Open(sales, report).Tag, wizard);
+            Assert.True(Wait(() => Document.Text.Contains(shows)), Document.Text);
             Assert.Equal(wizard, shown);
             timer.Dispose();
         }
@@ -106,6 +113,20 @@ namespace Prirevia.Tests
             Assert.Equal(5, table.Text.Length);
             Assert.StartsWith("Top Products", Document.Text);
             Assert.Equal("TopProducts_Chart1_Chart1", Document.InlineShapes.Items.Single().Values["AlternativeText"]);
+        }
+
+        [Fact]
+        public void WizardImportsTheChosenVersionsBurstKey()
+        {
+            Import(true, "Revenue by Region", "East", find =>
+            {
+                ((RadioButton)find("radImportVersion")).Checked = true;
+                ((ComboBox)find("cmbVersion")).SelectedIndex = 1;
+                ((Button)find("bnNext")).PerformClick();
+                ((ListBox)find("lst1")).SelectedItem = "East";
+            });
+            Assert.DoesNotContain("West", Document.Text);
+            Assert.DoesNotContain("North", Document.Text);
         }
 
         [Theory]
