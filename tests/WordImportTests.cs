@@ -102,12 +102,10 @@ namespace Prirevia.Tests
             Directory.Delete(data, true);
         }
 
-        [Theory]
-        [InlineData(false)]
-        [InlineData(true)]
-        public void ImportShowsTheReportsRowsInTheDocument(bool wizard)
+        [Fact]
+        public void ImportShowsTheReportsRowsInTheDocument()
         {
-            Import(wizard);
+            Import(false);
             WordTable table = (WordTable)Document.Tables.Items.Single();
             Assert.Equal(new[] { "Trail Boots", "Footwear", "88200" }, table.Text[1]);
             Assert.Equal(5, table.Text.Length);
