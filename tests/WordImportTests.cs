@@ -43,7 +43,7 @@ namespace Prirevia.Tests
         ucActionPane Coc => (ucActionPane)coc.ActionPane;
         WordDocument Document => (WordDocument)word.ActiveDocument;
 
-        /// <summary>Starts the plug-in in Word and logs on to a server on its own copy of the data; finds "Top Products" in the portal tree.</summary>
+        /// <summary>Starts the plug-in in Word, logs on to a server on its own copy of the data and opens the Sales package in the portal tree.</summary>
         public WordImportTests()
         {
             word.On("get_International", a => ",");
