@@ -1,0 +1,177 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using OfficeStandIn;
+using ImportWizard = Prirevia.DALBENOR.CommonUI.ImportWizard;
+using Prirevia.DALBENOR.CommonUI.ActionPane;
+using Prirevia.Office.Framework;
+using Prirevia.Office.Framework.Communications;
+using Prirevia.Office.Framework.DataSource;
+using Prirevia.Office.Framework.Plugins;
+using Prirevia.Office.Framework.UI;
+using Xunit;
+
+namespace Prirevia.Tests
+{
+    /// <summary>The COC plug-in's import job in the in-memory Word, against the report-server stand-in.</summary>
+    public class WordImportTests : IDisposable
+    {
+        readonly WordApplication word = new WordApplication();
+        readonly string data = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        readonly BIServer.Server server;
+        readonly IDataSource ds;
+        readonly APlugInApplication coc;
+
+        static bool Wait(Func<bool> done)
+        {
+            for (var clock = Stopwatch.StartNew(); !done() && clock.ElapsedMilliseconds < 20000;)
+                Application.DoEvents();
+            return done();
+        }
+
+        static TreeNode Open(TreeNode node, string child)
+        {
+            node.Expand();
+            Wait(() => !node.Nodes.ContainsKey("VIRTUAL_LOADING"));
+            return node.Nodes[child];
+        }
+
+        ucActionPane Coc => (ucActionPane)coc.ActionPane;
+        WordDocument Document => (WordDocument)word.ActiveDocument;
+
+        /// <summary>Starts the plug-in in Word, logs on to a server on its own copy of the data and opens the Sales package in the portal tree.</summary>
+        public WordImportTests()
+        {
+            word.On("get_International", a => ",");
+            var office = new OfficeManager();
+            office.Initialize(word.Proxy);
+            Service.Instance.Initialize(new UIManager(), office);
+            coc = Service.Instance.PluginManager.Plugins["COC"];
+            coc.Init();
+
+            Directory.CreateDirectory(data);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
+                File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            server = new BIServer.Server(data);
+            server.Start(port);
+            ds = Service.Instance.CommManager.GetDatasource("BIServer", "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi");
+            var credentials = new DataSourcePropertiesCollection();
+            credentials.Add("namespace", "Local");
+            credentials.Add("username", "alice");
+            credentials.Add("password", "alice1");
+            Assert.True(ds.Logon(LogonType.Namespace, credentials));
+            var tree = (TreeView)Coc.Portal.Controls["treePortals"];
+            Application.DoEvents();
+            sales = Open(Open(Open(tree.Nodes.Cast<TreeNode>().First(n => n.Tag == ds), "Public Folders"), "Samples"), "Sales");
+        }
+
+        readonly TreeNode sales;
+
+        /// <summary>
+        /// Imports the report as the pane does; through the wizard, the choices are made on it when it
+        /// shows and its Finish is pressed.
+        /// </summary>
+        void Import(bool wizard, string report = "Top Products", string shows = "Trail Boots", Action<Func<string, Control>> choose = null)
+        {
+            var timer = new Timer { Interval = 100, Enabled = wizard };
+            bool shown = false;
+            timer.Tick += (s, e) => Application.OpenForms.OfType<ImportWizard>().ToList().ForEach(w =>
+            {
+                shown = true;
+                choose?.Invoke(name => w.Controls.Find(name, true).Single());
+                w.bnFinish.PerformClick();
+            });
+            Coc.ImportReport((PortalNode)Open(sales, report).Tag, wizard);
+            Assert.True(Wait(() => Document.Text.Contains(shows)), Document.Text);
+            Assert.Equal(wizard, shown);
+            timer.Dispose();
+        }
+
+        public void Dispose()
+        {
+            Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(ds) });
+            server.Dispose();
+            Directory.Delete(data, true);
+        }
+
+        [Fact]
+        public void ImportShowsTheReportsRowsInTheDocument()
+        {
+            Import(false);
+            WordTable table = (WordTable)Document.Tables.Items.Single();
+            Assert.Equal(new[] { "Trail Boots", "Footwear", "88200" }, table.Text[1]);
+            Assert.Equal(5, table.Text.Length);
+            Assert.StartsWith("Top Products", Document.Text);
+            Assert.Equal("TopProducts_Chart1_Chart1", Document.InlineShapes.Items.Single().Values["AlternativeText"]);
+        }
+
+        [Fact]
+        public void WizardImportsTheChosenVersionsBurstKey()
+        {
+            Import(true, "Revenue by Region", "East", find =>
+            {
+                ((RadioButton)find("radImportVersion")).Checked = true;
+                ((ComboBox)find("cmbVersion")).SelectedIndex = 1;
+                ((Button)find("bnNext")).PerformClick();
+                ((ListBox)find("lst1")).SelectedItem = "East";
+            });
+            Assert.DoesNotContain("West", Document.Text);
+            Assert.DoesNotContain("North", Document.Text);
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void RefreshShowsTheNewDataAndClearEmptiesTheTable(bool format)
+        {
+            Import(false);
+            File.WriteAllText(Path.Combine(data, "products.csv"), File.ReadAllText(Path.Combine(data, "products.csv")).Replace("88200", "91234"));
+            coc.RefreshAllData(format);
+            Assert.True(Wait(() => Document.Text.Contains("91234")), Document.Text);
+            Assert.Single(Document.Tables.Items);
+
+            coc.ClearAllData();
+            Assert.True(Wait(() => !Document.Text.Contains("Trail Boots")), Document.Text);
+            Assert.All(((WordTable)Document.Tables.Items.Single()).Text.SelectMany(r => r), Assert.Empty);
+        }
+
+        [Fact]
+        public void RemoveReportTakesItsContentOutOfTheDocument()
+        {
+            Import(false);
+            var tree = Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveTree;
+            tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Top Products");
+            // The report's context menu item "Remove report and data".
+            ((MenuItem)tree.GetType().GetField("menuRemoveReport", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tree)).PerformClick();
+            Assert.False(coc.HasActiveContent());
+            // Only paragraph marks stay (the list leaves a blank paragraph after its table on purpose).
+            Assert.Equal(string.Empty, Document.Text.Trim('\r'));
+            Assert.Empty(Document.Tables.Items.Concat(Document.Fields.Items).Concat(Document.Bookmarks.Items).Concat(Document.InlineShapes.Items));
+        }
+
+        [Fact]
+        public void SavedStateComesBackWithTheDocument()
+        {
+            Import(false);
+            string file = Path.Combine(data, "saved.docx");
+            Document.SaveTo(file, true);
+            word.Close(Document);
+
+            word.OpenDocument(file);
+            Assert.True(Wait(() => coc.HasActiveContent()));
+            Assert.Contains("Trail Boots", Document.Text);
+            File.WriteAllText(Path.Combine(data, "products.csv"), File.ReadAllText(Path.Combine(data, "products.csv")).Replace("Trail Boots", "Hiking Boots"));
+            coc.RefreshAllData(false);
+            Assert.True(Wait(() => Document.Text.Contains("Hiking Boots")), Document.Text);
+            Assert.Single(Document.Tables.Items);
+        }
+    }
+}
