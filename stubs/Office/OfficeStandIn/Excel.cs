@@ -235,6 +235,43 @@ namespace OfficeStandIn
             Properties.On("Add", a => AddProperty((string)a[0], a[1]).Proxy);
             Set("CustomProperties", Properties.Proxy);
             Set("Names", new HostCollection(typeof(Excel.Names), this).Proxy);
+            Shapes = new HostCollection(typeof(Excel.Shapes), this);
+            Shapes.On("AddPicture", a => AddPicture((string)a[0], a.Skip(3).ToArray()).Proxy);
+            Set("Shapes", Shapes.Proxy);
+        }
+
+        public HostCollection Shapes { get; }
+
+        /// <summary>
+        /// A picture named like Excel's ("Picture 1"), at the position and size given (-1: the file's own
+        /// size in points); it knows the cells under its corners and scales against the file's own size.
+        /// </summary>
+        public HostObject AddPicture(string fileName, object[] bounds)
+        {
+            var shape = Shapes.Add(new HostObject(typeof(Excel.Shape), Shapes));
+            shape.Set("Name", "Picture " + Shapes.Items.Count).Set("Type", 13 /* msoPicture */).Set("Visible", true).Set("FileName", fileName);
+            shape.Set("AlternativeText", string.Empty).Set("OnAction", string.Empty).Set("LockAspectRatio", true).Set("Rotation", 0f);
+            float[] own;
+            using (var image = System.Drawing.Image.FromFile(fileName))
+            {
+                own = new[] { 0f, 0f, image.Width * 0.75f, image.Height * 0.75f };
+            }
+            string[] edges = { "Left", "Top", "Width", "Height" };
+            for (int i = 0; i < edges.Length; i++)
+            {
+                float value = Convert.ToSingle(bounds[i], CultureInfo.InvariantCulture);
+                shape.Set(edges[i], value == -1 ? own[i] : value);
+            }
+            Func<string, double> at = edge => Convert.ToDouble(shape.Values[edge], CultureInfo.InvariantCulture);
+            shape.Get("TopLeftCell", () => Range((int)(at("Top") / 15) + 1, (int)(at("Left") / 48) + 1, 1, 1).Proxy);
+            shape.Get("BottomRightCell", () => Range((int)((at("Top") + at("Height")) / 15) + 1, (int)((at("Left") + at("Width")) / 48) + 1, 1, 1).Proxy);
+            shape.On("ScaleHeight", a => shape.Set("Height", Convert.ToSingle(a[0]) * (Convert.ToInt32(a[1]) != 0 ? own[3] : (float)at("Height"))));
+            shape.On("ScaleWidth", a => shape.Set("Width", Convert.ToSingle(a[0]) * (Convert.ToInt32(a[1]) != 0 ? own[2] : (float)at("Width"))));
+            // The stand-in keeps no picture formatting to copy.
+            shape.On("PickUp", a => null).On("Apply", a => null);
+            shape.On("Delete", a => { Shapes.Items.Remove(shape); Workbook.Changed(); return null; });
+            Workbook.Changed();
+            return shape;
         }
 
         public ExcelWorkbook Workbook { get; }
@@ -287,8 +324,25 @@ namespace OfficeStandIn
             return Range(row, column, Math.Max(first.LastRow, last.LastRow) - row + 1, Math.Max(first.LastColumn, last.LastColumn) - column + 1);
         }
 
+        /// <summary>"A1:B2", "Sheet1!A1" or "'My Sheet'!A1" (the sheet named), or a defined name.</summary>
         private ExcelRange Parse(string address)
         {
+            if (address.Contains(","))
+            {
+                // A union of areas counts as the rectangle around them.
+                ExcelRange[] areas = address.Split(',').Select(Parse).ToArray();
+                int top = areas.Min(r => r.Row), left = areas.Min(r => r.Column);
+                return areas[0].Sheet.Range(top, left, areas.Max(r => r.LastRow) - top + 1, areas.Max(r => r.LastColumn) - left + 1);
+            }
+            if (address.Contains("!"))
+            {
+                return Workbook.Resolve(address);
+            }
+            HostObject name = Workbook.Names.Items.Find(n => string.Equals(n.Name, address, StringComparison.OrdinalIgnoreCase));
+            if (name != null)
+            {
+                return Workbook.Resolve(Convert.ToString(name.Values["RefersTo"], CultureInfo.InvariantCulture));
+            }
             string[] parts = address.Replace("$", string.Empty).ToUpperInvariant().Split(':');
             int[] a = ParseCell(parts[0]), b = parts.Length > 1 ? ParseCell(parts[1]) : a;
             if (parts.Length > 1)
@@ -345,6 +399,8 @@ namespace OfficeStandIn
             m_countBy = countBy;
             Set("Row", row).Set("Column", column).Set("Worksheet", sheet.Proxy);
             Get("Count", () => countBy == 'r' ? rows : countBy == 'c' ? columns : rows * columns);
+            // Position and size in points: every column is 48 points wide, every row 15 high (Excel's standard).
+            Get("Left", () => (column - 1) * 48.0).Get("Top", () => (row - 1) * 15.0).Get("Width", () => columns * 48.0).Get("Height", () => rows * 15.0);
             Get("Rows", () => new ExcelRange(sheet, row, column, rows, columns, 'r').Proxy);
             Get("Columns", () => new ExcelRange(sheet, row, column, rows, columns, 'c').Proxy);
             Get("Cells", () => new ExcelRange(sheet, row, column, rows, columns, 'x').Proxy);
