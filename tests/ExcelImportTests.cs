@@ -35,6 +35,7 @@ namespace Prirevia.Tests
             Service.Instance.Initialize(new UIManager(), office);
             APlugInApplication coc = Service.Instance.PluginManager.Plugins["COC"];
             coc.Init();
+            Log.TraceLevel = System.Diagnostics.SourceLevels.All; // DEBUG
             m_Pane = (ucActionPane)coc.ActionPane;
 
             // The server reads a copy of the data, so that a test may change it.
@@ -53,6 +54,7 @@ namespace Prirevia.Tests
 
         public void Dispose()
         {
+            Log.UpdateLogFile(); // DEBUG
             Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(m_Ds) });
             m_Server.Dispose();
             Directory.Delete(m_Data, true);
@@ -79,6 +81,23 @@ namespace Prirevia.Tests
             for (int i = 0; i < 50; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); } // DEBUG
             File.WriteAllText("/work/wt/himpxl/out/dbg.txt", string.Join("\n", m_Excel.ActiveWorkbook.Sheets.Items.Cast<ExcelWorksheet>().Select(sh => sh.Name + " vis=" + sh.Values["Visible"] + "\n" + string.Join("\n", sh.Cells.Select(c => c.Key + "=" + c.Value.Value + " fmt=" + c.Value.NumberFormat)) + "\nshapes: " + string.Join(",", sh.Shapes.Items.Select(x => x.Name + "/" + x.Values["AlternativeText"] + "@" + x.Values["Left"] + "," + x.Values["Top"] + " " + x.Values["Width"] + "x" + x.Values["Height"])) + "\nprops: " + string.Join(",", sh.Properties.Items.Select(x => x.Name + "=" + (x.Values["Value"] + "").Length)))) + "\nnames: " + string.Join("; ", m_Excel.ActiveWorkbook.Names.Items.Select(n => n.Name + "=" + n.Values["RefersTo"]))); // DEBUG
             Assert.Contains(sheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
+        }
+        [Fact]
+        public void RefreshPicksUpChangedServerDataAndClearEmptiesTheList()
+        {
+            APlugInApplication coc = Service.Instance.PluginManager.Plugins["COC"];
+            ExcelWorksheet sheet = m_Excel.ActiveWorkbook.ActiveSheet;
+            m_Pane.ImportReport(Report("Top Products"), false);
+            Wait(() => sheet.Cells.Values.Any(c => "Trail Boots".Equals(c.Value)));
+            string products = Path.Combine(m_Data, "products.csv");
+            File.WriteAllText(products, File.ReadAllText(products).Replace("88200", "91000"));
+
+            coc.RefreshAllData(false);
+            Wait(() => sheet.Cells.Values.Any(c => "91000".Equals(c.Value + "")));
+            File.WriteAllText("/work/wt/himpxl/out/dbg2.txt", string.Join("\n", sheet.Cells.Select(c => c.Key + "=" + c.Value.Value + " " + c.Value.Value?.GetType()))); // DEBUG
+            Assert.Contains(sheet.Cells.Values, c => "91000".Equals(c.Value + ""));
+            coc.ClearAllData();
+            Assert.DoesNotContain(sheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
         }
     }
 }
