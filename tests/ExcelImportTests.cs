@@ -13,6 +13,9 @@ using Prirevia.Office.Framework.DataSource;
 using Prirevia.Office.Framework.Plugins;
 using Prirevia.Office.Framework.UI;
 using Xunit;
+using BaseReportElement = Prirevia.DALBENOR.Engine.ReportData.BaseReportElement;
+using Page = Prirevia.DALBENOR.Engine.ReportData.Page;
+using Report = Prirevia.DALBENOR.Engine.ReportData.Report;
 
 namespace Prirevia.Tests
 {
@@ -27,15 +30,12 @@ namespace Prirevia.Tests
 
         public ExcelImportTests()
         {
-            Log.TraceLevel = System.Diagnostics.SourceLevels.All; // DEBUG
-            AppDomain.CurrentDomain.FirstChanceException += (s, e) => { if (!(e.Exception is System.Resources.MissingManifestResourceException)) File.AppendAllText("/work/wt/himpxl/out/dbg.txt", e.Exception + "\n----\n"); }; // DEBUG
             m_Excel.On("get_International", a => ",");
             var office = new OfficeManager();
             office.Initialize(m_Excel.Proxy);
             Service.Instance.Initialize(new UIManager(), office);
             APlugInApplication coc = Service.Instance.PluginManager.Plugins["COC"];
             coc.Init();
-            Log.TraceLevel = System.Diagnostics.SourceLevels.All; // DEBUG
             m_Pane = (ucActionPane)coc.ActionPane;
 
             // The server reads a copy of the data, so that a test may change it.
@@ -54,7 +54,6 @@ namespace Prirevia.Tests
 
         public void Dispose()
         {
-            Log.UpdateLogFile(); // DEBUG
             Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(m_Ds) });
             m_Server.Dispose();
             Directory.Delete(m_Data, true);
@@ -67,37 +66,58 @@ namespace Prirevia.Tests
                 Application.DoEvents();
         }
 
-        PortalNode Report(string name) =>
+        PortalNode Node(string name) =>
             m_Ds.GetInterface<IContentStore>().PortalTree("/content/folder[@name='Samples']/package[@name='Sales']/*").Cast<PortalNode>().First(n => n.DefaultName == name);
 
-        [Fact]
-        public void ImportShowsTheReportsRowsInTheSheet()
+        /// <summary>Imports "Top Products" as a drop on the sheet does (no wizard) and waits for its rows.</summary>
+        ExcelWorksheet Import()
         {
-            Log.TraceLevel = System.Diagnostics.SourceLevels.All; // DEBUG
-            m_Pane.ImportReport(Report("Top Products"), false);
+            m_Pane.ImportReport(Node("Top Products"), false);
             ExcelWorksheet sheet = m_Excel.ActiveWorkbook.ActiveSheet;
             Wait(() => sheet.Cells.Values.Any(c => "Trail Boots".Equals(c.Value)));
-            Log.UpdateLogFile(); // DEBUG
-            for (int i = 0; i < 50; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); } // DEBUG
-            File.WriteAllText("/work/wt/himpxl/out/dbg.txt", string.Join("\n", m_Excel.ActiveWorkbook.Sheets.Items.Cast<ExcelWorksheet>().Select(sh => sh.Name + " vis=" + sh.Values["Visible"] + "\n" + string.Join("\n", sh.Cells.Select(c => c.Key + "=" + c.Value.Value + " fmt=" + c.Value.NumberFormat)) + "\nshapes: " + string.Join(",", sh.Shapes.Items.Select(x => x.Name + "/" + x.Values["AlternativeText"] + "@" + x.Values["Left"] + "," + x.Values["Top"] + " " + x.Values["Width"] + "x" + x.Values["Height"])) + "\nprops: " + string.Join(",", sh.Properties.Items.Select(x => x.Name + "=" + (x.Values["Value"] + "").Length)))) + "\nnames: " + string.Join("; ", m_Excel.ActiveWorkbook.Names.Items.Select(n => n.Name + "=" + n.Values["RefersTo"]))); // DEBUG
-            Assert.Contains(sheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
+            return sheet;
         }
+
+        [Fact]
+        public void ImportThroughTheWizardShowsTheReportInTheSheet()
+        {
+            // The user clicks Finish as soon as the wizard shows.
+            var finish = new Timer { Interval = 100 };
+            finish.Tick += (s, e) => Application.OpenForms.OfType<Prirevia.DALBENOR.CommonUI.ImportWizard>().FirstOrDefault()?.bnFinish.PerformClick();
+            finish.Start();
+            m_Pane.ImportReport(Node("Top Products"), true);
+            ExcelWorksheet sheet = m_Excel.ActiveWorkbook.ActiveSheet;
+            Wait(() => sheet.Shapes.Items.Count > 0);
+            finish.Stop();
+            Assert.Equal(new object[] { "Product", "Trail Boots", "Footwear" }, new[] { sheet[2, 1], sheet[3, 1], sheet[3, 2] });
+            Assert.Equal("='Sheet1'!$A$2:$C$6", m_Excel.ActiveWorkbook.Names.Item("TopProducts_List1_List1").Values["RefersTo"]);
+            Assert.Equal("TopProducts_Chart1_Chart1", sheet.Shapes.Items.Single().Values["AlternativeText"]);
+        }
+
         [Fact]
         public void RefreshPicksUpChangedServerDataAndClearEmptiesTheList()
         {
             APlugInApplication coc = Service.Instance.PluginManager.Plugins["COC"];
-            ExcelWorksheet sheet = m_Excel.ActiveWorkbook.ActiveSheet;
-            m_Pane.ImportReport(Report("Top Products"), false);
-            Wait(() => sheet.Cells.Values.Any(c => "Trail Boots".Equals(c.Value)));
+            ExcelWorksheet sheet = Import();
             string products = Path.Combine(m_Data, "products.csv");
             File.WriteAllText(products, File.ReadAllText(products).Replace("88200", "91000"));
 
             coc.RefreshAllData(false);
             Wait(() => sheet.Cells.Values.Any(c => "91000".Equals(c.Value + "")));
-            File.WriteAllText("/work/wt/himpxl/out/dbg2.txt", string.Join("\n", sheet.Cells.Select(c => c.Key + "=" + c.Value.Value + " " + c.Value.Value?.GetType()))); // DEBUG
             Assert.Contains(sheet.Cells.Values, c => "91000".Equals(c.Value + ""));
             coc.ClearAllData();
             Assert.DoesNotContain(sheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
+        }
+        [Fact]
+        public void SavedStateComesBackWhenTheWorkbookIsOpened()
+        {
+            ExcelWorksheet sheet = Import();
+            string file = Path.Combine(m_Data, "Book.xlsx");
+            ((dynamic)m_Excel.ActiveWorkbook.Proxy).SaveAs(file);
+
+            m_Excel.OpenWorkbook(file);
+            Report report = Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single();
+            Assert.Contains("TopProducts_List1_List1", ((Page)report.Pages[0]).ImportedElements.Cast<BaseReportElement>().Select(e => e.Name));
         }
     }
 }
