@@ -95,7 +95,7 @@ namespace Prirevia.Tests
         }
 
         [Fact]
-        public void RefreshPicksUpChangedServerDataAndClearEmptiesTheList()
+        public void RefreshPicksUpChangedServerDataClearAndRemoveEmptyTheSheet()
         {
             APlugInApplication coc = Service.Instance.PluginManager.Plugins["COC"];
             ExcelWorksheet sheet = Import();
@@ -107,11 +107,15 @@ namespace Prirevia.Tests
             Assert.Contains(sheet.Cells.Values, c => "91000".Equals(c.Value + ""));
             coc.ClearAllData();
             Assert.DoesNotContain(sheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
+            Prirevia.DALBENOR.Engine.Service.ReportRenderer.RemoveReport(Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single());
+            Assert.Empty(sheet.Shapes.Items);
+            Assert.Empty(m_Excel.ActiveWorkbook.Names.Items);
         }
+
         [Fact]
         public void SavedStateComesBackWhenTheWorkbookIsOpened()
         {
-            ExcelWorksheet sheet = Import();
+            Import();
             string file = Path.Combine(m_Data, "Book.xlsx");
             ((dynamic)m_Excel.ActiveWorkbook.Proxy).SaveAs(file);
 

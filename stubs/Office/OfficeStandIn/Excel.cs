@@ -104,6 +104,17 @@ namespace OfficeStandIn
             Sheets = new HostCollection(typeof(Excel.Sheets), this);
             Names = new HostCollection(typeof(Excel.Names), this);
             Set("Worksheets", Sheets.Proxy).Set("Sheets", Sheets.Proxy).Set("Names", Names.Proxy);
+            // Cell styles: the built-in "Normal" and those added by name.
+            var styles = new HostCollection(typeof(Excel.Styles), this);
+            Func<string, bool, HostObject> style = (name, builtIn) =>
+            {
+                var item = styles.Add(new HostObject(typeof(Excel.Style), styles)).Set("Name", name).Set("NameLocal", name).Set("BuiltIn", builtIn);
+                item.On("Delete", a => styles.Items.Remove(item));
+                return item;
+            };
+            style("Normal", true);
+            styles.On("Add", a => style((string)a[0], false).Proxy);
+            Set("Styles", styles.Proxy);
             // A new sheet goes before the given sheet, after the given one, or before the active one, and becomes active.
             Sheets.On("Add", a =>
             {
@@ -429,6 +440,9 @@ namespace OfficeStandIn
             On("get_Address", a => Address());
             On("Clear", a => Write(null, (c, v) => { c.Value = null; c.Formula = null; c.NumberFormat = null; }));
             On("ClearContents", a => Write(null, (c, v) => { c.Value = null; c.Formula = null; }));
+            On("ClearFormats", a => Write(null, (c, v) => c.NumberFormat = null));
+            // The stand-in keeps no outline (grouped rows or columns) to clear.
+            On("ClearOutline", a => null);
             On("Select", a => { sheet.Selection = this; return true; });
             On("Activate", a => { sheet.Selection = this; return true; });
         }
