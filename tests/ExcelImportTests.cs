@@ -103,8 +103,8 @@ namespace Prirevia.Tests
             File.WriteAllText(products, File.ReadAllText(products).Replace("88200", "91000"));
 
             coc.RefreshAllData(false);
-            Wait(() => sheet.Cells.Values.Any(c => "91000".Equals(c.Value + "")));
-            Assert.Contains(sheet.Cells.Values, c => "91000".Equals(c.Value + ""));
+            Wait(() => sheet.Cells.Values.Any(c => 91000.0.Equals(c.Value)));
+            Assert.Contains(sheet.Cells.Values, c => 91000.0.Equals(c.Value));
             coc.ClearAllData();
             Assert.DoesNotContain(sheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
             Prirevia.DALBENOR.Engine.Service.ReportRenderer.RemoveReport(Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single());

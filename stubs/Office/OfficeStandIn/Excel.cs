@@ -424,8 +424,8 @@ namespace OfficeStandIn
             Get("Text", () => Read(c => Convert.ToString(c.Value, CultureInfo.CurrentCulture)));
             Get("NumberFormat", () => Read(c => c.NumberFormat ?? "General"));
             Get("HasFormula", () => sheet.Cells.TryGetValue(Tuple.Create(row, column), out ExcelCell cell) && cell.Formula != null);
-            On("set_Value2", a => Write(a[0], (c, v) => { c.Value = v; c.Formula = null; }));
-            On("set_Value", a => Write(a[a.Length - 1], (c, v) => { c.Value = v; c.Formula = null; }));
+            On("set_Value2", a => Write(a[0], SetValue));
+            On("set_Value", a => Write(a[a.Length - 1], SetValue));
             On("set_Formula", a => Write(a[0], SetFormula));
             On("set_NumberFormat", a => Write(a[0], (c, v) => c.NumberFormat = v));
             On("set_Name", a => sheet.Workbook.AddName(Convert.ToString(a[0], CultureInfo.InvariantCulture), "=" + sheet.Name + "!" + Address()));
@@ -546,6 +546,14 @@ namespace OfficeStandIn
         }
 
         /// <summary>A formula ("=...") is kept as written; other text is entered as Excel enters typed input.</summary>
+        /// <summary>Text that reads as a number is entered as the number, unless the cell is formatted as text ("@").</summary>
+        private static void SetValue(ExcelCell cell, object value)
+        {
+            cell.Formula = null;
+            cell.Value = value is string text && !"@".Equals(cell.NumberFormat)
+                && double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out double number) ? number : value;
+        }
+
         private static void SetFormula(ExcelCell cell, object value)
         {
             string text = Convert.ToString(value, CultureInfo.InvariantCulture);
