@@ -1,5 +1,6 @@
 // Stand-in for Microsoft Excel (the host): an in-memory Excel application with workbooks, worksheets
-// holding real cell values, and defined names, so that the add-in runs on Linux. Not Office's code.
+// holding real cell values, pictures and custom properties, defined names and cell styles, so that
+// the add-in runs on Linux. Not Office's code.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
