@@ -97,17 +97,18 @@ namespace Prirevia.Tests
         [Fact]
         public void RefreshPicksUpChangedServerDataClearAndRemoveEmptyTheSheet()
         {
-            APlugInApplication coc = Service.Instance.PluginManager.Plugins["COC"];
             ExcelWorksheet sheet = Import();
             string products = Path.Combine(m_Data, "products.csv");
             File.WriteAllText(products, File.ReadAllText(products).Replace("88200", "91000"));
+            Report report = Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single();
 
-            coc.RefreshAllData(false);
+            // Refresh (data only) of the report, as its menu in the Manage tab does.
+            Prirevia.DALBENOR.Engine.Service.UIManager.DoRefreshReport(null, report, false);
             Wait(() => sheet.Cells.Values.Any(c => 91000.0.Equals(c.Value)));
             Assert.Contains(sheet.Cells.Values, c => 91000.0.Equals(c.Value));
-            coc.ClearAllData();
+            Service.Instance.PluginManager.Plugins["COC"].ClearAllData();
             Assert.DoesNotContain(sheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
-            Prirevia.DALBENOR.Engine.Service.ReportRenderer.RemoveReport(Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single());
+            Prirevia.DALBENOR.Engine.Service.ReportRenderer.RemoveReport(report);
             Assert.Empty(sheet.Shapes.Items);
             Assert.Empty(m_Excel.ActiveWorkbook.Names.Items);
         }
