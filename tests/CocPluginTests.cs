@@ -33,10 +33,6 @@ namespace Prirevia.Tests
         public void PortalListsTheServersReportsAfterLogon(string product)
         {
             OfficeApplication app = product == "Excel" ? new ExcelApplication() : product == "Word" ? (OfficeApplication)new WordApplication() : new PowerPointApplication();
-            // What the Office stand-in does not play yet.
-            app.On("get_International", a => ",");
-            foreach (HostObject sheet in (app as ExcelApplication)?.ActiveWorkbook.Sheets.Items ?? new System.Collections.Generic.List<HostObject>())
-                sheet.Set("Shapes", new HostCollection(typeof(Microsoft.Office.Interop.Excel.Shapes), sheet).Proxy);
             // Office starts the add-in; the user clicks the plug-in's start button.
             var host = new HostWindow(product);
             host.Start(app);

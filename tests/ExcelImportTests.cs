@@ -30,7 +30,6 @@ namespace Prirevia.Tests
 
         public ExcelImportTests()
         {
-            m_Excel.On("get_International", a => ",");
             var office = new OfficeManager();
             office.Initialize(m_Excel.Proxy);
             Service.Instance.Initialize(new UIManager(), office);

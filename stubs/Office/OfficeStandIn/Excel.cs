@@ -39,6 +39,8 @@ namespace OfficeStandIn
             Get("Names", () => ActiveWorkbook?.Values["Names"]);
             On("get_Range", a => ActiveWorkbook.ActiveSheet.Range(a[0], a[1]).Proxy);
             On("Calculate", a => null);
+            On("get_International", a => (Excel.XlApplicationInternational)a[0] == Excel.XlApplicationInternational.xlListSeparator ? (object)","
+                : throw new NotSupportedException("The Office stand-in does not play International(" + a[0] + ")"));
             AddWorkbook(workbook);
         }
 
