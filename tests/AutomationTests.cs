@@ -1,0 +1,75 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using OfficeStandIn;
+using Prirevia.DALBENOR.CommonUI.ActionPane;
+using Prirevia.Office.Framework;
+using Prirevia.Office.Framework.Communications;
+using Prirevia.Office.Framework.DataSource;
+using Prirevia.Office.Framework.Plugins;
+using Prirevia.Office.Framework.UI;
+using Xunit;
+using Report = Prirevia.DALBENOR.Engine.ReportData.Report;
+
+namespace Prirevia.Tests
+{
+    /// <summary>The automation API (AutomationServer) over a report imported into the in-memory Excel.</summary>
+    public class AutomationTests
+    {
+        [Fact]
+        public void RefreshClearAndUnlinkAllChangeTheSheet()
+        {
+            var excel = new ExcelApplication();
+            var office = new OfficeManager();
+            office.Initialize(excel.Proxy);
+            Service.Instance.Initialize(new UIManager(), office);
+            APlugInApplication coc = Service.Instance.PluginManager.Plugins["COC"];
+            coc.Init();
+            string data = Path.Combine(Path.GetTempPath(), "biserver-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(data);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
+                File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            using (var server = new BIServer.Server(data))
+            {
+                server.Start(port);
+                string url = "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi";
+                Service.Instance.CommManager.AddServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(url, "BIServer", "Auto") });
+                IDataSource ds = Service.Instance.CommManager.GetDatasource(null, url);
+                var api = Service.Instance.AutomationServer;
+                try
+                {
+                    Assert.True(api.Logon(url, "alice", "alice1", "Local"));
+                    PortalNode node = ds.GetInterface<IContentStore>().PortalTree("/content/folder[@name='Samples']/package[@name='Sales']/*").Cast<PortalNode>().First(n => n.DefaultName == "Top Products");
+                    ((ucActionPane)coc.ActionPane).ImportReport(node, false);
+                    ExcelWorksheet sheet = excel.ActiveWorkbook.ActiveSheet;
+                    for (var clock = Stopwatch.StartNew(); !sheet.Cells.Values.Any(c => "Trail Boots".Equals(c.Value)) && clock.ElapsedMilliseconds < 20000;)
+                        Application.DoEvents();
+
+                    string products = Path.Combine(data, "products.csv");
+                    File.WriteAllText(products, File.ReadAllText(products).Replace("88200", "91000"));
+                    api.RefreshAllData();
+                    Assert.Contains(sheet.Cells.Values, c => 91000.0.Equals(c.Value));
+                    api.ClearAllData();
+                    Assert.DoesNotContain(sheet.Cells.Values, c => 91000.0.Equals(c.Value));
+                    api.RefreshAllData();
+                    api.UnlinkAllData();
+                    Assert.Empty(Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList);
+                    Assert.Contains(sheet.Cells.Values, c => 91000.0.Equals(c.Value));
+                }
+                finally
+                {
+                    Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(ds) });
+                }
+            }
+            Directory.Delete(data, true);
+        }
+    }
+}
