@@ -11,15 +11,47 @@ using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Communications;
 using Prirevia.Office.Framework.DataSource;
 using Prirevia.Office.Framework.Plugins;
+using Prirevia.Office.Framework.Properties;
 using Prirevia.Office.Framework.UI;
+using Prirevia.Office.Framework.UI.Forms;
 using Xunit;
 using Report = Prirevia.DALBENOR.Engine.ReportData.Report;
 
 namespace Prirevia.Tests
 {
-    /// <summary>The automation API (AutomationServer) over a report imported into the in-memory Excel.</summary>
+    /// <summary>The automation API (AutomationServer) over a report imported into the in-memory Excel; the options pane.</summary>
     public class AutomationTests
     {
+        /// <summary>The user sets log level, start-up plug-in and clear-cache in the options pane and saves.</summary>
+        [Fact]
+        public void OptionsPaneSavesLogLevelStartUpPluginAndClearCache()
+        {
+            var office = new OfficeManager();
+            office.Initialize(new WordApplication().Proxy);
+            Service.Instance.Initialize(new UIManager(), office);
+            int coc = Service.Instance.PluginManager.Plugins.Keys.ToList().IndexOf("COC");
+            var save = new Timer { Interval = 100 };
+            save.Tick += (s, e) =>
+            {
+                Preferences pref = Application.OpenForms.OfType<Preferences>().FirstOrDefault();
+                if (pref == null)
+                    return;
+                save.Stop();
+                ((ComboBox)pref.Controls.Find("cbLogging", true)[0]).SelectedIndex = 4;
+                ((ComboBox)pref.Controls.Find("cmbStartup", true)[0]).SelectedIndex = coc;
+                ((CheckBox)pref.Controls.Find("ckClearCache", true)[0]).Checked = true;
+                ((Button)pref.AcceptButton).PerformClick();
+            };
+            save.Start();
+            Service.Instance.UIManager.ShowPreferences();
+            string folder = Settings.Default.GetSettingsPath();
+            string xml = File.ReadAllText(Path.Combine(folder, "FrameworkSettings.xml"));
+            Assert.Contains("\"LogLevel\">4<", xml);
+            Assert.Contains("\"StartUpPlugin\">COC<", xml);
+            Assert.Equal(Log.SupportedTraceLevels[4], Log.TraceLevel);
+            Assert.Contains("\"ClearCache\">True<", File.ReadAllText(Path.Combine(folder, "CommManagerSettings.xml")));
+        }
+
         [Fact]
         public void RefreshClearAndUnlinkAllChangeTheSheet()
         {

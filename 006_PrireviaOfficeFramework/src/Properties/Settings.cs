@@ -48,7 +48,7 @@ namespace Prirevia.Office.Framework.Properties
                 // Files whose names contain a space or hyphen are not preloaded, though
                 // GetSettingsFile can still load them by name later.
                 char[] reject = new char[] { ' ', '-' };
-                DirectoryInfo settingsfolder = new DirectoryInfo(this.GetSettingsPath());
+                DirectoryInfo settingsfolder = Directory.CreateDirectory(this.GetSettingsPath());
                 foreach (FileInfo fi in settingsfolder.GetFiles("*.xml"))
                 {
                     if (0 <= fi.Name.IndexOfAny(reject))
