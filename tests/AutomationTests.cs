@@ -95,6 +95,14 @@ namespace Prirevia.Tests
                     api.UnlinkAllData();
                     Assert.Empty(Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList);
                     Assert.Contains(sheet.Cells.Values, c => 91000.0.Equals(c.Value));
+
+                    // Publish of the saved workbook into the Documents folder.
+                    string book = Path.Combine(data, "Book.xlsx");
+                    ((dynamic)excel.ActiveWorkbook.Proxy).SaveAs(book);
+                    IContentStore store = ds.GetInterface<IContentStore>();
+                    string docs = store.PortalTreeGetChildren(store.PortalTreeGetChildren("/content").Single().SearchPath)[0].SearchPath;
+                    api.Publish(url, book, docs, "Book", "d", "t");
+                    Assert.Equal(File.ReadAllBytes(book), store.DownLoadDocument(store.PortalTreeGetChildren(docs).Single(n => n.DefaultName == "Book").SearchPath));
                 }
                 finally
                 {
