@@ -19,11 +19,6 @@ using Xunit;
 
 namespace Prirevia.Tests
 {
-    /// <summary>The plug-in's jobs share the framework's Service and the forms' message loop: they run alone.</summary>
-    [CollectionDefinition("PowerPoint jobs", DisableParallelization = true)]
-    public class PowerPointJobs { }
-
-    [Collection("PowerPoint jobs")]
     public class PowerPointImportTests
     {
         /// <summary>Pumps messages until the condition holds (or 20 s pass).</summary>
