@@ -388,7 +388,7 @@ namespace Prirevia.Office.Framework.DatasourceManager.AddEditDataSource
         private void bnCancel_Click(object sender, EventArgs e)
         {
             // Hide and leave:
-            Dispose();
+            Close();
         }
 
         private void bnTestConnection_Click(object sender, EventArgs e)

@@ -142,7 +142,7 @@ namespace Prirevia.Office.Framework.DatasourceManager.AddEditDataSource
                     {
                         // Closing the view only on success keeps the dialog open for correction
                         // after a rejected save.
-                        m_View.Dispose();
+                        m_View.Close();
                     }
                 }
                 catch (UriFormatException)
