@@ -576,7 +576,7 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
         }
 
         /// <summary>
-        /// BrowserBog, Windows and the plug-in's UserInterface are handled like IWA, Form like FBAC, the
+        /// BrowserBog, Windows, the ribbon's Access and the plug-in's UserInterface are handled like IWA, Form like FBAC, the
         /// automation API's WithCredentials like Namespace. Anonymous and unknown types never sign on.
         /// </summary>
         public bool Logon(LogonType logonType, DataSourcePropertiesCollection properties)
@@ -586,6 +586,7 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
                 case LogonType.IWA:
                 case LogonType.BrowserBog:
                 case LogonType.Windows:
+                case LogonType.Access:
                 case LogonType.UserInterface:
                     return Logon();
                 case LogonType.Context:
