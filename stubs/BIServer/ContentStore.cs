@@ -18,6 +18,8 @@ namespace BIServer
     public class SoapFault : Exception
     {
         public readonly string Code;
+        /// <summary>Elements put into the fault's bus:exception (a prompt page's promptID and url).</summary>
+        public XElement[] Detail = new XElement[0];
         public SoapFault(string code, string message) : base(message) { Code = code; }
     }
 

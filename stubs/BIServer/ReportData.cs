@@ -4,6 +4,8 @@
 // (a PNG drawn from the rows). Report data is
 // computed from the request: queryName filters, version (run, latest, named), burst key (rows holding
 // it), prompt values (rows whose column named by the prompt holds one of the values) and row limit.
+// A report with a prompts attribute (its prompt names) asks for them: report info and data without
+// prompt values fault with the prompt page's promptID and url.
 // Replies are in the namespace of the request. Also the Atom feed of a report and its thumbnails.
 using System;
 using System.Collections.Generic;
@@ -39,7 +41,7 @@ namespace BIServer
             switch (operation.LocalName)
             {
                 case "getReportInfoRequest":
-                    Report(operation, session);
+                    NeedsPrompts(Report(operation, session), operation, gateway);
                     session.Output = new XElement(ns + "reportInfoOutput", new XElement(ns + "document",
                         new XElement(ns + "page", new XElement(ns + "id", "Page1"), new XElement(ns + "body",
                             new XElement(ns + "item", new XElement(ns + "conditional", "false"), new XElement(ns + "textFrame", new XElement(ns + "id", "Title"))),
@@ -60,10 +62,8 @@ namespace BIServer
                     return new XElement(response);
                 case "getPromptPageRequest":
                     XmlElement report = Report(operation, session);
-                    string id = Guid.NewGuid().ToString("N");
-                    m_Prompts[id] = PromptValues(operation);
-                    return new XElement(response, new XElement(ns + "promptID", id),
-                        new XElement(ns + "url", "?b_action=xts.run&m=portal/prompt.xts&promptID=" + id + "&m_obj=" + Uri.EscapeDataString(ContentStore.PathOf(report))));
+                    string id = PromptPage(report, PromptValues(operation));
+                    return new XElement(response, new XElement(ns + "promptID", id), new XElement(ns + "url", PromptUrl(report, id, gateway)));
                 case "getPromptAnswersRequest":
                     List<KeyValuePair<string, string[]>> answers;
                     if (!m_Prompts.TryGetValue(Child(operation, "promptID"), out answers))
@@ -101,6 +101,28 @@ namespace BIServer
             return "<html><body><form method=\"post\"><input type=\"hidden\" name=\"promptID\" value=\"" + id + "\"/>\n"
                 + string.Concat(answers.Select(a => "<p>" + SecurityElement.Escape(a.Key) + " <input name=\"p_" + SecurityElement.Escape(a.Key) + "\" value=\"" + SecurityElement.Escape(string.Join(",", a.Value)) + "\"/></p>\n"))
                 + "<input type=\"submit\" value=\"Finish\"/></form></body></html>\n";
+        }
+
+        string PromptPage(XmlElement report, List<KeyValuePair<string, string[]>> values)
+        {
+            string id = Guid.NewGuid().ToString("N");
+            m_Prompts[id] = values;
+            return id;
+        }
+
+        static string PromptUrl(XmlElement report, string id, string gateway)
+        {
+            return new Uri(gateway).AbsolutePath + "?b_action=xts.run&m=portal/prompt.xts&promptID=" + id + "&m_obj=" + Uri.EscapeDataString(ContentStore.PathOf(report));
+        }
+
+        /// <summary>A report with prompts asked for without prompt values: a fault naming a new prompt page (no answers yet).</summary>
+        void NeedsPrompts(XmlElement report, XmlElement operation, string gateway)
+        {
+            if (report.HasAttribute("prompts") && !Children(operation, "promptValues").Any())
+            {
+                string id = PromptPage(report, report.GetAttribute("prompts").Split(' ').Select(p => new KeyValuePair<string, string[]>(p, new string[0])).ToList());
+                throw new SoapFault("rdsPromptRequired", "The report needs prompt values.") { Detail = new[] { new XElement("promptID", id), new XElement("url", PromptUrl(report, id, gateway)) } };
+            }
         }
 
         /// <summary>The answer is ready at once, so the session's status is always complete.</summary>
@@ -190,6 +212,7 @@ namespace BIServer
         XElement ReportData(XmlElement operation, Session session, XNamespace ns, string gateway)
         {
             XmlElement report = Report(operation, session);
+            NeedsPrompts(report, operation, gateway);
             XmlElement versionSelection = operation.ChildNodes.OfType<XmlElement>().FirstOrDefault(x => x.LocalName == "version");
             string versionType = versionSelection == null ? "run" : Child(versionSelection, "versionType");
             string versionName = versionSelection == null ? string.Empty : Child(versionSelection, "versionName");

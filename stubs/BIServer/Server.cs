@@ -364,7 +364,7 @@ namespace BIServer
             }
             catch (SoapFault fault)
             {
-                Reply(ctx, 500, "text/xml", Fault(session, fault.Code, fault.Message, false));
+                Reply(ctx, 500, "text/xml", Fault(session, fault.Code, fault.Message, false, fault.Detail));
             }
         }
 
@@ -401,9 +401,9 @@ namespace BIServer
         }
 
         /// <summary>soapenv:Fault/detail/bus:exception; a logon fault also puts the exception in the header's CAM.</summary>
-        static string Fault(Session session, string code, string message, bool logon)
+        static string Fault(Session session, string code, string message, bool logon, params XElement[] detail)
         {
-            Func<XElement> exception = () => new XElement(Bus + "exception",
+            Func<XElement> exception = () => new XElement(Bus + "exception", detail,
                 new XElement("severity", "error"), new XElement("errorCode", code),
                 logon ? new XElement("errorCodeString", code) : null,
                 new XElement("message", new XElement("messageString", message)));

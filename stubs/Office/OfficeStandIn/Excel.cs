@@ -426,6 +426,8 @@ namespace OfficeStandIn
             Get("Formula", () => Read(c => c.Formula ?? Convert.ToString(c.Value, CultureInfo.InvariantCulture)));
             Get("Text", () => Read(c => Convert.ToString(c.Value, CultureInfo.CurrentCulture)));
             Get("NumberFormat", () => Read(c => c.NumberFormat ?? "General"));
+            // A range of the stand-in is one rectangle: one area.
+            Get("Areas", () => new HostObject(typeof(Excel.Areas), this).Set("Count", 1).Proxy);
             Get("HasFormula", () => sheet.Cells.TryGetValue(Tuple.Create(row, column), out ExcelCell cell) && cell.Formula != null);
             On("set_Value2", a => Write(a[0], SetValue));
             On("set_Value", a => Write(a[a.Length - 1], SetValue));
@@ -448,6 +450,23 @@ namespace OfficeStandIn
             On("ClearOutline", a => null);
             On("Select", a => { sheet.Selection = this; return true; });
             On("Activate", a => { sheet.Selection = this; return true; });
+            // Insert(xlDown) and Delete(xlUp): the cells from the range down, in its columns, move by its rows.
+            On("Insert", a => Shift(rows));
+            On("Delete", a => Shift(-rows));
+        }
+
+        private object Shift(int by)
+        {
+            var moved = Sheet.Cells.Where(p => p.Key.Item1 >= Row && p.Key.Item2 >= Column && p.Key.Item2 <= LastColumn).ToList();
+            foreach (var p in moved)
+            {
+                Sheet.Cells.Remove(p.Key);
+            }
+            foreach (var p in moved.Where(p => by > 0 || p.Key.Item1 > LastRow))
+            {
+                Sheet.Cells[Tuple.Create(p.Key.Item1 + by, p.Key.Item2)] = p.Value;
+            }
+            return true;
         }
 
         public ExcelWorksheet Sheet { get; }

@@ -1,0 +1,94 @@
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using OfficeStandIn;
+using Prirevia.DALBENOR.CommonUI.ActionPane;
+using Prirevia.DALBENOR.Engine.ReportData;
+using Prirevia.Office.Framework;
+using Prirevia.Office.Framework.Communications;
+using Prirevia.Office.Framework.DataSource;
+using Prirevia.Office.Framework.DataSource.Taldevio.UI;
+using Prirevia.Office.Framework.Plugins;
+using Prirevia.Office.Framework.UI;
+using Xunit;
+using Ui = Prirevia.DALBENOR.Engine.Service;
+
+namespace Prirevia.Tests
+{
+    /// <summary>Prompts, search, the Manage tab and metadata refresh of the COC plug-in in the in-memory Excel.</summary>
+    public class ReportJobsTests : IDisposable
+    {
+        readonly ExcelApplication m_Excel = new ExcelApplication();
+        readonly string m_Data = Path.Combine(Path.GetTempPath(), "biserver-" + Guid.NewGuid().ToString("N"));
+        readonly BIServer.Server m_Server;
+        readonly IDataSource m_Ds;
+        readonly ucActionPane m_Pane;
+
+        public ReportJobsTests()
+        {
+            var office = new OfficeManager();
+            office.Initialize(m_Excel.Proxy);
+            Service.Instance.Initialize(new UIManager(), office);
+            APlugInApplication coc = Service.Instance.PluginManager.Plugins["COC"];
+            coc.Init();
+            m_Pane = (ucActionPane)coc.ActionPane;
+            Directory.CreateDirectory(m_Data);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
+                File.Copy(file, Path.Combine(m_Data, Path.GetFileName(file)));
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            m_Server = new BIServer.Server(m_Data);
+            m_Server.Start(port);
+            m_Ds = Service.Instance.CommManager.GetDatasource("BIServer", "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi");
+            Assert.True(m_Ds.Logon(LogonType.Namespace, new DataSourcePropertiesCollection("namespace=Local;username=alice;password=alice1")));
+        }
+
+        public void Dispose()
+        {
+            Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(m_Ds) });
+            m_Server.Dispose();
+            Directory.Delete(m_Data, true);
+        }
+
+        static void Wait(Func<bool> done)
+        {
+            for (var clock = Stopwatch.StartNew(); !done() && clock.ElapsedMilliseconds < 20000;)
+                Application.DoEvents();
+        }
+
+        PortalNode Node(string name) =>
+            m_Ds.GetInterface<IContentStore>().PortalTree("/content/folder[@name='Samples']/package[@name='Sales']/*").Cast<PortalNode>().First(n => n.DefaultName == name);
+
+        [Fact]
+        public void PromptAnswerFromACellChoosesTheRows()
+        {
+            // The user finishes the prompt page as soon as it shows, leaving the answer open.
+            var finish = new Timer { Interval = 100 };
+            finish.Tick += (s, e) => Application.OpenForms.OfType<BIAuthBrowser>().FirstOrDefault()?.FinishCollectPrompts(1);
+            finish.Start();
+            m_Pane.ImportReport(Node("Products by Category"), false);
+            ExcelWorksheet sheet = m_Excel.ActiveWorkbook.ActiveSheet;
+            Wait(() => sheet.Cells.Values.Any(c => "Day Pack".Equals(c.Value)));
+            finish.Stop();
+            Assert.Contains(sheet.Cells.Values, c => "Day Pack".Equals(c.Value));
+
+            // The answer comes from cell H1; the refresh asks for the footwear only.
+            Report report = Ui.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single();
+            PromptValue answer = (PromptValue)((ArrayList)report.Prompts["Category"])[0];
+            answer.Type = PromptValueType.Cell;
+            answer.CellReference = "H1";
+            sheet[1, 8] = "Footwear";
+            Ui.UIManager.DoRefreshReport(null, report, false);
+            Wait(() => !sheet.Cells.Values.Any(c => "Day Pack".Equals(c.Value)));
+            Assert.DoesNotContain(sheet.Cells.Values, c => "Day Pack".Equals(c.Value));
+            Assert.Contains(sheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
+        }
+    }
+}
