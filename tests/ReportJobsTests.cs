@@ -66,6 +66,34 @@ namespace Prirevia.Tests
         PortalNode Node(string name) =>
             m_Ds.GetInterface<IContentStore>().PortalTree("/content/folder[@name='Samples']/package[@name='Sales']/*").Cast<PortalNode>().First(n => n.DefaultName == name);
 
+        /// <summary>Expands the node as a click does and waits for the program to fill it.</summary>
+        static TreeNode Open(TreeNode node, string child)
+        {
+            node.Expand();
+            Wait(() => !node.Nodes.ContainsKey("VIRTUAL_LOADING"));
+            return node.Nodes[child];
+        }
+
+        [Fact]
+        public void SearchInAFolderFindsTheReportByName()
+        {
+            var tree = (TreeView)m_Pane.Portal.Controls["treePortals"];
+            Application.DoEvents();
+            tree.SelectedNode = Open(Open(tree.Nodes.Cast<TreeNode>().First(n => n.Tag == m_Ds), "Public Folders"), "Samples");
+            // Mono's Form.Show(owner) needs the owner to be a window of this process: Excel's window is one here.
+            m_Excel.Set("Hwnd", new Form().Handle.ToInt32());
+            var link = (LinkLabel)m_Pane.Controls["linkSearch"];
+            typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+            Form search = Application.OpenForms.OfType<fmSearch>().Single();
+            search.Controls["txtSearch"].Text = "top";
+            ((Button)search.Controls["bnSearch"]).PerformClick();
+            var results = (ListView)search.Controls["lvResults"];
+            Wait(() => results.Items.Count > 0);
+            Assert.Equal(new[] { "Top Products" }, results.Items.Cast<ListViewItem>().Select(i => i.Text));
+            search.Close();
+        }
+
         [Fact]
         public void PromptAnswerFromACellChoosesTheRows()
         {
