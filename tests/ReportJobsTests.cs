@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using OfficeStandIn;
+using Prirevia.DALBENOR.CommonUI;
 using Prirevia.DALBENOR.CommonUI.ActionPane;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.Office.Framework;
@@ -33,7 +34,7 @@ namespace Prirevia.Tests
         {
             var office = new OfficeManager();
             office.Initialize(m_Excel.Proxy);
-            Service.Instance.Initialize(new UIManager(), office);
+            Service.Instance.Initialize(new Prirevia.Office.Framework.UI.UIManager(), office);
             APlugInApplication coc = Service.Instance.PluginManager.Plugins["COC"];
             coc.Init();
             m_Pane = (ucActionPane)coc.ActionPane;
@@ -66,6 +67,14 @@ namespace Prirevia.Tests
         PortalNode Node(string name) =>
             m_Ds.GetInterface<IContentStore>().PortalTree("/content/folder[@name='Samples']/package[@name='Sales']/*").Cast<PortalNode>().First(n => n.DefaultName == name);
 
+        /// <summary>Imports "Top Products" as a drop on the sheet does (no wizard) and waits for its rows.</summary>
+        Report Import()
+        {
+            m_Pane.ImportReport(Node("Top Products"), false);
+            Wait(() => m_Excel.ActiveWorkbook.ActiveSheet.Cells.Values.Any(c => "Trail Boots".Equals(c.Value)));
+            return Ui.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single();
+        }
+
         /// <summary>Expands the node as a click does and waits for the program to fill it.</summary>
         static TreeNode Open(TreeNode node, string child)
         {
@@ -92,6 +101,24 @@ namespace Prirevia.Tests
             Wait(() => results.Items.Count > 0);
             Assert.Equal(new[] { "Top Products" }, results.Items.Cast<ListViewItem>().Select(i => i.Text));
             search.Close();
+        }
+
+        [Fact]
+        public void ManageTabListsTheReportAndRemoveReportTakesItOut()
+        {
+            Import();
+            var tabs = (TabControl)m_Pane.Controls["tabActionsPane"];
+            Assert.NotEqual(IntPtr.Zero, tabs.Handle); // shown: Mono's TabControl tells of a change only then
+            tabs.SelectedTab = tabs.TabPages["tabManage"];
+            TreeView reports = m_Pane.Manage.pnlReports.Controls.OfType<ReportViewer>().Single().Controls.OfType<TreeView>().Single();
+            Assert.Equal(new[] { "Top Products" }, reports.Nodes.Cast<TreeNode>().Select(n => n.Text));
+
+            // Remove > Report and data, on the report's node.
+            reports.SelectedNode = reports.Nodes[0];
+            ((MenuItem)typeof(treeReports).GetField("menuRemoveReport", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(reports)).PerformClick();
+            Assert.Empty(Ui.UIManager.ReportMgr.ActiveReportList);
+            Assert.DoesNotContain(reports.Nodes.Cast<TreeNode>(), n => n.Tag is Report);
+            Assert.DoesNotContain(m_Excel.ActiveWorkbook.ActiveSheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
         }
 
         [Fact]
