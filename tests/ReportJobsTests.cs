@@ -103,22 +103,44 @@ namespace Prirevia.Tests
             search.Close();
         }
 
+        /// <summary>The Manage tab's tree of imported reports, shown as a click on the tab does.</summary>
+        treeReports ManageTab()
+        {
+            var tabs = (TabControl)m_Pane.Controls["tabActionsPane"];
+            Assert.NotEqual(IntPtr.Zero, tabs.Handle); // shown: Mono's TabControl tells of a change only then
+            tabs.SelectedTab = tabs.TabPages["tabManage"];
+            return m_Pane.Manage.pnlReports.Controls.OfType<ReportViewer>().Single().Controls.OfType<treeReports>().Single();
+        }
+
+        static object Private(object o, string name) =>
+            o.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(o);
+
         [Fact]
         public void ManageTabListsTheReportAndRemoveReportTakesItOut()
         {
             Import();
-            var tabs = (TabControl)m_Pane.Controls["tabActionsPane"];
-            Assert.NotEqual(IntPtr.Zero, tabs.Handle); // shown: Mono's TabControl tells of a change only then
-            tabs.SelectedTab = tabs.TabPages["tabManage"];
-            TreeView reports = m_Pane.Manage.pnlReports.Controls.OfType<ReportViewer>().Single().Controls.OfType<TreeView>().Single();
+            treeReports reports = ManageTab();
             Assert.Equal(new[] { "Top Products" }, reports.Nodes.Cast<TreeNode>().Select(n => n.Text));
 
             // Remove > Report and data, on the report's node.
             reports.SelectedNode = reports.Nodes[0];
-            ((MenuItem)typeof(treeReports).GetField("menuRemoveReport", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(reports)).PerformClick();
+            ((MenuItem)Private(reports, "menuRemoveReport")).PerformClick();
             Assert.Empty(Ui.UIManager.ReportMgr.ActiveReportList);
             Assert.DoesNotContain(reports.Nodes.Cast<TreeNode>(), n => n.Tag is Report);
             Assert.DoesNotContain(m_Excel.ActiveWorkbook.ActiveSheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
+        }
+
+        [Fact]
+        public void MetadataRefreshOfAnUnchangedReportKeepsIt()
+        {
+            Report report = Import();
+            treeReports reports = ManageTab();
+            reports.SelectedNode = reports.Nodes[0];
+            ((MenuItem)Private(reports, "menuRefreshMetadata")).PerformClick();
+            Wait(() => !(bool)Private(reports, "m_metadataUpdating"));
+            Assert.False((bool)Private(reports, "m_metadataUpdating"));
+            Assert.Equal(new[] { "Top Products" }, reports.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Contains(m_Excel.ActiveWorkbook.ActiveSheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
         }
 
         [Fact]

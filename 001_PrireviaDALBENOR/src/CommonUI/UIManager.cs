@@ -552,7 +552,7 @@ namespace Prirevia.DALBENOR.CommonUI
             ILogEntry entry = Log.LogEntry(this, MethodInfo.GetCurrentMethod());
             try
             {
-                string searchPath = XmlUtilities.MakeXMLSafe(report.SearchPath);
+                string searchPath = report.SearchPath; // GetPortalNodes escapes it for the request
                 if (report.ReportType == PortalEnum.PowerPlayReport && !String.IsNullOrEmpty(report.PPSearchPath))
                 {
                     searchPath = report.PPSearchPath;
@@ -1321,7 +1321,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 {
                     throw new Exception("Cannot log in to " + report.DataSourceURL);
                 }
-                string searchPath = XmlUtilities.MakeXMLSafe(report.SearchPath);
+                string searchPath = report.SearchPath; // GetPortalNodes escapes it for the request
                 if (report.ReportType == PortalEnum.PowerPlayReport && !String.IsNullOrEmpty(report.PPSearchPath))
                 {
                     searchPath = report.PPSearchPath;
@@ -1567,7 +1567,7 @@ namespace Prirevia.DALBENOR.CommonUI
                     {
                         throw new Exception("Cannot log in to " + report.DataSourceURL);
                     }
-                    string searchPath = XmlUtilities.MakeXMLSafe(report.SearchPath);
+                    string searchPath = report.SearchPath; // GetPortalNodes escapes it for the request
                     if (report.ReportType == PortalEnum.PowerPlayReport && !String.IsNullOrEmpty(report.PPSearchPath))
                     {
                         searchPath = report.PPSearchPath;
