@@ -19,16 +19,16 @@ using Report = Prirevia.DALBENOR.Engine.ReportData.Report;
 
 namespace Prirevia.Tests
 {
-    /// <summary>The COC plug-in's report jobs in the in-memory Excel against the report-server stand-in.</summary>
-    public class ExcelImportTests : IDisposable
+    /// <summary>The COC plug-in started in the in-memory Excel and logged on to the report-server stand-in.</summary>
+    public abstract class ExcelCocSession : IDisposable
     {
-        readonly ExcelApplication m_Excel = new ExcelApplication();
-        readonly string m_Data = Path.Combine(Path.GetTempPath(), "biserver-" + Guid.NewGuid().ToString("N"));
+        protected readonly ExcelApplication m_Excel = new ExcelApplication();
+        protected readonly string m_Data = Path.Combine(Path.GetTempPath(), "biserver-" + Guid.NewGuid().ToString("N"));
         readonly BIServer.Server m_Server;
-        readonly IDataSource m_Ds;
-        readonly ucActionPane m_Pane;
+        protected readonly IDataSource m_Ds;
+        protected readonly ucActionPane m_Pane;
 
-        public ExcelImportTests()
+        protected ExcelCocSession()
         {
             var office = new OfficeManager();
             office.Initialize(m_Excel.Proxy);
@@ -59,15 +59,19 @@ namespace Prirevia.Tests
         }
 
         /// <summary>Pumps messages until the plug-in's asynchronous work has put cells in the sheet (or 20 s pass).</summary>
-        static void Wait(Func<bool> done)
+        protected static void Wait(Func<bool> done)
         {
             for (var clock = Stopwatch.StartNew(); !done() && clock.ElapsedMilliseconds < 20000;)
                 Application.DoEvents();
         }
 
-        PortalNode Node(string name) =>
+        protected PortalNode Node(string name) =>
             m_Ds.GetInterface<IContentStore>().PortalTree("/content/folder[@name='Samples']/package[@name='Sales']/*").Cast<PortalNode>().First(n => n.DefaultName == name);
+    }
 
+    /// <summary>The COC plug-in's report jobs in the in-memory Excel against the report-server stand-in.</summary>
+    public class ExcelImportTests : ExcelCocSession
+    {
         /// <summary>Imports "Top Products" as a drop on the sheet does (no wizard) and waits for its rows.</summary>
         ExcelWorksheet Import()
         {

@@ -22,51 +22,8 @@ using Ui = Prirevia.DALBENOR.Engine.Service;
 namespace Prirevia.Tests
 {
     /// <summary>Prompts, search, the Manage tab and metadata refresh of the COC plug-in in the in-memory Excel.</summary>
-    public class ReportJobsTests : IDisposable
+    public class ReportJobsTests : ExcelCocSession
     {
-        readonly ExcelApplication m_Excel = new ExcelApplication();
-        readonly string m_Data = Path.Combine(Path.GetTempPath(), "biserver-" + Guid.NewGuid().ToString("N"));
-        readonly BIServer.Server m_Server;
-        readonly IDataSource m_Ds;
-        readonly ucActionPane m_Pane;
-
-        public ReportJobsTests()
-        {
-            var office = new OfficeManager();
-            office.Initialize(m_Excel.Proxy);
-            Service.Instance.Initialize(new Prirevia.Office.Framework.UI.UIManager(), office);
-            APlugInApplication coc = Service.Instance.PluginManager.Plugins["COC"];
-            coc.Init();
-            m_Pane = (ucActionPane)coc.ActionPane;
-            Directory.CreateDirectory(m_Data);
-            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
-                File.Copy(file, Path.Combine(m_Data, Path.GetFileName(file)));
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            m_Server = new BIServer.Server(m_Data);
-            m_Server.Start(port);
-            m_Ds = Service.Instance.CommManager.GetDatasource("BIServer", "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi");
-            Assert.True(m_Ds.Logon(LogonType.Namespace, new DataSourcePropertiesCollection("namespace=Local;username=alice;password=alice1")));
-        }
-
-        public void Dispose()
-        {
-            Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(m_Ds) });
-            m_Server.Dispose();
-            Directory.Delete(m_Data, true);
-        }
-
-        static void Wait(Func<bool> done)
-        {
-            for (var clock = Stopwatch.StartNew(); !done() && clock.ElapsedMilliseconds < 20000;)
-                Application.DoEvents();
-        }
-
-        PortalNode Node(string name) =>
-            m_Ds.GetInterface<IContentStore>().PortalTree("/content/folder[@name='Samples']/package[@name='Sales']/*").Cast<PortalNode>().First(n => n.DefaultName == name);
-
         /// <summary>Imports "Top Products" as a drop on the sheet does (no wizard) and waits for its rows.</summary>
         Report Import()
         {
