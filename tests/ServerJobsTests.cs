@@ -1,9 +1,12 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Windows.Forms;
+using OfficeHost;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Communications;
 using Prirevia.Office.Framework.DataSource;
@@ -137,6 +140,68 @@ namespace Prirevia.Tests
                 IPortalNode plan = store.PortalTreeGetChildren(docs.SearchPath).Single();
                 Assert.Equal(new byte[] { 7, 8 }, store.DownLoadDocument(plan.SearchPath));
             }
+        }
+
+        /// <summary>
+        /// Acts for the user in the modal dialog of this type while it shows; past the deadline the
+        /// dialog is cancelled, so that a dialog that does not do its job fails the test, not hangs it.
+        /// </summary>
+        internal static System.Windows.Forms.Timer Drive<T>(Action<T> act, int seconds = 20) where T : Form
+        {
+            var clock = Stopwatch.StartNew();
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.DialogResult == DialogResult.None);
+                if (form != null && clock.Elapsed.TotalSeconds > seconds)
+                    form.DialogResult = DialogResult.Cancel;
+                else if (form != null)
+                    act(form);
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>Ribbon Open: the user selects Samples, Documents, then the document, pressing Open each time.</summary>
+        [Fact]
+        public void OpenThroughTheDialogOpensTheSelectedDocument()
+        {
+            string gateway;
+            var host = new HostWindow("Excel");
+            host.Start();
+            using (Start(out gateway))
+            {
+                var servers = new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(gateway, "BIServer", "Open") };
+                Service.Instance.CommManager.AddServers(servers);
+                Assert.True(Service.Instance.AutomationServer.Logon(gateway, "alice", "alice1", "Local"));
+                dynamic excel = host.Application.Proxy;
+                excel.get_Range("A1", Type.Missing).Value2 = "plan";
+                string book = Path.Combine(Home, "Plan.xlsx");
+                excel.ActiveWorkbook.SaveAs(book);
+                IContentStore store = Service.Instance.CommManager.GetDatasource(null, gateway).ContentStore;
+                string docs = store.PortalTreeGetChildren(store.PortalTreeGetChildren("/content").Single().SearchPath)[0].SearchPath;
+                store.Publish(docs, "Plan.xlsx", "d", "t", eDocumentClass.EXCEL_XLSX, File.ReadAllBytes(book));
+                excel.get_Range("A1", Type.Missing).Value2 = "changed";
+
+                host.Click("btnStartQQWELCOMEQQAddin");
+                string name = null;
+                using (Drive<Form>(view =>
+                {
+                    var list = (ListView)view.Controls.Find("lvFiles", true).FirstOrDefault();
+                    ListViewItem item = list?.Items.Cast<ListViewItem>().LastOrDefault(i => new[] { "Samples", "Documents", "Plan.xlsx" }.Contains(i.Text));
+                    if (item == null) return;
+                    item.Selected = true;
+                    name = view.Controls.Find("txtName", true)[0].Text;
+                    ((Button)view.Controls.Find("bnOK", true)[0]).PerformClick();
+                }))
+                    host.Click("btnOpenQQCOI");
+                Assert.Null(host.LastError);
+                Assert.Equal("Plan.xlsx", name);
+                Assert.True(SpinWait.SpinUntil(() => { Application.DoEvents(); return excel.Workbooks.Count == 2; }, 10000));
+                Assert.Equal("plan", (string)excel.get_Range("A1", Type.Missing).Value2);
+                Service.Instance.CommManager.DeleteServers(servers);
+            }
+            host.Shutdown();
         }
 
         [Fact]

@@ -643,7 +643,7 @@ namespace Prirevia.Office.Framework.Forms.Publish
 
                         //update the publish name and description only if the document selected in FP/AF package, not folder or log ON model cube 
                         if (pNode.ObjectClass == eObjectClass.CM_PACKAGE || pNode.ObjectClass == eObjectClass.CM_REPORT ||
-                            pNode.ObjectClass == eObjectClass.CM_ANALYSIS)
+                            pNode.ObjectClass == eObjectClass.CM_ANALYSIS || pNode.ObjectClass == eObjectClass.Document)
                         {
                             txtName.Text = pNode.DefaultName;
                             txtDescription.Text = pNode.Description;
@@ -693,6 +693,9 @@ namespace Prirevia.Office.Framework.Forms.Publish
             if (pNode.ObjectClass == eObjectClass.CM_PACKAGE || pNode.ObjectClass == eObjectClass.CM_REPORT ||
                 pNode.ObjectClass == eObjectClass.CM_ANALYSIS || pNode.ObjectClass == eObjectClass.Document)
             {
+                // A document is opened by a double-click, as by Open.
+                if (m_Type == DialogType.Open && pNode.ObjectClass == eObjectClass.Document)
+                    bnOK.PerformClick();
                 return;
             }
 
