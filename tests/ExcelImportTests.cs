@@ -16,6 +16,7 @@ using Xunit;
 using BaseReportElement = Prirevia.DALBENOR.Engine.ReportData.BaseReportElement;
 using Page = Prirevia.DALBENOR.Engine.ReportData.Page;
 using Report = Prirevia.DALBENOR.Engine.ReportData.Report;
+using VersionsProp = Prirevia.DALBENOR.Engine.ReportData.VersionsProp;
 
 namespace Prirevia.Tests
 {
@@ -95,6 +96,38 @@ namespace Prirevia.Tests
             Assert.Equal(new object[] { "Product", "Trail Boots", "Footwear" }, new[] { sheet[2, 1], sheet[3, 1], sheet[3, 2] });
             Assert.Equal("='Sheet1'!$A$2:$C$6", m_Excel.ActiveWorkbook.Names.Item("TopProducts_List1_List1").Values["RefersTo"]);
             Assert.Equal("TopProducts_Chart1_Chart1", sheet.Shapes.Items.Single().Values["AlternativeText"]);
+        }
+
+        /// <summary>Import version 2026-11-30 of "Revenue by Region": the burst-key step offers that version's keys.</summary>
+        [Fact]
+        public void BurstKeysAreThoseOfTheChosenVersion()
+        {
+            string[] keys = null;
+            var user = new Timer { Interval = 100 };
+            user.Tick += (s, e) =>
+            {
+                var wizard = Application.OpenForms.OfType<Prirevia.DALBENOR.CommonUI.ImportWizard>().FirstOrDefault();
+                if (wizard == null)
+                    return;
+                user.Stop();
+                var steps = (System.Collections.ArrayList)typeof(Prirevia.DALBENOR.CommonUI.ImportWizard)
+                    .GetField("m_steps", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(wizard);
+                var properties = (Control)steps[0];
+                ((RadioButton)properties.Controls.Find("radImportVersion", true)[0]).Checked = true;
+                ((ComboBox)properties.Controls.Find("cmbVersion", true)[0]).SelectedItem = VersionsProp.DisplayName("2026-11-30T08:00:00.000Z");
+                var list = (ListBox)((Control)steps[1]).Controls.Find("lst1", true)[0];
+                keys = list.Items.Cast<string>().Skip(1).ToArray();
+                list.SelectedItem = "West";
+                wizard.bnFinish.PerformClick();
+            };
+            user.Start();
+            m_Pane.ImportReport(Node("Revenue by Region"), true);
+            ExcelWorksheet sheet = m_Excel.ActiveWorkbook.ActiveSheet;
+            Wait(() => sheet.Cells.Values.Any(c => "West".Equals(c.Value)));
+            user.Stop();
+            Assert.Equal(new[] { "East", "West" }, keys);
+            Assert.Contains(sheet.Cells.Values, c => "West".Equals(c.Value));
+            Assert.DoesNotContain(sheet.Cells.Values, c => "East".Equals(c.Value));
         }
 
         [Fact]

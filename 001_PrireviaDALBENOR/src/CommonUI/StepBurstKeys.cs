@@ -176,8 +176,11 @@ namespace Prirevia.DALBENOR.CommonUI
 
         public void checkStep()
         {
-            // Any earlier key choice is cleared on every check, so a key from a previous version
-            // never carries over.
+            // The list is that of the version chosen now: it is emptied and loaded again on every
+            // check. Any earlier key choice is cleared too, so a key from a previous version never
+            // carries over.
+            m_Report.BurstKeys.Clear();
+            lst1.Items.Clear();
             m_Report.BurstKey = string.Empty;
             // The latest version has no burst keys to offer, so the step is skipped.
             if (m_Report.VersionType == Prirevia.DALBENOR.Engine.ReportData.ReportVersionType.Latest)
@@ -186,22 +189,17 @@ namespace Prirevia.DALBENOR.CommonUI
             }
             else
             {
-                // The key list is loaded from the server only once; later checks reuse
-                // m_Report.BurstKeys and do not add list items again.
-                if (m_Report.BurstKeys.Count == 0)
+                // The "none" entry goes first, so it is always item 0 in both the report list
+                // and the list box.
+                m_Report.BurstKeys.Add(Resource.getMessage("PROP_BURSTKEY_NONE"));
+                IReportStore store = ReportStore.Create(Prirevia.Office.Framework.Service.Instance.CommManager.GetDatasource(null, m_Report.DataSourceURL));
+
+                ArrayList paramNames = store.BurstKeys(m_Report.SearchPath, m_Report.VersionName);
+                m_Report.BurstKeys.AddRange(paramNames);
+
+                foreach (string burstkey in m_Report.BurstKeys)
                 {
-                    // The "none" entry goes first, so it is always item 0 in both the report list
-                    // and the list box.
-                    m_Report.BurstKeys.Add(Resource.getMessage("PROP_BURSTKEY_NONE"));
-                    IReportStore store = ReportStore.Create(Prirevia.Office.Framework.Service.Instance.CommManager.GetDatasource(null, m_Report.DataSourceURL));
-
-                    ArrayList paramNames = store.BurstKeys(m_Report.SearchPath, m_Report.VersionName);
-                    m_Report.BurstKeys.AddRange(paramNames);
-
-                    foreach (string burstkey in m_Report.BurstKeys)
-                    {
-                        lst1.Items.Add(burstkey);
-                    }
+                    lst1.Items.Add(burstkey);
                 }
 
                 // Because of the "none" entry, the step shows only if the server returned at least
