@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using OfficeStandIn;
 using Prirevia.DALBENOR.CommonUI;
 using Prirevia.DALBENOR.CommonUI.ActionPane;
+using Prirevia.DALBENOR.CommonUI.BusinessCard;
 using Prirevia.DALBENOR.Engine.ReportData;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Communications;
@@ -98,6 +99,35 @@ namespace Prirevia.Tests
             Assert.False((bool)Private(reports, "m_metadataUpdating"));
             Assert.Equal(new[] { "Top Products" }, reports.Nodes.Cast<TreeNode>().Select(n => n.Text));
             Assert.Contains(m_Excel.ActiveWorkbook.ActiveSheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
+        }
+
+        /// <summary>
+        /// The pointer rests on a report (its card shows while it hovers), then right-click > show
+        /// card: the card is modal, and its Close button must close it.
+        /// </summary>
+        [Fact]
+        public void BusinessCardClosesWithItsCloseButton()
+        {
+            var window = new Form { Width = 400, Height = 600 };
+            window.Controls.Add(m_Pane);
+            m_Pane.Dock = DockStyle.Fill;
+            window.Show();
+            var tree = (TreeView)m_Pane.Portal.Controls["treePortals"];
+            Application.DoEvents();
+            tree.SelectedNode = Open(Open(Open(Open(tree.Nodes.Cast<TreeNode>().First(n => n.Tag == m_Ds), "Public Folders"), "Samples"), "Sales"), "Top Products");
+            System.Drawing.Rectangle node = tree.RectangleToScreen(tree.SelectedNode.Bounds);
+            Cursor.Position = new System.Drawing.Point(node.X + 5, node.Y + 5);
+            Application.DoEvents();
+            Cursor.Position = new System.Drawing.Point(node.X + 8, node.Y + 6);
+            Wait(() => Application.OpenForms.OfType<BusinessCardWindow>().Any(w => w.Visible));
+            Assert.True(Application.OpenForms.OfType<BusinessCardWindow>().Single().Visible);
+
+            m_Pane.Portal.GetType().GetMethod("menuReport_Popup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(m_Pane.Portal, new object[] { null, EventArgs.Empty });
+            bool closed = false;
+            using (ServerJobsTests.Drive<BusinessCardWindow>(card => { card.Card.bnClose.PerformClick(); closed = !card.Visible; }, 5))
+                ((MenuItem)Private(m_Pane.Portal, "menuShowReportCard")).PerformClick();
+            window.Close();
+            Assert.True(closed);
         }
 
         [Fact]

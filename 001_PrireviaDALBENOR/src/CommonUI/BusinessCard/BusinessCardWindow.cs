@@ -35,6 +35,7 @@ namespace Prirevia.DALBENOR.CommonUI.BusinessCard
             }
             
             this.Activated += new EventHandler(BusinessCardWindow_Activated);
+            this.VisibleChanged += new EventHandler(BusinessCardWindow_VisibleChanged);
 			PreferencesManager.AttachForm(this);
         }
 
@@ -49,6 +50,15 @@ namespace Prirevia.DALBENOR.CommonUI.BusinessCard
             // Every activation moves the window back to the stored location and restores the reset
             // size. The location is (0,0) until SetLocation is called.
             ResetLocation(m_location);
+        }
+
+        void BusinessCardWindow_VisibleChanged(object sender, EventArgs e)
+        {
+            // Mono's ShowDialog disables every open form before the dialog shows, this card too
+            // once a hover has shown it (its handle lives on while hidden): the modal card must
+            // stay enabled, or its Close can't be clicked.
+            if (Visible && Modal)
+                Enabled = true;
         }
 
         public BusinessCardPane Card
