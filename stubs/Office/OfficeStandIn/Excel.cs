@@ -208,7 +208,8 @@ namespace OfficeStandIn
                         new ExcelCell { Value = Value(cell), Formula = (string)cell.Attribute("formula") };
                 }
             }
-            ActiveSheet = (ExcelWorksheet)Sheets.Items[0];
+            // Excel opens on a visible sheet: the add-in's hidden cache sheet comes first.
+            ActiveSheet = Sheets.Items.Cast<ExcelWorksheet>().FirstOrDefault(s => Convert.ToInt32(s.Values["Visible"]) == -1) ?? (ExcelWorksheet)Sheets.Items[0];
             foreach (XElement name in root.Elements("name"))
             {
                 AddName((string)name.Attribute("name"), (string)name.Attribute("refersTo"));
