@@ -92,9 +92,9 @@ namespace Prirevia.Office.Framework.Forms.Publish
             {
                 return false;
             }
-            // In PowerPoint the saved file is copied over the temporary path so the upload reads
-            // the document on disk.
-            if (HostApplicationType == OfficeAppType.PowerPoint)
+            // In PowerPoint and Word (which saves the document itself, not to the temporary path)
+            // the saved file is copied over the temporary path so the upload reads the document on disk.
+            if (HostApplicationType == OfficeAppType.PowerPoint || HostApplicationType == OfficeAppType.Word)
             {
                 File.Copy(ActiveDocumentName, localFileName, true);
             }
