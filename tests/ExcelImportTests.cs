@@ -28,14 +28,30 @@ namespace Prirevia.Tests
         protected readonly IDataSource m_Ds;
         protected readonly ucActionPane m_Pane;
 
-        protected ExcelCocSession()
+        /// <summary>OfficeHost's window when the add-in was started in it, as Office does.</summary>
+        protected readonly OfficeHost.HostWindow m_Host;
+
+        protected ExcelCocSession() : this(false)
         {
-            var office = new OfficeManager();
-            office.Initialize(m_Excel.Proxy);
-            Service.Instance.Initialize(new UIManager(), office);
-            APlugInApplication coc = Service.Instance.PluginManager.Plugins["COC"];
-            coc.Init();
-            m_Pane = (ucActionPane)coc.ActionPane;
+        }
+
+        protected ExcelCocSession(bool inHost)
+        {
+            if (inHost)
+            {
+                // Office starts the add-in; the user clicks the plug-in's start button.
+                m_Host = new OfficeHost.HostWindow("Excel");
+                m_Host.Start(m_Excel);
+                m_Host.Click("btnStartQQCOCQQAddin");
+            }
+            else
+            {
+                var office = new OfficeManager();
+                office.Initialize(m_Excel.Proxy);
+                Service.Instance.Initialize(new UIManager(), office);
+                Service.Instance.PluginManager.Plugins["COC"].Init();
+            }
+            m_Pane = (ucActionPane)Service.Instance.PluginManager.Plugins["COC"].ActionPane;
 
             // The server reads a copy of the data, so that a test may change it.
             Directory.CreateDirectory(m_Data);
@@ -54,6 +70,7 @@ namespace Prirevia.Tests
         public void Dispose()
         {
             Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(m_Ds) });
+            m_Host?.Shutdown();
             m_Server.Dispose();
             Directory.Delete(m_Data, true);
         }

@@ -126,3 +126,53 @@ namespace Prirevia.Tests
         }
     }
 }
+
+namespace Prirevia.Tests
+{
+    /// <summary>The ribbon's Clear All and Unlink All, in OfficeHost's Excel, each confirmed in a message box over Office's window.</summary>
+    public class RibbonJobsTests : ExcelCocSession
+    {
+        public RibbonJobsTests() : base(true)
+        {
+            m_Pane.ImportReport(Node("Top Products"), false);
+            Wait(() => Rows.Contains("Trail Boots"));
+        }
+
+        System.Collections.Generic.IEnumerable<object> Rows => m_Excel.ActiveWorkbook.ActiveSheet.Cells.Values.Select(c => c.Value);
+
+        /// <summary>Clicks the ribbon button and answers Yes in the message box that asks; the box's owner.</summary>
+        Form ClickAndAnswerYes(string button)
+        {
+            Form owner = null;
+            var answer = new Timer { Interval = 100, Enabled = true };
+            // Any other dialog (an error) is closed, so that the test ends.
+            answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(box =>
+            {
+                Button yes = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                owner = yes != null ? box.Owner : owner;
+                if (yes != null) yes.PerformClick(); else box.Close();
+            });
+            m_Host.Click(button);
+            answer.Dispose();
+            Assert.Null(m_Host.LastError);
+            return owner;
+        }
+
+        [Fact]
+        public void ClearAllAsksAndEmptiesTheReportsCells()
+        {
+            Assert.Same(m_Host, ClickAndAnswerYes("btnClearAllQQCOI"));
+            Wait(() => !Rows.Contains("Trail Boots"));
+            Assert.DoesNotContain("Trail Boots", Rows);
+            Assert.Single(Ui.UIManager.ReportMgr.ActiveReportList.Values);
+        }
+
+        [Fact]
+        public void UnlinkAllAsksAndKeepsTheDataWithoutTheReport()
+        {
+            Assert.Same(m_Host, ClickAndAnswerYes("btnUnlinkAllQQCOI"));
+            Assert.Empty(Ui.UIManager.ReportMgr.ActiveReportList);
+            Assert.Contains("Trail Boots", Rows);
+        }
+    }
+}

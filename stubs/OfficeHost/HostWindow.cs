@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
@@ -65,6 +66,11 @@ namespace OfficeHost
         public void Start(OfficeApplication application)
         {
             Application = application;
+            // This window is Office's: Excel and PowerPoint give its handle as Application.Hwnd, and
+            // the Windows API stand-in finds it by Office's window class.
+            if (m_HostName != "Word")
+                Application.Set(m_HostName == "Excel" ? "Hwnd" : "HWND", Handle.ToInt32());
+            SetHostWindow(Handle, m_HostName == "Excel" ? "XLMAIN" : m_HostName == "Word" ? "OpusApp" : "PPTFrameClass");
             AddIn = Application.AddIn(Addin.ProgId, Addin.ProgId);
             m_Connect = Addin.CreateObject(Addin.ProgId);
             Call("OnConnection", Application.Proxy, AddinEnum("Extensibility.ext_ConnectMode", "ext_cm_Startup"), AddIn.Proxy, m_Custom);
@@ -280,6 +286,10 @@ namespace OfficeHost
                 return null;
             }
         }
+
+        /// <summary>Tells the Windows API stand-in (stubs/win32) which window is Office's.</summary>
+        [DllImport("libprwin32.so")]
+        private static extern void SetHostWindow(IntPtr hwnd, string windowClass);
 
         private static object AddinEnum(string type, string name)
         {

@@ -1,11 +1,18 @@
 /* Stand-in for Windows user32 (and comctl32 window subclassing): there are no native windows
- * here, so finds find nothing, queries report nothing and window changes do nothing. */
+ * here but Office's, so finds find only that one, queries report nothing and window changes do
+ * nothing. Office's window is the host's main window (stubs/OfficeHost), which tells its handle and
+ * window class at start (SetHostWindow); it is found by class, its caption is not matched. */
 #include <stdint.h>
+#include <stdio.h>
 #include <string.h>
 
 typedef struct { int32_t left, top, right, bottom; } RECT;
 
-void *FindWindow(const char *cls, const char *caption) { return NULL; }
+static void *host_window;
+static char host_class[64];
+
+void SetHostWindow(void *hwnd, const char *cls) { host_window = hwnd; snprintf(host_class, sizeof host_class, "%s", cls ? cls : ""); }
+void *FindWindow(const char *cls, const char *caption) { return !cls || !strcmp(cls, host_class) ? host_window : NULL; }
 void *FindWindowEx(void *parent, void *after, const char *cls, const char *caption) { return NULL; }
 int EnumWindows(void *callback, void *param) { return 1; }
 int GetWindowText(void *hwnd, char *buffer, int32_t size) { if (buffer && size > 0) buffer[0] = 0; return 0; }
