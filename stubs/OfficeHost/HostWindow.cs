@@ -133,7 +133,7 @@ namespace OfficeHost
 
         /// <summary>
         /// Like Office, redraws an invalidated ribbon once the add-in's call has returned: after the
-        /// user's action, or when the window is next idle.
+        /// user's action, or when the window is next idle (when the document view follows too).
         /// </summary>
         internal void InvalidateRibbon()
         {
@@ -144,6 +144,8 @@ namespace OfficeHost
         {
             if (m_RibbonChanged)
                 ShowRibbon();
+            if (Application != null)
+                ShowDocument();
         }
 
         /// <summary>
@@ -297,7 +299,8 @@ namespace OfficeHost
         }
 
         /// <summary>
-        /// Shows the active sheet's used cells, the active document's text or the slides' texts.
+        /// Shows the active sheet's used cells, the active document's text or the slides' texts (a
+        /// table's cells a row a line).
         /// </summary>
         public void ShowDocument()
         {
@@ -320,7 +323,10 @@ namespace OfficeHost
                         var slides = app.ActivePresentation.Slides;
                         for (var slide = slides.GetEnumerator(); slide.MoveNext();)
                             foreach (var shape in slide.Current.Shapes)
-                                if (Convert.ToBoolean(shape.HasTextFrame))
+                                if (Convert.ToBoolean(shape.HasTable))
+                                    for (int r = 1; r <= shape.Table.Rows.Count; r++)
+                                        text.AppendLine(string.Join("\t", Enumerable.Range(1, (int)shape.Table.Columns.Count).Select(c => (string)shape.Table.Cell(r, c).Shape.TextFrame.TextRange.Text)));
+                                else if (Convert.ToBoolean(shape.HasTextFrame))
                                     text.AppendLine((string)shape.TextFrame.TextRange.Text);
                         break;
                 }
@@ -329,7 +335,9 @@ namespace OfficeHost
             {
                 text.Append("(no document: " + ex.Message + ")");
             }
-            m_Document.Text = text.ToString().Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", Environment.NewLine);
+            var shown = text.ToString().Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", Environment.NewLine);
+            if (m_Document.Text != shown)
+                m_Document.Text = shown;
         }
     }
 }
