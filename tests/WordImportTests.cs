@@ -137,6 +137,9 @@ namespace Prirevia.Tests
             coc.RefreshAllData(format);
             Assert.True(Wait(() => Document.Text.Contains("91234")), Document.Text);
             Assert.Single(Document.Tables.Items);
+            // The header and the chart's picture stay as they were.
+            Assert.Equal("Product", ((WordTable)Document.Tables.Items.Single()).Text[0][0]);
+            Assert.Equal("TopProducts_Chart1_Chart1", Document.InlineShapes.Items.Single().Values["AlternativeText"]);
 
             coc.ClearAllData();
             Assert.True(Wait(() => !Document.Text.Contains("Trail Boots")), Document.Text);
