@@ -5,11 +5,14 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
+using OfficeHost;
 using OfficeStandIn;
 using Prirevia.DALBENOR.CommonUI.ActionPane;
 using Prirevia.Office.Framework;
+using Prirevia.Office.Framework.Automation;
 using Prirevia.Office.Framework.Communications;
 using Prirevia.Office.Framework.DataSource;
+using Prirevia.Office.Framework.DataSource.Taldevio;
 using Prirevia.Office.Framework.Plugins;
 using Prirevia.Office.Framework.Properties;
 using Prirevia.Office.Framework.UI;
@@ -52,16 +55,50 @@ namespace Prirevia.Tests
             Assert.Contains("\"ClearCache\">True<", File.ReadAllText(Path.Combine(folder, "CommManagerSettings.xml")));
         }
 
-        [Fact]
-        public void RefreshClearAndUnlinkAllChangeTheSheet()
+        /// <summary>
+        /// Does a macro's part on this thread as on Office's STA main thread, with a report server over
+        /// a copy of the stand-in's data at url, its folder data; the user closes each message box and
+        /// its text is kept. Mono keeps a thread's apartment as a mere flag, settable only before the
+        /// thread starts: it is set here for the macro and put back after.
+        /// </summary>
+        static void Macro(Action<string, string, System.Collections.Generic.List<string>> macro)
         {
-            var excel = new ExcelApplication();
-            var office = new OfficeManager();
-            office.Initialize(excel.Proxy);
-            Service.Instance.Initialize(new UIManager(), office);
-            APlugInApplication coc = Service.Instance.PluginManager.Plugins["COC"];
-            coc.Init();
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            object thread = typeof(System.Threading.Thread).GetField("internal_thread", flags).GetValue(System.Threading.Thread.CurrentThread);
+            System.Reflection.FieldInfo apartment = thread.GetType().GetField("apartment_state", flags);
+            object before = apartment.GetValue(thread);
             string data = Path.Combine(Path.GetTempPath(), "biserver-" + Guid.NewGuid().ToString("N"));
+            string url;
+            BIServer.Server server = Server(data, out url);
+            var messages = new System.Collections.Generic.List<string>();
+            var answer = new Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    messages.Add((string)box.GetType().GetField("msgbox_text", flags).GetValue(box));
+                    box.Close();
+                }
+            };
+            answer.Start();
+            try
+            {
+                apartment.SetValue(thread, (byte)System.Threading.ApartmentState.STA);
+                macro(data, url, messages);
+            }
+            finally
+            {
+                apartment.SetValue(thread, before);
+                answer.Stop();
+                Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(url, "BIServer", "Auto") });
+                server.Dispose();
+                Directory.Delete(data, true);
+            }
+        }
+
+        /// <summary>A report server over a copy of the stand-in's data in that folder, configured as a data source at url.</summary>
+        static BIServer.Server Server(string data, out string url)
+        {
             Directory.CreateDirectory(data);
             foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
                 File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
@@ -69,47 +106,107 @@ namespace Prirevia.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            using (var server = new BIServer.Server(data))
-            {
-                server.Start(port);
-                string url = "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi";
-                Service.Instance.CommManager.AddServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(url, "BIServer", "Auto") });
-                IDataSource ds = Service.Instance.CommManager.GetDatasource(null, url);
-                var api = Service.Instance.AutomationServer;
-                try
-                {
-                    Assert.True(api.Logon(url, "alice", "alice1", "Local"));
-                    PortalNode node = ds.GetInterface<IContentStore>().PortalTree("/content/folder[@name='Samples']/package[@name='Sales']/*").Cast<PortalNode>().First(n => n.DefaultName == "Top Products");
-                    ((ucActionPane)coc.ActionPane).ImportReport(node, false);
-                    ExcelWorksheet sheet = excel.ActiveWorkbook.ActiveSheet;
-                    for (var clock = Stopwatch.StartNew(); !sheet.Cells.Values.Any(c => "Trail Boots".Equals(c.Value)) && clock.ElapsedMilliseconds < 20000;)
-                        Application.DoEvents();
-
-                    string products = Path.Combine(data, "products.csv");
-                    File.WriteAllText(products, File.ReadAllText(products).Replace("88200", "91000"));
-                    api.RefreshAllData();
-                    Assert.Contains(sheet.Cells.Values, c => 91000.0.Equals(c.Value));
-                    api.ClearAllData();
-                    Assert.DoesNotContain(sheet.Cells.Values, c => 91000.0.Equals(c.Value));
-                    api.RefreshAllData();
-                    api.UnlinkAllData();
-                    Assert.Empty(Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList);
-                    Assert.Contains(sheet.Cells.Values, c => 91000.0.Equals(c.Value));
-
-                    // Publish of the saved workbook into the Documents folder.
-                    string book = Path.Combine(data, "Book.xlsx");
-                    ((dynamic)excel.ActiveWorkbook.Proxy).SaveAs(book);
-                    IContentStore store = ds.GetInterface<IContentStore>();
-                    string docs = store.PortalTreeGetChildren(store.PortalTreeGetChildren("/content").Single().SearchPath)[0].SearchPath;
-                    api.Publish(url, book, docs, "Book", "d", "t");
-                    Assert.Equal(File.ReadAllBytes(book), store.DownLoadDocument(store.PortalTreeGetChildren(docs).Single(n => n.DefaultName == "Book").SearchPath));
-                }
-                finally
-                {
-                    Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(ds) });
-                }
-            }
-            Directory.Delete(data, true);
+            var server = new BIServer.Server(data);
+            server.Start(port);
+            url = "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi";
+            Service.Instance.CommManager.AddServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(url, "BIServer", "Auto") });
+            return server;
         }
+
+        /// <summary>Excel starts afresh with the add-in: no ribbon button is clicked.</summary>
+        static HostWindow Excel()
+        {
+            var host = new HostWindow("Excel");
+            host.Start();
+            host.Application.Set("Hwnd", host.Handle.ToInt32());
+            return host;
+        }
+
+        /// <summary>What a macro does first: the add-in's Object from Application.COMAddIns, then its AutomationServer().</summary>
+        static AutomationServer Api(HostWindow host)
+        {
+            object progId = "PrireviaOfficeAddin.Connect";
+            dynamic addin = ((Microsoft.Office.Core.COMAddIns)((dynamic)host.Application.Proxy).COMAddIns).Item(ref progId).Object;
+            return addin.AutomationServer();
+        }
+
+        [Fact]
+        public void MacroLogsOnWithTheRightPasswordOnlyAndLogsOff() => Macro((data, url, messages) =>
+        {
+            HostWindow host = Excel();
+            AutomationServer api = Api(host);
+            Assert.False(api.Logon(url, "alice", "wrong", "Local"));
+            Assert.Contains("CAMException", messages.Single());
+            Assert.True(api.Logon(url, "alice", "alice1", "Local"));
+            Assert.True(api.LogonWithPropertiesCollection("url=" + url + ";namespace=Local;username=alice;password=alice1"));
+            IContentStore store = Service.Instance.CommManager.GetDatasource(null, url).ContentStore;
+            Assert.NotEmpty(store.PortalTree(string.Empty));
+            api.ClearCache();
+            api.Logoff();
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => Record.Exception(() => store.PortalTree(string.Empty)) is CAMException, 5000));
+            Assert.Single(messages);
+            host.Shutdown();
+        });
+
+        /// <summary>Pumps messages until the condition holds (or 20 s pass).</summary>
+        static void Wait(Func<bool> done)
+        {
+            for (var clock = Stopwatch.StartNew(); !done() && clock.ElapsedMilliseconds < 20000;)
+                Application.DoEvents();
+        }
+
+        [Fact]
+        public void MacroRefreshesClearsMovesUnlinksAndPublishesTheWorkbooksReports() => Macro((data, url, messages) =>
+        {
+            // Earlier, the user imported "Top Products" into a workbook, saved it, logged off and closed Excel.
+            var first = new HostWindow("Excel");
+            first.Start();
+            first.Click("btnStartQQCOCQQAddin");
+            IDataSource ds = Service.Instance.CommManager.GetDatasource(null, url);
+            Assert.True(ds.Logon(LogonType.Namespace, new DataSourcePropertiesCollection("namespace=Local;username=alice;password=alice1")));
+            PortalNode node = ds.GetInterface<IContentStore>().PortalTree("/content/folder[@name='Samples']/package[@name='Sales']/*").Cast<PortalNode>().First(n => n.DefaultName == "Top Products");
+            ((ucActionPane)Service.Instance.PluginManager.Plugins["COC"].ActionPane).ImportReport(node, false);
+            Wait(() => ((ExcelApplication)first.Application).ActiveWorkbook.ActiveSheet.Cells.Values.Any(c => "Trail Boots".Equals(c.Value)));
+            string book = Path.Combine(data, "Book.xlsx");
+            ((dynamic)((ExcelApplication)first.Application).ActiveWorkbook.Proxy).SaveAs(book);
+            Service.Instance.CommManager.LogOff();
+            first.Shutdown();
+
+            // Excel starts afresh, the user opens the workbook and runs the macro.
+            HostWindow host = Excel();
+            ExcelWorksheet sheet = ((ExcelApplication)host.Application).OpenWorkbook(book).ActiveSheet;
+            AutomationServer api = Api(host);
+            Assert.True(api.Logon(url, "alice", "alice1", "Local"));
+            string products = Path.Combine(data, "products.csv");
+            File.WriteAllText(products, File.ReadAllText(products).Replace("88200", "91000"));
+            api.RefreshAllData();
+            Assert.Contains(sheet.Cells.Values, c => 91000.0.Equals(c.Value));
+            api.ClearAllData();
+            Assert.DoesNotContain(sheet.Cells.Values, c => 91000.0.Equals(c.Value));
+
+            // The server moved: its reports now come from the new one, whose data differ.
+            string moved;
+            using (Server(data + "-moved", out moved))
+            {
+                File.WriteAllText(Path.Combine(data + "-moved", "products.csv"), File.ReadAllText(products).Replace("91000", "93000"));
+                Assert.True(api.Logon(moved, "alice", "alice1", "Local"));
+                api.UpdateServerUrl(url, moved);
+                api.RefreshAllData();
+                Assert.Contains(sheet.Cells.Values, c => 93000.0.Equals(c.Value));
+                Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(moved, "BIServer", "Auto") });
+            }
+            Directory.Delete(data + "-moved", true);
+            api.UnlinkAllData();
+            Assert.Empty(Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList);
+            Assert.Contains(sheet.Cells.Values, c => 93000.0.Equals(c.Value));
+
+            // Publish of the saved workbook into the Documents folder.
+            IContentStore store = ds.GetInterface<IContentStore>();
+            string docs = store.PortalTreeGetChildren(store.PortalTreeGetChildren("/content").Single().SearchPath)[0].SearchPath;
+            api.Publish(url, book, docs, "Book", "d", "t");
+            Assert.Equal(File.ReadAllBytes(book), store.DownLoadDocument(store.PortalTreeGetChildren(docs).Single(n => n.DefaultName == "Book").SearchPath));
+            Assert.Empty(messages);
+            host.Shutdown();
+        });
     }
 }

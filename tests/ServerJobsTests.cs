@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Communications;
 using Prirevia.Office.Framework.DataSource;
@@ -165,23 +164,6 @@ namespace Prirevia.Tests
                 Assert.Equal("ERR_TESTWEBEXC", model.GetErrorString(ex));
                 Assert.False(C8ContentStore.TestServerConnection(gateway));
                 Assert.False(((C8DataSource)manager.GetDatasource("BIServer", gateway, false)).LogonWithCredentials("Local", "alice", "alice1"));
-            }
-        }
-
-        /// <summary>The automation API on a configured server (Publish needs the Office layer's document type).</summary>
-        [Fact]
-        public void AutomationLogsOnAndOff()
-        {
-            string gateway;
-            using (Start(out gateway))
-            {
-                Service.Instance.CommManager.AddServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(gateway, "BIServer", "Auto") });
-                Assert.True(Service.Instance.AutomationServer.Logon(gateway, "alice", "alice1", "Local"));
-                Assert.True(Service.Instance.AutomationServer.LogonWithPropertiesCollection("url=" + gateway + ";namespace=Local;username=alice;password=alice1"));
-                IContentStore store = Service.Instance.CommManager.GetDatasource(null, gateway).ContentStore;
-                Assert.NotEmpty(store.PortalTree(string.Empty));
-                Service.Instance.AutomationServer.Logoff();
-                Assert.True(SpinWait.SpinUntil(() => Record.Exception(() => store.PortalTree(string.Empty)) is CAMException, 5000));
             }
         }
     }

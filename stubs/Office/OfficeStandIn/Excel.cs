@@ -208,7 +208,8 @@ namespace OfficeStandIn
                         new ExcelCell { Value = Value(cell), Formula = (string)cell.Attribute("formula") };
                 }
             }
-            ActiveSheet = (ExcelWorksheet)Sheets.Items[0];
+            // Excel opens a workbook on a visible sheet, never on a (very) hidden one.
+            ActiveSheet = Sheets.Items.Cast<ExcelWorksheet>().First(sheet => Convert.ToInt32(sheet.Values["Visible"]) == -1);
             foreach (XElement name in root.Elements("name"))
             {
                 AddName((string)name.Attribute("name"), (string)name.Attribute("refersTo"));

@@ -305,6 +305,11 @@ namespace Prirevia.Office.BootStrap
                 Service.Instance.UIManager.ActionPaneManager.AddActionPane(Service.Instance.UIManager.MainForm);
                 Service.Instance.AutomationServer.InAutomationCall = false;
             }
+            // The plug-ins start as their ribbon button starts them, so that the calls reach the
+            // reports of the open document.
+            foreach (APlugInApplication plugin in Service.Instance.PluginManager.Plugins.Values)
+                if (!plugin.Started)
+                    plugin.Init();
             return Service.Instance.AutomationServer;
         }
 
