@@ -13,16 +13,14 @@ using Prirevia.Office.Framework.Automation;
 using Prirevia.Office.Framework.Communications;
 using Prirevia.Office.Framework.DataSource;
 using Prirevia.Office.Framework.DataSource.Taldevio;
-using Prirevia.Office.Framework.Plugins;
 using Prirevia.Office.Framework.Properties;
 using Prirevia.Office.Framework.UI;
 using Prirevia.Office.Framework.UI.Forms;
 using Xunit;
-using Report = Prirevia.DALBENOR.Engine.ReportData.Report;
 
 namespace Prirevia.Tests
 {
-    /// <summary>The automation API (AutomationServer) over a report imported into the in-memory Excel; the options pane.</summary>
+    /// <summary>The automation API as a macro reaches it, in OfficeHost's Excel against the report-server stand-in; the options pane.</summary>
     public class AutomationTests
     {
         /// <summary>The user sets log level, start-up plug-in and clear-cache in the options pane and saves.</summary>
@@ -118,7 +116,6 @@ namespace Prirevia.Tests
         {
             var host = new HostWindow("Excel");
             host.Start();
-            host.Application.Set("Hwnd", host.Handle.ToInt32());
             return host;
         }
 
@@ -174,7 +171,8 @@ namespace Prirevia.Tests
 
             // Excel starts afresh, the user opens the workbook and runs the macro.
             HostWindow host = Excel();
-            ExcelWorksheet sheet = ((ExcelApplication)host.Application).OpenWorkbook(book).ActiveSheet;
+            ExcelWorkbook workbook = ((ExcelApplication)host.Application).OpenWorkbook(book);
+            ExcelWorksheet sheet = workbook.ActiveSheet;
             AutomationServer api = Api(host);
             Assert.True(api.Logon(url, "alice", "alice1", "Local"));
             string products = Path.Combine(data, "products.csv");
@@ -196,8 +194,11 @@ namespace Prirevia.Tests
                 Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(moved, "BIServer", "Auto") });
             }
             Directory.Delete(data + "-moved", true);
+            // Unlinked, the values stay and the document keeps no report.
+            Func<string> saved = () => (string)workbook.Sheets.Items.Cast<ExcelWorksheet>().SelectMany(w => w.Properties.Items).Single(p => p.Name == "brinovo_reports").Values["Value"];
+            Assert.NotEmpty(saved());
             api.UnlinkAllData();
-            Assert.Empty(Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList);
+            Assert.Empty(saved());
             Assert.Contains(sheet.Cells.Values, c => 93000.0.Equals(c.Value));
 
             // Publish of the saved workbook into the Documents folder.
