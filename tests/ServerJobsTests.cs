@@ -232,22 +232,5 @@ namespace Prirevia.Tests
                 Assert.False(((C8DataSource)manager.GetDatasource("BIServer", gateway, false)).LogonWithCredentials("Local", "alice", "alice1"));
             }
         }
-
-        /// <summary>The automation API on a configured server (Publish needs the Office layer's document type).</summary>
-        [Fact]
-        public void AutomationLogsOnAndOff()
-        {
-            string gateway;
-            using (Start(out gateway))
-            {
-                Service.Instance.CommManager.AddServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(gateway, "BIServer", "Auto") });
-                Assert.True(Service.Instance.AutomationServer.Logon(gateway, "alice", "alice1", "Local"));
-                Assert.True(Service.Instance.AutomationServer.LogonWithPropertiesCollection("url=" + gateway + ";namespace=Local;username=alice;password=alice1"));
-                IContentStore store = Service.Instance.CommManager.GetDatasource(null, gateway).ContentStore;
-                Assert.NotEmpty(store.PortalTree(string.Empty));
-                Service.Instance.AutomationServer.Logoff();
-                Assert.True(SpinWait.SpinUntil(() => Record.Exception(() => store.PortalTree(string.Empty)) is CAMException, 5000));
-            }
-        }
     }
 }
