@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -114,6 +115,29 @@ namespace Prirevia.Tests
             Prirevia.DALBENOR.Engine.Service.ReportRenderer.RemoveReport(report);
             Assert.Empty(sheet.Shapes.Items);
             Assert.Empty(m_Excel.ActiveWorkbook.Names.Items);
+        }
+
+        [Fact]
+        public void ImportOfSalesOverviewDrawsEveryKindOfElementAndRefreshKeepsThem()
+        {
+            m_Pane.ImportReport(Node("Sales Overview"), false);
+            ExcelWorksheet sheet = m_Excel.ActiveWorkbook.ActiveSheet;
+            Wait(() => sheet.Cells.Values.Any(c => "Sales site".Equals(c.Value)));
+            // The crosstab: regions down, quarters across, revenue summed.
+            Assert.Equal(new object[] { "Q1", "Q2", "East", 120500.0, 131200.0 }, new[] { sheet[2, 2], sheet[2, 3], sheet[3, 1], sheet[3, 2], sheet[3, 3] });
+            Assert.Equal("SalesOverview_Logo_Logo", sheet.Shapes.Items.Single().Values["AlternativeText"]);
+            var values = sheet.Cells.Values.Select(c => c.Value).ToList();
+            // The repeater's rows, the repeater table's cells (units per region), the rich text's text and list.
+            Assert.Superset(new HashSet<object> { "East: 251700", "West: 203000", "North: 155500", 846.0, 723.0, 539.0, "Revenue per region" }, new HashSet<object>(values));
+            Assert.Equal(new object[] { "http://sales.example.invalid/overview", "Sales site" }, new[] { sheet.Hyperlinks.Items.Single().Values["Address"], sheet.Hyperlinks.Items.Single().Values["TextToDisplay"] });
+
+            string revenue = Path.Combine(m_Data, "revenue.csv");
+            File.WriteAllText(revenue, File.ReadAllText(revenue).Replace("120500", "120600"));
+            Prirevia.DALBENOR.Engine.Service.UIManager.DoRefreshReport(null, Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single(), false);
+            Wait(() => sheet.Cells.Values.Any(c => "East: 251800".Equals(c.Value)));
+            Assert.Equal(120600.0, sheet[3, 2]);
+            Assert.Contains(sheet.Cells.Values, c => "Sales site".Equals(c.Value));
+            Assert.Single(sheet.Shapes.Items);
         }
 
         [Fact]

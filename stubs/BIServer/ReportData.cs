@@ -1,7 +1,9 @@
 // Stand-in of the report server for running the add-in on this machine (not a part of the product):
 // the report data service. A report's data is its dataFile (CSV in the data folder); its layout is one
-// page with a text frame "Title" (the report's name), a list "List1" (the CSV) and a chart "Chart1"
-// (a PNG drawn from the rows). Report data is
+// page: the elements of its layout file (read on each request), else a text frame "Title" (the report's
+// name), a list "List1" (the CSV) and a chart "Chart1" (a PNG drawn from the rows). A layout file may also
+// hold crosstabs, images, repeaters, repeater tables, hyperlinks, rich text and widgets, computed from
+// the same rows (see data/salesoverview.xml). Report data is
 // computed from the request: queryName filters, version (run, latest, named), burst key (rows holding
 // it), prompt values (rows whose column named by the prompt holds one of the values) and row limit.
 // A report with a prompts attribute (its prompt names) asks for them: report info and data without
@@ -42,11 +44,11 @@ namespace BIServer
             {
                 case "getReportInfoRequest":
                     NeedsPrompts(Report(operation, session), operation, gateway);
-                    session.Output = new XElement(ns + "reportInfoOutput", new XElement(ns + "document",
+                    session.Output = new XElement(ns + "reportInfoOutput", new XElement(ns + "document", PageLayout(ns, Report(operation, session)),
                         new XElement(ns + "page", new XElement(ns + "id", "Page1"), new XElement(ns + "body",
-                            new XElement(ns + "item", new XElement(ns + "conditional", "false"), new XElement(ns + "textFrame", new XElement(ns + "id", "Title"))),
-                            new XElement(ns + "item", new XElement(ns + "conditional", "false"), new XElement(ns + "listFrame", new XElement(ns + "id", "List1"))),
-                            new XElement(ns + "item", new XElement(ns + "conditional", "false"), new XElement(ns + "chart", new XElement(ns + "id", "Chart1")))))));
+                            Layout(Report(operation, session)).Select(e => new XElement(ns + "item", new XElement(ns + "conditional", "false"), new XElement(ns + e.Name.LocalName,
+                                new XElement(ns + "id", (string)e.Attribute("id")), e.Name.LocalName != "widget" ? null : new[] { new XElement(ns + "storeID", (string)e.Attribute("storeID")),
+                                    new XElement(ns + "widgetURI", (string)e.Attribute("uri")), new XElement(ns + "type", (string)e.Attribute("type")) })))))));
                     return Output(response, session);
                 case "getReportDataRequest":
                     session.Output = ReportData(operation, session, ns, gateway);
@@ -230,14 +232,52 @@ namespace BIServer
                 + "&versionName=" + Uri.EscapeDataString(versionName) + "&burstKey=" + Uri.EscapeDataString(burstKey) + "&rowLimit=" + rowLimit
                 + string.Concat(prompts.Select(p => "&p_" + Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(string.Join(",", p.Value))));
             Func<string, XElement> cell = value => new XElement(ns + "cell", new XElement(ns + "item", TextFrame(ns, null, value)));
-            Dictionary<string, XElement> elements = new Dictionary<string, XElement>
+            Dictionary<string, XElement> elements = new Dictionary<string, XElement>();
+            foreach (XElement e in Layout(report))
             {
-                { "Title", TextFrame(ns, "Title", report.GetAttribute("name")) },
-                { "List1", new XElement(ns + "listFrame", new XElement(ns + "id", "List1"),
-                    columns.Select(c => new XElement(ns + "colTitle", new XElement(ns + "item", TextFrame(ns, null, c)))),
-                    new XElement(ns + "group", rows.Select(r => new XElement(ns + "row", r.Select(cell))))) },
-                { "Chart1", new XElement(ns + "chart", new XElement(ns + "id", "Chart1"), new XElement(ns + "url", chartUrl)) }
-            };
+                string id = (string)e.Attribute("id");
+                Func<string, List<KeyValuePair<string, double>>> sums = measure => Sums(columns, rows, (string)e.Attribute("group"), measure);
+                switch (e.Name.LocalName)
+                {
+                    case "textFrame":
+                        elements[id] = TextFrame(ns, id, (string)e.Attribute("text") ?? report.GetAttribute("name"));
+                        break;
+                    case "listFrame":
+                        elements[id] = new XElement(ns + "listFrame", new XElement(ns + "id", id),
+                            columns.Select(c => new XElement(ns + "colTitle", new XElement(ns + "item", TextFrame(ns, null, c)))),
+                            new XElement(ns + "group", rows.Select(r => new XElement(ns + "row", r.Select(cell)))));
+                        break;
+                    case "chart":
+                        elements[id] = new XElement(ns + "chart", new XElement(ns + "id", id), new XElement(ns + "url", chartUrl));
+                        break;
+                    case "image":
+                        elements[id] = new XElement(ns + "image", new XElement(ns + "id", id), new XElement(ns + "url", new Uri(gateway).AbsolutePath + "/rds/image/" + report.GetAttribute("storeID") + "/" + id));
+                        break;
+                    case "crossTab":
+                        elements[id] = CrossTab(ns, id, columns, rows, (string)e.Attribute("rows"), (string)e.Attribute("columns"), (string)e.Attribute("measure"));
+                        break;
+                    case "repeater":
+                        elements[id] = new XElement(ns + "repeater", new XElement(ns + "id", id), sums((string)e.Attribute("measure")).Select(g => new XElement(ns + "item", TextFrame(ns, null, g.Key + ": " + g.Value))));
+                        break;
+                    case "repeaterTable":
+                        // The groups across the table's columns, one repeater cell (name, then sum) each.
+                        int across = (int?)e.Attribute("across") ?? 2;
+                        List<KeyValuePair<string, double>> groups = sums((string)e.Attribute("measure"));
+                        elements[id] = new XElement(ns + "repeaterTable", new XElement(ns + "id", id), Enumerable.Range(0, (groups.Count + across - 1) / across).Select(r => new XElement(ns + "row",
+                            groups.Skip(r * across).Take(across).Select(g => new XElement(ns + "cell", new XElement(ns + "item", TextFrame(ns, null, g.Key)), new XElement(ns + "item", TextFrame(ns, null, g.Value.ToString(CultureInfo.InvariantCulture))))))));
+                        break;
+                    case "hyperlink":
+                        elements[id] = new XElement(ns + "hyperLink", new XElement(ns + "id", id), new XElement(ns + "contents", new XElement(ns + "item", TextFrame(ns, null, (string)e.Attribute("text")))),
+                            new XElement(ns + "target", (string)e.Attribute("url")));
+                        break;
+                    case "richText":
+                        // Its text, then a list of the groups' sums.
+                        elements[id] = new XElement(ns + "richText", new XElement(ns + "id", id), new XElement(ns + "item", TextFrame(ns, null, (string)e.Attribute("text"))),
+                            new XElement(ns + "item", new XElement(ns + "list", new XElement(ns + "ordered", "false"), sums((string)e.Attribute("measure")).Select(g =>
+                                new XElement(ns + "listItem", new XElement(ns + "item", TextFrame(ns, null, g.Key + ": " + g.Value)))))));
+                        break;
+                }
+            }
             List<string> filters = Children(operation, "filters").Select(f => Child(f, "filterValue")).ToList();
             return new XElement(ns + "ldxOutput", new XElement(ns + "filterResultSet",
                 new XElement(ns + "versionBase", version == null ? string.Empty : version.GetAttribute("name")),
@@ -307,12 +347,8 @@ namespace BIServer
             XNamespace atom = "http://www.w3.org/2005/Atom", d = "http://developer.prirevia.com/schemas/rds/contentmodel/1";
             Func<string, string> thumbnail = part => gateway + "/rds/thumbnail/" + storeID + part + "?width=96&height=96";
             string[] columns = File.ReadAllLines(Path.Combine(m_DataFolder, report.GetAttribute("dataFile"))).First(l => l.Trim() != string.Empty && !l.StartsWith("#")).Split(',');
-            Dictionary<string, string> parts = new Dictionary<string, string>
-            {
-                { "Title", "Text frame: " + report.GetAttribute("name") },
-                { "List1", "List: " + string.Join(", ", columns) },
-                { "Chart1", "Chart of the first number per row" }
-            };
+            Dictionary<string, string> parts = Layout(report).ToDictionary(e => (string)e.Attribute("id"), e => e.Name.LocalName == "listFrame" ? "List: " + string.Join(", ", columns)
+                : e.Name.LocalName == "textFrame" ? "Text frame: " + report.GetAttribute("name") : e.Name.LocalName);
             XElement feed = new XElement(atom + "feed", new XAttribute(XNamespace.Xmlns + "d", d),
                 new XElement(atom + "id", storeID), new XElement(atom + "title", report.GetAttribute("name")), new XElement(atom + "updated", updated),
                 new XElement(d + "owner", report.GetAttribute("owner")), new XElement(d + "contact", report.GetAttribute("contact")),
@@ -344,6 +380,63 @@ namespace BIServer
                 image.Save(png, ImageFormat.Png);
                 return png.ToArray();
             }
+        }
+
+        /// <summary>
+        /// The report's layout elements (name = kind, id and what each computes from): its layout file,
+        /// read on each request so that a change shows at once, else a text frame, a list and a chart.
+        /// </summary>
+        IEnumerable<XElement> Layout(XmlElement report)
+        {
+            if (report.HasAttribute("layout"))
+            {
+                return XDocument.Load(Path.Combine(m_DataFolder, report.GetAttribute("layout"))).Root.Elements();
+            }
+            return new[] { new XElement("textFrame", new XAttribute("id", "Title")), new XElement("listFrame", new XAttribute("id", "List1")), new XElement("chart", new XAttribute("id", "Chart1")) };
+        }
+
+        /// <summary>
+        /// The page's layout, for a report with a layout file: each element in a block of its own, one
+        /// below the other; a repeater's (or repeater table cell's) items one below the other.
+        /// </summary>
+        XElement PageLayout(XNamespace ns, XmlElement report)
+        {
+            if (!report.HasAttribute("layout"))
+            {
+                return null;
+            }
+            Func<XElement, XElement> block = item => new XElement(ns + "item", new XElement(ns + "container", new XElement(ns + "item", item)));
+            Func<string, XElement> reference = id => block(new XElement(ns + "reference", new XElement(ns + "id", id)));
+            return new XElement(ns + "layout", new XElement(ns + "page", new XElement(ns + "id", "Page1"), new XElement(ns + "body", Layout(report).Select(e =>
+                !e.Name.LocalName.StartsWith("repeater") ? reference((string)e.Attribute("id")) : block(new XElement(ns + "repeater", new XElement(ns + "id", (string)e.Attribute("id")),
+                    new XElement(ns + "layout", reference("Item"), e.Name.LocalName == "repeaterTable" ? reference("Sum") : null)))))));
+        }
+
+        /// <summary>The sums of the measure column per value of the group column, in the order the groups first come.</summary>
+        static List<KeyValuePair<string, double>> Sums(string[] columns, List<string[]> rows, string group, string measure)
+        {
+            int g = Array.IndexOf(columns, group), m = Array.IndexOf(columns, measure);
+            return rows.GroupBy(r => r[g]).Select(x => new KeyValuePair<string, double>(x.Key, x.Sum(r => double.Parse(r[m], CultureInfo.InvariantCulture)))).ToList();
+        }
+
+        /// <summary>A crosstab: a row per value of the rows column, a column per value of the columns column, the measure's sums in its cells.</summary>
+        static XElement CrossTab(XNamespace ns, string id, string[] columns, List<string[]> rows, string rowColumn, string colColumn, string measure)
+        {
+            int r = Array.IndexOf(columns, rowColumn), c = Array.IndexOf(columns, colColumn), m = Array.IndexOf(columns, measure);
+            List<string> rowValues = rows.Select(x => x[r]).Distinct().ToList(), colValues = rows.Select(x => x[c]).Distinct().ToList();
+            Func<string, XElement> cell = value => new XElement(ns + "cell", new XElement(ns + "item", TextFrame(ns, null, value)));
+            Func<string, List<string>, IEnumerable<XElement>> dimension = (name, values) => values.Select((v, i) => new XElement(ns + name,
+                new XElement(ns + "name", new XElement(ns + "item", TextFrame(ns, null, v))), new XElement(ns + "start", i), new XElement(ns + "size", 1)));
+            return new XElement(ns + "crossTab", new XElement(ns + "id", id), new XElement(ns + "corner", new XElement(ns + "item", TextFrame(ns, null, measure))),
+                dimension("row", rowValues), dimension("column", colValues),
+                rowValues.Select(rv => new XElement(ns + "table", colValues.Select(cv => cell(rows.Where(x => x[r] == rv && x[c] == cv)
+                    .Sum(x => double.Parse(x[m], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture))))));
+        }
+
+        /// <summary>"STOREID/ELEMENT": the picture of a report's image element, a PNG naming the report and the element.</summary>
+        public byte[] Image(string resource, Session session)
+        {
+            return Thumbnail(resource, 160, 60, session);
         }
 
         /// <summary>A text frame; numbers and dates (yyyy-MM-dd) get their value type.</summary>

@@ -1,5 +1,5 @@
 // Stand-in of the report server for running the add-in on this machine (not a part of the product):
-// the HTTP side. version.xml, rds/apiversion, the Atom feed, thumbnails and chart images, the gateway's portal pages with the namespace logon form
+// the HTTP side. version.xml, rds/apiversion, the Atom feed, thumbnails, chart and image pictures, the gateway's portal pages with the namespace logon form
 // and the cafContextId, logoff, sessions (cookie cam_passport), and SOAP requests handed to the
 // content store or the report data service, with the SOAP envelope, bus header and faults around them.
 using System;
@@ -102,7 +102,7 @@ namespace BIServer
                 {
                     Reply(ctx, 200, "text/plain", m_Info.GetAttribute("rdsApiVersion"));
                 }
-                else if (path.StartsWith("/bi/") && (path.Contains("/rds/atom/") || path.Contains("/rds/thumbnail/") || path.Contains("/rds/chart/")))
+                else if (path.StartsWith("/bi/") && (path.Contains("/rds/atom/") || path.Contains("/rds/thumbnail/") || path.Contains("/rds/chart/") || path.Contains("/rds/image/")))
                 {
                     Resource(ctx, Uri.UnescapeDataString(path));
                 }
@@ -156,6 +156,11 @@ namespace BIServer
                     if (path.Contains("/rds/chart/"))
                     {
                         Png(ctx, m_Reports.Chart(path.Substring(path.IndexOf("/rds/chart/") + 11), ctx.Request.QueryString, session));
+                        return;
+                    }
+                    if (path.Contains("/rds/image/"))
+                    {
+                        Png(ctx, m_Reports.Image(path.Substring(path.IndexOf("/rds/image/") + 11), session));
                         return;
                     }
                     int width, height;

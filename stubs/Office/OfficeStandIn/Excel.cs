@@ -252,7 +252,19 @@ namespace OfficeStandIn
             Shapes = new HostCollection(typeof(Excel.Shapes), this);
             Shapes.On("AddPicture", a => AddPicture((string)a[0], a.Skip(3).ToArray()).Proxy);
             Set("Shapes", Shapes.Proxy);
+            // Hyperlinks: each shows its text in its anchor's cells and knows its address.
+            Hyperlinks = new HostCollection(typeof(Excel.Hyperlinks), this);
+            Hyperlinks.On("Add", a =>
+            {
+                var anchor = (ExcelRange)Of(a[0]);
+                var link = Hyperlinks.Add(new HostObject(typeof(Excel.Hyperlink), Hyperlinks)).Set("Address", a[1]).Set("TextToDisplay", a[4]).Set("Range", a[0]);
+                link.On("Delete", b => Hyperlinks.Items.Remove(link));
+                anchor.Write(a[4], (c, v) => c.Value = v);
+                return link.Proxy;
+            });
         }
+
+        public HostCollection Hyperlinks { get; }
 
         public HostCollection Shapes { get; }
 
@@ -335,7 +347,8 @@ namespace OfficeStandIn
             }
             ExcelRange last = Of(cell2) as ExcelRange ?? Parse(Convert.ToString(cell2, CultureInfo.InvariantCulture));
             int row = Math.Min(first.Row, last.Row), column = Math.Min(first.Column, last.Column);
-            return Range(row, column, Math.Max(first.LastRow, last.LastRow) - row + 1, Math.Max(first.LastColumn, last.LastColumn) - column + 1);
+            // On the sheet of the first cell, as Excel's Range(cell1, cell2) with ranges of another sheet.
+            return first.Sheet.Range(row, column, Math.Max(first.LastRow, last.LastRow) - row + 1, Math.Max(first.LastColumn, last.LastColumn) - column + 1);
         }
 
         /// <summary>"A1:B2", "Sheet1!A1" or "'My Sheet'!A1" (the sheet named), or a defined name.</summary>
@@ -452,6 +465,23 @@ namespace OfficeStandIn
             On("Activate", a => { sheet.Selection = this; return true; });
             // Insert(xlDown) and Delete(xlUp): the cells from the range down, in its columns, move by its rows.
             On("Insert", a => Shift(rows));
+            // Copy(destination): the cells' values, formulas and formats to the destination's top left.
+            On("Copy", a =>
+            {
+                var to = (ExcelRange)Of(a[0]);
+                var copied = Enumerable.Range(0, rows).SelectMany(r => Enumerable.Range(0, columns).Select(c => Tuple.Create(r, c, sheet.Cells.TryGetValue(Tuple.Create(row + r, column + c), out ExcelCell cell) ? cell : new ExcelCell()))).ToList();
+                foreach (var c in copied)
+                {
+                    ExcelCell target = to.Sheet.Cell(to.Row + c.Item1, to.Column + c.Item2);
+                    target.Value = c.Item3.Value;
+                    target.Formula = c.Item3.Formula;
+                    target.NumberFormat = c.Item3.NumberFormat;
+                }
+                to.Sheet.Workbook.Changed();
+                return true;
+            });
+            // The sheet's hyperlinks.
+            Get("Hyperlinks", () => sheet.Hyperlinks.Proxy);
             On("Delete", a => Shift(-rows));
         }
 
@@ -533,7 +563,7 @@ namespace OfficeStandIn
         }
 
         /// <summary>An array fills the cells from its first element; one value goes into every cell.</summary>
-        private object Write(object value, Action<ExcelCell, object> write)
+        internal object Write(object value, Action<ExcelCell, object> write)
         {
             var array = value as Array;
             for (int r = 0; r < Rows; r++)
