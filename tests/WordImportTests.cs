@@ -114,6 +114,31 @@ namespace Prirevia.Tests
         }
 
         [Fact]
+        public void ImportOfSalesOverviewDrawsEveryKindOfElementAndRefreshKeepsThem()
+        {
+            Import(false, "Sales Overview", "Sales site");
+            // The crosstab (regions down, quarters across), then the repeater table's cells (region, units).
+            WordTable[] tables = Document.Tables.Items.Cast<WordTable>().ToArray();
+            Assert.Equal(new[] { "East", "120500", "131200" }, tables[0].Text[1]);
+            Assert.Equal(new[] { "Revenue", "Q1", "Q2" }, tables[0].Text[0]);
+            Assert.StartsWith("East\r846", tables[1].Text[0][0]);
+            Assert.Equal("SalesOverview_Logo_Logo", Document.InlineShapes.Items.Single().Values["AlternativeText"]);
+            // The repeater's rows, the rich text's text and its bulleted list.
+            Assert.Contains("East: 251700\rWest: 203000\rNorth: 155500", Document.Text);
+            Assert.Contains("Revenue per region", Document.Text);
+            Assert.Equal("bullet", Document.Lists.Items.Single().Values["Type"]);
+            var link = (Microsoft.Office.Interop.Word.Hyperlink)Document.Hyperlinks.Items.Single().Proxy;
+            Assert.Equal(new[] { "http://sales.example.invalid/overview", "Sales site" }, new[] { link.Address, link.TextToDisplay });
+
+            File.WriteAllText(Path.Combine(data, "revenue.csv"), File.ReadAllText(Path.Combine(data, "revenue.csv")).Replace("120500", "120600"));
+            coc.RefreshAllData(false);
+            Assert.True(Wait(() => Document.Text.Contains("East: 251800")), Document.Text);
+            Assert.Equal(new[] { "East", "120600", "131200" }, ((WordTable)Document.Tables.Items[0]).Text[1]);
+            Assert.Contains("Sales site", Document.Text);
+            Assert.Single(Document.InlineShapes.Items);
+        }
+
+        [Fact]
         public void WizardImportsTheChosenVersionsBurstKey()
         {
             Import(true, "Revenue by Region", "East", find =>

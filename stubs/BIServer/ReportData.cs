@@ -424,10 +424,12 @@ namespace BIServer
         {
             int r = Array.IndexOf(columns, rowColumn), c = Array.IndexOf(columns, colColumn), m = Array.IndexOf(columns, measure);
             List<string> rowValues = rows.Select(x => x[r]).Distinct().ToList(), colValues = rows.Select(x => x[c]).Distinct().ToList();
-            Func<string, XElement> cell = value => new XElement(ns + "cell", new XElement(ns + "item", TextFrame(ns, null, value)));
+            // Its cells carry the style "crosstabCell" (the report has no style group of that name: plain cells).
+            Func<string, string, XElement> styled = (name, value) => new XElement(ns + name, new XElement(ns + "style", "crosstabCell"), new XElement(ns + "item", TextFrame(ns, null, value)));
+            Func<string, XElement> cell = value => styled("cell", value);
             Func<string, List<string>, IEnumerable<XElement>> dimension = (name, values) => values.Select((v, i) => new XElement(ns + name,
-                new XElement(ns + "name", new XElement(ns + "item", TextFrame(ns, null, v))), new XElement(ns + "start", i), new XElement(ns + "size", 1)));
-            return new XElement(ns + "crossTab", new XElement(ns + "id", id), new XElement(ns + "corner", new XElement(ns + "item", TextFrame(ns, null, measure))),
+                styled("name", v), new XElement(ns + "start", i), new XElement(ns + "size", 1)));
+            return new XElement(ns + "crossTab", new XElement(ns + "id", id), styled("corner", measure),
                 dimension("row", rowValues), dimension("column", colValues),
                 rowValues.Select(rv => new XElement(ns + "table", colValues.Select(cv => cell(rows.Where(x => x[r] == rv && x[c] == cv)
                     .Sum(x => double.Parse(x[m], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture))))));

@@ -144,8 +144,17 @@ namespace OfficeStandIn
                 header.Set("Range", story.Proxy);
                 section.Set(part, headers.Proxy);
             }
+            // Styles added by name (they take formatting); hyperlinks over a stretch of text; lists (bulleted or numbered paragraphs).
+            var styles = new HostCollection(typeof(Word.Styles), this);
+            styles.On("Add", a =>
+            {
+                HostObject style = styles.Add(new WordFormat(typeof(Word.Style), styles)).Set("Name", a[0]).Set("NameLocal", a[0]);
+                return style.On("Delete", b => styles.Items.Remove(style)).Proxy;
+            });
+            Hyperlinks = new HostCollection(typeof(Word.Hyperlinks), this);
+            Lists = new HostCollection(typeof(Word.Lists), this);
             Set("Tables", Tables.Proxy).Set("Fields", Fields.Proxy).Set("InlineShapes", InlineShapes.Proxy).Set("Shapes", shapes.Proxy).Set("Sections", sections.Proxy)
-                .Set("Styles", new HostCollection(typeof(Word.Styles), this).Proxy);
+                .Set("Styles", styles.Proxy).Set("Hyperlinks", Hyperlinks.Proxy).Set("Lists", Lists.Proxy);
         }
 
         public HostCollection Tables { get; }
@@ -153,7 +162,10 @@ namespace OfficeStandIn
         public HostCollection InlineShapes { get; }
 
         /// <summary>What keeps its place in the text as the text changes.</summary>
-        private System.Collections.Generic.IEnumerable<HostObject> Tracked => Bookmarks.Items.Concat(Tables.Items).Concat(Fields.Items).Concat(InlineShapes.Items);
+        private System.Collections.Generic.IEnumerable<HostObject> Tracked => Bookmarks.Items.Concat(Tables.Items).Concat(Fields.Items).Concat(InlineShapes.Items).Concat(Hyperlinks.Items).Concat(Lists.Items);
+
+        public HostCollection Hyperlinks { get; }
+        public HostCollection Lists { get; }
 
         internal HostObject Track(HostObject item, int start, int end)
         {
@@ -247,12 +259,14 @@ namespace OfficeStandIn
             int shift = text.Length - (end - start);
             foreach (HostObject bookmark in Tracked)
             {
-                // Text put in just after an item stays out of it, unless the item is empty.
+                // Text put in just after an item stays out of it, unless the item is empty; text put in at
+                // a table's start goes into its first cell.
                 bool empty = (int)bookmark.Values["Start"] == (int)bookmark.Values["End"];
+                bool intoTable = start == end && Tables.Items.Contains(bookmark);
                 foreach (string edge in new[] { "Start", "End" })
                 {
                     int at = (int)bookmark.Values[edge];
-                    bool after = at > end || at == end && (edge == "Start" || start < end || empty);
+                    bool after = at > end || at == end && (edge == "Start" && !intoTable || start < end || empty);
                     bookmark.Values[edge] = after ? at + shift : Math.Min(at, start + text.Length);
                 }
             }
@@ -355,6 +369,25 @@ namespace OfficeStandIn
                 End = document.Replace(Start, End, text);
                 return document.AddTable(start, End).Proxy;
             });
+            // Hyperlinks.Add(anchor, address, subAddress, screenTip, textToDisplay): the text shown replaces the anchor's.
+            Get("Hyperlinks", () =>
+            {
+                HostCollection links = Within(document.Hyperlinks, typeof(Word.Hyperlinks));
+                links.On("Add", a =>
+                {
+                    var anchor = (WordRange)Of(a[0]);
+                    int end = a.Length > 4 && OfficeApplication.Given(a[4]) ? document.Replace(anchor.Start, anchor.End, Convert.ToString(a[4], CultureInfo.InvariantCulture)) : anchor.End;
+                    HostObject link = document.Hyperlinks.Add(new HostObject(typeof(Word.Hyperlink), document)).Set("Start", anchor.Start).Set("End", end).Set("Address", a[1]);
+                    link.Get("TextToDisplay", () => document.Text.Substring((int)link.Values["Start"], (int)link.Values["End"] - (int)link.Values["Start"]));
+                    return link.On("Delete", b => document.Hyperlinks.Items.Remove(link)).Proxy;
+                });
+                return links.Proxy;
+            });
+            // The range's paragraphs become a bulleted or numbered list.
+            var listFormat = new WordFormat(typeof(Word.ListFormat), this);
+            Func<string, Func<object[], object>> list = type => a => document.Lists.Add(new HostObject(typeof(Word.List), document)).Set("Start", Start).Set("End", End).Set("Type", type);
+            listFormat.On("ApplyBulletDefault", list("bullet")).On("ApplyNumberDefault", list("number"));
+            Set("ListFormat", listFormat.Proxy);
             // The cells of the tables in the range, which take formatting.
             Get("Cells", () => new WordFormat(typeof(Word.Cells), this).Proxy);
         }
