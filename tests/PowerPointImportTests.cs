@@ -28,19 +28,26 @@ namespace Prirevia.Tests
                 Application.DoEvents();
         }
 
-        /// <summary>The texts of the active slide's shapes (a table's cells row by row), as one line.</summary>
+        /// <summary>The texts of the active slide's shapes (a table's cells row by row, a group's shapes in turn), as one line.</summary>
         static string SlideText(PowerPointApplication app)
         {
             var texts = new List<object>();
-            foreach (dynamic shape in ((dynamic)app.Proxy).ActiveWindow.View.Slide.Shapes)
+            Action<dynamic> add = null;
+            add = shapes =>
             {
-                if (shape.HasTable)
-                    for (int r = 1; r <= shape.Table.Rows.Count; r++)
-                        for (int c = 1; c <= shape.Table.Columns.Count; c++)
-                            texts.Add(shape.Table.Cell(r, c).Shape.TextFrame.TextRange.Text);
-                else
-                    texts.Add(shape.HasTextFrame ? shape.TextFrame.TextRange.Text : shape.Name);
-            }
+                foreach (dynamic shape in shapes)
+                {
+                    if (shape.HasTable)
+                        for (int r = 1; r <= shape.Table.Rows.Count; r++)
+                            for (int c = 1; c <= shape.Table.Columns.Count; c++)
+                                texts.Add(shape.Table.Cell(r, c).Shape.TextFrame.TextRange.Text);
+                    else if ((int)shape.Type == 6 /* a group */)
+                        add(shape.GroupItems);
+                    else
+                        texts.Add(shape.HasTextFrame ? shape.TextFrame.TextRange.Text : shape.Name);
+                }
+            };
+            add(((dynamic)app.Proxy).ActiveWindow.View.Slide.Shapes);
             return string.Join("|", texts);
         }
 
@@ -53,7 +60,7 @@ namespace Prirevia.Tests
         /// stand-in and imports "Revenue by Region" (a report with versions and burst keys) from the Portal tab through the wizard: Next through each
         /// step, then Finish.
         /// </summary>
-        static void Import(Action<PowerPointApplication> then)
+        static void Import(Action<PowerPointApplication> then, string reportName = "Revenue by Region", string shows = "West")
         {
             // Office starts the add-in; the user clicks the plug-in's start button.
             var host = new OfficeHost.HostWindow("PowerPoint");
@@ -71,13 +78,13 @@ namespace Prirevia.Tests
                 IDataSource ds = Service.Instance.CommManager.GetDatasource("BIServer", "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi");
                 Assert.True(ds.Logon(LogonType.Namespace, new DataSourcePropertiesCollection("namespace=Local;username=alice;password=alice1")));
                 PortalNode report = null;
-                foreach (string name in new[] { "Public Folders", "Samples", "Sales", "Revenue by Region" })
+                foreach (string name in new[] { "Public Folders", "Samples", "Sales", reportName })
                     report = (PortalNode)ds.GetInterface<IContentStore>().PortalTree(report == null ? string.Empty : report.SearchPath + "/*").First(n => n.DefaultName == name);
                 using (var timer = new Timer { Interval = 100, Enabled = true })
                 {
                     timer.Tick += (s, e) => { ImportWizard w = Application.OpenForms.OfType<ImportWizard>().FirstOrDefault(); (w == null ? null : w.bnNext.Enabled && w.bnNext.Visible ? w.bnNext : w.bnFinish)?.PerformClick(); };
                     ((ucActionPane)Service.Instance.PluginManager.Plugins["COC"].ActionPane).ImportReport(report, true);
-                    Until(() => SlideText(app).Contains("West"));
+                    Until(() => SlideText(app).Contains(shows));
                 }
                 try { then(app); }
                 finally { Service.Instance.CommManager.DeleteServers(new List<ConnectionInfo> { new ConnectionInfo(ds) }); host.Shutdown(); }
@@ -88,6 +95,29 @@ namespace Prirevia.Tests
         public void ImportThroughTheWizardShowsTheReportsRowsOnASlide()
         {
             Import(app => Assert.Equal("Revenue by Region|Region|Quarter|Revenue|Units|East|Q1|120500|410", string.Join("|", SlideText(app).Split('|').Take(9))));
+        }
+
+        [Fact]
+        public void ImportOfSalesOverviewDrawsEveryKindOfElementAndRefreshKeepsThem()
+        {
+            Import(app =>
+            {
+                // The crosstab, the image, the repeater's rows, the repeater table's cells, the hyperlink, the rich text and its list.
+                string shown = "Sales Overview|Revenue|Q1|Q2|East|120500|131200|West|98700|104300|North|75400|80100|Picture 4|East: 251700|West: 203000|North: 155500|East|846|West|723|North|539|Sales site|"
+                    + "Revenue per region|East: 251700\nWest: 203000\nNorth: 155500\n";
+                Assert.Equal(shown, SlideText(app));
+                string address = null;
+                foreach (dynamic shape in ((dynamic)app.Proxy).ActiveWindow.View.Slide.Shapes)
+                    if (shape.HasTextFrame && shape.TextFrame.TextRange.Text == "Sales site")
+                        address = shape.ActionSettings[1].Hyperlink.Address;
+                Assert.Equal("http://sales.example.invalid/overview", address);
+
+                treeReports tree = Engine.Service.UIManager.ReportMgr.ActiveTree;
+                tree.SelectedNode = tree.Nodes[0];
+                Click(tree, "menuRefreshNoFormat");
+                Until(() => SlideText(app) == shown);
+                Assert.Equal(shown, SlideText(app));
+            }, "Sales Overview", "Sales site");
         }
 
         [Fact]

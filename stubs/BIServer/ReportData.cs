@@ -281,6 +281,7 @@ namespace BIServer
             List<string> filters = Children(operation, "filters").Select(f => Child(f, "filterValue")).ToList();
             return new XElement(ns + "ldxOutput", new XElement(ns + "filterResultSet",
                 new XElement(ns + "versionBase", version == null ? string.Empty : version.GetAttribute("name")),
+                Layout(report).Any(e => e.Name.LocalName == "crossTab") ? new XElement(ns + "styleGroup", new XElement(ns + "name", "crosstabCell")) : null,
                 elements.Where(e => filters.Count == 0 || filters.Contains(e.Key)).Select(e => new XElement(ns + "filterResult",
                     new XElement(ns + "filterValue", e.Key), new XElement(ns + "reportElement", e.Value)))));
         }
@@ -424,7 +425,7 @@ namespace BIServer
         {
             int r = Array.IndexOf(columns, rowColumn), c = Array.IndexOf(columns, colColumn), m = Array.IndexOf(columns, measure);
             List<string> rowValues = rows.Select(x => x[r]).Distinct().ToList(), colValues = rows.Select(x => x[c]).Distinct().ToList();
-            // Its cells carry the style "crosstabCell" (the report has no style group of that name: plain cells).
+            // Its cells carry the style "crosstabCell", a style group of the report data with no settings of its own.
             Func<string, string, XElement> styled = (name, value) => new XElement(ns + name, new XElement(ns + "style", "crosstabCell"), new XElement(ns + "item", TextFrame(ns, null, value)));
             Func<string, XElement> cell = value => styled("cell", value);
             Func<string, List<string>, IEnumerable<XElement>> dimension = (name, values) => values.Select((v, i) => new XElement(ns + name,

@@ -7,5 +7,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         global::Microsoft.Office.Interop.PowerPoint.Application Application { get; }
         int Count { get; }
         object Parent { get; }
+        // Indexed late-bound by the mouse activation (ppMouseClick 1, ppMouseOver 2).
+        global::Microsoft.Office.Interop.PowerPoint.ActionSetting this[object Index] { get; }
     }
 }

@@ -132,6 +132,8 @@ namespace OfficeStandIn
                 if (CurrentSlide != null) range.Add(CurrentSlide);
                 return range.Proxy;
             });
+            // Shapes chosen by Shape.Select; ShapeRange.Group() makes them one group shape.
+            selection.Get("ShapeRange", () => ShapeRange(selection, SelectedShapes).Proxy);
             Window.Set("Selection", selection.Proxy);
             On("Save", a => { SaveTo(FullName, false); return null; });
             On("SaveAs", a => { SaveTo((string)a[0], true); return null; });
@@ -140,6 +142,36 @@ namespace OfficeStandIn
         }
 
         public HostCollection Slides { get; }
+
+        /// <summary>The shapes selected (Shape.Select), in the order chosen.</summary>
+        public System.Collections.Generic.List<HostObject> SelectedShapes { get; private set; } = new System.Collections.Generic.List<HostObject>();
+
+        private HostCollection ShapeRange(HostObject parent, System.Collections.Generic.List<HostObject> shapes)
+        {
+            var range = new HostCollection(typeof(PowerPoint.ShapeRange), parent);
+            range.Items.AddRange(shapes);
+            range.On("Group", a => Group(shapes.ToList()).Proxy);
+            return range;
+        }
+
+        /// <summary>
+        /// A group shape ("Group N") over the shapes' bounds, in their place on the slide; they become its
+        /// GroupItems. Ungroup puts them back.
+        /// </summary>
+        private HostObject Group(System.Collections.Generic.List<HostObject> items)
+        {
+            var shapes = (HostCollection)Of(items[0].Values["Parent"]);
+            Func<HostObject, string, float> at = (shape, edge) => Convert.ToSingle(shape.Values[edge], CultureInfo.InvariantCulture);
+            float left = items.Min(i => at(i, "Left")), top = items.Min(i => at(i, "Top"));
+            object[] bounds = { left, top, items.Max(i => at(i, "Left") + at(i, "Width")) - left, items.Max(i => at(i, "Top") + at(i, "Height")) - top };
+            HostObject group = AddShape(shapes, "Group", 6 /* msoGroup */, shapes.Items.Max(i => (int)i.Values["Id"]) + 1, bounds);
+            shapes.Items.RemoveAll(items.Contains);
+            var groupItems = new HostCollection(typeof(PowerPoint.GroupShapes), group);
+            groupItems.Items.AddRange(items);
+            group.Set("GroupItems", groupItems.Proxy);
+            group.On("Ungroup", a => { shapes.Items.Remove(group); shapes.Items.AddRange(items); Changed(); return ShapeRange(group, items).Proxy; });
+            return group;
+        }
 
         /// <summary>The slide the window shows.</summary>
         public HostObject CurrentSlide { get; set; }
@@ -198,13 +230,32 @@ namespace OfficeStandIn
                 shape.Set(edges[i], bounds.Length > i && OfficeApplication.Given(bounds[i]) ? Convert.ToSingle(bounds[i], CultureInfo.InvariantCulture) : 0f);
             }
             shape.Set("Tags", PowerPointApplication.Tags(shape, this).Proxy);
-            bool hasText = type != 13 && type != 19;
+            bool hasText = type != 13 && type != 19 && type != 6;
             shape.Set("HasTextFrame", hasText).Set("HasTable", type == 19);
             if (hasText)
             {
                 AddTextFrame(shape);
             }
             shape.On("Delete", a => { shapes.Items.Remove(shape); Changed(); return null; });
+            // Select(msoTrue) or Select() replaces the selection, Select(msoFalse) adds to it.
+            shape.On("Select", a =>
+            {
+                if (a.Length == 0 || !OfficeApplication.Given(a[0]) || Convert.ToInt32(a[0]) != 0) SelectedShapes = new System.Collections.Generic.List<HostObject>();
+                SelectedShapes.Add(shape);
+                return null;
+            });
+            // The action on a click (ppMouseClick, 1) and on mouse-over (2): a hyperlink's address.
+            var actions = new HostCollection(typeof(PowerPoint.ActionSettings), shape);
+            for (int i = 0; i < 2; i++)
+            {
+                HostObject action = actions.Add(new HostObject(typeof(PowerPoint.ActionSetting), actions));
+                action.Set("Hyperlink", new HostObject(typeof(PowerPoint.Hyperlink), action).Set("Address", string.Empty).Proxy);
+            }
+            shape.Set("ActionSettings", actions.Proxy);
+            if (!hasText)
+            {
+                AddFill(shape);
+            }
             // Format painter: picks up a shape's formatting and applies it to another.
             shape.Set("Rotation", 0f).On("PickUp", a => null).On("Apply", a => null);
             Changed();
@@ -220,10 +271,18 @@ namespace OfficeStandIn
             text.On("InsertAfter", a => { text.Values["Text"] = (string)text.Values["Text"] + a[0]; Changed(); return text.Proxy; });
             var font = new HostObject(typeof(PowerPoint.Font), text).Set("Name", "Calibri").Set("Size", 18f).Set("Bold", false);
             font.Set("Color", new HostObject(typeof(PowerPoint.ColorFormat), font).Set("RGB", 0).Proxy);
-            text.Set("Font", font.Proxy).Set("ParagraphFormat", new HostObject(typeof(PowerPoint.ParagraphFormat), text).Proxy);
+            var paragraph = new HostObject(typeof(PowerPoint.ParagraphFormat), text);
+            // Bullets: ppBulletNone (0), off.
+            paragraph.Set("Bullet", new HostObject(typeof(PowerPoint.BulletFormat), paragraph).Set("Type", 0).Set("Visible", 0).Proxy);
+            text.Set("Font", font.Proxy).Set("ParagraphFormat", paragraph.Proxy);
             frame.Set("TextRange", text.Proxy).Get("HasText", () => ((string)text.Values["Text"]).Length > 0);
             frame.On("DeleteText", a => text.Values["Text"] = string.Empty);
             shape.Set("TextFrame", frame.Proxy);
+            AddFill(shape);
+        }
+
+        private static void AddFill(HostObject shape)
+        {
             var fill = new HostObject(typeof(PowerPoint.FillFormat), shape).On("Solid", a => null);
             shape.Set("Fill", fill.Set("ForeColor", new HostObject(typeof(PowerPoint.ColorFormat), fill).Set("RGB", 0xFFFFFF).Proxy).Proxy);
         }
@@ -246,7 +305,14 @@ namespace OfficeStandIn
                 cellShape.Get("Top", () => (float)shape.Values["Top"] + rowList.Items.TakeWhile(r => r != row).Sum(r => (float)r.Values["Height"]));
                 cellShape.On("PickUp", a => null);
                 AddTextFrame(cellShape);
-                return made.Set("Shape", cellShape.Proxy);
+                // Its borders by PpBorderType (top 1, left 2, bottom 3, right 4, diagonals 5 and 6): lines of a weight, dash style and colour.
+                var borders = new HostCollection(typeof(PowerPoint.Borders), made);
+                for (int i = 0; i < 6; i++)
+                {
+                    HostObject line = borders.Add(new HostObject(typeof(PowerPoint.LineFormat), borders)).Set("Weight", 0f).Set("Visible", 0);
+                    line.Set("ForeColor", new HostObject(typeof(PowerPoint.ColorFormat), line).Set("RGB", 0).Proxy);
+                }
+                return made.Set("Shape", cellShape.Proxy).Set("Borders", borders.Proxy);
             };
             Func<int, HostObject> addRow = index =>
             {
