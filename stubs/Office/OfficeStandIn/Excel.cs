@@ -48,6 +48,9 @@ namespace OfficeStandIn
         public override HostCollection Windows { get; }
         public ExcelWorkbook ActiveWorkbook => (ExcelWorkbook)ActiveDocument;
 
+        /// <summary>The range last copied without a destination (Range.Copy()).</summary>
+        public ExcelRange Clipboard { get; set; }
+
         /// <summary>A new workbook ("Book1", "Book2", ...) or one of the given name, made active.</summary>
         public ExcelWorkbook AddWorkbook(string fullName) =>
             Open(new ExcelWorkbook(this, fullName ?? "Book" + ++m_newBooks), false);
@@ -111,7 +114,8 @@ namespace OfficeStandIn
             var styles = new HostCollection(typeof(Excel.Styles), this);
             Func<string, bool, HostObject> style = (name, builtIn) =>
             {
-                var item = styles.Add(new HostObject(typeof(Excel.Style), styles)).Set("Name", name).Set("NameLocal", name).Set("BuiltIn", builtIn);
+                // A style takes formatting (Font, Interior, alignments...) as Word's formatting objects do.
+                var item = styles.Add(new WordFormat(typeof(Excel.Style), styles)).Set("Name", name).Set("NameLocal", name).Set("BuiltIn", builtIn);
                 item.On("Delete", a => styles.Items.Remove(item));
                 return item;
             };
@@ -265,6 +269,9 @@ namespace OfficeStandIn
         }
 
         public HostCollection Hyperlinks { get; }
+
+        /// <summary>The formatting objects of ranges, by address and part ("$A$1:$B$2/Borders").</summary>
+        public Dictionary<string, WordFormat> Formats { get; } = new Dictionary<string, WordFormat>();
 
         public HostCollection Shapes { get; }
 
@@ -465,10 +472,16 @@ namespace OfficeStandIn
             On("Activate", a => { sheet.Selection = this; return true; });
             // Insert(xlDown) and Delete(xlUp): the cells from the range down, in its columns, move by its rows.
             On("Insert", a => Shift(rows));
-            // Copy(destination): the cells' values, formulas and formats to the destination's top left.
+            // Copy(destination): the cells' values, formulas and formats to the destination's top left;
+            // Copy() puts the range on the clipboard, for PasteSpecial (values only: xlPasteValues).
             On("Copy", a =>
             {
                 var to = (ExcelRange)Of(a[0]);
+                if (to == null)
+                {
+                    ((ExcelApplication)sheet.Workbook.App).Clipboard = this;
+                    return true;
+                }
                 var copied = Enumerable.Range(0, rows).SelectMany(r => Enumerable.Range(0, columns).Select(c => Tuple.Create(r, c, sheet.Cells.TryGetValue(Tuple.Create(row + r, column + c), out ExcelCell cell) ? cell : new ExcelCell()))).ToList();
                 foreach (var c in copied)
                 {
@@ -479,6 +492,25 @@ namespace OfficeStandIn
                 }
                 to.Sheet.Workbook.Changed();
                 return true;
+            });
+            // Formatting (borders, fill, font) of the range's cells, kept per range address.
+            foreach (string part in new[] { "Borders", "Interior", "Font" })
+            {
+                Type partType = part == "Borders" ? typeof(Excel.Borders) : part == "Interior" ? typeof(Excel.Interior) : typeof(Excel.Font);
+                Get(part, () =>
+                {
+                    string key = Address() + "/" + part;
+                    if (!sheet.Formats.TryGetValue(key, out WordFormat format))
+                    {
+                        sheet.Formats[key] = format = new WordFormat(partType, this);
+                    }
+                    return format.Proxy;
+                });
+            }
+            On("PasteSpecial", a =>
+            {
+                ExcelRange from = ((ExcelApplication)sheet.Workbook.App).Clipboard;
+                return Sheet.Range(row, column, from.Rows, from.Columns).Write(from.Read(c => c.Value), (c, v) => c.Value = v);
             });
             // The sheet's hyperlinks.
             Get("Hyperlinks", () => sheet.Hyperlinks.Proxy);
@@ -543,7 +575,7 @@ namespace OfficeStandIn
 
         private static int Number(object value) => OfficeApplication.Given(value) ? Convert.ToInt32(value, CultureInfo.InvariantCulture) : 0;
 
-        private object Read(Func<ExcelCell, object> read)
+        internal object Read(Func<ExcelCell, object> read)
         {
             var empty = new ExcelCell();
             Func<int, int, object> at = (r, c) => read(Sheet.Cells.TryGetValue(Tuple.Create(r, c), out ExcelCell cell) ? cell : empty);
