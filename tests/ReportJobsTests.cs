@@ -69,6 +69,9 @@ namespace Prirevia.Tests
             return m_Pane.Manage.pnlReports.Controls.OfType<ReportViewer>().Single().Controls.OfType<treeReports>().Single();
         }
 
+        static System.Collections.Generic.IEnumerable<TreeNode> Descendants(TreeNodeCollection nodes) =>
+            nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Descendants(n.Nodes)));
+
         static object Private(object o, string name) =>
             o.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(o);
 
@@ -98,6 +101,43 @@ namespace Prirevia.Tests
             Assert.False((bool)Private(reports, "m_metadataUpdating"));
             Assert.Equal(new[] { "Top Products" }, reports.Nodes.Cast<TreeNode>().Select(n => n.Text));
             Assert.Contains(m_Excel.ActiveWorkbook.ActiveSheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
+        }
+
+        [Fact]
+        public void MetadataRefreshOfAChangedReportRemovesTheElement()
+        {
+            m_Pane.ImportReport(Node("Sales Overview"), false);
+            ExcelWorksheet sheet = m_Excel.ActiveWorkbook.ActiveSheet;
+            Wait(() => sheet.Cells.Values.Any(c => "Sales site".Equals(c.Value)));
+            // The hyperlink leaves the report's layout on the server.
+            string layout = Path.Combine(m_Data, "salesoverview.xml");
+            File.WriteAllLines(layout, File.ReadAllLines(layout).Where(l => !l.Contains("<hyperlink")));
+            treeReports reports = ManageTab();
+            reports.SelectedNode = reports.Nodes[0];
+            // The user answers Yes to the update dialog, which lists the element to delete, then closes its finish page.
+            string pending = null;
+            var answer = new Timer { Interval = 100, Enabled = true };
+            answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().ToList().ForEach(f =>
+            {
+                if (f is Prirevia.DALBENOR.CommonUI.MetadataRefresh.Dialog.MetadataUpdateStartPage)
+                {
+                    pending = f.Controls.Find("txtboxDetails", true).Single().Text;
+                    ((Button)f.Controls.Find("btnYes", true).Single()).PerformClick();
+                }
+                else if (f is Prirevia.DALBENOR.CommonUI.MetadataRefresh.Dialog.MetadataUpdateFinishPage)
+                    ((Button)f.Controls.Find("btnClose", true).Single()).PerformClick();
+            });
+            ((MenuItem)Private(reports, "menuRefreshMetadata")).PerformClick();
+            Wait(() => !(bool)Private(reports, "m_metadataUpdating"));
+            answer.Dispose();
+            Assert.Contains("SalesOverview_SalesSite_SalesSite", pending);
+            // The hyperlink leaves the imported report (and the Manage tab); what it drew stays as static content.
+            Report report = Ui.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single();
+            var imported = ((Page)report.Pages[0]).ImportedElements.Cast<BaseReportElement>().Select(e => e.ID).ToList();
+            Assert.DoesNotContain("SalesSite", imported);
+            Assert.Contains("Regions", imported);
+            Assert.DoesNotContain(Descendants(reports.Nodes), n => n.Text.Contains("SalesSite"));
+            Assert.Contains(sheet.Cells.Values, c => "Sales site".Equals(c.Value));
         }
 
         [Fact]
