@@ -29,7 +29,8 @@ namespace Prirevia.Tests
         protected readonly IDataSource m_Ds;
         protected readonly ucActionPane m_Pane;
 
-        protected ExcelCocSession()
+        /// <param name="data">Changes the server's copy of the data before it starts.</param>
+        protected ExcelCocSession(Action<string> data = null)
         {
             var office = new OfficeManager();
             office.Initialize(m_Excel.Proxy);
@@ -42,6 +43,7 @@ namespace Prirevia.Tests
             Directory.CreateDirectory(m_Data);
             foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
                 File.Copy(file, Path.Combine(m_Data, Path.GetFileName(file)));
+            data?.Invoke(m_Data);
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -150,6 +152,32 @@ namespace Prirevia.Tests
             m_Excel.OpenWorkbook(file);
             Report report = Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single();
             Assert.Contains("TopProducts_List1_List1", ((Page)report.Pages[0]).ImportedElements.Cast<BaseReportElement>().Select(e => e.Name));
+        }
+    }
+
+    /// <summary>Import and refresh through the report data service of API version 1 (RDSService), as against an older server.</summary>
+    public class OlderServerTests : ExcelCocSession
+    {
+        public OlderServerTests() : base(data => File.WriteAllText(Path.Combine(data, "server.xml"), File.ReadAllText(Path.Combine(data, "server.xml")).Replace("rdsApiVersion=\"2\"", "rdsApiVersion=\"1\"")))
+        {
+        }
+
+        [Fact]
+        public void ImportAndRefreshRunThroughTheOlderReportDataService()
+        {
+            m_Pane.ImportReport(Node("Top Products"), false);
+            ExcelWorksheet sheet = m_Excel.ActiveWorkbook.ActiveSheet;
+            Wait(() => sheet.Cells.Values.Any(c => "Trail Boots".Equals(c.Value)));
+            Assert.Equal(new object[] { "Top Products", "Product", "Trail Boots", 88200.0 }, new[] { sheet[1, 1], sheet[2, 1], sheet[3, 1], sheet[3, 3] });
+            Assert.Equal("TopProducts_Chart1_Chart1", sheet.Shapes.Items.Single().Values["AlternativeText"]);
+            // Below 2: the plug-in's action manager hands the server to RDSService.
+            Assert.Equal(1, Prirevia.DALBENOR.DataSource.WebServiceManager.Instance.GetLDXVersion(m_Ds));
+
+            string products = Path.Combine(m_Data, "products.csv");
+            File.WriteAllText(products, File.ReadAllText(products).Replace("88200", "91000"));
+            Prirevia.DALBENOR.Engine.Service.UIManager.DoRefreshReport(null, Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single(), false);
+            Wait(() => 91000.0.Equals(sheet[3, 3]));
+            Assert.Equal(91000.0, sheet[3, 3]);
         }
     }
 }

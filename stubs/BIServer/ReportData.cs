@@ -36,22 +36,35 @@ namespace BIServer
             m_DataFolder = dataFolder;
         }
 
+        /// <summary>The namespace of the report data service of API version 1 (servers before version 2).</summary>
+        public const string Rds1 = "http://developer.prirevia.com/schemas/rds/contentmodel/1";
+
         public XElement Execute(XmlElement operation, Session session, string gateway)
         {
             XNamespace ns = operation.NamespaceURI;
             XName response = ns + operation.LocalName.Replace("Request", "Response");
+            if (ns == Rds1)
+            {
+                try
+                {
+                    return ExecuteRds1(operation, session, gateway, ns);
+                }
+                catch (SoapFault fault) when (fault.Code == "rdsPromptRequired")
+                {
+                    // API version 1 asks for prompts in the response status, with the prompt page's url.
+                    return new XElement(ns + (operation.LocalName == "wait" ? "getOutputResponse" : response.LocalName),
+                        new XElement(ns + "responseStatus", new XElement(ns + "responseCode", "needsPrompt"), new XElement(ns + "responseMessage", fault.Message),
+                            new XElement(ns + "promptURL", (string)fault.Detail[1])), new XElement(ns + "asyncStatus", "completed"));
+                }
+            }
             switch (operation.LocalName)
             {
                 case "getReportInfoRequest":
                     NeedsPrompts(Report(operation, session), operation, gateway);
-                    session.Output = new XElement(ns + "reportInfoOutput", new XElement(ns + "document", PageLayout(ns, Report(operation, session)),
-                        new XElement(ns + "page", new XElement(ns + "id", "Page1"), new XElement(ns + "body",
-                            Layout(Report(operation, session)).Select(e => new XElement(ns + "item", new XElement(ns + "conditional", "false"), new XElement(ns + e.Name.LocalName,
-                                new XElement(ns + "id", (string)e.Attribute("id")), e.Name.LocalName != "widget" ? null : new[] { new XElement(ns + "storeID", (string)e.Attribute("storeID")),
-                                    new XElement(ns + "widgetURI", (string)e.Attribute("uri")), new XElement(ns + "type", (string)e.Attribute("type")) })))))));
+                    session.Output = ReportInfo(ns, Report(operation, session));
                     return Output(response, session);
                 case "getReportDataRequest":
-                    session.Output = ReportData(operation, session, ns, gateway);
+                    session.Output = new XElement(ns + "ldxOutput", ReportData(operation, session, ns, gateway, PromptValues(operation)));
                     return Output(response, session);
                 case "getOutputRequest":
                     if (session.Output == null)
@@ -78,6 +91,77 @@ namespace BIServer
                 default:
                     throw new SoapFault("bibusUnsupportedOperation", "The operation '" + operation.LocalName + "' is not supported by this server.");
             }
+        }
+
+        /// <summary>The report's pages: the kind and id of each element of its layout, and the page layout.</summary>
+        XElement ReportInfo(XNamespace ns, XmlElement report)
+        {
+            return new XElement(ns + "reportInfoOutput", new XElement(ns + "document", PageLayout(ns, report),
+                new XElement(ns + "page", new XElement(ns + "id", "Page1"), new XElement(ns + "body",
+                    Layout(report).Select(e => new XElement(ns + "item", new XElement(ns + "conditional", "false"), new XElement(ns + e.Name.LocalName,
+                        new XElement(ns + "id", (string)e.Attribute("id")), e.Name.LocalName != "widget" ? null : new[] { new XElement(ns + "storeID", (string)e.Attribute("storeID")),
+                            new XElement(ns + "widgetURI", (string)e.Attribute("uri")), new XElement(ns + "type", (string)e.Attribute("type")) })))))));
+        }
+
+        /// <summary>
+        /// The calls of API version 1 (RDSService): the same reports and data, with the operation's
+        /// searchPath, a response status, and prompt answers set and read by prompt id.
+        /// </summary>
+        XElement ExecuteRds1(XmlElement operation, Session session, string gateway, XNamespace ns)
+        {
+            XName response = ns + operation.LocalName.Replace("Request", "Response");
+            Func<XElement[], XElement> answer = output => new XElement(response, new XElement(ns + "responseStatus", new XElement(ns + "responseCode", "ok")), output);
+            Func<XElement> outputResponse = () => answer(new[] { new XElement(ns + "asyncStatus", "completed"), new XElement(ns + "output", session.Output) });
+            Func<List<KeyValuePair<string, string[]>>, IEnumerable<XElement>> promptValues = values => values.Select(a => new XElement(ns + "promptValues", new XElement(ns + "name", a.Key),
+                new XElement(ns + "values", a.Value.Select(v => new XElement(ns + "item", new XElement(ns + "simplePValue",
+                    new XElement(ns + "inclusive", "true"), new XElement(ns + "useValue", v), new XElement(ns + "displayValue", v)))))));
+            List<KeyValuePair<string, string[]>> answers;
+            switch (operation.LocalName)
+            {
+                case "getReportInfoRequest":
+                    // Prompts are asked for with the content.
+                    session.Output = ReportInfo(ns, Report(operation, session));
+                    return outputResponse();
+                case "getReportContentRequest":
+                    session.Output = new XElement(ns + "contentOutput", ReportData(operation, session, ns, gateway, PromptValues(operation)));
+                    return outputResponse();
+                case "getPromptsAndContentRequest":
+                    answers = Answers(Child(operation, "promptId"));
+                    session.Output = new XElement(ns + "promptAndContentOutput", new XElement(ns + "ContentOutput", ReportData(operation, session, ns, gateway, answers)), promptValues(answers));
+                    return outputResponse();
+                case "updateIDsRequest":
+                    // The ids stay the ids of the report's layout.
+                    HashSet<string> ids = new HashSet<string>(Layout(Report(operation, session)).Select(e => (string)e.Attribute("id")));
+                    session.Output = new XElement(ns + "updateIDsOutput", new XElement(ns + "updatedSearchPath", Child(operation, "searchPath")),
+                        Children(operation, "id").Select(i => new XElement(ns + "mappings", new XElement(ns + "old", i.InnerText), new XElement(ns + "new", i.InnerText), new XElement(ns + "found", ids.Contains(i.InnerText) ? "true" : "false"))));
+                    return outputResponse();
+                case "wait":
+                    if (session.Output == null)
+                    {
+                        throw new SoapFault("rdsNoConversation", "There is no report output to get.");
+                    }
+                    response = ns + "getOutputResponse";
+                    return outputResponse();
+                case "cancel":
+                    session.Output = null;
+                    return new XElement(ns + "cancelOutputResponse");
+                case "getPromptsRequest":
+                    return answer(promptValues(Answers(Child(operation, "promptId"))).ToArray());
+                case "setPromptsRequest":
+                    return answer(new[] { new XElement(ns + "promptId", PromptPage(null, PromptValues(operation))) });
+                default:
+                    throw new SoapFault("bibusUnsupportedOperation", "The operation '" + operation.LocalName + "' is not supported by this server.");
+            }
+        }
+
+        List<KeyValuePair<string, string[]>> Answers(string promptId)
+        {
+            List<KeyValuePair<string, string[]>> answers;
+            if (!m_Prompts.TryGetValue(promptId, out answers))
+            {
+                throw new SoapFault("rdsUnknownPrompt", "No prompt page has the id '" + promptId + "'.");
+            }
+            return answers;
         }
 
         /// <summary>
@@ -150,6 +234,10 @@ namespace BIServer
         XmlElement Report(XmlElement operation, Session session)
         {
             string source = Child(operation, "sourceID");
+            if (source == string.Empty)
+            {
+                source = Child(operation, "searchPath");
+            }
             List<XmlElement> found = m_Store.Find(source.StartsWith("/") || source.StartsWith("~") || source.Contains("(") ? source : "storeID(\"" + source + "\")", session);
             if (found.Count != 1 || !found[0].HasAttribute("dataFile"))
             {
@@ -211,16 +299,19 @@ namespace BIServer
             return (rowLimit > 0 ? rows.Take(rowLimit) : rows).ToList();
         }
 
-        XElement ReportData(XmlElement operation, Session session, XNamespace ns, string gateway)
+        /// <summary>The filter result set of the report's data for the operation's selection and these prompt values.</summary>
+        XElement ReportData(XmlElement operation, Session session, XNamespace ns, string gateway, List<KeyValuePair<string, string[]>> prompts)
         {
             XmlElement report = Report(operation, session);
-            NeedsPrompts(report, operation, gateway);
+            if (prompts.Count == 0)
+            {
+                NeedsPrompts(report, operation, gateway);
+            }
             XmlElement versionSelection = operation.ChildNodes.OfType<XmlElement>().FirstOrDefault(x => x.LocalName == "version");
             string versionType = versionSelection == null ? "run" : Child(versionSelection, "versionType");
             string versionName = versionSelection == null ? string.Empty : Child(versionSelection, "versionName");
             XmlElement burst = operation.ChildNodes.OfType<XmlElement>().FirstOrDefault(x => x.LocalName == "burstInfo");
             string burstKey = burst == null ? string.Empty : Child(burst, "burstKey");
-            List<KeyValuePair<string, string[]>> prompts = PromptValues(operation);
             int rowLimit;
             int.TryParse(Child(operation, "rowLimit"), out rowLimit);
             string[] columns;
@@ -279,11 +370,11 @@ namespace BIServer
                 }
             }
             List<string> filters = Children(operation, "filters").Select(f => Child(f, "filterValue")).ToList();
-            return new XElement(ns + "ldxOutput", new XElement(ns + "filterResultSet",
+            return new XElement(ns + "filterResultSet",
                 new XElement(ns + "versionBase", version == null ? string.Empty : version.GetAttribute("name")),
                 Layout(report).Any(e => e.Name.LocalName == "crossTab") ? new XElement(ns + "styleGroup", new XElement(ns + "name", "crosstabCell")) : null,
                 elements.Where(e => filters.Count == 0 || filters.Contains(e.Key)).Select(e => new XElement(ns + "filterResult",
-                    new XElement(ns + "filterValue", e.Key), new XElement(ns + "reportElement", e.Value)))));
+                    new XElement(ns + "filterValue", e.Key), new XElement(ns + "reportElement", e.Value))));
         }
 
         /// <summary>
@@ -432,8 +523,14 @@ namespace BIServer
                 styled("name", v), new XElement(ns + "start", i), new XElement(ns + "size", 1)));
             return new XElement(ns + "crossTab", new XElement(ns + "id", id), styled("corner", measure),
                 dimension("row", rowValues), dimension("column", colValues),
-                rowValues.Select(rv => new XElement(ns + "table", colValues.Select(cv => cell(rows.Where(x => x[r] == rv && x[c] == cv)
+                Table(ns, rowValues.Select(rv => colValues.Select(cv => cell(rows.Where(x => x[r] == rv && x[c] == cv)
                     .Sum(x => double.Parse(x[m], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture))))));
+        }
+
+        /// <summary>A crosstab's rows of cells: one table element per row, or under API version 1 one table of row elements.</summary>
+        static IEnumerable<XElement> Table(XNamespace ns, IEnumerable<IEnumerable<XElement>> rows)
+        {
+            return ns == Rds1 ? new[] { new XElement(ns + "table", rows.Select(r => new XElement(ns + "row", r))) } : rows.Select(r => new XElement(ns + "table", r));
         }
 
         /// <summary>"STOREID/ELEMENT": the picture of a report's image element, a PNG naming the report and the element.</summary>

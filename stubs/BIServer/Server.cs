@@ -362,8 +362,8 @@ namespace BIServer
                 XElement body;
                 lock (m_Store)
                 {
-                    // The report data service's operations are named ...Request.
-                    body = operation.LocalName.EndsWith("Request") ? m_Reports.Execute(operation, session, gateway) : m_Store.Execute(operation, session, gateway);
+                    // The report data service's operations are named ...Request (and those of its API version 1 are in its namespace).
+                    body = operation.LocalName.EndsWith("Request") || operation.NamespaceURI == ReportDataService.Rds1 ? m_Reports.Execute(operation, session, gateway) : m_Store.Execute(operation, session, gateway);
                 }
                 Reply(ctx, 200, "text/xml", Envelope(session, body));
             }
