@@ -177,7 +177,9 @@ namespace OfficeStandIn
         public HostObject AddInlineShape(int start, int end, string alternativeText)
         {
             var shape = Track(InlineShapes.Add(new WordFormat(typeof(Word.InlineShape), this)), start, end).Set("AlternativeText", alternativeText);
-            shape.On("Delete", a => { InlineShapes.Items.Remove(shape); Replace((int)shape.Values["Start"], (int)shape.Values["End"], string.Empty); return null; });
+            // A picture whose character was replaced is gone: Word refuses to delete it again.
+            shape.On("Delete", a => InlineShapes.Items.Remove(shape) ? Replace((int)shape.Values["Start"], (int)shape.Values["End"], string.Empty)
+                : throw new System.Runtime.InteropServices.COMException("The object has been deleted."));
             Changed();
             return shape;
         }
@@ -249,7 +251,10 @@ namespace OfficeStandIn
             return bookmark;
         }
 
-        /// <summary>Replaces the text from start to end; bookmarks, tables, fields and pictures after it move with the text.</summary>
+        /// <summary>
+        /// Replaces the text from start to end; bookmarks, tables, fields and pictures after it move
+        /// with the text, pictures within it go with their character.
+        /// </summary>
         internal int Replace(int start, int end, string text)
         {
             // The last paragraph mark cannot be removed.
@@ -257,16 +262,17 @@ namespace OfficeStandIn
             start = Math.Min(start, end);
             Text = Text.Substring(0, start) + text + Text.Substring(end);
             int shift = text.Length - (end - start);
+            InlineShapes.Items.RemoveAll(i => start < end && (int)i.Values["Start"] >= start && (int)i.Values["End"] <= end);
             foreach (HostObject bookmark in Tracked)
             {
-                // Text put in just after an item stays out of it, unless the item is empty; text put in at
-                // a table's start goes into its first cell.
+                // Text put in just after an item stays out of it, unless the item is empty; text put
+                // in at a table's start is in its first cell.
                 bool empty = (int)bookmark.Values["Start"] == (int)bookmark.Values["End"];
-                bool intoTable = start == end && Tables.Items.Contains(bookmark);
+                bool table = bookmark is WordTable && start == end;
                 foreach (string edge in new[] { "Start", "End" })
                 {
                     int at = (int)bookmark.Values[edge];
-                    bool after = at > end || at == end && (edge == "Start" && !intoTable || start < end || empty);
+                    bool after = at > end || at == end && (edge == "Start" && !table || start < end || empty);
                     bookmark.Values[edge] = after ? at + shift : Math.Min(at, start + text.Length);
                 }
             }
