@@ -134,6 +134,7 @@ namespace Prirevia.Tests
             coc.RefreshAllData(false);
             Assert.True(Wait(() => Document.Text.Contains("East: 251800")), Document.Text);
             Assert.Equal(new[] { "East", "120600", "131200" }, ((WordTable)Document.Tables.Items[0]).Text[1]);
+            Assert.StartsWith("North\r539", ((WordTable)Document.Tables.Items[1]).Text[1][0]);
             Assert.Contains("Sales site", Document.Text);
             Assert.Single(Document.InlineShapes.Items);
         }

@@ -276,6 +276,10 @@ namespace OfficeStandIn
                     bookmark.Values[edge] = after ? at + shift : Math.Min(at, start + text.Length);
                 }
             }
+            // The selection moves with the text after it, and where its text is removed it closes up.
+            Func<int, int> follow = at => at > end ? at + shift : at > start ? Math.Min(at, start + text.Length) : at;
+            Selection.Start = follow(Selection.Start);
+            Selection.End = follow(Selection.End);
             Changed();
             return start + text.Length;
         }
