@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -32,11 +33,8 @@ namespace Prirevia.Tests
         /// <summary>OfficeHost's window when the add-in was started in it, as Office does.</summary>
         protected readonly OfficeHost.HostWindow m_Host;
 
-        protected ExcelCocSession() : this(false)
-        {
-        }
-
-        protected ExcelCocSession(bool inHost)
+        /// <param name="data">Changes the server's copy of the data before it starts.</param>
+        protected ExcelCocSession(bool inHost = false, Action<string> data = null)
         {
             if (inHost)
             {
@@ -58,6 +56,7 @@ namespace Prirevia.Tests
             Directory.CreateDirectory(m_Data);
             foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
                 File.Copy(file, Path.Combine(m_Data, Path.GetFileName(file)));
+            data?.Invoke(m_Data);
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -167,6 +166,29 @@ namespace Prirevia.Tests
         }
 
         [Fact]
+        public void ImportOfSalesOverviewDrawsEveryKindOfElementAndRefreshKeepsThem()
+        {
+            m_Pane.ImportReport(Node("Sales Overview"), false);
+            ExcelWorksheet sheet = m_Excel.ActiveWorkbook.ActiveSheet;
+            Wait(() => sheet.Cells.Values.Any(c => "Sales site".Equals(c.Value)));
+            // The crosstab: regions down, quarters across, revenue summed.
+            Assert.Equal(new object[] { "Q1", "Q2", "East", 120500.0, 131200.0 }, new[] { sheet[2, 2], sheet[2, 3], sheet[3, 1], sheet[3, 2], sheet[3, 3] });
+            Assert.Equal("SalesOverview_Logo_Logo", sheet.Shapes.Items.Single().Values["AlternativeText"]);
+            var values = sheet.Cells.Values.Select(c => c.Value).ToList();
+            // The repeater's rows, the repeater table's cells (units per region), the rich text's text and list.
+            Assert.Superset(new HashSet<object> { "East: 251700", "West: 203000", "North: 155500", 846.0, 723.0, 539.0, "Revenue per region" }, new HashSet<object>(values));
+            Assert.Equal(new object[] { "http://sales.example.invalid/overview", "Sales site" }, new[] { sheet.Hyperlinks.Items.Single().Values["Address"], sheet.Hyperlinks.Items.Single().Values["TextToDisplay"] });
+
+            string revenue = Path.Combine(m_Data, "revenue.csv");
+            File.WriteAllText(revenue, File.ReadAllText(revenue).Replace("120500", "120600"));
+            Prirevia.DALBENOR.Engine.Service.UIManager.DoRefreshReport(null, Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single(), false);
+            Wait(() => sheet.Cells.Values.Any(c => "East: 251800".Equals(c.Value)));
+            Assert.Equal(120600.0, sheet[3, 2]);
+            Assert.Contains(sheet.Cells.Values, c => "Sales site".Equals(c.Value));
+            Assert.Single(sheet.Shapes.Items);
+        }
+
+        [Fact]
         public void SavedStateComesBackWhenTheWorkbookIsOpened()
         {
             Import();
@@ -176,6 +198,32 @@ namespace Prirevia.Tests
             m_Excel.OpenWorkbook(file);
             Report report = Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single();
             Assert.Contains("TopProducts_List1_List1", ((Page)report.Pages[0]).ImportedElements.Cast<BaseReportElement>().Select(e => e.Name));
+        }
+    }
+
+    /// <summary>Import and refresh through the report data service of API version 1 (RDSService), as against an older server.</summary>
+    public class OlderServerTests : ExcelCocSession
+    {
+        public OlderServerTests() : base(data: data => File.WriteAllText(Path.Combine(data, "server.xml"), File.ReadAllText(Path.Combine(data, "server.xml")).Replace("rdsApiVersion=\"2\"", "rdsApiVersion=\"1\"")))
+        {
+        }
+
+        [Fact]
+        public void ImportAndRefreshRunThroughTheOlderReportDataService()
+        {
+            m_Pane.ImportReport(Node("Top Products"), false);
+            ExcelWorksheet sheet = m_Excel.ActiveWorkbook.ActiveSheet;
+            Wait(() => sheet.Cells.Values.Any(c => "Trail Boots".Equals(c.Value)));
+            Assert.Equal(new object[] { "Top Products", "Product", "Trail Boots", 88200.0 }, new[] { sheet[1, 1], sheet[2, 1], sheet[3, 1], sheet[3, 3] });
+            Assert.Equal("TopProducts_Chart1_Chart1", sheet.Shapes.Items.Single().Values["AlternativeText"]);
+            // Below 2: the plug-in's action manager hands the server to RDSService.
+            Assert.Equal(1, Prirevia.DALBENOR.DataSource.WebServiceManager.Instance.GetLDXVersion(m_Ds));
+
+            string products = Path.Combine(m_Data, "products.csv");
+            File.WriteAllText(products, File.ReadAllText(products).Replace("88200", "91000"));
+            Prirevia.DALBENOR.Engine.Service.UIManager.DoRefreshReport(null, Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single(), false);
+            Wait(() => 91000.0.Equals(sheet[3, 3]));
+            Assert.Equal(91000.0, sheet[3, 3]);
         }
     }
 }

@@ -48,6 +48,9 @@ namespace OfficeStandIn
         public override HostCollection Windows { get; }
         public ExcelWorkbook ActiveWorkbook => (ExcelWorkbook)ActiveDocument;
 
+        /// <summary>The range last copied without a destination (Range.Copy()).</summary>
+        public ExcelRange Clipboard { get; set; }
+
         /// <summary>A new workbook ("Book1", "Book2", ...) or one of the given name, made active.</summary>
         public ExcelWorkbook AddWorkbook(string fullName) =>
             Open(new ExcelWorkbook(this, fullName ?? "Book" + ++m_newBooks), false);
@@ -111,7 +114,8 @@ namespace OfficeStandIn
             var styles = new HostCollection(typeof(Excel.Styles), this);
             Func<string, bool, HostObject> style = (name, builtIn) =>
             {
-                var item = styles.Add(new HostObject(typeof(Excel.Style), styles)).Set("Name", name).Set("NameLocal", name).Set("BuiltIn", builtIn);
+                // A style takes formatting (Font, Interior, alignments...) as Word's formatting objects do.
+                var item = styles.Add(new WordFormat(typeof(Excel.Style), styles)).Set("Name", name).Set("NameLocal", name).Set("BuiltIn", builtIn);
                 item.On("Delete", a => styles.Items.Remove(item));
                 return item;
             };
@@ -253,7 +257,22 @@ namespace OfficeStandIn
             Shapes = new HostCollection(typeof(Excel.Shapes), this);
             Shapes.On("AddPicture", a => AddPicture((string)a[0], a.Skip(3).ToArray()).Proxy);
             Set("Shapes", Shapes.Proxy);
+            // Hyperlinks: each shows its text in its anchor's cells and knows its address.
+            Hyperlinks = new HostCollection(typeof(Excel.Hyperlinks), this);
+            Hyperlinks.On("Add", a =>
+            {
+                var anchor = (ExcelRange)Of(a[0]);
+                var link = Hyperlinks.Add(new HostObject(typeof(Excel.Hyperlink), Hyperlinks)).Set("Address", a[1]).Set("TextToDisplay", a[4]).Set("Range", a[0]);
+                link.On("Delete", b => Hyperlinks.Items.Remove(link));
+                anchor.Write(a[4], (c, v) => c.Value = v);
+                return link.Proxy;
+            });
         }
+
+        public HostCollection Hyperlinks { get; }
+
+        /// <summary>The formatting objects of ranges, by address and part ("$A$1:$B$2/Borders").</summary>
+        public Dictionary<string, WordFormat> Formats { get; } = new Dictionary<string, WordFormat>();
 
         public HostCollection Shapes { get; }
 
@@ -336,7 +355,8 @@ namespace OfficeStandIn
             }
             ExcelRange last = Of(cell2) as ExcelRange ?? Parse(Convert.ToString(cell2, CultureInfo.InvariantCulture));
             int row = Math.Min(first.Row, last.Row), column = Math.Min(first.Column, last.Column);
-            return Range(row, column, Math.Max(first.LastRow, last.LastRow) - row + 1, Math.Max(first.LastColumn, last.LastColumn) - column + 1);
+            // On the sheet of the first cell, as Excel's Range(cell1, cell2) with ranges of another sheet.
+            return first.Sheet.Range(row, column, Math.Max(first.LastRow, last.LastRow) - row + 1, Math.Max(first.LastColumn, last.LastColumn) - column + 1);
         }
 
         /// <summary>"A1:B2", "Sheet1!A1" or "'My Sheet'!A1" (the sheet named), or a defined name.</summary>
@@ -453,6 +473,48 @@ namespace OfficeStandIn
             On("Activate", a => { sheet.Selection = this; return true; });
             // Insert(xlDown) and Delete(xlUp): the cells from the range down, in its columns, move by its rows.
             On("Insert", a => Shift(rows));
+            // Copy(destination): the cells' values, formulas and formats to the destination's top left;
+            // Copy() puts the range on the clipboard, for PasteSpecial (values only: xlPasteValues).
+            On("Copy", a =>
+            {
+                var to = (ExcelRange)Of(a[0]);
+                if (to == null)
+                {
+                    ((ExcelApplication)sheet.Workbook.App).Clipboard = this;
+                    return true;
+                }
+                var copied = Enumerable.Range(0, rows).SelectMany(r => Enumerable.Range(0, columns).Select(c => Tuple.Create(r, c, sheet.Cells.TryGetValue(Tuple.Create(row + r, column + c), out ExcelCell cell) ? cell : new ExcelCell()))).ToList();
+                foreach (var c in copied)
+                {
+                    ExcelCell target = to.Sheet.Cell(to.Row + c.Item1, to.Column + c.Item2);
+                    target.Value = c.Item3.Value;
+                    target.Formula = c.Item3.Formula;
+                    target.NumberFormat = c.Item3.NumberFormat;
+                }
+                to.Sheet.Workbook.Changed();
+                return true;
+            });
+            // Formatting (borders, fill, font) of the range's cells, kept per range address.
+            foreach (string part in new[] { "Borders", "Interior", "Font" })
+            {
+                Type partType = part == "Borders" ? typeof(Excel.Borders) : part == "Interior" ? typeof(Excel.Interior) : typeof(Excel.Font);
+                Get(part, () =>
+                {
+                    string key = Address() + "/" + part;
+                    if (!sheet.Formats.TryGetValue(key, out WordFormat format))
+                    {
+                        sheet.Formats[key] = format = new WordFormat(partType, this);
+                    }
+                    return format.Proxy;
+                });
+            }
+            On("PasteSpecial", a =>
+            {
+                ExcelRange from = ((ExcelApplication)sheet.Workbook.App).Clipboard;
+                return Sheet.Range(row, column, from.Rows, from.Columns).Write(from.Read(c => c.Value), (c, v) => c.Value = v);
+            });
+            // The sheet's hyperlinks.
+            Get("Hyperlinks", () => sheet.Hyperlinks.Proxy);
             On("Delete", a => Shift(-rows));
         }
 
@@ -514,7 +576,7 @@ namespace OfficeStandIn
 
         private static int Number(object value) => OfficeApplication.Given(value) ? Convert.ToInt32(value, CultureInfo.InvariantCulture) : 0;
 
-        private object Read(Func<ExcelCell, object> read)
+        internal object Read(Func<ExcelCell, object> read)
         {
             var empty = new ExcelCell();
             Func<int, int, object> at = (r, c) => read(Sheet.Cells.TryGetValue(Tuple.Create(r, c), out ExcelCell cell) ? cell : empty);
@@ -534,7 +596,7 @@ namespace OfficeStandIn
         }
 
         /// <summary>An array fills the cells from its first element; one value goes into every cell.</summary>
-        private object Write(object value, Action<ExcelCell, object> write)
+        internal object Write(object value, Action<ExcelCell, object> write)
         {
             var array = value as Array;
             for (int r = 0; r < Rows; r++)
