@@ -21,7 +21,7 @@ using System.Xml.Linq;
 
 namespace BIServer
 {
-    public class ReportDataService
+    public partial class ReportDataService
     {
         readonly ContentStore m_Store;
         readonly string m_DataFolder;
@@ -80,7 +80,8 @@ namespace BIServer
 
         /// <summary>
         /// The prompt page of getPromptPage's url: a form with each prompt's values (comma-separated);
-        /// posting it changes the answers that getPromptAnswers gives.
+        /// its Finish changes the answers that getPromptAnswers gives, and the reply tells the hosting
+        /// window that the prompts are collected.
         /// </summary>
         public string PromptPage(NameValueCollection form)
         {
@@ -90,13 +91,19 @@ namespace BIServer
             {
                 return "<html><body><p>No prompt page has the id '" + SecurityElement.Escape(id) + "'.</p></body></html>";
             }
+            bool answered = false;
             for (int i = 0; i < answers.Count; i++)
             {
                 string value = form["p_" + answers[i].Key];
                 if (value != null)
                 {
+                    answered = true;
                     answers[i] = new KeyValuePair<string, string[]>(answers[i].Key, value.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(v => v.Trim()).ToArray());
                 }
+            }
+            if (answered)
+            {
+                return "<html><head><script type=\"text/javascript\">window.external.FinishCollectPrompts(1);</script></head><body><p>Done.</p></body></html>\n";
             }
             return "<html><body><form method=\"post\"><input type=\"hidden\" name=\"promptID\" value=\"" + id + "\"/>\n"
                 + string.Concat(answers.Select(a => "<p>" + SecurityElement.Escape(a.Key) + " <input name=\"p_" + SecurityElement.Escape(a.Key) + "\" value=\"" + SecurityElement.Escape(string.Join(",", a.Value)) + "\"/></p>\n"))

@@ -24,7 +24,7 @@ namespace BIServer
         public XElement Output;
     }
 
-    public class Server : IDisposable
+    public partial class Server : IDisposable
     {
         public static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         public static readonly XNamespace Bus = "http://developer.prirevia.com/schemas/bibus/3/";
@@ -93,6 +93,10 @@ namespace BIServer
             string path = ctx.Request.Url.AbsolutePath;
             try
             {
+                if (!path.EndsWith("/version.xml") && !BasicAuthorized(ctx))
+                {
+                    return;
+                }
                 if (path.EndsWith("/version.xml"))
                 {
                     Reply(ctx, 200, "text/xml", string.Format("<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<version productMajor=\"{0}\" productMinor=\"{1}\" releaseMinor=\"{2}\"/>\n",
@@ -172,8 +176,9 @@ namespace BIServer
 
         /// <summary>
         /// The portal page: h_CAM_action=logonAs with CAMUsername signs on (form body or query),
-        /// h_CAM_action=logoff signs off; m=portal/prompt.xts is a prompt page. Signed on, the page holds the cafContextId; otherwise the
-        /// logon form, with CAM_PASSPORT_ERROR when the passport sent is not (or no longer) valid.
+        /// h_CAM_action=logoff signs off; m=portal/prompt.xts is a prompt page, and Page answers the close and viewer pages.
+        /// Signed on, the page holds the cafContextId; otherwise the logon form, posting back to the
+        /// page's own URL, with CAM_PASSPORT_ERROR when the passport sent is not (or no longer) valid.
         /// </summary>
         void Portal(HttpListenerContext ctx)
         {
@@ -182,7 +187,12 @@ namespace BIServer
             {
                 using (StreamReader reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
                 {
-                    form.Add(HttpUtility.ParseQueryString(reader.ReadToEnd()));
+                    // A form's fields take the place of the same names in the query it was posted to.
+                    NameValueCollection fields = HttpUtility.ParseQueryString(reader.ReadToEnd());
+                    foreach (string name in fields.AllKeys)
+                    {
+                        form[name] = fields[name];
+                    }
                 }
             }
 
@@ -219,6 +229,10 @@ namespace BIServer
                 }
                 return;
             }
+            if (session != null && Page(ctx, form, session))
+            {
+                return;
+            }
 
             StringBuilder page = new StringBuilder("<html><head><title>Report server</title>\n<script type=\"text/javascript\">\nvar caf_tpXSSCheckingUsed = false;\n");
             if (session != null)
@@ -237,7 +251,7 @@ namespace BIServer
                 {
                     page.Append("<p class=\"error\">" + SecurityElement.Escape(error) + "</p>\n");
                 }
-                page.Append("<form method=\"post\" action=\"" + ctx.Request.Url.AbsolutePath + "\">\n<select name=\"CAMNamespace\">");
+                page.Append("<form method=\"post\" action=\"" + SecurityElement.Escape(ctx.Request.Url.PathAndQuery) + "\">\n<select name=\"CAMNamespace\">");
                 foreach (XmlElement ns in m_Users.SelectNodes("/directory/namespace"))
                 {
                     page.AppendFormat("<option value=\"{0}\">{1}</option>", SecurityElement.Escape(ns.GetAttribute("id")), SecurityElement.Escape(ns.GetAttribute("name")));
@@ -319,8 +333,9 @@ namespace BIServer
                     }
                 }
             }
-            stale = cookie != null;
-            return null;
+            Session basic = BasicSession(request);
+            stale = basic == null && cookie != null;
+            return basic;
         }
 
         /// <summary>

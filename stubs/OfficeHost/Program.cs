@@ -10,6 +10,8 @@ namespace OfficeHost
         [STAThread]
         private static void Main(string[] args)
         {
+            // Mono's WebBrowser takes its engine from the assembly mono-webkit beside the host (stubs/WebBrowser).
+            Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit");
             var window = new HostWindow(args.Length > 0 ? args[0] : "Excel");
             window.Start();
             System.Windows.Forms.Application.Run(window);
