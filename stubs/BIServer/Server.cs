@@ -251,12 +251,12 @@ namespace BIServer
                 {
                     page.Append("<p class=\"error\">" + SecurityElement.Escape(error) + "</p>\n");
                 }
-                page.Append("<form method=\"post\" action=\"" + SecurityElement.Escape(ctx.Request.Url.PathAndQuery) + "\">\n<select name=\"CAMNamespace\">");
+                page.Append("<form method=\"post\" action=\"" + SecurityElement.Escape(ctx.Request.Url.PathAndQuery) + "\">\n<p>Namespace</p><select name=\"CAMNamespace\">");
                 foreach (XmlElement ns in m_Users.SelectNodes("/directory/namespace"))
                 {
                     page.AppendFormat("<option value=\"{0}\">{1}</option>", SecurityElement.Escape(ns.GetAttribute("id")), SecurityElement.Escape(ns.GetAttribute("name")));
                 }
-                page.Append("</select>\n<input name=\"CAMUsername\"/>\n<input type=\"password\" name=\"CAMPassword\"/>\n<input type=\"hidden\" name=\"h_CAM_action\" value=\"logonAs\"/>\n<input type=\"submit\" value=\"OK\"/>\n</form>\n</body></html>\n");
+                page.Append("</select>\n<p>User ID</p><input name=\"CAMUsername\"/>\n<p>Password</p><input type=\"password\" name=\"CAMPassword\"/>\n<input type=\"hidden\" name=\"h_CAM_action\" value=\"logonAs\"/>\n<input type=\"submit\" value=\"OK\"/>\n</form>\n</body></html>\n");
             }
             Reply(ctx, 200, "text/html", page.ToString());
         }

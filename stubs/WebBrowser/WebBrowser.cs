@@ -194,9 +194,9 @@ namespace Mono.WebKit
                 {
                     flush();
                 }
-                else if (name == "td" || name == "th")
+                else if ((name == "td" || name == "th") && !end && text.ToString().Trim().Length > 0)
                 {
-                    text.Append(end ? "" : "   ");
+                    text.Append(" | ");
                 }
                 if (name == "form" && !end)
                 {
