@@ -28,7 +28,12 @@ namespace Prirevia.Tests
         protected readonly IDataSource m_Ds;
         protected readonly ucActionPane m_Pane;
 
-        protected ExcelCocSession()
+        protected ExcelCocSession() : this(null)
+        {
+        }
+
+        /// <summary>basicRealm: the server asks for HTTP Basic credentials (server.xml's basicRealm), and no logon is made here.</summary>
+        protected ExcelCocSession(string basicRealm)
         {
             var office = new OfficeManager();
             office.Initialize(m_Excel.Proxy);
@@ -41,6 +46,8 @@ namespace Prirevia.Tests
             Directory.CreateDirectory(m_Data);
             foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
                 File.Copy(file, Path.Combine(m_Data, Path.GetFileName(file)));
+            if (basicRealm != null)
+                File.WriteAllText(Path.Combine(m_Data, "server.xml"), File.ReadAllText(Path.Combine(m_Data, "server.xml")).Replace("<server ", "<server basicRealm=\"" + basicRealm + "\" "));
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -48,7 +55,8 @@ namespace Prirevia.Tests
             m_Server = new BIServer.Server(m_Data);
             m_Server.Start(port);
             m_Ds = Service.Instance.CommManager.GetDatasource("BIServer", "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi");
-            Assert.True(m_Ds.Logon(LogonType.Namespace, new DataSourcePropertiesCollection("namespace=Local;username=alice;password=alice1")));
+            if (basicRealm == null)
+                Assert.True(m_Ds.Logon(LogonType.Namespace, new DataSourcePropertiesCollection("namespace=Local;username=alice;password=alice1")));
         }
 
         public void Dispose()

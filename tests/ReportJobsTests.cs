@@ -100,6 +100,21 @@ namespace Prirevia.Tests
             Assert.Contains(m_Excel.ActiveWorkbook.ActiveSheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
         }
 
+        /// <summary>The prompt page in the browser window: with no session there it asks for the logon first, posting back to itself.</summary>
+        [Fact]
+        public void PromptAnsweredOnThePageChoosesTheRows()
+        {
+            ExcelWorksheet sheet = m_Excel.ActiveWorkbook.ActiveSheet;
+            using (ServerJobsTests.User(page => ServerJobsTests.Type(page, "CAMUsername", "alice", "CAMPassword", "alice1"),
+                page => ServerJobsTests.Type(page, "p_Category", "Footwear")))
+            {
+                m_Pane.ImportReport(Node("Products by Category"), false);
+                Wait(() => sheet.Cells.Values.Any(c => "Trail Boots".Equals(c.Value)));
+            }
+            Assert.Contains(sheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
+            Assert.DoesNotContain(sheet.Cells.Values, c => "Day Pack".Equals(c.Value));
+        }
+
         [Fact]
         public void PromptAnswerFromACellChoosesTheRows()
         {
@@ -123,6 +138,43 @@ namespace Prirevia.Tests
             Wait(() => !sheet.Cells.Values.Any(c => "Day Pack".Equals(c.Value)));
             Assert.DoesNotContain(sheet.Cells.Values, c => "Day Pack".Equals(c.Value));
             Assert.Contains(sheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
+        }
+    }
+
+    /// <summary>A gateway behind a web server's sign-on (server.xml's basicRealm).</summary>
+    public class HttpLogonTests : ExcelCocSession
+    {
+        public HttpLogonTests() : base("Reports")
+        {
+        }
+
+        /// <summary>Expanding the server in the COC pane meets the gateway's 401: the HTTP logon dialog's user gets in.</summary>
+        [Fact]
+        public void ExpandingTheServerAsksInTheHttpLogonDialog()
+        {
+            int dialogs = 0;
+            using (var user = new Timer { Interval = 100 })
+            {
+                user.Tick += (s, e) =>
+                {
+                    HttpLogon logon = Application.OpenForms.OfType<HttpLogon>().FirstOrDefault(f => f.Visible);
+                    if (logon == null)
+                        return;
+                    dialogs++;
+                    logon.txtUsername.Text = "alice";
+                    logon.txtPassword.Text = "alice1";
+                    ((Button)logon.AcceptButton).PerformClick();
+                };
+                user.Start();
+                var tree = (TreeView)m_Pane.Portal.Controls["treePortals"];
+                // The pane lists the servers of the settings as it loads (this server is not logged on, so no logon added it).
+                m_Pane.Portal.GetType().GetMethod("LoadPortal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(m_Pane.Portal, null);
+                TreeNode server = tree.Nodes.Cast<TreeNode>().First(n => n.Tag == m_Ds);
+                server.Expand();
+                Wait(() => !server.Nodes.ContainsKey("VIRTUAL_LOADING"));
+                Assert.Equal(new[] { "Drafts", "Public Folders" }, server.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal(1, dialogs);
+            }
         }
     }
 }

@@ -1,13 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Windows.Forms;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Framework.Communications;
 using Prirevia.Office.Framework.DataSource;
 using Prirevia.Office.Framework.DataSource.Taldevio;
+using Prirevia.Office.Framework.DataSource.Taldevio.UI;
 using Prirevia.Office.Framework.DatasourceManager;
 using Prirevia.Office.Framework.DatasourceManager.AddEditDataSource;
 using Xunit;
@@ -51,10 +54,10 @@ namespace Prirevia.Tests
             return port;
         }
 
-        static BIServer.Server Start(out string gateway)
+        static BIServer.Server Start(out string gateway, string data = null)
         {
             int port = FreePort();
-            BIServer.Server server = new BIServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer"));
+            BIServer.Server server = new BIServer.Server(data ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer"));
             server.Start(port);
             gateway = "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi";
             return server;
@@ -69,6 +72,72 @@ namespace Prirevia.Tests
             C8DataSource ds = (C8DataSource)manager.GetDatasource("BIServer", gateway, false);
             Assert.True(ds.LogonWithCredentials("Local", "alice", "alice1"));
             return ds;
+        }
+
+        /// <summary>The controls of the page in the open browser window (Mono's WebBrowser with the engine of stubs/WebBrowser).</summary>
+        internal static List<Control> Page()
+        {
+            List<Control> all = new List<Control>();
+            Action<Control> walk = null;
+            walk = c => { foreach (Control child in c.Controls) { all.Add(child); walk(child); } };
+            Form browser = Application.OpenForms.OfType<BIAuthBrowser>().FirstOrDefault();
+            if (browser != null && !browser.IsDisposed)
+                walk(browser);
+            return all;
+        }
+
+        /// <summary>The user at the browser window: each step in turn acts on the page once it can (returns true).</summary>
+        internal static System.Windows.Forms.Timer User(params Func<List<Control>, bool>[] steps)
+        {
+            Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit");
+            int next = 0;
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                if (next < steps.Length && steps[next](Page()))
+                    next++;
+                else if (clock.ElapsedMilliseconds > 20000) // a page that never comes: the window closes, the job fails
+                    Application.OpenForms.OfType<BIAuthBrowser>().ToList().ForEach(f => f.Close());
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>Types into the page's fields named so and presses its button.</summary>
+        internal static bool Type(List<Control> page, params string[] namesAndValues)
+        {
+            if (!page.Any(c => c.Name == namesAndValues[0]))
+                return false;
+            for (int i = 0; i < namesAndValues.Length; i += 2)
+                page.Single(c => c.Name == namesAndValues[i]).Text = namesAndValues[i + 1];
+            page.OfType<Button>().First().PerformClick();
+            return true;
+        }
+
+        /// <summary>The ribbon's server menu: the server's logon page in the browser window; a wrong password shows its error there.</summary>
+        [Fact]
+        public void BrowserLogonShowsTheServersErrorThenSignsOn()
+        {
+            string gateway;
+            IDataSource ds = null;
+            using (Start(out gateway))
+            using (DataSourceManager manager = new DataSourceManager())
+            {
+                // The logon window needs an STA thread, as Office's is.
+                bool signedOn = false;
+                Thread ui = new Thread(() =>
+                {
+                    using (User(page => Type(page, "CAMUsername", "alice", "CAMPassword", "wrong"),
+                        page => page.Any(c => c is Label && c.Text.Contains("not valid")) && Type(page, "CAMUsername", "alice", "CAMPassword", "alice1")))
+                        signedOn = manager.LogOn("BIServer", gateway, null, out ds);
+                });
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.Start();
+                ui.Join();
+                Assert.True(signedOn);
+                Assert.Equal(new[] { "Drafts", "Public Folders" }, ds.ContentStore.PortalTree(string.Empty).Select(n => n.DefaultName).OrderBy(n => n));
+            }
         }
 
         /// <summary>The options pane's path: the list's model and the add/edit dialog's model (an edit deletes, then saves).</summary>

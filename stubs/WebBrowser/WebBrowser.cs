@@ -111,9 +111,13 @@ namespace Mono.WebKit
                 {
                     html = "<p>" + WebUtility.HtmlEncode(ex.Message) + "</p>";
                 }
-                if (!m_Control.IsDisposed)
+                try
                 {
                     m_Control.BeginInvoke((MethodInvoker)(() => Show(address, html)));
+                }
+                catch (InvalidOperationException)
+                {
+                    // The window has closed meanwhile.
                 }
             });
         }
