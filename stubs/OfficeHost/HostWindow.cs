@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
@@ -65,6 +66,11 @@ namespace OfficeHost
         public void Start(OfficeApplication application)
         {
             Application = application;
+            // This window is Office's: Excel and PowerPoint give its handle as Application.Hwnd, and
+            // the Windows API stand-in finds it by Office's window class.
+            if (m_HostName != "Word")
+                Application.Set(m_HostName == "Excel" ? "Hwnd" : "HWND", Handle.ToInt32());
+            SetHostWindow(Handle, m_HostName == "Excel" ? "XLMAIN" : m_HostName == "Word" ? "OpusApp" : "PPTFrameClass");
             AddIn = Application.AddIn(Addin.ProgId, Addin.ProgId);
             m_Connect = Addin.CreateObject(Addin.ProgId);
             Call("OnConnection", Application.Proxy, AddinEnum("Extensibility.ext_ConnectMode", "ext_cm_Startup"), AddIn.Proxy, m_Custom);
@@ -127,7 +133,7 @@ namespace OfficeHost
 
         /// <summary>
         /// Like Office, redraws an invalidated ribbon once the add-in's call has returned: after the
-        /// user's action, or when the window is next idle.
+        /// user's action, or when the window is next idle (when the document view follows too).
         /// </summary>
         internal void InvalidateRibbon()
         {
@@ -138,6 +144,8 @@ namespace OfficeHost
         {
             if (m_RibbonChanged)
                 ShowRibbon();
+            if (Application != null)
+                ShowDocument();
         }
 
         /// <summary>
@@ -281,13 +289,18 @@ namespace OfficeHost
             }
         }
 
+        /// <summary>Tells the Windows API stand-in (stubs/win32) which window is Office's.</summary>
+        [DllImport("libprwin32.so")]
+        private static extern void SetHostWindow(IntPtr hwnd, string windowClass);
+
         private static object AddinEnum(string type, string name)
         {
             return Enum.Parse(Addin.Assembly.GetType(type, true), name);
         }
 
         /// <summary>
-        /// Shows the active sheet's used cells, the active document's text or the slides' texts.
+        /// Shows the active sheet's used cells, the active document's text or the slides' texts (a
+        /// table's cells a row a line).
         /// </summary>
         public void ShowDocument()
         {
@@ -310,7 +323,10 @@ namespace OfficeHost
                         var slides = app.ActivePresentation.Slides;
                         for (var slide = slides.GetEnumerator(); slide.MoveNext();)
                             foreach (var shape in slide.Current.Shapes)
-                                if (Convert.ToBoolean(shape.HasTextFrame))
+                                if (Convert.ToBoolean(shape.HasTable))
+                                    for (int r = 1; r <= shape.Table.Rows.Count; r++)
+                                        text.AppendLine(string.Join("\t", Enumerable.Range(1, (int)shape.Table.Columns.Count).Select(c => (string)shape.Table.Cell(r, c).Shape.TextFrame.TextRange.Text)));
+                                else if (Convert.ToBoolean(shape.HasTextFrame))
                                     text.AppendLine((string)shape.TextFrame.TextRange.Text);
                         break;
                 }
@@ -319,7 +335,9 @@ namespace OfficeHost
             {
                 text.Append("(no document: " + ex.Message + ")");
             }
-            m_Document.Text = text.ToString().Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", Environment.NewLine);
+            var shown = text.ToString().Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", Environment.NewLine);
+            if (m_Document.Text != shown)
+                m_Document.Text = shown;
         }
     }
 }
