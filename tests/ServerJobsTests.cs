@@ -128,6 +128,10 @@ namespace Prirevia.Tests
                 bool signedOn = false;
                 Thread ui = new Thread(() =>
                 {
+                    // The add-in started on this thread, in an in-memory Excel (Office's own windows are on its thread).
+                    var office = new OfficeManager();
+                    office.Initialize(new OfficeStandIn.ExcelApplication().Proxy);
+                    Service.Instance.Initialize(new Prirevia.Office.Framework.UI.UIManager(), office);
                     using (User(page => Type(page, "CAMUsername", "alice", "CAMPassword", "wrong"),
                         page => page.Any(c => c is Label && c.Text.Contains("not valid")) && Type(page, "CAMUsername", "alice", "CAMPassword", "alice1")))
                         signedOn = manager.LogOn("BIServer", gateway, null, out ds);

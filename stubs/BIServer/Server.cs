@@ -301,8 +301,8 @@ namespace BIServer
         }
 
         /// <summary>
-        /// The session of the cam_passport cookie, else of the bus header's passport id or CAF context.
-        /// stale: a passport was sent that names no session.
+        /// The session of the cam_passport cookie, else of the bus header's passport id or CAF context,
+        /// else of the request's HTTP Basic user (with basicRealm). stale: a passport was sent that names no session.
         /// </summary>
         Session Find(HttpListenerRequest request, XmlDocument soap, out bool stale)
         {
