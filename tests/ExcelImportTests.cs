@@ -34,7 +34,8 @@ namespace Prirevia.Tests
         protected readonly OfficeHost.HostWindow m_Host;
 
         /// <param name="data">Changes the server's copy of the data before it starts.</param>
-        protected ExcelCocSession(bool inHost = false, Action<string> data = null)
+        /// <param name="basicRealm">The server asks for HTTP Basic credentials (server.xml's basicRealm), and no logon is made here.</param>
+        protected ExcelCocSession(bool inHost = false, Action<string> data = null, string basicRealm = null)
         {
             if (inHost)
             {
@@ -57,6 +58,8 @@ namespace Prirevia.Tests
             foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
                 File.Copy(file, Path.Combine(m_Data, Path.GetFileName(file)));
             data?.Invoke(m_Data);
+            if (basicRealm != null)
+                File.WriteAllText(Path.Combine(m_Data, "server.xml"), File.ReadAllText(Path.Combine(m_Data, "server.xml")).Replace("<server ", "<server basicRealm=\"" + basicRealm + "\" "));
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -64,7 +67,8 @@ namespace Prirevia.Tests
             m_Server = new BIServer.Server(m_Data);
             m_Server.Start(port);
             m_Ds = Service.Instance.CommManager.GetDatasource("BIServer", "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi");
-            Assert.True(m_Ds.Logon(LogonType.Namespace, new DataSourcePropertiesCollection("namespace=Local;username=alice;password=alice1")));
+            if (basicRealm == null)
+                Assert.True(m_Ds.Logon(LogonType.Namespace, new DataSourcePropertiesCollection("namespace=Local;username=alice;password=alice1")));
         }
 
         public void Dispose()
