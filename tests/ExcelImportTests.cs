@@ -75,6 +75,7 @@ namespace Prirevia.Tests
         {
             Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(m_Ds) });
             m_Host?.Shutdown();
+            m_Pane.Dispose();
             m_Server.Dispose();
             Directory.Delete(m_Data, true);
         }

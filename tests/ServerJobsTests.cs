@@ -43,6 +43,9 @@ namespace Prirevia.Tests
         internal static void SettingsInTemporaryFolder()
         {
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Home);
+            // Unhandled, an exception in a window's handler makes Mono end the message loop
+            // (Application.Exit closes every dialog); Office's .NET reports it and goes on: so do the tests.
+            Application.ThreadException += (s, e) => Console.Error.WriteLine(e.Exception);
         }
 
         static string SettingsXml => File.ReadAllText(Path.Combine(Home, "Prirevia", "Office Connection", "CommManagerSettings.xml"));

@@ -98,6 +98,7 @@ namespace Prirevia.Tests
         public void Dispose()
         {
             Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(ds) });
+            Coc.Dispose();
             server.Dispose();
             Directory.Delete(data, true);
         }

@@ -95,6 +95,8 @@ namespace OfficeHost
             System.Windows.Forms.Application.Idle -= Application_Idle;
             Call("OnBeginShutdown", m_Custom);
             Call("OnDisconnection", AddinEnum("Extensibility.ext_DisconnectMode", "ext_dm_HostShutdown"), m_Custom);
+            // Office destroys its task panes, and the add-in's controls in them, as it closes.
+            Panes.ForEach(pane => pane.Panel.Dispose());
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)

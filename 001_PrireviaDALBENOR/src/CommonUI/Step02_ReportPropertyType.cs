@@ -119,6 +119,8 @@ namespace Prirevia.DALBENOR.CommonUI
                 }
                 tipDisabled.RemoveAll();
                 tipDisabled = null;
+                // The tooltip is gone: a mouse move while the wizard closes must not reach it.
+                grpVersion.MouseMove -= grpVersion_MouseMove;
             }
         }
 

@@ -82,6 +82,14 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
 
         protected override void Dispose(bool disposing)
         {
+            // The manager outlives this tab: a disposed tab must not get its events.
+            if (disposing)
+            {
+                IDataSourceManager mgrDataSource = Service.Instance.CommManager;
+                mgrDataSource.Refresh -= new EventHandler(commManager_Refresh);
+                mgrDataSource.AddDataSource -= new EventHandler<AddDataSourceEventArgs>(commManager_AddDataSource);
+                mgrDataSource.OnLogOff -= new EventHandler(commManager_OnLogOff);
+            }
             base.Dispose(disposing);
         }
 
