@@ -186,6 +186,13 @@ namespace Prirevia.Tests
             Assert.Equal(120600.0, sheet[3, 2]);
             Assert.Contains(sheet.Cells.Values, c => "Sales site".Equals(c.Value));
             Assert.Single(sheet.Shapes.Items);
+
+            // A report of widgets (a dashboard): its widget draws the report it shows, Top Products.
+            m_Pane.ImportReport(Node("Sales Dashboard"), false);
+            sheet = m_Excel.ActiveWorkbook.ActiveSheet;
+            Wait(() => sheet.Cells.Values.Any(c => "Trail Boots".Equals(c.Value)));
+            Assert.Superset(new HashSet<object> { "Top Products", "Trail Boots", 88200.0 }, new HashSet<object>(sheet.Cells.Values.Select(c => c.Value)));
+            Assert.Contains(sheet.Shapes.Items, s => "TopSellers_Chart1_Chart1".Equals(s.Values["AlternativeText"]));
         }
 
         [Fact]

@@ -60,6 +60,9 @@ namespace Prirevia.Tests
         /// stand-in and imports "Revenue by Region" (a report with versions and burst keys) from the Portal tab through the wizard: Next through each
         /// step, then Finish.
         /// </summary>
+        /// <summary>Imports another report of the Sales package in the same way, until the slide shows the text.</summary>
+        static Action<string, string> ImportNext;
+
         static void Import(Action<PowerPointApplication> then, string reportName = "Revenue by Region", string shows = "West")
         {
             // Office starts the add-in; the user clicks the plug-in's start button.
@@ -77,15 +80,19 @@ namespace Prirevia.Tests
                 server.Start(port);
                 IDataSource ds = Service.Instance.CommManager.GetDatasource("BIServer", "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi");
                 Assert.True(ds.Logon(LogonType.Namespace, new DataSourcePropertiesCollection("namespace=Local;username=alice;password=alice1")));
-                PortalNode report = null;
-                foreach (string name in new[] { "Public Folders", "Samples", "Sales", reportName })
-                    report = (PortalNode)ds.GetInterface<IContentStore>().PortalTree(report == null ? string.Empty : report.SearchPath + "/*").First(n => n.DefaultName == name);
-                using (var timer = new Timer { Interval = 100, Enabled = true })
+                ImportNext = (reportToImport, text) =>
                 {
-                    timer.Tick += (s, e) => { ImportWizard w = Application.OpenForms.OfType<ImportWizard>().FirstOrDefault(); (w == null ? null : w.bnNext.Enabled && w.bnNext.Visible ? w.bnNext : w.bnFinish)?.PerformClick(); };
-                    ((ucActionPane)Service.Instance.PluginManager.Plugins["COC"].ActionPane).ImportReport(report, true);
-                    Until(() => SlideText(app).Contains(shows));
-                }
+                    PortalNode report = null;
+                    foreach (string name in new[] { "Public Folders", "Samples", "Sales", reportToImport })
+                        report = (PortalNode)ds.GetInterface<IContentStore>().PortalTree(report == null ? string.Empty : report.SearchPath + "/*").First(n => n.DefaultName == name);
+                    using (var timer = new Timer { Interval = 100, Enabled = true })
+                    {
+                        timer.Tick += (s, e) => { ImportWizard w = Application.OpenForms.OfType<ImportWizard>().FirstOrDefault(); (w == null ? null : w.bnNext.Enabled && w.bnNext.Visible ? w.bnNext : w.bnFinish)?.PerformClick(); };
+                        ((ucActionPane)Service.Instance.PluginManager.Plugins["COC"].ActionPane).ImportReport(report, true);
+                        Until(() => SlideText(app).Contains(text));
+                    }
+                };
+                ImportNext(reportName, shows);
                 try { then(app); }
                 finally { Service.Instance.CommManager.DeleteServers(new List<ConnectionInfo> { new ConnectionInfo(ds) }); host.Shutdown(); }
             }
@@ -117,6 +124,10 @@ namespace Prirevia.Tests
                 Click(tree, "menuRefreshNoFormat");
                 Until(() => SlideText(app) == shown);
                 Assert.Equal(shown, SlideText(app));
+
+                // A report of widgets (a dashboard): its widget draws the report it shows, Top Products, with its chart.
+                ImportNext("Sales Dashboard", "Trail Boots");
+                Assert.Matches(@"\|Top Products\|Product\|Category\|Revenue\|Trail Boots\|Footwear\|88200\|.*\|40800\|Picture \d+$", SlideText(app));
             }, "Sales Overview", "Sales site");
         }
 

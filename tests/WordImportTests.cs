@@ -137,6 +137,12 @@ namespace Prirevia.Tests
             Assert.StartsWith("North\r539", ((WordTable)Document.Tables.Items[1]).Text[1][0]);
             Assert.Contains("Sales site", Document.Text);
             Assert.Single(Document.InlineShapes.Items);
+
+            // A report of widgets (a dashboard), through the wizard: its widget draws the report it shows, Top Products.
+            Import(true, "Sales Dashboard", "Trail Boots");
+            Assert.Contains("Top Products\rProduct\aCategory\aRevenue\a\rTrail Boots\aFootwear\a88200", Document.Text);
+            Assert.Equal(new[] { "Trail Boots", "Footwear", "88200" }, ((WordTable)Document.Tables.Items[2]).Text[1]);
+            Assert.Equal(2, Document.InlineShapes.Items.Count);
         }
 
         [Fact]

@@ -12,7 +12,6 @@ namespace Prirevia.DALBENOR.Engine.ReportData
     [Serializable]
     public abstract class Widget : BaseReportElement, ISerializable
     {
-        protected Report m_Report;
         protected bool m_BreakOnElement = false;
 
         public override string TypeName
@@ -23,15 +22,6 @@ namespace Prirevia.DALBENOR.Engine.ReportData
         public abstract string StoreID { get; }
         public abstract string WidgetType { get; }
         public abstract string WidgetURI { get; }
-
-        /// <summary>
-        /// The embedded report the widget shows.
-        /// </summary>
-        public Report Report
-        {
-            get { return m_Report; }
-            set { m_Report = value; }
-        }
 
         /// <summary>
         /// PowerPoint: each element of the embedded report goes onto its own slide.
@@ -48,13 +38,13 @@ namespace Prirevia.DALBENOR.Engine.ReportData
 
         protected Widget(SerializationInfo info, StreamingContext context) : base(info, context)
         {
-            m_Report = SerializationHelper.GetValue(info, "m_Report", typeof(Report), null) as Report;
+            m_report = SerializationHelper.GetValue(info, "m_Report", typeof(Report), null) as Report;
             m_BreakOnElement = SerializationHelper.GetBoolean(info, "m_BreakOnElement", false);
         }
 
         public new void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            info.AddValue("m_Report", m_Report);
+            info.AddValue("m_Report", m_report);
             info.AddValue("m_BreakOnElement", m_BreakOnElement);
             base.GetObjectData(info, context);
         }
