@@ -178,6 +178,7 @@ namespace Prirevia.Tests
             string products = Path.Combine(data, "products.csv");
             File.WriteAllText(products, File.ReadAllText(products).Replace("88200", "91000"));
             api.RefreshAllData();
+            Wait(() => sheet.Cells.Values.Any(c => 91000.0.Equals(c.Value)));
             Assert.Contains(sheet.Cells.Values, c => 91000.0.Equals(c.Value));
             api.ClearAllData();
             Assert.DoesNotContain(sheet.Cells.Values, c => 91000.0.Equals(c.Value));
@@ -190,6 +191,7 @@ namespace Prirevia.Tests
                 Assert.True(api.Logon(moved, "alice", "alice1", "Local"));
                 api.UpdateServerUrl(url, moved);
                 api.RefreshAllData();
+                Wait(() => sheet.Cells.Values.Any(c => 93000.0.Equals(c.Value)));
                 Assert.Contains(sheet.Cells.Values, c => 93000.0.Equals(c.Value));
                 Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(moved, "BIServer", "Auto") });
             }

@@ -260,7 +260,7 @@ namespace Prirevia.Tests
 
                 host.Click("btnStartQQWELCOMEQQAddin");
                 string name = null;
-                using (Drive<Form>(view =>
+                using (Drive<Prirevia.Office.Framework.Forms.Publish.PublishView>(view =>
                 {
                     var list = (ListView)view.Controls.Find("lvFiles", true).FirstOrDefault();
                     ListViewItem item = list?.Items.Cast<ListViewItem>().LastOrDefault(i => new[] { "Samples", "Documents", "Plan.xlsx" }.Contains(i.Text));
