@@ -56,15 +56,11 @@ namespace Prirevia.Tests
         /// <summary>
         /// Does a macro's part on this thread as on Office's STA main thread, with a report server over
         /// a copy of the stand-in's data at url, its folder data; the user closes each message box and
-        /// its text is kept. Mono keeps a thread's apartment as a mere flag, settable only before the
-        /// thread starts: it is set here for the macro and put back after.
+        /// its text is kept.
         /// </summary>
         static void Macro(Action<string, string, System.Collections.Generic.List<string>> macro)
         {
             var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-            object thread = typeof(System.Threading.Thread).GetField("internal_thread", flags).GetValue(System.Threading.Thread.CurrentThread);
-            System.Reflection.FieldInfo apartment = thread.GetType().GetField("apartment_state", flags);
-            object before = apartment.GetValue(thread);
             string data = Path.Combine(Path.GetTempPath(), "biserver-" + Guid.NewGuid().ToString("N"));
             string url;
             BIServer.Server server = Server(data, out url);
@@ -81,12 +77,10 @@ namespace Prirevia.Tests
             answer.Start();
             try
             {
-                apartment.SetValue(thread, (byte)System.Threading.ApartmentState.STA);
-                macro(data, url, messages);
+                ServerJobsTests.AsOfficesThread(() => macro(data, url, messages));
             }
             finally
             {
-                apartment.SetValue(thread, before);
                 answer.Stop();
                 Service.Instance.CommManager.DeleteServers(new System.Collections.Generic.List<ConnectionInfo> { new ConnectionInfo(url, "BIServer", "Auto") });
                 server.Dispose();

@@ -79,6 +79,23 @@ namespace Prirevia.Tests
             return ds;
         }
 
+        /// <summary>
+        /// Runs act on this thread as on Office's STA main thread. Mono keeps a thread's apartment as a
+        /// mere flag, settable only before the thread starts: it is set here and put back after. (Mono's
+        /// WinForms marshals every thread's calls to the one thread that first made a window: the tests
+        /// keep theirs on the test thread.)
+        /// </summary>
+        internal static void AsOfficesThread(Action act)
+        {
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            object thread = typeof(Thread).GetField("internal_thread", flags).GetValue(Thread.CurrentThread);
+            System.Reflection.FieldInfo apartment = thread.GetType().GetField("apartment_state", flags);
+            object before = apartment.GetValue(thread);
+            apartment.SetValue(thread, (byte)ApartmentState.STA);
+            try { act(); }
+            finally { apartment.SetValue(thread, before); }
+        }
+
         /// <summary>The controls of the page in the open browser window (Mono's WebBrowser with the engine of stubs/WebBrowser).</summary>
         internal static List<Control> Page()
         {
@@ -129,21 +146,14 @@ namespace Prirevia.Tests
             using (Start(out gateway))
             using (DataSourceManager manager = new DataSourceManager())
             {
-                // The logon window needs an STA thread, as Office's is.
+                // The add-in started on the test thread, in an in-memory Excel (Office's own windows are on its thread).
+                var office = new OfficeManager();
+                office.Initialize(new OfficeStandIn.ExcelApplication().Proxy);
+                Service.Instance.Initialize(new Prirevia.Office.Framework.UI.UIManager(), office);
                 bool signedOn = false;
-                Thread ui = new Thread(() =>
-                {
-                    // The add-in started on this thread, in an in-memory Excel (Office's own windows are on its thread).
-                    var office = new OfficeManager();
-                    office.Initialize(new OfficeStandIn.ExcelApplication().Proxy);
-                    Service.Instance.Initialize(new Prirevia.Office.Framework.UI.UIManager(), office);
-                    using (User(page => Type(page, "CAMUsername", "alice", "CAMPassword", "wrong"),
-                        page => page.Any(c => c is Label && c.Text.Contains("not valid")) && Type(page, "CAMUsername", "alice", "CAMPassword", "alice1")))
-                        signedOn = manager.LogOn("BIServer", gateway, null, out ds);
-                });
-                ui.SetApartmentState(ApartmentState.STA);
-                ui.Start();
-                ui.Join();
+                using (User(page => Type(page, "CAMUsername", "alice", "CAMPassword", "wrong"),
+                    page => page.Any(c => c is Label && c.Text.Contains("not valid")) && Type(page, "CAMUsername", "alice", "CAMPassword", "alice1")))
+                    AsOfficesThread(() => signedOn = manager.LogOn("BIServer", gateway, null, out ds));
                 Assert.True(signedOn);
                 Assert.Equal(new[] { "Drafts", "Public Folders" }, ds.ContentStore.PortalTree(string.Empty).Select(n => n.DefaultName).OrderBy(n => n));
             }
