@@ -194,40 +194,43 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
         /// </summary>
         private ISOAPResponse Send(ISOAPRequest request, bool cacheResult)
         {
-            byte[] body = Encoding.UTF8.GetBytes(AddBusHeader(request.SoapRequest));
-            using (HttpWebResponse response = GetResponse(Url, "POST", "text/xml; charset=utf-8", GetSOAPAction(request.ServiceType), body, RequestTimeout, RequestCacheLevel.BypassCache))
+            return OnDefaultScheduler(() =>
             {
-                // A logon form instead of a SOAP reply means forms-based authentication.
-                if (m_DataSource.DataSourceManager.CheckFBAC && response.ContentType.StartsWith("text/html"))
+                byte[] body = Encoding.UTF8.GetBytes(AddBusHeader(request.SoapRequest));
+                using (HttpWebResponse response = GetResponse(Url, "POST", "text/xml; charset=utf-8", GetSOAPAction(request.ServiceType), body, RequestTimeout, RequestCacheLevel.BypassCache))
                 {
-                    throw new FBACAuthenticationException(m_DataSource);
-                }
-
-                ISOAPResponse result;
-                if (MIMEAttachmentParser.IsContentTypeEncoded(response.ContentType))
-                {
-                    result = new MIMEResponseParser(cacheResult).Parse(response);
-                }
-                else
-                {
-                    using (Stream stream = response.GetResponseStream())
+                    // A logon form instead of a SOAP reply means forms-based authentication.
+                    if (m_DataSource.DataSourceManager.CheckFBAC && response.ContentType.StartsWith("text/html"))
                     {
-                        result = new SOAPResponse(new XPathDocument(stream), null);
+                        throw new FBACAuthenticationException(m_DataSource);
                     }
-                }
 
-                if (result.ConversationResponse != null)
-                {
-                    BiBusHeaderParser header = new BiBusHeaderParser(result.ConversationResponse.CreateNavigator(), m_DataSource.VersionNumber);
-                    m_BusHeader = header.BusHeader;
-                    m_DataSource.CanCallLogon = header.CanCallLogon;
-                    if (header.WebContentRoot != string.Empty)
+                    ISOAPResponse result;
+                    if (MIMEAttachmentParser.IsContentTypeEncoded(response.ContentType))
                     {
-                        m_DataSource.WebContentRoot = header.WebContentRoot;
+                        result = new MIMEResponseParser(cacheResult).Parse(response);
                     }
+                    else
+                    {
+                        using (Stream stream = response.GetResponseStream())
+                        {
+                            result = new SOAPResponse(new XPathDocument(stream), null);
+                        }
+                    }
+
+                    if (result.ConversationResponse != null)
+                    {
+                        BiBusHeaderParser header = new BiBusHeaderParser(result.ConversationResponse.CreateNavigator(), m_DataSource.VersionNumber);
+                        m_BusHeader = header.BusHeader;
+                        m_DataSource.CanCallLogon = header.CanCallLogon;
+                        if (header.WebContentRoot != string.Empty)
+                        {
+                            m_DataSource.WebContentRoot = header.WebContentRoot;
+                        }
+                    }
+                    return result;
                 }
-                return result;
-            }
+            });
         }
 
         /// <summary>
@@ -278,12 +281,15 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
         /// </summary>
         public string SendHTTP(string url, string sMethod, string sData, int timeout)
         {
-            byte[] body = sMethod == "GET" ? null : Encoding.UTF8.GetBytes(sData);
-            using (HttpWebResponse response = GetResponse(url, sMethod, "application/x-www-form-urlencoded", null, body, timeout, RequestCacheLevel.BypassCache))
-            using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+            return OnDefaultScheduler(() =>
             {
-                return reader.ReadToEnd();
-            }
+                byte[] body = sMethod == "GET" ? null : Encoding.UTF8.GetBytes(sData);
+                using (HttpWebResponse response = GetResponse(url, sMethod, "application/x-www-form-urlencoded", null, body, timeout, RequestCacheLevel.BypassCache))
+                using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+                {
+                    return reader.ReadToEnd();
+                }
+            });
         }
 
         public void SetCredentials(HttpWebRequest request)
@@ -340,6 +346,19 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
         /// becomes the exception it describes. A proxy that cannot be reached is suspended and the
         /// request goes out again through the next one.
         /// </summary>
+        /// <summary>
+        /// Runs call on this thread as a task of the default scheduler. Under Mono a socket goes on
+        /// with a send or receive through ContinueWith on the current task scheduler; on Office's UI
+        /// thread, in a callback of the async pool (a task of the UI's scheduler) and blocked in the
+        /// request, that continuation would never run.
+        /// </summary>
+        private static T OnDefaultScheduler<T>(Func<T> call)
+        {
+            System.Threading.Tasks.Task<T> task = new System.Threading.Tasks.Task<T>(call);
+            task.RunSynchronously(System.Threading.Tasks.TaskScheduler.Default);
+            return task.GetAwaiter().GetResult();
+        }
+
         private HttpWebResponse GetResponse(string url, string method, string contentType, string soapAction, byte[] body, int timeout, RequestCacheLevel cacheLevel)
         {
             while (true)
@@ -409,15 +428,18 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
         /// </summary>
         public Stream GetResource(string url, RequestCacheLevel cacheLevel)
         {
-            string absolute = new Uri(new Uri(Url), url).ToString();
-            using (HttpWebResponse response = GetResponse(absolute, "GET", null, null, null, RequestTimeout, cacheLevel))
-            using (Stream stream = response.GetResponseStream())
+            return OnDefaultScheduler(() =>
             {
-                MemoryStream result = new MemoryStream();
-                stream.CopyTo(result);
-                result.Position = 0;
-                return result;
-            }
+                string absolute = new Uri(new Uri(Url), url).ToString();
+                using (HttpWebResponse response = GetResponse(absolute, "GET", null, null, null, RequestTimeout, cacheLevel))
+                using (Stream stream = response.GetResponseStream())
+                {
+                    MemoryStream result = new MemoryStream();
+                    stream.CopyTo(result);
+                    result.Position = 0;
+                    return result;
+                }
+            });
         }
 
         /// <summary>
