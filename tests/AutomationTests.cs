@@ -160,7 +160,10 @@ namespace Prirevia.Tests
             Wait(() => ((ExcelApplication)first.Application).ActiveWorkbook.ActiveSheet.Cells.Values.Any(c => "Trail Boots".Equals(c.Value)));
             string book = Path.Combine(data, "Book.xlsx");
             ((dynamic)((ExcelApplication)first.Application).ActiveWorkbook.Proxy).SaveAs(book);
+            // The logoff runs on tasks of its own: it is over before Excel starts afresh.
             Service.Instance.CommManager.LogOff();
+            IContentStore signedOff = ds.GetInterface<IContentStore>();
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => Record.Exception(() => signedOff.PortalTree(string.Empty)) is CAMException, 5000));
             first.Shutdown();
 
             // Excel starts afresh, the user opens the workbook and runs the macro.
