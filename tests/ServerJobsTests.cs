@@ -18,8 +18,10 @@ using Prirevia.Office.Framework.DatasourceManager.AddEditDataSource;
 using Xunit;
 
 // Every DataSourceManager of the process writes the one cached CommManagerSettings.xml: test classes
-// running side by side would meet in it (sharing violation).
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
+// running side by side would meet in it (sharing violation). So the tests are one collection, run in
+// turn on xunit's one worker thread (xunit.runner.json): Mono's WinForms sends every thread's calls to
+// the thread of its first window.
+[assembly: CollectionBehavior(CollectionBehavior.CollectionPerAssembly, MaxParallelThreads = 1)]
 
 namespace System.Runtime.CompilerServices
 {
