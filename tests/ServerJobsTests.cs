@@ -21,7 +21,7 @@ using Xunit;
 // running side by side would meet in it (sharing violation). So the tests are one collection, run in
 // turn on xunit's one worker thread (xunit.runner.json): Mono's WinForms sends every thread's calls to
 // the thread of its first window.
-[assembly: CollectionBehavior(CollectionBehavior.CollectionPerAssembly, MaxParallelThreads = 1)]
+[assembly: CollectionBehavior(CollectionBehavior.CollectionPerAssembly)]
 
 namespace System.Runtime.CompilerServices
 {
