@@ -2,6 +2,7 @@
 // product; Mono's Manager loads it from the assembly "mono-webkit" when MONO_BROWSER_ENGINE=webkit).
 // A plain renderer: it fetches the page over HTTP, shows its text and its form's fields as WinForms
 // controls on the browser control, posts the form on submit, keeps the cookies the server sets,
+// asks for a user name and password when a reply is 401 with WWW-Authenticate: Basic (and sends them again),
 // raises the load events from which WinForms raises DocumentCompleted, and carries out each
 // window.external.Name(args) call of the page's scripts on the WebBrowser's ObjectForScripting.
 // No layout, styles, images or script engine; members that no page here needs throw NotSupportedException.
@@ -28,6 +29,9 @@ namespace Mono.WebKit
         /// drops the headers given to Navigate, so they never reach the engine.
         /// </summary>
         static readonly CookieContainer Cookies = new CookieContainer();
+
+        /// <summary>The Basic Authorization header given for each server (scheme, host and port) of this process.</summary>
+        static readonly Dictionary<string, string> Authorizations = new Dictionary<string, string>();
 
         static readonly Regex Tokens = new Regex(@"<!--.*?-->|<(script|style|title)\b[^>]*>(.*?)</\1\s*>|<(/?)(\w+)([^>]*)>|([^<]+)", RegexOptions.Singleline | RegexOptions.IgnoreCase);
         static readonly Regex Attributes = new Regex(@"([\w-]+)(?:\s*=\s*(?:""([^""]*)""|'([^']*)'|([^\s>]+)))?");
@@ -81,11 +85,18 @@ namespace Mono.WebKit
             }
             ThreadPool.QueueUserWorkItem(_ =>
             {
-                string html, address = url;
+                string html, address = url, authorization, realm = null;
                 try
                 {
                     HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
                     request.CookieContainer = Cookies;
+                    lock (Authorizations)
+                    {
+                        if (Authorizations.TryGetValue(request.RequestUri.GetLeftPart(UriPartial.Authority), out authorization))
+                        {
+                            request.Headers["Authorization"] = authorization;
+                        }
+                    }
                     if (post != null)
                     {
                         byte[] body = Encoding.UTF8.GetBytes(post);
@@ -106,6 +117,11 @@ namespace Mono.WebKit
                 catch (WebException ex) when (ex.Response != null)
                 {
                     html = new StreamReader(ex.Response.GetResponseStream()).ReadToEnd();
+                    string challenge = ex.Response.Headers["WWW-Authenticate"] ?? "";
+                    if (((HttpWebResponse)ex.Response).StatusCode == HttpStatusCode.Unauthorized && challenge.StartsWith("Basic", StringComparison.OrdinalIgnoreCase))
+                    {
+                        realm = Regex.Match(challenge, @"realm=""([^""]*)""").Groups[1].Value;
+                    }
                 }
                 catch (System.Exception ex)
                 {
@@ -113,7 +129,17 @@ namespace Mono.WebKit
                 }
                 try
                 {
-                    m_Control.BeginInvoke((MethodInvoker)(() => Show(address, html)));
+                    m_Control.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        if (realm != null)
+                        {
+                            Ask(url, post, realm);
+                        }
+                        else
+                        {
+                            Show(address, html);
+                        }
+                    }));
                 }
                 catch (InvalidOperationException)
                 {
@@ -253,15 +279,7 @@ namespace Mono.WebKit
                 }
             }
             flush();
-
-            m_Control.SuspendLayout();
-            foreach (Control old in m_Control.Controls.OfType<FlowLayoutPanel>().ToList())
-            {
-                m_Control.Controls.Remove(old);
-                old.Dispose();
-            }
-            m_Control.Controls.Add(page);
-            m_Control.ResumeLayout();
+            Put(page);
 
             m_Document = new Document(url, title, Cookies);
             if (LoadCommited != null)
@@ -273,6 +291,47 @@ namespace Mono.WebKit
                 LoadFinished(this, new LoadFinishedEventArgs(url));
             }
             Run(scripts.ToString());
+        }
+
+        /// <summary>page in place of the one shown.</summary>
+        void Put(FlowLayoutPanel page)
+        {
+            m_Control.SuspendLayout();
+            foreach (Control old in m_Control.Controls.OfType<FlowLayoutPanel>().ToList())
+            {
+                m_Control.Controls.Remove(old);
+                old.Dispose();
+            }
+            m_Control.Controls.Add(page);
+            m_Control.ResumeLayout();
+        }
+
+        /// <summary>
+        /// The sign-on a browser asks for on a 401 with Basic: user name, password and OK, which sends the
+        /// request again with their Authorization header, kept for the server. Nothing is loaded meanwhile.
+        /// </summary>
+        void Ask(string url, string post, string realm)
+        {
+            if (m_Control.IsDisposed)
+            {
+                return;
+            }
+            string server = new Uri(url).GetLeftPart(UriPartial.Authority);
+            FlowLayoutPanel page = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoScroll = true, BackColor = System.Drawing.SystemColors.Window };
+            TextBox user = new TextBox { Name = "username", Width = 300 };
+            TextBox password = new TextBox { Name = "password", Width = 300, UseSystemPasswordChar = true };
+            Button ok = new Button { Text = "OK", AutoSize = true };
+            ok.Click += (s, e) =>
+            {
+                lock (Authorizations)
+                {
+                    Authorizations[server] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user.Text + ":" + password.Text));
+                }
+                Fetch(url, post);
+            };
+            page.Controls.AddRange(new Control[] { new Label { Text = server + " asks for a user name and password (" + realm + ").", AutoSize = true },
+                new Label { Text = "User name", AutoSize = true }, user, new Label { Text = "Password", AutoSize = true }, password, ok });
+            Put(page);
         }
 
         static string Get(Dictionary<string, string> a, string name)
