@@ -130,6 +130,7 @@ namespace Prirevia.Tests
             Assert.Equal("bullet", Document.Lists.Items.Single().Values["Type"]);
             var link = (Microsoft.Office.Interop.Word.Hyperlink)Document.Hyperlinks.Items.Single().Proxy;
             Assert.Equal(new[] { "http://sales.example.invalid/overview", "Sales site" }, new[] { link.Address, link.TextToDisplay });
+            string imported = Document.Text;
 
             File.WriteAllText(Path.Combine(data, "revenue.csv"), File.ReadAllText(Path.Combine(data, "revenue.csv")).Replace("120500", "120600"));
             coc.RefreshAllData(false);
@@ -138,6 +139,11 @@ namespace Prirevia.Tests
             Assert.StartsWith("North\r539", ((WordTable)Document.Tables.Items[1]).Text[1][0]);
             Assert.Contains("Sales site", Document.Text);
             Assert.Single(Document.InlineShapes.Items);
+            // Refreshed again, with format, the document's text is the import's but for the values.
+            File.WriteAllText(Path.Combine(data, "revenue.csv"), File.ReadAllText(Path.Combine(data, "revenue.csv")).Replace("120600", "120700"));
+            coc.RefreshAllData(true);
+            Assert.True(Wait(() => Document.Text.Contains("East: 251900")), Document.Text);
+            Assert.Equal(imported.Replace("120500", "120700").Replace("251700", "251900"), Document.Text);
 
             // A report of widgets (a dashboard), through the wizard: its widget draws the report it shows, Top Products.
             Import(true, "Sales Dashboard", "Trail Boots");

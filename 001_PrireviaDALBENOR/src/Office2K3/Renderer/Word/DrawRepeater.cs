@@ -136,6 +136,11 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                 {
                     tbl.Select();
                     tbl.Delete();
+                    // Render types a new paragraph after the table, so the one the earlier draw
+                    // typed goes with the table.
+                    object start = m_App.Selection.Start;
+                    object end = m_App.Selection.Start + 1;
+                    m_App.ActiveDocument.Range(ref start, ref end).Text = string.Empty;
                 }
             }
             else
