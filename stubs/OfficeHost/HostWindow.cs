@@ -33,6 +33,10 @@ namespace OfficeHost
             Controls.Add(m_Document);
             Controls.Add(m_Ribbon);
             Controls.Add(m_Status);
+            // Office's File > Save As, for the active document.
+            var file = new ToolStripMenuItem("File");
+            file.DropDownItems.Add("Save As...", null, (s, e) => SaveAs());
+            Controls.Add(new MenuStrip { Items = { file } });
             System.Windows.Forms.Application.Idle += Application_Idle;
         }
 
@@ -291,6 +295,28 @@ namespace OfficeHost
             }
         }
 
+        /// <summary>
+        /// Office's Save As: asks for a file name and saves the active workbook, document or
+        /// presentation there by its own SaveAs; cancel or no name saves nothing.
+        /// </summary>
+        private void SaveAs()
+        {
+            using (var dialog = new SaveFileDialog { DefaultExt = m_HostName == "Excel" ? "xlsx" : m_HostName == "Word" ? "docx" : "pptx" })
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK || dialog.FileName.Length == 0)
+                    return;
+                try
+                {
+                    ((dynamic)Application.ActiveDocument.Proxy).SaveAs(dialog.FileName);
+                }
+                catch (Exception ex)
+                {
+                    m_Status.Text = "Save As: " + ex.Message;
+                }
+            }
+            ShowDocument();
+        }
+
         /// <summary>Tells the Windows API stand-in (stubs/win32) which window is Office's.</summary>
         [DllImport("libprwin32.so")]
         private static extern void SetHostWindow(IntPtr hwnd, string windowClass);
@@ -302,7 +328,7 @@ namespace OfficeHost
 
         /// <summary>
         /// Shows the active sheet's used cells, the active document's text or the slides' texts (a
-        /// table's cells a row a line).
+        /// table's cells a row a line), with the pictures by name and the hyperlinks' addresses.
         /// </summary>
         public void ShowDocument()
         {
@@ -317,19 +343,23 @@ namespace OfficeHost
                         var cells = value as object[,] ?? new object[,] { { value } };
                         for (int r = cells.GetLowerBound(0); r <= cells.GetUpperBound(0); r++)
                             text.AppendLine(string.Join("\t", Enumerable.Range(cells.GetLowerBound(1), cells.GetLength(1)).Select(c => cells[r, c])));
+                        foreach (var shape in app.ActiveWorkbook.ActiveSheet.Shapes)
+                            if (Convert.ToInt32(shape.Type) == 13 /* msoPicture */)
+                                text.AppendLine(Picture(shape.Name, shape.AlternativeText));
+                        foreach (var link in app.ActiveWorkbook.ActiveSheet.UsedRange.Hyperlinks)
+                            text.AppendLine(Link(link.TextToDisplay, link.Address));
                         break;
                     case "Word":
                         text.Append((string)app.ActiveDocument.Content.Text);
+                        foreach (var shape in app.ActiveDocument.InlineShapes)
+                            text.AppendLine(Picture(shape.AlternativeText));
+                        foreach (var link in app.ActiveDocument.Hyperlinks)
+                            text.AppendLine(Link(link.TextToDisplay, link.Address));
                         break;
                     case "PowerPoint":
                         var slides = app.ActivePresentation.Slides;
                         for (var slide = slides.GetEnumerator(); slide.MoveNext();)
-                            foreach (var shape in slide.Current.Shapes)
-                                if (Convert.ToBoolean(shape.HasTable))
-                                    for (int r = 1; r <= shape.Table.Rows.Count; r++)
-                                        text.AppendLine(string.Join("\t", Enumerable.Range(1, (int)shape.Table.Columns.Count).Select(c => (string)shape.Table.Cell(r, c).Shape.TextFrame.TextRange.Text)));
-                                else if (Convert.ToBoolean(shape.HasTextFrame))
-                                    text.AppendLine((string)shape.TextFrame.TextRange.Text);
+                            ShowShapes(text, slide.Current.Shapes);
                         break;
                 }
             }
@@ -340,6 +370,40 @@ namespace OfficeHost
             var shown = text.ToString().Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", Environment.NewLine);
             if (m_Document.Text != shown)
                 m_Document.Text = shown;
+        }
+
+        /// <summary>
+        /// A slide's shapes: a table's cells a row a line, a text frame's text and its hyperlink, a
+        /// picture's name, a group's items.
+        /// </summary>
+        private static void ShowShapes(StringBuilder text, dynamic shapes)
+        {
+            foreach (var shape in shapes)
+                if (Convert.ToInt32(shape.Type) == 6 /* msoGroup */)
+                    ShowShapes(text, shape.GroupItems);
+                else if (Convert.ToInt32(shape.Type) == 13 /* msoPicture */)
+                    text.AppendLine(Picture(shape.Name, shape.AlternativeText));
+                else if (Convert.ToBoolean(shape.HasTable))
+                    for (int r = 1; r <= shape.Table.Rows.Count; r++)
+                        text.AppendLine(string.Join("\t", Enumerable.Range(1, (int)shape.Table.Columns.Count).Select(c => (string)shape.Table.Cell(r, c).Shape.TextFrame.TextRange.Text)));
+                else if (Convert.ToBoolean(shape.HasTextFrame))
+                {
+                    text.AppendLine((string)shape.TextFrame.TextRange.Text);
+                    string address = shape.ActionSettings[1].Hyperlink.Address;
+                    if (!string.IsNullOrEmpty(address))
+                        text.AppendLine(Link(shape.TextFrame.TextRange.Text, address));
+                }
+        }
+
+        /// <summary>A picture's line: its name and the one the add-in gave it (its alternative text).</summary>
+        private static string Picture(params object[] names)
+        {
+            return "Picture: " + string.Join(" ", names.Where(n => !string.IsNullOrEmpty(n as string)));
+        }
+
+        private static string Link(object text, object address)
+        {
+            return "Hyperlink: " + text + " <" + address + ">";
         }
     }
 }

@@ -223,7 +223,7 @@ namespace OfficeStandIn
         public HostObject AddShape(HostCollection shapes, string kind, int type, int id, object[] bounds)
         {
             var shape = shapes.Add(new HostObject(typeof(PowerPoint.Shape), shapes));
-            shape.Set("Id", id).Set("Name", kind + " " + id).Set("Type", type).Set("Visible", true);
+            shape.Set("Id", id).Set("Name", kind + " " + id).Set("Type", type).Set("Visible", true).Set("AlternativeText", string.Empty);
             string[] edges = { "Left", "Top", "Width", "Height" };
             for (int i = 0; i < edges.Length; i++)
             {
