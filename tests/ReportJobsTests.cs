@@ -91,6 +91,46 @@ namespace Prirevia.Tests
             Assert.DoesNotContain(m_Excel.ActiveWorkbook.ActiveSheet.Cells.Values, c => "Trail Boots".Equals(c.Value));
         }
 
+        /// <summary>A mouse message to the control's window, as the message loop hands it on.</summary>
+        static void Mouse(Control control, int msg, int buttons, System.Drawing.Point at)
+        {
+            Message m = Message.Create(control.Handle, msg, (IntPtr)buttons, (IntPtr)((at.Y << 16) | at.X));
+            control.WindowTarget.OnMessage(ref m);
+        }
+
+        /// <summary>A click beside the report, a right-click on it > remove report and data: the tree then takes the mouse moving over it.</summary>
+        [Fact]
+        public void RemoveReportFromItsMenuLeavesTheTreeTakingTheMouse()
+        {
+            Import();
+            treeReports reports = ManageTab();
+            Control root = reports;
+            while (root.Parent != null)
+                root = root.Parent;
+            System.Drawing.Rectangle node = reports.Nodes[0].Bounds;
+            var beside = new System.Drawing.Point(node.X + 5, node.Bottom + 30);
+            // The click beside the report: the tree has the focus (Xvfb hands it on later than the click), then no node is selected.
+            reports.Focus();
+            Wait(() => reports.Focused);
+            Mouse(reports, 0x0201, 1, beside); // WM_LBUTTONDOWN, WM_LBUTTONUP
+            Mouse(reports, 0x0202, 0, beside);
+            // With the menu up, the user picks the item: the menu closes (as a click outside it closes it) and the item runs.
+            var user = new Timer { Interval = 100, Enabled = true };
+            user.Tick += (s, e) =>
+            {
+                user.Dispose();
+                Cursor.Position = root.PointToScreen(new System.Drawing.Point(root.Width + 10, root.Height + 10));
+                Mouse(root, 0x0201, 1, System.Drawing.Point.Empty);
+                ((MenuItem)Private(reports, "menuRemoveReport")).PerformClick();
+            };
+            // The press comes from the message loop, as the user's does (Mono runs timers, so the user's above, only under it).
+            reports.BeginInvoke((Action)(() => Mouse(reports, 0x0204, 2, new System.Drawing.Point(node.X + 5, node.Y + 5)))); // WM_RBUTTONDOWN
+            Wait(() => Ui.UIManager.ReportMgr.ActiveReportList.Count == 0);
+            Assert.Empty(Ui.UIManager.ReportMgr.ActiveReportList);
+            Mouse(reports, 0x0200, 0, new System.Drawing.Point(node.X + 5, node.Y + 25)); // WM_MOUSEMOVE
+            Assert.Single(reports.Nodes);
+        }
+
         [Fact]
         public void MetadataRefreshOfAnUnchangedReportKeepsIt()
         {

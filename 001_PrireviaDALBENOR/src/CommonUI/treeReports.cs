@@ -655,7 +655,6 @@ namespace Prirevia.DALBENOR.CommonUI
 		{
 			ILogEntry logEntry = Log.LogEntry(this, MethodInfo.GetCurrentMethod());
 
-			base.OnMouseDown(e);
 			try
 			{
 				TreeNode node = GetNodeAt(e.X, e.Y);
@@ -663,6 +662,11 @@ namespace Prirevia.DALBENOR.CommonUI
 				// menus and double-click actions act on the clicked node; clicking empty space
 				// clears the selection.
 				SelectedNode = node;
+				// Raised after the selection: Mono's TreeView, pressed on a node other than its
+				// selected one, selects that node at the release, which the context menu below
+				// takes; a report removed from the menu then left it with no node, and the next
+				// mouse move over the tree threw (Windows' tree keeps no such state).
+				base.OnMouseDown(e);
 
 				if (e.Button == MouseButtons.Left)
 				{
