@@ -207,9 +207,17 @@ namespace Prirevia.Tests
             string file = Path.Combine(m_Data, "Book.xlsx");
             ((dynamic)m_Excel.ActiveWorkbook.Proxy).SaveAs(file);
 
-            m_Excel.OpenWorkbook(file);
+            ExcelWorksheet sheet = m_Excel.OpenWorkbook(file).ActiveSheet;
             Report report = Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single();
             Assert.Contains("TopProducts_List1_List1", ((Page)report.Pages[0]).ImportedElements.Cast<BaseReportElement>().Select(e => e.Name));
+
+            // The reopened workbook's chart picture is found again: its refresh goes through.
+            string products = Path.Combine(m_Data, "products.csv");
+            File.WriteAllText(products, File.ReadAllText(products).Replace("88200", "91000"));
+            Prirevia.DALBENOR.Engine.Service.UIManager.DoRefreshReport(null, report, false);
+            Wait(() => 91000.0.Equals(sheet[3, 3]));
+            Assert.Equal(91000.0, sheet[3, 3]);
+            Assert.Equal("TopProducts_Chart1_Chart1", sheet.Shapes.Items.Single().Values["AlternativeText"]);
         }
     }
 

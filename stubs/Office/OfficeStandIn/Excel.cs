@@ -182,6 +182,9 @@ namespace OfficeStandIn
 
         protected override Type WindowsType => typeof(Excel.Windows);
 
+        /// <summary>What a saved picture keeps: its names, place and size (Excel keeps the picture itself too).</summary>
+        private static readonly string[] PictureValues = { "Name", "AlternativeText", "Left", "Top", "Width", "Height" };
+
         protected override void Save(XElement root)
         {
             foreach (ExcelWorksheet sheet in Sheets.Items)
@@ -189,7 +192,8 @@ namespace OfficeStandIn
                 root.Add(new XElement("sheet", new XAttribute("name", sheet.Name), new XAttribute("visible", Convert.ToInt32(sheet.Values["Visible"])),
                     sheet.Properties.Items.Select(p => new XElement("customProperty", new XAttribute("name", p.Name), Value(p.Values["Value"]))),
                     sheet.Cells.Select(c => new XElement("cell", new XAttribute("row", c.Key.Item1), new XAttribute("column", c.Key.Item2),
-                        Value(c.Value.Value), c.Value.Formula == null ? null : new XAttribute("formula", c.Value.Formula)))));
+                        Value(c.Value.Value), c.Value.Formula == null ? null : new XAttribute("formula", c.Value.Formula))),
+                    sheet.Shapes.Items.Select(s => new XElement("picture", PictureValues.Select(v => new XAttribute(v.ToLowerInvariant(), s.Values[v]))))));
             }
             root.Add(Names.Items.Select(n => new XElement("name", new XAttribute("name", n.Name), new XAttribute("refersTo", n.Values["RefersTo"]))));
         }
@@ -210,6 +214,11 @@ namespace OfficeStandIn
                 {
                     sheet.Cells[Tuple.Create((int)cell.Attribute("row"), (int)cell.Attribute("column"))] =
                         new ExcelCell { Value = Value(cell), Formula = (string)cell.Attribute("formula") };
+                }
+                foreach (XElement picture in element.Elements("picture"))
+                {
+                    HostObject shape = sheet.AddPicture(null, PictureValues.Skip(2).Select(v => (object)(float)picture.Attribute(v.ToLowerInvariant())).ToArray());
+                    shape.Set("Name", (string)picture.Attribute("name")).Set("AlternativeText", (string)picture.Attribute("alternativetext"));
                 }
             }
             // Excel opens on a visible sheet: the add-in's hidden cache sheet comes first.
@@ -279,16 +288,20 @@ namespace OfficeStandIn
         /// <summary>
         /// A picture named like Excel's ("Picture 1"), at the position and size given (-1: the file's own
         /// size in points); it knows the cells under its corners and scales against the file's own size.
+        /// A picture of a saved workbook, read back (no file), counts the size it was saved at as its own.
         /// </summary>
         public HostObject AddPicture(string fileName, object[] bounds)
         {
             var shape = Shapes.Add(new HostObject(typeof(Excel.Shape), Shapes));
             shape.Set("Name", "Picture " + Shapes.Items.Count).Set("Type", 13 /* msoPicture */).Set("Visible", true).Set("FileName", fileName);
             shape.Set("AlternativeText", string.Empty).Set("OnAction", string.Empty).Set("LockAspectRatio", true).Set("Rotation", 0f);
-            float[] own;
-            using (var image = System.Drawing.Image.FromFile(fileName))
+            float[] own = { 0f, 0f, Convert.ToSingle(bounds[2], CultureInfo.InvariantCulture), Convert.ToSingle(bounds[3], CultureInfo.InvariantCulture) };
+            if (fileName != null)
             {
-                own = new[] { 0f, 0f, image.Width * 0.75f, image.Height * 0.75f };
+                using (var image = System.Drawing.Image.FromFile(fileName))
+                {
+                    own = new[] { 0f, 0f, image.Width * 0.75f, image.Height * 0.75f };
+                }
             }
             string[] edges = { "Left", "Top", "Width", "Height" };
             for (int i = 0; i < edges.Length; i++)
