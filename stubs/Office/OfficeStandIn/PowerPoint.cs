@@ -356,14 +356,17 @@ namespace OfficeStandIn
             foreach (HostObject slide in Slides.Items)
             {
                 var shapes = (HostCollection)Of(slide.Values["Shapes"]);
-                root.Add(new XElement("slide", new XAttribute("layout", slide.Values["Layout"]), Tags(slide),
-                    shapes.Items.Select(s => new XElement("shape", new XAttribute("name", s.Name), new XAttribute("type", s.Values["Type"]),
-                        new[] { "Left", "Top", "Width", "Height" }.Select(e => new XAttribute(e.ToLowerInvariant(), Convert.ToString(s.Values[e], CultureInfo.InvariantCulture))),
-                        s.Values.TryGetValue("TextFrame", out object frame) ? new XElement("text", Text(frame)) : null,
-                        s.Values.TryGetValue("Table", out object table) ? TableElement((PowerPoint.Table)table) : null,
-                        Tags(s)))));
+                root.Add(new XElement("slide", new XAttribute("layout", slide.Values["Layout"]), Tags(slide), shapes.Items.Select(ShapeElement)));
             }
         }
+
+        /// <summary>A shape, with a group's items as shapes inside it.</summary>
+        private static XElement ShapeElement(HostObject s) =>
+            new XElement("shape", new XAttribute("name", s.Name), new XAttribute("type", s.Values["Type"]), new XAttribute("alternativetext", s.Values["AlternativeText"]),
+                new[] { "Left", "Top", "Width", "Height" }.Select(e => new XAttribute(e.ToLowerInvariant(), Convert.ToString(s.Values[e], CultureInfo.InvariantCulture))),
+                s.Values.TryGetValue("TextFrame", out object frame) ? new XElement("text", Text(frame)) : null,
+                s.Values.TryGetValue("Table", out object table) ? TableElement((PowerPoint.Table)table) : null,
+                Tags(s), s.Values.TryGetValue("GroupItems", out object items) ? ((HostCollection)Of(items)).Items.Select(ShapeElement) : null);
 
         private static string Text(object frame) => (string)((HostObject)Of(Of(frame).Values["TextRange"])).Values["Text"];
 
@@ -393,30 +396,46 @@ namespace OfficeStandIn
                 var shapes = (HostCollection)Of(slide.Values["Shapes"]);
                 foreach (XElement s in element.Elements("shape"))
                 {
-                    var bounds = new[] { "left", "top", "width", "height" }.Select(e => (object)(float)s.Attribute(e)).ToArray();
-                    HostObject shape = AddShape(shapes, string.Empty, (int)s.Attribute("type"), shapes.Items.Count + 2, bounds);
-                    shape.Name = (string)s.Attribute("name");
-                    if (s.Element("text") != null)
-                    {
-                        ((HostObject)Of(Of(shape.Values["TextFrame"]).Values["TextRange"])).Values["Text"] = (string)s.Element("text");
-                    }
-                    XElement table = s.Element("table");
-                    if (table != null)
-                    {
-                        AddTable(shape, table.Elements("row").Count(), (int)table.Attribute("columns"));
-                        int r = 1;
-                        foreach (XElement row in table.Elements("row"))
-                        {
-                            int c = 1;
-                            foreach (XElement cell in row.Elements("cell"))
-                                ((PowerPoint.Table)shape.Values["Table"]).Cell(r, c++).Shape.TextFrame.TextRange.Text = (string)cell;
-                            r++;
-                        }
-                    }
-                    LoadTags(s, shape);
+                    LoadShape(s, shapes);
                 }
             }
             CurrentSlide = Slides.Items.FirstOrDefault();
+        }
+
+        /// <summary>A saved shape on the slide; a group's items are loaded and grouped again.</summary>
+        private HostObject LoadShape(XElement s, HostCollection shapes)
+        {
+            HostObject shape;
+            if (s.Elements("shape").Any())
+            {
+                shape = Group(s.Elements("shape").Select(i => LoadShape(i, shapes)).ToList());
+            }
+            else
+            {
+                var bounds = new[] { "left", "top", "width", "height" }.Select(e => (object)(float)s.Attribute(e)).ToArray();
+                shape = AddShape(shapes, string.Empty, (int)s.Attribute("type"), shapes.Items.Count + 2, bounds);
+            }
+            shape.Name = (string)s.Attribute("name");
+            shape.Set("AlternativeText", (string)s.Attribute("alternativetext") ?? string.Empty);
+            if (s.Element("text") != null)
+            {
+                ((HostObject)Of(Of(shape.Values["TextFrame"]).Values["TextRange"])).Values["Text"] = (string)s.Element("text");
+            }
+            XElement table = s.Element("table");
+            if (table != null)
+            {
+                AddTable(shape, table.Elements("row").Count(), (int)table.Attribute("columns"));
+                int r = 1;
+                foreach (XElement row in table.Elements("row"))
+                {
+                    int c = 1;
+                    foreach (XElement cell in row.Elements("cell"))
+                        ((PowerPoint.Table)shape.Values["Table"]).Cell(r, c++).Shape.TextFrame.TextRange.Text = (string)cell;
+                    r++;
+                }
+            }
+            LoadTags(s, shape);
+            return shape;
         }
     }
 
