@@ -160,9 +160,9 @@ namespace Prirevia.Tests
                 ((dynamic)app.Proxy).Presentations.Open(file);
                 File.Delete(file);
                 treeReports tree = Engine.Service.UIManager.ReportMgr.ActiveTree;
-                Assert.Equal("Revenue by Region", tree.Nodes.Cast<TreeNode>().Single().Text);
-                Assert.Contains("West|Q1|98700|352", SlideText(app));
-            });
+                Assert.Equal("Sales Overview", tree.Nodes.Cast<TreeNode>().Single().Text);
+                Assert.Contains("|120500|131200|West|98700|104300|North|75400|80100|Picture 4|East: 251700|West: 203000|North: 155500|", SlideText(app));
+            }, "Sales Overview", "Sales site");
         }
     }
 }

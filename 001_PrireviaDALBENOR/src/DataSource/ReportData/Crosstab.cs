@@ -154,9 +154,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 		#endregion
 		public Crosstab(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base (info, context)
 		{
-			// The type is resolved by name, so renaming or moving ReportElement breaks
-			// deserialization of data stored earlier.
-			m_baseElement = info.GetValue("m_baseElement", System.Type.GetType("Prirevia.COC.DataSource.ReportData.ReportElement")) as ReportElement;
+			m_baseElement = info.GetValue("m_baseElement", typeof(ReportElement)) as ReportElement;
 
 			m_HeaderElements = info.GetValue("m_HeaderElements", typeof(System.Collections.ArrayList)) as ArrayList;
 			m_FooterElements = info.GetValue("m_FooterElements", typeof(System.Collections.ArrayList)) as ArrayList;

@@ -16,11 +16,9 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 		protected Cell m_cellLabel;
 
 		/// <summary>
-		/// Does not chain to a base serialization constructor, even though GetObjectData calls the
-		/// base method. The type is forced to Hyperlink here because the Type property always
-		/// returns Hyperlink.
+		/// The type is forced to Hyperlink here because the Type property always returns Hyperlink.
 		/// </summary>
-		public HyperLink(SerializationInfo info, StreamingContext context)
+		public HyperLink(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 			m_baseElement = info.GetValue("m_baseElement", typeof(ReportElement)) as ReportElement;
 			m_cellLabel = info.GetValue("m_cellLabel", typeof(Cell)) as Cell;
