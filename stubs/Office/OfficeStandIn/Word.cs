@@ -253,7 +253,7 @@ namespace OfficeStandIn
 
         /// <summary>
         /// Replaces the text from start to end; bookmarks, tables, fields and pictures after it move
-        /// with the text, pictures within it go with their character.
+        /// with the text, pictures within it go with their character, hyperlinks within it with their text when it is deleted.
         /// </summary>
         internal int Replace(int start, int end, string text)
         {
@@ -263,6 +263,7 @@ namespace OfficeStandIn
             Text = Text.Substring(0, start) + text + Text.Substring(end);
             int shift = text.Length - (end - start);
             InlineShapes.Items.RemoveAll(i => start < end && (int)i.Values["Start"] >= start && (int)i.Values["End"] <= end);
+            Hyperlinks.Items.RemoveAll(i => start < end && text.Length == 0 && (int)i.Values["Start"] >= start && (int)i.Values["End"] <= end);
             foreach (HostObject bookmark in Tracked)
             {
                 // Text put in just after an item stays out of it, unless the item is empty; text put
@@ -379,13 +380,15 @@ namespace OfficeStandIn
                 End = document.Replace(Start, End, text);
                 return document.AddTable(start, End).Proxy;
             });
-            // Hyperlinks.Add(anchor, address, subAddress, screenTip, textToDisplay): the text shown replaces the anchor's.
+            // Hyperlinks.Add(anchor, address, subAddress, screenTip, textToDisplay): the text shown replaces the anchor's,
+            // and the new link replaces those within the anchor.
             Get("Hyperlinks", () =>
             {
                 HostCollection links = Within(document.Hyperlinks, typeof(Word.Hyperlinks));
                 links.On("Add", a =>
                 {
                     var anchor = (WordRange)Of(a[0]);
+                    document.Hyperlinks.Items.RemoveAll(l => (int)l.Values["Start"] >= anchor.Start && (int)l.Values["End"] <= anchor.End);
                     int end = a.Length > 4 && OfficeApplication.Given(a[4]) ? document.Replace(anchor.Start, anchor.End, Convert.ToString(a[4], CultureInfo.InvariantCulture)) : anchor.End;
                     HostObject link = document.Hyperlinks.Add(new HostObject(typeof(Word.Hyperlink), document)).Set("Start", anchor.Start).Set("End", end).Set("Address", a[1]);
                     link.Get("TextToDisplay", () => document.Text.Substring((int)link.Values["Start"], (int)link.Values["End"] - (int)link.Values["Start"]));
