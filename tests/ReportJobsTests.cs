@@ -286,6 +286,20 @@ namespace Prirevia.Tests
                 Assert.Equal(1, dialogs);
             }
         }
+
+        /// <summary>The ribbon's server menu: the browser asks for the web server's user, again after a wrong password.</summary>
+        [Fact]
+        public void BrowserLogonAsksForTheBasicUserThenSignsOn()
+        {
+            bool signedOn = false, askedAgain = false;
+            IDataSource ds = null;
+            // The second prompt is the one whose fields are empty again (the first still holds what was typed).
+            using (ServerJobsTests.User(page => ServerJobsTests.Type(page, "username", "alice", "password", "wrong"),
+                page => page.Any(c => c.Name == "username" && c.Text == "") && (askedAgain = ServerJobsTests.Type(page, "username", "alice", "password", "alice1"))))
+                ServerJobsTests.AsOfficesThread(() => signedOn = Service.Instance.CommManager.LogOn("BIServer", m_Ds.Gateway, null, out ds));
+            Assert.True(askedAgain);
+            Assert.True(signedOn);
+        }
     }
 }
 

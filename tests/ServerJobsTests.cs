@@ -161,33 +161,6 @@ namespace Prirevia.Tests
             }
         }
 
-        /// <summary>The ribbon's server menu with the gateway behind a web server's sign-on (basicRealm): the browser asks for the user, again after a wrong password.</summary>
-        [Fact]
-        public void BrowserLogonAsksForTheBasicUserThenSignsOn()
-        {
-            string gateway, data = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(data);
-            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
-                File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
-            File.WriteAllText(Path.Combine(data, "server.xml"), File.ReadAllText(Path.Combine(data, "server.xml")).Replace("<server ", "<server basicRealm=\"Reports\" "));
-            IDataSource ds = null;
-            using (Start(out gateway, data))
-            using (DataSourceManager manager = new DataSourceManager())
-            {
-                var office = new OfficeManager();
-                office.Initialize(new OfficeStandIn.ExcelApplication().Proxy);
-                Service.Instance.Initialize(new Prirevia.Office.Framework.UI.UIManager(), office);
-                bool signedOn = false, askedAgain = false;
-                // The second prompt is the one whose fields are empty again (the first still holds what was typed).
-                using (User(page => Type(page, "username", "alice", "password", "wrong"),
-                    page => page.Any(c => c.Name == "username" && c.Text == "") && (askedAgain = Type(page, "username", "alice", "password", "alice1"))))
-                    AsOfficesThread(() => signedOn = manager.LogOn("BIServer", gateway, null, out ds));
-                Assert.True(askedAgain);
-                Assert.True(signedOn);
-            }
-            Directory.Delete(data, true);
-        }
-
         /// <summary>The options pane's path: the list's model and the add/edit dialog's model (an edit deletes, then saves).</summary>
         [Fact]
         public void DataSourcesAreAddedTestedEditedAndDeleted()
