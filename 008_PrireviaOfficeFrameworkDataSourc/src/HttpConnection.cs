@@ -342,11 +342,6 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
         }
 
         /// <summary>
-        /// An error status becomes the exception that names the logon it needs; a SOAP fault
-        /// becomes the exception it describes. A proxy that cannot be reached is suspended and the
-        /// request goes out again through the next one.
-        /// </summary>
-        /// <summary>
         /// Runs call on this thread as a task of the default scheduler. Under Mono a socket goes on
         /// with a send or receive through ContinueWith on the current task scheduler; on Office's UI
         /// thread, in a callback of the async pool (a task of the UI's scheduler) and blocked in the
@@ -359,6 +354,11 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
             return task.GetAwaiter().GetResult();
         }
 
+        /// <summary>
+        /// An error status becomes the exception that names the logon it needs; a SOAP fault
+        /// becomes the exception it describes. A proxy that cannot be reached is suspended and the
+        /// request goes out again through the next one.
+        /// </summary>
         private HttpWebResponse GetResponse(string url, string method, string contentType, string soapAction, byte[] body, int timeout, RequestCacheLevel cacheLevel)
         {
             while (true)
