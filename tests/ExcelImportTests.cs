@@ -203,12 +203,18 @@ namespace Prirevia.Tests
         [Fact]
         public void SavedStateComesBackWhenTheWorkbookIsOpened()
         {
-            Import();
+            ExcelWorksheet first = Import();
+            // Sales Overview, with its hyperlink, on a sheet of its own after it.
+            ((dynamic)m_Excel.ActiveWorkbook.Proxy).Worksheets.Add(Type.Missing, first.Proxy);
+            m_Pane.ImportReport(Node("Sales Overview"), false);
+            Wait(() => m_Excel.ActiveWorkbook.ActiveSheet.Hyperlinks.Items.Any());
             string file = Path.Combine(m_Data, "Book.xlsx");
             ((dynamic)m_Excel.ActiveWorkbook.Proxy).SaveAs(file);
 
-            ExcelWorksheet sheet = m_Excel.OpenWorkbook(file).ActiveSheet;
-            Report report = Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single();
+            ExcelWorkbook book = m_Excel.OpenWorkbook(file);
+            Assert.Equal("http://sales.example.invalid/overview", book.Sheets.Items.Cast<ExcelWorksheet>().SelectMany(s => s.Hyperlinks.Items).Single().Values["Address"]);
+            ExcelWorksheet sheet = book.ActiveSheet;
+            Report report = Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single(r => r.DefaultName == "Top Products");
             Assert.Contains("TopProducts_List1_List1", ((Page)report.Pages[0]).ImportedElements.Cast<BaseReportElement>().Select(e => e.Name));
 
             // The reopened workbook's chart picture is found again: its refresh goes through.

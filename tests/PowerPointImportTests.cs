@@ -63,6 +63,16 @@ namespace Prirevia.Tests
         /// <summary>Imports another report of the Sales package in the same way, until the slide shows the text.</summary>
         static Action<string, string> ImportNext;
 
+        /// <summary>Where a click on the slide's "Sales site" leads.</summary>
+        static string SiteAddress(PowerPointApplication app)
+        {
+            string address = null;
+            foreach (dynamic shape in ((dynamic)app.Proxy).ActiveWindow.View.Slide.Shapes)
+                if (shape.HasTextFrame && shape.TextFrame.TextRange.Text == "Sales site")
+                    address = shape.ActionSettings[1].Hyperlink.Address;
+            return address;
+        }
+
         static void Import(Action<PowerPointApplication> then, string reportName = "Revenue by Region", string shows = "West")
         {
             // Office starts the add-in; the user clicks the plug-in's start button.
@@ -113,11 +123,7 @@ namespace Prirevia.Tests
                 string shown = "Sales Overview|Revenue|Q1|Q2|East|120500|131200|West|98700|104300|North|75400|80100|Picture 4|East: 251700|West: 203000|North: 155500|East|846|West|723|North|539|Sales site|"
                     + "Revenue per region|East: 251700\nWest: 203000\nNorth: 155500\n";
                 Assert.Equal(shown, SlideText(app));
-                string address = null;
-                foreach (dynamic shape in ((dynamic)app.Proxy).ActiveWindow.View.Slide.Shapes)
-                    if (shape.HasTextFrame && shape.TextFrame.TextRange.Text == "Sales site")
-                        address = shape.ActionSettings[1].Hyperlink.Address;
-                Assert.Equal("http://sales.example.invalid/overview", address);
+                Assert.Equal("http://sales.example.invalid/overview", SiteAddress(app));
 
                 treeReports tree = Engine.Service.UIManager.ReportMgr.ActiveTree;
                 tree.SelectedNode = tree.Nodes[0];
@@ -162,6 +168,7 @@ namespace Prirevia.Tests
                 treeReports tree = Engine.Service.UIManager.ReportMgr.ActiveTree;
                 Assert.Equal("Sales Overview", tree.Nodes.Cast<TreeNode>().Single().Text);
                 Assert.Contains("|120500|131200|West|98700|104300|North|75400|80100|Picture 4|East: 251700|West: 203000|North: 155500|", SlideText(app));
+                Assert.Equal("http://sales.example.invalid/overview", SiteAddress(app));
             }, "Sales Overview", "Sales site");
         }
     }

@@ -287,7 +287,7 @@ namespace Prirevia.Tests
             }
         }
 
-        /// <summary>The ribbon's server menu: the browser asks for the web server's user, again after a wrong password.</summary>
+        /// <summary>The ribbon's server menu: the browser asks for the web server's user, again after a wrong password, and again after a logoff.</summary>
         [Fact]
         public void BrowserLogonAsksForTheBasicUserThenSignsOn()
         {
@@ -299,6 +299,13 @@ namespace Prirevia.Tests
                 ServerJobsTests.AsOfficesThread(() => signedOn = Service.Instance.CommManager.LogOn("BIServer", m_Ds.Gateway, null, out ds));
             Assert.True(askedAgain);
             Assert.True(signedOn);
+            // The logoff ends the browser's session: the next logon asks again, and another user gets in.
+            Service.Instance.CommManager.LogOff();
+            Wait(() => !Service.Instance.CommManager.SharedCredentialManager.GetActive().Contains(m_Ds.Gateway));
+            bool asked = false;
+            using (ServerJobsTests.User(page => asked = ServerJobsTests.Type(page, "username", "bob", "password", "bob1")))
+                ServerJobsTests.AsOfficesThread(() => signedOn = Service.Instance.CommManager.LogOn("BIServer", m_Ds.Gateway, null, out ds));
+            Assert.True(asked && signedOn);
         }
     }
 }

@@ -202,18 +202,19 @@ namespace Prirevia.Tests
         [Fact]
         public void SavedStateComesBackWithTheDocument()
         {
-            Import(false);
+            Import(false, "Sales Overview", "Sales site");
             string file = Path.Combine(data, "saved.docx");
             Document.SaveTo(file, true);
             word.Close(Document);
 
             word.OpenDocument(file);
             Assert.True(Wait(() => coc.HasActiveContent()));
-            Assert.Contains("Trail Boots", Document.Text);
-            File.WriteAllText(Path.Combine(data, "products.csv"), File.ReadAllText(Path.Combine(data, "products.csv")).Replace("Trail Boots", "Hiking Boots"));
+            Assert.Contains("East: 251700", Document.Text);
+            Assert.Equal("http://sales.example.invalid/overview", Document.Hyperlinks.Items.Single().Values["Address"]);
+            File.WriteAllText(Path.Combine(data, "revenue.csv"), File.ReadAllText(Path.Combine(data, "revenue.csv")).Replace("120500", "120600"));
             coc.RefreshAllData(false);
-            Assert.True(Wait(() => Document.Text.Contains("Hiking Boots")), Document.Text);
-            Assert.Single(Document.Tables.Items);
+            Assert.True(Wait(() => Document.Text.Contains("East: 251800")), Document.Text);
+            Assert.Equal(2, Document.Tables.Items.Count);
         }
     }
 }

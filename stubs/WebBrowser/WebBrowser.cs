@@ -3,6 +3,7 @@
 // A plain renderer: it fetches the page over HTTP, shows its text and its form's fields as WinForms
 // controls on the browser control, posts the form on submit, keeps the cookies the server sets,
 // asks for a user name and password when a reply is 401 with WWW-Authenticate: Basic (and sends them again),
+// forgets both when the browser session ends (InternetSetOption of stubs/win32, on the add-in's logoff),
 // raises the load events from which WinForms raises DocumentCompleted, and carries out each
 // window.external.Name(args) call of the page's scripts on the WebBrowser's ObjectForScripting.
 // No layout, styles, images or script engine; members that no page here needs throw NotSupportedException.
@@ -13,6 +14,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -25,13 +27,19 @@ namespace Mono.WebKit
     public class WebBrowser : IWebBrowser, INavigation
     {
         /// <summary>
-        /// The cookies of every page of this process, as a browser profile keeps them. Mono's WebBrowser
+        /// The cookies of every page of this browser session, as a browser profile keeps them. Mono's WebBrowser
         /// drops the headers given to Navigate, so they never reach the engine.
         /// </summary>
-        static readonly CookieContainer Cookies = new CookieContainer();
+        static CookieContainer Cookies = new CookieContainer();
 
-        /// <summary>The Basic Authorization header given for each server (scheme, host and port) of this process.</summary>
+        /// <summary>The Basic Authorization header given for each server (scheme, host and port) in this browser session.</summary>
         static readonly Dictionary<string, string> Authorizations = new Dictionary<string, string>();
+
+        /// <summary>The browser session the cookies and sign-ons belong to; it ends on InternetSetOption(INTERNET_OPTION_END_BROWSER_SESSION).</summary>
+        static int Session;
+
+        [DllImport("libprwin32.so")]
+        static extern int BrowserSession();
 
         static readonly Regex Tokens = new Regex(@"<!--.*?-->|<(script|style|title)\b[^>]*>(.*?)</\1\s*>|<(/?)(\w+)([^>]*)>|([^<]+)", RegexOptions.Singleline | RegexOptions.IgnoreCase);
         static readonly Regex Attributes = new Regex(@"([\w-]+)(?:\s*=\s*(?:""([^""]*)""|'([^']*)'|([^\s>]+)))?");
@@ -89,9 +97,15 @@ namespace Mono.WebKit
                 try
                 {
                     HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
-                    request.CookieContainer = Cookies;
                     lock (Authorizations)
                     {
+                        if (Session != BrowserSession())
+                        {
+                            Session = BrowserSession();
+                            Cookies = new CookieContainer();
+                            Authorizations.Clear();
+                        }
+                        request.CookieContainer = Cookies;
                         if (Authorizations.TryGetValue(request.RequestUri.GetLeftPart(UriPartial.Authority), out authorization))
                         {
                             request.Headers["Authorization"] = authorization;

@@ -1,8 +1,10 @@
 /* Stand-in for Windows crypt32 DPAPI (CryptProtectData / CryptUnprotectData) and wininet
  * InternetSetOption. NOT ENCRYPTION: the data protection calls hand the bytes back unchanged
  * (a round trip) behind a marker, in a buffer from malloc that the caller frees
- * (Marshal.FreeHGlobal); as DPAPI does, unprotecting bytes that were not protected fails. There is
- * no browser session to end, so InternetSetOption just succeeds. */
+ * (Marshal.FreeHGlobal); as DPAPI does, unprotecting bytes that were not protected fails.
+ * InternetSetOption(INTERNET_OPTION_END_BROWSER_SESSION) ends the browser session of the process: it
+ * counts up the session number that the browser stand-in (stubs/WebBrowser) reads before each request,
+ * which then forgets its cookies and sign-ons; other options just succeed. */
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
@@ -37,7 +39,15 @@ int CryptUnprotectData(const DATA_BLOB *in, char *description, void *entropy, vo
     return copy_blob(marker, 0, in->pbData + sizeof marker, in->cbData - sizeof marker, out);
 }
 
+static volatile int32_t browser_session;
+
+int32_t BrowserSession(void)
+{
+    return browser_session;
+}
+
 int InternetSetOption(int32_t handle, int32_t option, void *buffer, int32_t length)
 {
+    if (option == 42 /* INTERNET_OPTION_END_BROWSER_SESSION */) __sync_add_and_fetch(&browser_session, 1);
     return 1;
 }

@@ -193,7 +193,9 @@ namespace OfficeStandIn
                     sheet.Properties.Items.Select(p => new XElement("customProperty", new XAttribute("name", p.Name), Value(p.Values["Value"]))),
                     sheet.Cells.Select(c => new XElement("cell", new XAttribute("row", c.Key.Item1), new XAttribute("column", c.Key.Item2),
                         Value(c.Value.Value), c.Value.Formula == null ? null : new XAttribute("formula", c.Value.Formula))),
-                    sheet.Shapes.Items.Select(s => new XElement("picture", PictureValues.Select(v => new XAttribute(v.ToLowerInvariant(), s.Values[v]))))));
+                    sheet.Shapes.Items.Select(s => new XElement("picture", PictureValues.Select(v => new XAttribute(v.ToLowerInvariant(), s.Values[v])))),
+                    sheet.Hyperlinks.Items.Select(h => new XElement("hyperlink", new XAttribute("anchor", ((ExcelRange)Of(h.Values["Range"])).Address()),
+                        new XAttribute("address", h.Values["Address"]), Value(h.Values["TextToDisplay"])))));
             }
             root.Add(Names.Items.Select(n => new XElement("name", new XAttribute("name", n.Name), new XAttribute("refersTo", n.Values["RefersTo"]))));
         }
@@ -219,6 +221,10 @@ namespace OfficeStandIn
                 {
                     HostObject shape = sheet.AddPicture(null, PictureValues.Skip(2).Select(v => (object)(float)picture.Attribute(v.ToLowerInvariant())).ToArray());
                     shape.Set("Name", (string)picture.Attribute("name")).Set("AlternativeText", (string)picture.Attribute("alternativetext"));
+                }
+                foreach (XElement link in element.Elements("hyperlink"))
+                {
+                    sheet.AddHyperlink(sheet.Range((string)link.Attribute("anchor"), null), (string)link.Attribute("address"), Value(link));
                 }
             }
             // Excel opens on a visible sheet: the add-in's hidden cache sheet comes first.
@@ -268,17 +274,18 @@ namespace OfficeStandIn
             Set("Shapes", Shapes.Proxy);
             // Hyperlinks: each shows its text in its anchor's cells and knows its address.
             Hyperlinks = new HostCollection(typeof(Excel.Hyperlinks), this);
-            Hyperlinks.On("Add", a =>
-            {
-                var anchor = (ExcelRange)Of(a[0]);
-                var link = Hyperlinks.Add(new HostObject(typeof(Excel.Hyperlink), Hyperlinks)).Set("Address", a[1]).Set("TextToDisplay", a[4]).Set("Range", a[0]);
-                link.On("Delete", b => Hyperlinks.Items.Remove(link));
-                anchor.Write(a[4], (c, v) => c.Value = v);
-                return link.Proxy;
-            });
+            Hyperlinks.On("Add", a => AddHyperlink((ExcelRange)Of(a[0]), a[1], a[4]).Proxy);
         }
 
         public HostCollection Hyperlinks { get; }
+
+        public HostObject AddHyperlink(ExcelRange anchor, object address, object text)
+        {
+            var link = Hyperlinks.Add(new HostObject(typeof(Excel.Hyperlink), Hyperlinks)).Set("Address", address).Set("TextToDisplay", text).Set("Range", anchor.Proxy);
+            link.On("Delete", b => Hyperlinks.Items.Remove(link));
+            anchor.Write(text, (c, v) => c.Value = v);
+            return link;
+        }
 
         /// <summary>The formatting objects of ranges, by address and part ("$A$1:$B$2/Borders").</summary>
         public Dictionary<string, WordFormat> Formats { get; } = new Dictionary<string, WordFormat>();

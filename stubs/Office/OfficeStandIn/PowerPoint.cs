@@ -363,10 +363,14 @@ namespace OfficeStandIn
         /// <summary>A shape, with a group's items as shapes inside it.</summary>
         private static XElement ShapeElement(HostObject s) =>
             new XElement("shape", new XAttribute("name", s.Name), new XAttribute("type", s.Values["Type"]), new XAttribute("alternativetext", s.Values["AlternativeText"]),
+                new XAttribute("hyperlink", ClickLink(s).Values["Address"]),
                 new[] { "Left", "Top", "Width", "Height" }.Select(e => new XAttribute(e.ToLowerInvariant(), Convert.ToString(s.Values[e], CultureInfo.InvariantCulture))),
                 s.Values.TryGetValue("TextFrame", out object frame) ? new XElement("text", Text(frame)) : null,
                 s.Values.TryGetValue("Table", out object table) ? TableElement((PowerPoint.Table)table) : null,
                 Tags(s), s.Values.TryGetValue("GroupItems", out object items) ? ((HostCollection)Of(items)).Items.Select(ShapeElement) : null);
+
+        /// <summary>The hyperlink that a click on the shape (ppMouseClick) follows.</summary>
+        private static HostObject ClickLink(HostObject s) => Of(((HostCollection)Of(s.Values["ActionSettings"])).Items[0].Values["Hyperlink"]);
 
         private static string Text(object frame) => (string)((HostObject)Of(Of(frame).Values["TextRange"])).Values["Text"];
 
@@ -417,6 +421,7 @@ namespace OfficeStandIn
             }
             shape.Name = (string)s.Attribute("name");
             shape.Set("AlternativeText", (string)s.Attribute("alternativetext") ?? string.Empty);
+            ClickLink(shape).Set("Address", (string)s.Attribute("hyperlink") ?? string.Empty);
             if (s.Element("text") != null)
             {
                 ((HostObject)Of(Of(shape.Values["TextFrame"]).Values["TextRange"])).Values["Text"] = (string)s.Element("text");

@@ -239,6 +239,14 @@ namespace OfficeStandIn
             return variable;
         }
 
+        /// <summary>A hyperlink over the text from start to end.</summary>
+        public HostObject AddHyperlink(int start, int end, object address)
+        {
+            HostObject link = Hyperlinks.Add(new HostObject(typeof(Word.Hyperlink), this)).Set("Start", start).Set("End", end).Set("Address", address);
+            link.Get("TextToDisplay", () => Text.Substring((int)link.Values["Start"], (int)link.Values["End"] - (int)link.Values["Start"]));
+            return link.On("Delete", b => Hyperlinks.Items.Remove(link));
+        }
+
         public HostObject AddBookmark(string name, int start, int end)
         {
             Bookmarks.Items.RemoveAll(b => string.Equals(b.Name, name, StringComparison.OrdinalIgnoreCase));
@@ -296,6 +304,7 @@ namespace OfficeStandIn
             root.Add(Tables.Items.Select(t => new XElement("table", new XAttribute("start", t.Values["Start"]), new XAttribute("end", t.Values["End"]))));
             root.Add(InlineShapes.Items.Select(i => new XElement("picture", new XAttribute("start", i.Values["Start"]), new XAttribute("end", i.Values["End"]), new XAttribute("alternativeText", i.Values["AlternativeText"]))));
             root.Add(Fields.Items.Select(f => new XElement("field", new XAttribute("start", f.Values["Start"]), new XAttribute("end", f.Values["End"]), new XAttribute("code", HostObject.Of(f.Values["Code"]).Values["Text"]))));
+            root.Add(Hyperlinks.Items.Select(h => new XElement("hyperlink", new XAttribute("start", h.Values["Start"]), new XAttribute("end", h.Values["End"]), new XAttribute("address", h.Values["Address"]))));
         }
 
         protected override void Load(XElement root)
@@ -320,6 +329,10 @@ namespace OfficeStandIn
             foreach (XElement field in root.Elements("field"))
             {
                 AddField((int)field.Attribute("start"), (int)field.Attribute("end"), (string)field.Attribute("code"));
+            }
+            foreach (XElement link in root.Elements("hyperlink"))
+            {
+                AddHyperlink((int)link.Attribute("start"), (int)link.Attribute("end"), (string)link.Attribute("address"));
             }
         }
     }
@@ -390,9 +403,7 @@ namespace OfficeStandIn
                     var anchor = (WordRange)Of(a[0]);
                     document.Hyperlinks.Items.RemoveAll(l => (int)l.Values["Start"] >= anchor.Start && (int)l.Values["End"] <= anchor.End);
                     int end = a.Length > 4 && OfficeApplication.Given(a[4]) ? document.Replace(anchor.Start, anchor.End, Convert.ToString(a[4], CultureInfo.InvariantCulture)) : anchor.End;
-                    HostObject link = document.Hyperlinks.Add(new HostObject(typeof(Word.Hyperlink), document)).Set("Start", anchor.Start).Set("End", end).Set("Address", a[1]);
-                    link.Get("TextToDisplay", () => document.Text.Substring((int)link.Values["Start"], (int)link.Values["End"] - (int)link.Values["Start"]));
-                    return link.On("Delete", b => document.Hyperlinks.Items.Remove(link)).Proxy;
+                    return document.AddHyperlink(anchor.Start, end, a[1]).Proxy;
                 });
                 return links.Proxy;
             });
