@@ -191,6 +191,7 @@ namespace Prirevia.Tests
             Assert.Equal(120600.0, sheet[3, 2]);
             Assert.Contains(sheet.Cells.Values, c => "Sales site".Equals(c.Value));
             Assert.Single(sheet.Shapes.Items);
+            Assert.Single(sheet.Hyperlinks.Items);
 
             // A report of widgets (a dashboard): its widget draws the report it shows, Top Products.
             m_Pane.ImportReport(Node("Sales Dashboard"), false);

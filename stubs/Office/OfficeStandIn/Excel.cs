@@ -279,8 +279,10 @@ namespace OfficeStandIn
 
         public HostCollection Hyperlinks { get; }
 
+        /// <summary>As in Excel, the new hyperlink replaces those of the cells it covers.</summary>
         public HostObject AddHyperlink(ExcelRange anchor, object address, object text)
         {
+            Hyperlinks.Items.RemoveAll(h => ((ExcelRange)Of(h.Values["Range"])).Overlaps(anchor));
             var link = Hyperlinks.Add(new HostObject(typeof(Excel.Hyperlink), Hyperlinks)).Set("Address", address).Set("TextToDisplay", text).Set("Range", anchor.Proxy);
             link.On("Delete", b => Hyperlinks.Items.Remove(link));
             anchor.Write(text, (c, v) => c.Value = v);
@@ -564,6 +566,9 @@ namespace OfficeStandIn
         public ExcelRange Cell(int row, int column) => Sheet.Range(Row + row - 1, Column + column - 1, 1, 1);
 
         /// <summary>"$A$1" or "$A$1:$C$3".</summary>
+        public bool Overlaps(ExcelRange other) =>
+            Row <= other.LastRow && other.Row <= LastRow && Column <= other.LastColumn && other.Column <= LastColumn;
+
         public string Address()
         {
             string first = "$" + ColumnName(Column) + "$" + Row;
