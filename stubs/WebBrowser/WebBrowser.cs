@@ -99,9 +99,10 @@ namespace Mono.WebKit
                     HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
                     lock (Authorizations)
                     {
-                        if (Session != BrowserSession())
+                        int session = BrowserSession();
+                        if (Session != session)
                         {
-                            Session = BrowserSession();
+                            Session = session;
                             Cookies = new CookieContainer();
                             Authorizations.Clear();
                         }

@@ -565,10 +565,10 @@ namespace OfficeStandIn
         /// <summary>A cell of the range, 1-based from its top left.</summary>
         public ExcelRange Cell(int row, int column) => Sheet.Range(Row + row - 1, Column + column - 1, 1, 1);
 
-        /// <summary>"$A$1" or "$A$1:$C$3".</summary>
         public bool Overlaps(ExcelRange other) =>
             Row <= other.LastRow && other.Row <= LastRow && Column <= other.LastColumn && other.Column <= LastColumn;
 
+        /// <summary>"$A$1" or "$A$1:$C$3".</summary>
         public string Address()
         {
             string first = "$" + ColumnName(Column) + "$" + Row;
