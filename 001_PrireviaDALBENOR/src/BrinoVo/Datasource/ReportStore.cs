@@ -240,6 +240,7 @@ namespace BrinoVo.Datasource
 					}
 					catch (DataSourceException)
 					{
+						m_SupportsShown.Remove(m_Http.Url);
 						throw;
 					}
 					catch
