@@ -222,6 +222,7 @@ namespace Prirevia.DALBENOR.CommonUI.BusinessCard
                 Window.Card.bnClose.Show();
                 Window.ResetSize = new Size(Window.ClientSize.Width, Window.ClientSize.Height);
                 Window.ShowIcon = false;
+                Window.Hide();
                 Window.ShowDialog();
             }
             else
