@@ -198,6 +198,7 @@ namespace Prirevia.DALBENOR.CommonUI.BusinessCard
             if (node != null) {
                 if (!m_suspendCardDisplay) {
                     m_suspendCardDisplay = true;
+                    try {
 
 	                if (m_prevNode == null || m_prevNode != node) {
                         AtomFeed atomFeed = null;
@@ -215,8 +216,10 @@ namespace Prirevia.DALBENOR.CommonUI.BusinessCard
 
                         m_prevNode = node;
                     }
-                    
-                    m_suspendCardDisplay = false;
+                    }
+                    finally {
+                        m_suspendCardDisplay = false;
+                    }
                 }
             }
             else {
@@ -244,7 +247,7 @@ namespace Prirevia.DALBENOR.CommonUI.BusinessCard
             Point mousePosition = Cursor.Position;
             if (synchronous) {
                 if (currentNode == null) {
-                    currentNode = SelectedNode;
+                    currentNode = SelectedNode ?? node;
                 }
                 Rectangle rect = GetNodeLocation(currentNode);
                 mousePosition = new Point(rect.Left, rect.Top);
