@@ -293,8 +293,15 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                 // instances count once. GetPageIndex is called with unique set to true so that
                 // both sides use the same counting.
                 int pageCount = 0;
+                string lastPageId = null;
                 foreach (Page page in log.UpdatedReport.Pages)
                 {
+                    if (page.ID == lastPageId)
+                    {
+                        continue;
+                    }
+                    lastPageId = page.ID;
+
                     int index = GetPageIndex(log.Report, page.ID, true);
                     if (pageCount != index)
                     {
@@ -1243,7 +1250,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
 
         /// <summary>
         /// Removes imported elements of deleted items from the rendered output. The page is matched
-        /// by Name against item.Page, while the rest of this class uses page ids. REMOVE also
+        /// by ID against item.Page, as in the rest of this class. REMOVE also
         /// removes the widget's report from rendering; any other answer only removes it from the
         /// report manager.
         /// </summary>
@@ -1255,7 +1262,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
             {
                 foreach (Page page in report.Pages)
                 {
-                    if (page.Name.Equals(item.Page))
+                    if (page.ID == item.Page)
                     {
                         foreach (BaseReportElement element in page.ImportedElements)
                         {
