@@ -330,7 +330,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint
         {
             int idx = cmbSlides.SelectedIndex;
             this.LoadSlideList(); // reload the list
-            this.cmbSlides.SelectedIndex = idx;
+            this.cmbSlides.SelectedIndex = Math.Min(idx, this.cmbSlides.Items.Count - 1);
             base.ShowStep();
 
             // default focus
