@@ -73,6 +73,7 @@ namespace Prirevia.DALBENOR.CommonUI.PowerPoint {
         public override void Initialize(IImport parent, BaseReportElement ele, TreeNode node) {
             base.Initialize(parent, ele, node);
             m_ElementType = COCElementTypes.Image;
+            ckSlidesPerElement.Checked = ((Widget)m_ReportElement).BreakOnElement;
         }
         protected override string ElementLocation {
             // The location is kept on the widget's owning report. The setter also copies it to the
