@@ -1154,9 +1154,9 @@ namespace Prirevia.DALBENOR.CommonUI
 
                 if (Service.OfficeManager.ApplicationType == Framework.OfficeAppType.PowerPoint)
                 {
-                    // In the presentation application, an element with a location is placed on the
+                    // In the presentation application, an element without a location is placed on the
                     // active slide. The new-slide marker then adds a slide.
-                    if (ele.Location != string.Empty)
+                    if (ele.Location == string.Empty)
                     {
                         ele.Location = Service.OfficeManager.GetActiveLocation();
                     }
@@ -1490,7 +1490,7 @@ namespace Prirevia.DALBENOR.CommonUI
                             if (element.Report == null)
                                 continue;
 
-                            m_updatedReports.Add(element.Report.SearchPath, element.Report);
+                            m_updatedReports[element.Report.SearchPath] = element.Report;
                         }
                     }
 
@@ -1716,7 +1716,7 @@ namespace Prirevia.DALBENOR.CommonUI
         private bool RequireLogon(IDataSource ds)
         {
             C8DataSource c8ds = ds as C8DataSource;
-            return !c8ds.GetCAFContextId(false, "");
+            return c8ds != null && !c8ds.GetCAFContextId(false, "");
         }
 
 
@@ -2838,6 +2838,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 case ResultCodeEnum.MISSINGCREDENTIAL:
                     IDataSource datasource = GetDataSource(reportNode.DataSourceURL);
                     datasource.Logon(LogonType.wdgLogon);
+                    Engine.Service.ActionManager.GetReportMetaData(DoImportReport_Callback, oTag, reportNode, "");
                     return false;
                 case ResultCodeEnum.PROMPT:
                     Service.UIManager.LoadingForm.SetCaption(Resource.getMessage("PROGRESS_CHECKPROMPTS"));
