@@ -59,7 +59,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 StringBuilder encodedUrl = new StringBuilder(urlParts[0] + "?");
                 foreach (string para in parameters)
                 {
-                    String[] paraParts = para.Split(new char[] { '=' });
+                    String[] paraParts = para.Split(new char[] { '=' }, 2);
                     // no value
                     if (paraParts.Length == 2)
                     {
