@@ -130,6 +130,10 @@ namespace Prirevia.DALBENOR.CommonUI.Word
             
             m_ElementType = COCElementTypes.Chart;
 
+            bool importInline = m_ReportElement.ImportInline;
+            this.radInline.Checked = importInline;
+            this.radFloating.Checked = !importInline;
+
         }
 
         /// <summary>
@@ -138,7 +142,7 @@ namespace Prirevia.DALBENOR.CommonUI.Word
         /// </summary>
         private void radInline_CheckedChanged(object sender, System.EventArgs e)
         {
-            // Nothing loads ImportInline back into the buttons, so radInline starts checked
+            // Initialize loads ImportInline back into the buttons, so they start from
             // whatever the element holds.
             m_ReportElement.ImportInline = this.radInline.Checked;
         }
