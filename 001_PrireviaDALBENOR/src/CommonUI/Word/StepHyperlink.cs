@@ -48,6 +48,9 @@ namespace Prirevia.DALBENOR.CommonUI.Word
         {
             base.Initialize(parent, ele, node);
             m_ElementType = COCElementTypes.Hyperlink;
+            bool importInline = m_ReportElement.ImportInline;
+            radInline.Checked = importInline;
+            radFloat.Checked = !importInline;
         }
 
         private void radInline_CheckedChanged(object sender, EventArgs e)
