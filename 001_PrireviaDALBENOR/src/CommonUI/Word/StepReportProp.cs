@@ -346,6 +346,7 @@ namespace Prirevia.DALBENOR.CommonUI.Word
             }
             else
             {
+                radPageBreaks.Checked = true;
                 // The current type is read from m_ReportElement here, while the None check above
                 // reads m_Report.
                 switch (m_ReportElement.PageBreakType)
