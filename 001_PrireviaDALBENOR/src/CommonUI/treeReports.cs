@@ -1345,13 +1345,13 @@ namespace Prirevia.DALBENOR.CommonUI
 				{
 					ClearAddedDeletedNodeStatus(node.Nodes, node);
 				}
-				// Nodes are collected and removed after the walk because removing from the
-				// collection being enumerated would break the foreach.
-				foreach (TreeNode addNode in addnodes)
-				{
-					nodes.Remove(addNode);
-				}
 			} // End of foreach (TreeNode node in nodes)
+			// Nodes are collected and removed after the walk because removing from the
+			// collection being enumerated would break the foreach.
+			foreach (TreeNode addNode in addnodes)
+			{
+				nodes.Remove(addNode);
+			}
 		}
 
 		private void menuMetadataUpdate_Click(object sender, EventArgs e)
@@ -2010,6 +2010,16 @@ namespace Prirevia.DALBENOR.CommonUI
 				
 				//Hide the context menu
 				menuRemovePrompt.Visible = false;
+
+				UpdateUI();
+			}
+			else if (SelectedNode.Tag is Widget)
+			{
+				Report report = (SelectedNode.Tag as Widget).Report;
+				report.Prompts = new PromptsCollection();
+
+				//Hide the context menu
+				menuChildRemovePrompt.Visible = false;
 
 				UpdateUI();
 			}
