@@ -490,6 +490,7 @@ namespace Prirevia.DALBENOR.DataSource
           release.session = rsp.session;
           m_CMS.releaseSession(release);
         }
+        throw;
       }
       finally
       {
@@ -529,6 +530,7 @@ namespace Prirevia.DALBENOR.DataSource
           release.session = objResp.session;
           m_CMS.releaseSession(release);
         }
+        throw;
       }
       finally
       {
@@ -544,7 +546,8 @@ namespace Prirevia.DALBENOR.DataSource
     /// </summary>
     private CCSResult parseSOAPException(System.Web.Services.Protocols.SoapException e, CCSResult result)
     {
-      IEnumerator it = e.Detail.FirstChild.GetEnumerator();
+      XmlNode detail = e.Detail == null ? null : e.Detail.FirstChild;
+      IEnumerator it = detail == null ? new ArrayList().GetEnumerator() : detail.GetEnumerator();
       bool promptFound = false;
       string URL = "";
       string promptID = "";
