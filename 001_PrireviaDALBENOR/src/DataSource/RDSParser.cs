@@ -951,15 +951,15 @@ namespace Prirevia.DALBENOR.DataSource
         }
 
         /// <summary>
-        /// Every old range in the list is updated from this one server range and added again.
-        /// Several server ranges therefore overwrite the same objects, and the last one wins.
+        /// The first old range not yet in the update list is updated from this server range and
+        /// added. At most one old range is used per server range.
         /// </summary>
         static bool FindRangePromptMatch(ArrayList pcValues, ArrayList pcUpdateValues, RangePValue rangePValue)
         {
             bool matched = false;
             foreach (APromptValue aPV in pcValues)
             {
-                if (aPV is PromptValueRange)
+                if (!matched && aPV is PromptValueRange && !pcUpdateValues.Contains(aPV))
                 {
                     PromptValueRange pvr = aPV as PromptValueRange;
                     pvr = UpdateRangePrompt(rangePValue, pvr);
