@@ -230,7 +230,10 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 						if (allTextAndImage)
 						{
 							this.m_Cells[row, startCol] = new Cell(cell);
-							startCol++;
+							if (cell.cspanSpecified)
+								startCol += cell.cspan;
+							else
+								startCol++;
 						}
 						else
 						{
@@ -270,6 +273,10 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 									// If two or more UIElements are present in a single Cell
 									// and if those are not type Text or Image follow the following
 									// condition
+									if (startCol >= this.m_Cells.Columns)
+									{
+										this.m_Cells.InsertColumns(this.m_Cells.Columns, startCol - this.m_Cells.Columns + 1);
+									}
 									this.m_Cells[row, startCol] = new Cell(item);
 									
 									if (startCol == this.m_Cells.Columns)
@@ -431,8 +438,8 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 						}
 						row ++;
 
-						if (index.colOffset > retCol)
-							retCol = index.colOffset;						
+						if (index.col > retCol)
+							retCol = index.col;						
 					}
 				}
 			}
@@ -452,8 +459,8 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 
 					row ++;
 
-					if (index.colOffset > retCol)
-						retCol = index.colOffset;
+					if (index.col > retCol)
+						retCol = index.col;
 				}
 			}
 			return new Index(row, retCol); 	
@@ -604,7 +611,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
                 {
                     Index colIndex = ProcessRowDim(nested, iStartRow, iStartCol + 1, isFirst);
                     iStartRow = colIndex.row;
-                    lastcol = Math.Max(iStartCol, colIndex.col);
+                    lastcol = Math.Max(lastcol, colIndex.col);
                 }
             }
             else
@@ -655,7 +662,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
                     isFirst = false; //Even though the caller is still the first column
                     //the nested are no longer the first
                     iStartCol = colIndex.col;
-                    tempRow = Math.Max(iStartRow, colIndex.row);
+                    tempRow = Math.Max(tempRow, colIndex.row);
                 }
             }
             else
