@@ -45,7 +45,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         {
             get
             {
-                if (m_CellParts == null)
+                if (m_CellParts == null || m_CellParts.Length == 0)
                 {
                     return null;
                 }
@@ -62,7 +62,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         {
             get
             {
-                if (m_CellParts == null)
+                if (m_CellParts == null || m_CellParts.Length == 0)
                 {
                     return m_Value;
                 }
@@ -89,7 +89,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         {
             get
             {
-                if (m_CellParts == null)
+                if (m_CellParts == null || m_CellParts.Length == 0)
                 {
                     return m_FormtValue;
                 }
@@ -124,7 +124,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         {
             get 
             {
-                if (m_CellParts == null)
+                if (m_CellParts == null || m_CellParts.Length == 0)
                 {
                     return Engine.ReportData.CellValueType.Unknown;
                 }
