@@ -180,7 +180,10 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
                             if (bAllTextSoFar)
                             {
                                 m_Cells[row, startCol] = new Cell(cell);
-                                startCol++;
+                                if (cell.cspanSpecified)
+                                    startCol += cell.cspan;
+                                else
+                                    startCol++;
                             }
                             else
                             {
@@ -211,9 +214,9 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
                                     }
                                     else
                                     {
-                                        m_Cells[row, startCol] = new Cell(repElement);
                                         if (startCol == m_Cells.Columns)
                                             m_Cells.InsertColumns(startCol, 1);
+                                        m_Cells[row, startCol] = new Cell(repElement);
 
                                         // If it is a single cell, add
                                         if (cell.cspanSpecified)
@@ -319,8 +322,8 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
                             }
                             row++;
                             // The widest data row sets the column extent reported to the caller.
-                            if (idxReturn.colOffset > iMaxCol)
-                                iMaxCol = idxReturn.colOffset;
+                            if (idxReturn.col > iMaxCol)
+                                iMaxCol = idxReturn.col;
                         }
                 }
             }
@@ -333,8 +336,8 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
                     idxReturn = processCells(row, col, group.footer[x].cell);
                     row = Math.Max(row, idxReturn.row);
                     row++;
-                    if (idxReturn.colOffset > iMaxCol)
-                        iMaxCol = idxReturn.colOffset;
+                    if (idxReturn.col > iMaxCol)
+                        iMaxCol = idxReturn.col;
                 }
             }
             // The row is the first free row after the footers.
@@ -499,7 +502,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
                                         {
                                             if (cell.parts[iPart].type == CCS.RepElType.Table)
                                             {
-                                                idxReturn = processTable(iRowIndex, iColIndex, rows[iRow], cols[iCell], cell.parts[0].content.table, false, true);
+                                                idxReturn = processTable(iRowIndex, iColIndex, rows[iRow], cols[iCell], cell.parts[iPart].content.table, false, true);
                                                 rows[iRow] = Math.Max(rows[iRow], idxReturn.row);
                                                 cols[iCell] = Math.Max(cols[iCell], idxReturn.col);
                                             }
@@ -711,7 +714,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
                     // free row, so siblings stack downward without overlapping.
                     Index idxNested = ProcessRowDim(nestedrowdim, iStartRow, iStartCol + 1, isFirst);
                     iStartRow = idxNested.row;
-                    iMaxCol = Math.Max(iStartCol, idxNested.col);
+                    iMaxCol = Math.Max(iMaxCol, idxNested.col);
                 }
             }
             else
@@ -756,7 +759,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
                     Index idxColDim = ProcessColDim(coldim.nestedDimension[i], iStartRow + 1, iStartCol, isFirst);
                     isFirst = false;
                     iStartCol = idxColDim.col;
-                    iMaxRow = Math.Max(iStartRow, idxColDim.row);
+                    iMaxRow = Math.Max(iMaxRow, idxColDim.row);
                 }
             }
             else
