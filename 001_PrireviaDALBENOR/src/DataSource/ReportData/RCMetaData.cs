@@ -33,7 +33,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 
         /// <summary>
         /// Once the CCSv1 object is dropped by serialization, these getters return the copied
-        /// fields, which the CCSv1 constructor never fills, so they return defaults.
+        /// fields, which the CCSv1 constructor fills from the server object.
         /// </summary>
         public override int DimensionIndex { get { if (m_RowColumnMetaData == null) return m_dimIdx;  return m_RowColumnMetaData.dimensionIndex; } }
         public override bool IsSummary { get { if (m_RowColumnMetaData == null) return m_isSummary; return m_RowColumnMetaData.isSummary; } }
@@ -67,6 +67,11 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         public RCMetaData(GalnoVex.Communications.CCSv1.MRowColumn rowColumnMetaData)
         {
             m_RowColumnMetaData = rowColumnMetaData;
+            m_dimIdx = rowColumnMetaData.dimensionIndex;
+            m_isSummary = rowColumnMetaData.isSummary;
+            m_Size = rowColumnMetaData.size;
+            m_start = rowColumnMetaData.startPos;
+            m_style = new String[] { rowColumnMetaData.style };
             m_Name = new Prirevia.DALBENOR.DataSource.ReportData.Cell(rowColumnMetaData);
             if (rowColumnMetaData.containedGroup != null)
             {
