@@ -71,6 +71,8 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         /// </summary>
         private void PopulateContents(GalnoVex.Communications.rdsv821.RichTextElmt[] items)
         {
+            if (items == null)
+                return;
             foreach (GalnoVex.Communications.rdsv821.RichTextElmt element in items)
             {
                 if (element.Item is GalnoVex.Communications.rdsv821.Div)
@@ -99,6 +101,8 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         /// </summary>
         private void PopulateContents(GalnoVex.Communications.rdsv85.RichTextElmt[] items)
         {
+            if (items == null)
+                return;
             foreach (GalnoVex.Communications.rdsv85.RichTextElmt element in items)
             {
                 if (element.Item is GalnoVex.Communications.rdsv85.Div)
