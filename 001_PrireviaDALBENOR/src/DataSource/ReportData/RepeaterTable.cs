@@ -119,7 +119,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         }
 
         /// <summary>
-        /// Restores the base element and cells. The row and column counts are not read here.
+        /// Restores the base element, cells and the row and column counts.
         /// </summary>
         public RepeaterTable(SerializationInfo info, StreamingContext context)
             : base(info, context)
@@ -127,6 +127,13 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
             m_BaseElement = info.GetValue("m_baseElement", typeof(ReportElement)) as ReportElement;
             m_BaseElement.Type = ReportElementType.RepeaterTable;
             m_Cells = info.GetValue("m_Cells", typeof(Matrix<Repeater>)) as Matrix<Repeater>;
+            foreach (SerializationEntry entry in info)
+            {
+                if (entry.Name == "m_Rows")
+                    m_Rows = info.GetInt32("m_Rows");
+                else if (entry.Name == "m_Columns")
+                    m_Columns = info.GetInt32("m_Columns");
+            }
         }
 
         /// <summary>
@@ -223,6 +230,8 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         {
             info.AddValue("m_baseElement", m_BaseElement);
             info.AddValue("m_Cells", m_Cells);
+            info.AddValue("m_Rows", m_Rows);
+            info.AddValue("m_Columns", m_Columns);
             base.GetObjectData(info, context);
         }
 
