@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 using GalnoVex.Communications;
 using GalnoVex.Communications.rdsv85;
 using Prirevia.DALBENOR.Engine.ReportData;
+using Prirevia.DALBENOR.Utility.Serialization;
 
 namespace Prirevia.DALBENOR.DataSource.ReportData
 {
@@ -91,6 +92,9 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 
         protected RTImage(SerializationInfo info, StreamingContext context) : base(info, context)
         {
+            m_ID = SerializationHelper.GetString(info, "m_ID", null);
+            m_URL = SerializationHelper.GetString(info, "m_URL", null);
+            m_Style = SerializationHelper.GetValue(info, "m_Style", typeof(string[]), null) as string[];
         }
 
         public override void SetImageURL(string imageURL)
@@ -101,6 +105,9 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         public new void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             base.GetObjectData(info, context);
+            info.AddValue("m_ID", m_ID);
+            info.AddValue("m_URL", m_URL);
+            info.AddValue("m_Style", m_Style);
         }
 
 
