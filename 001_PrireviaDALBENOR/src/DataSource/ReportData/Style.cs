@@ -150,7 +150,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData {
 					}
 					case RDS821.SizeUnitEnum.millimeter:
 					{
-						v = (float)val.val * dpi * INCH_TO_CM * CM_TO_MM;
+						v = (float)val.val * dpi / (INCH_TO_CM * CM_TO_MM);
 						break;
 					}
 					case RDS821.SizeUnitEnum.pixel:
@@ -196,7 +196,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData {
 					}
 					case RDS85.SizeUnitEnum.millimeter:
 					{
-						v = (float)val.val * dpi * INCH_TO_CM * CM_TO_MM;
+						v = (float)val.val * dpi / (INCH_TO_CM * CM_TO_MM);
 						break;
 					}
 					case RDS85.SizeUnitEnum.pixel:
@@ -225,6 +225,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData {
 		/// </summary>
 		public Style(COGIOS.CCSv1.StyleStruct style)
 		{
+			m_style = style;
 			m_name = style.name;
 			m_bgColor = RGB2BGR(style.BgndColor);
 			m_fontColor = RGB2BGR(style.fontColor);
