@@ -147,8 +147,9 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         public override string RawValue
         {
             // This returns the value from the CCSv1 data object. It is set only by the CCSv1
-            // overload of setTextFrameData and is not restored by deserialization.
-            get { return m_TextFrameData.value; }
+            // overload of setTextFrameData and is not restored by deserialization. Without it,
+            // the stored value is returned.
+            get { return m_TextFrameData != null ? m_TextFrameData.value : m_value; }
         }
 
         #endregion
