@@ -157,7 +157,10 @@ namespace Prirevia.DALBENOR.Engine.ActionHandler
                 if (thread.IsBusy)
                 {
                     thread.CancelAsync();
-                    this.m_CanceledThreads.Add(thread);
+                    lock (this.m_CanceledThreads)
+                    {
+                        this.m_CanceledThreads.Add(thread);
+                    }
                 }
             }
             this.m_Threads.Clear();
@@ -183,6 +186,8 @@ namespace Prirevia.DALBENOR.Engine.ActionHandler
 			{
 				bool cancelled = true;
 
+				lock (this.m_CanceledThreads)
+				{
 				foreach (BackgroundWorker thread in this.m_CanceledThreads)
 				{
 					cancelled = (cancelled && !thread.IsBusy);
@@ -193,7 +198,9 @@ namespace Prirevia.DALBENOR.Engine.ActionHandler
                     CUILoadingForm.ResetCancel();
 					this.m_CanceledThreads.Clear();
 				}
-				else
+				}
+
+				if (!cancelled)
 				{
                     CUILoadingForm.PerformCancel();
 					Application.DoEvents();
@@ -215,7 +222,10 @@ namespace Prirevia.DALBENOR.Engine.ActionHandler
 			
 			// The old workers are parked as cancelled, and the single new one is the only worker
 			// from now on for every pool using the shared count.
-			this.m_CanceledThreads.AddRange(this.m_Threads);
+			lock (this.m_CanceledThreads)
+			{
+				this.m_CanceledThreads.AddRange(this.m_Threads);
+			}
 			this.m_Threads.Clear();
 
             ActionThreadPool.MAX_THREADS = 1;
@@ -297,7 +307,7 @@ namespace Prirevia.DALBENOR.Engine.ActionHandler
 			{	
 				Logging.LogMessage("ActionThreadPool: RunWorkerCompleted:start:" 
 					+ ((e != null) 
-						? ((e.Result != null)
+						? (e.Cancelled ? "cancelled" : (e.Result != null)
 							? ((e.Result is ResponseInfo)
 								? "ResponseInfo provided"
 								: "result not ResponseInfo")
@@ -307,7 +317,7 @@ namespace Prirevia.DALBENOR.Engine.ActionHandler
 				bool recover = false;
 				bool retry = false;
 
-				ResponseInfo responseInfo = (ResponseInfo)e.Result;
+				ResponseInfo responseInfo = e.Cancelled ? default(ResponseInfo) : (ResponseInfo)e.Result;
                     
 				if (responseInfo.Exception is DataSourceException)
 				{
