@@ -137,15 +137,18 @@ namespace Prirevia.DALBENOR.Engine.AtomFeed
             string key = GetKey(datasourceURL, resource);
             AtomFeed feed = null;
 
-            // Cache check is done outside the lock, so it races with writers that change the
-            // dictionary under the lock.
-            if (m_feedCache.ContainsKey(key))
+            // Cache check is done under the lock, as writers change the dictionary under the
+            // lock.
+            lock (this.accessLock)
             {
-                // A cached full feed also satisfies a summary request; a cached summary feed can
-                // only satisfy a summary request.
-                if (summary || !m_feedCache[key].Summary)
+                if (m_feedCache.ContainsKey(key))
                 {
-                    return m_feedCache[key];
+                    // A cached full feed also satisfies a summary request; a cached summary feed can
+                    // only satisfy a summary request.
+                    if (summary || !m_feedCache[key].Summary)
+                    {
+                        return m_feedCache[key];
+                    }
                 }
             }
 
@@ -157,6 +160,11 @@ namespace Prirevia.DALBENOR.Engine.AtomFeed
                 Logging.LogMessage("GetAtomFeed: pending=" + m_pendingFeedCache.ContainsKey(key) + ", sync=" + synchronous + ", url=" + resource.StoreId + "/" + resource.SearchPath);
                 if (m_pendingFeedCache.ContainsKey(key))
                 {
+                    if (synchronous)
+                    {
+                        return Service.ActionManager.GetAtomFeed(GetAtomFeed_Callback, key, datasourceURL, resource, summary, synchronous);
+                    }
+
                     AtomFeedRequest request = m_pendingFeedCache[key];
 
                     // Despite its name, "unique" is true when this same callback and context pair
@@ -188,6 +196,7 @@ namespace Prirevia.DALBENOR.Engine.AtomFeed
                         // because we need the whole feed but is being
                         // only server a summary
                         request.summary = false;
+                        m_pendingFeedCache[key] = request;
                         feed = Service.ActionManager.GetAtomFeed(GetAtomFeed_Callback, key, datasourceURL, resource, summary, synchronous);
                     }
                 }
@@ -218,7 +227,10 @@ namespace Prirevia.DALBENOR.Engine.AtomFeed
             // AddToCache may set feed to null, and then null is returned.
             if (synchronous && feed != null)
             {
-                AddToCache(key, ref feed);
+                lock (this.accessLock)
+                {
+                    AddToCache(key, ref feed);
+                }
             }
 
             return feed;
@@ -270,7 +282,9 @@ namespace Prirevia.DALBENOR.Engine.AtomFeed
                     {
                         foreach (AtomFeedRequestEntry entry in request.entries)
                         {
-                            entry.callback(entry.context, feed);
+                            // A synchronous caller leaves an entry without a callback.
+                            if (entry.callback != null)
+                                entry.callback(entry.context, feed);
                         }
                     }
                     else
