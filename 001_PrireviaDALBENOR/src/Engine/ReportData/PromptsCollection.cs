@@ -311,6 +311,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
             }
             IDictionaryEnumerator ide = this.GetEnumerator();
             ArrayList list = null;
+            int count = 0;
             while (ide.MoveNext())
             {
                 if (ide.Value != null)
@@ -318,6 +319,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
                     list = ide.Value as ArrayList;
                     string key = ide.Key as string;
                     string[] use = null;
+                    count++;
                     foreach (OriginalPrompt op in m_originalPromptValues)
                     {
                         if (op.key.Equals(key) == true)
@@ -334,7 +336,11 @@ namespace Prirevia.DALBENOR.Engine.ReportData
                     }
 
                     // Compares position by position, using the same "start,end" form as the
-                    // snapshot. The current list must be at least as long as the snapshot array.
+                    // snapshot. A list whose length differs from the snapshot array counts as changed.
+                    if (list.Count != use.Length)
+                    {
+                        return true;
+                    }
                     for (int j = 0; j < use.Length; j++)
                     {
                         APromptValue apv = list[j] as APromptValue;
@@ -357,7 +363,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
                     }
                 }
             }
-            return false;
+            return count != m_originalPromptValues.Count;
         }
 
         /// <summary>
@@ -379,10 +385,16 @@ namespace Prirevia.DALBENOR.Engine.ReportData
                         else if (apv is PromptValueRange)
                         {
                             PromptValueRange pvr = apv as PromptValueRange;
-                            // Both range ends must be non-null here, unlike the snapshot and
+                            // A missing range end is skipped, as in the snapshot and
                             // compare code, which tolerates missing ends.
-                            pvr.Start.DisplayValue = pvr.Start.UseValue;
-                            pvr.End.DisplayValue = pvr.End.UseValue;
+                            if (pvr.Start != null)
+                            {
+                                pvr.Start.DisplayValue = pvr.Start.UseValue;
+                            }
+                            if (pvr.End != null)
+                            {
+                                pvr.End.DisplayValue = pvr.End.UseValue;
+                            }
                         }
                     }
                 }
