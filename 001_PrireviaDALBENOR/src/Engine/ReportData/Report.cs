@@ -158,10 +158,9 @@ namespace Prirevia.DALBENOR.Engine.ReportData
             m_IsParentReport = SerializationHelper.GetBoolean(info, "m_IsDashboard", false);
             m_ParentReportGUID = SerializationHelper.GetString(info, "m_DashboardReportName", string.Empty);
 
-			// GetObjectData writes this flag under "m_IsEmbedded", but it is read here as
-			// "m_IsEmbeddedReport". A report that has been saved and restored therefore always
-			// gets the default false.
-			m_IsEmbeddedReport = SerializationHelper.GetBoolean(info, "m_IsEmbeddedReport", false);
+			// GetObjectData writes this flag under "m_IsEmbedded", and it is read back under the
+			// same key.
+			m_IsEmbeddedReport = SerializationHelper.GetBoolean(info, "m_IsEmbedded", false);
 
 			// This restores the same fallback that the Name getter applies. A report saved with no
 			// name shows its portal report name.
