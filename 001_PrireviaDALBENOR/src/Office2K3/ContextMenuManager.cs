@@ -33,6 +33,10 @@ namespace Prirevia.DALBENOR.Office2K3
         /// </summary>
         private ArrayList m_ContextMenuButtons = new ArrayList();
         /// <summary>
+        /// Tags of every button this manager has added, so cleanup leaves them in place.
+        /// </summary>
+        private ArrayList m_ContextMenuButtonTags = new ArrayList();
+        /// <summary>
         /// Filled by CreateContextMenuButtons on every document open and never cleared, so the same
         /// menu name can appear more than once after several opens.
         /// </summary>
@@ -244,7 +248,7 @@ namespace Prirevia.DALBENOR.Office2K3
             }
 
             // Cleanup runs before adding, so the Word menus lose buttons left over from earlier
-            // sessions, along with any other buttons whose tag ends in a suffix.
+            // sessions, while buttons this manager added for open documents are kept.
             CleanupOldButtons();
 
             foreach (String barname in ContextMenusNames)
@@ -275,6 +279,7 @@ namespace Prirevia.DALBENOR.Office2K3
                         (CommandBarCtrl as CommandBarButton).Click += new _CommandBarButtonEvents_ClickEventHandler(this.DoRunReportClick);
                         (CommandBarCtrl as CommandBarButton).BeginGroup = true;
                         (CommandBarCtrl as CommandBarButton).Tag = contorlName;
+                        m_ContextMenuButtonTags.Add(contorlName);
                         (CommandBarCtrl as CommandBarButton).Visible = true;
                         m_ContextMenuButtons.Add(CommandBarCtrl);
                     }
@@ -287,6 +292,7 @@ namespace Prirevia.DALBENOR.Office2K3
                         (CommandBarCtrl as CommandBarButton).Caption = Resource.getMessage("MSG_MANAGETAB_REFRESH");
                         (CommandBarCtrl as CommandBarButton).Click += new _CommandBarButtonEvents_ClickEventHandler(this.DoRefreshReportClick);
                         (CommandBarCtrl as CommandBarButton).Tag = contorlName2;
+                        m_ContextMenuButtonTags.Add(contorlName2);
                         (CommandBarCtrl as CommandBarButton).Visible = true;
                         m_ContextMenuButtons.Add(CommandBarCtrl);
                     }
@@ -319,7 +325,7 @@ namespace Prirevia.DALBENOR.Office2K3
                                 // empty catch below.
                                 if (button.Tag != String.Empty)
                                 {
-                                    if (button.Tag.EndsWith(TAGRUN) || button.Tag.EndsWith(TAGREFRESH))
+                                    if ((button.Tag.EndsWith(TAGRUN) || button.Tag.EndsWith(TAGREFRESH)) && !m_ContextMenuButtonTags.Contains(button.Tag))
                                     {
                                         button.Delete(Type.Missing);
                                     }
