@@ -157,6 +157,8 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 						}
 					}
 				}
+				if(bottom==null)
+					return string.Empty;
 				// Moves one row below the lowest row and takes its first cell; if the bottom row
 				// is row 10, the result is a cell on row 11.
 				bottom = bottom.get_Offset(1, Type.Missing) as Range;
