@@ -937,6 +937,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 					// extract image to temporary file and add it to the slide
 					String file = System.IO.Path.GetTempFileName();
 					Bitmap curImage = null;
+					bool isErrorImage = false;
 				
 					try
 					{
@@ -966,6 +967,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 						// bitmap. The cell then still gets a picture and the loop goes on to the
 						// next image.
 						curImage = Resource.getImage("BMP_ERROR_IMAGE") as Bitmap;
+						isErrorImage = true;
 						curImage.Save(file);
 					}
 
@@ -1026,6 +1028,14 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.PowerPoint
 						// positions were read from m.column and m.row.
 						shape.Table.Columns[data.colindex].Width = Math.Max(width, left - oldLeft);
 						shape.Table.Rows[data.rowindex].Height = Math.Max(height, imageHeight);
+					}
+
+					// The picture is embedded in the slide, so the temporary file and bitmap are no
+					// longer needed.
+					try { System.IO.File.Delete(file); } catch { }
+					if (!isErrorImage && curImage != null)
+					{
+						curImage.Dispose();
 					}
 
 					if (element.RenderImagesInline)
