@@ -525,7 +525,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         }
 
                         // Showing level one starts the report with all groups collapsed.
-                        m_rngCols.Worksheet.Outline.ShowLevels(1, oMissing);
+                        m_rngCols.Worksheet.Outline.ShowLevels(oMissing, 1);
                     }
                 }
             }
