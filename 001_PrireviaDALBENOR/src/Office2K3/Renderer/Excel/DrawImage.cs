@@ -220,8 +220,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                             if (format)
                             {
 
-                                float height = m_image.HSize > 0 ? m_image.VSize : m_image.ImageData.Height;
-                                float width = m_image.VSize > 0 ? m_image.HSize : m_image.ImageData.Width;
+                                float height = m_image.VSize > 0 ? m_image.VSize : m_image.ImageData.Height;
+                                float width = m_image.HSize > 0 ? m_image.HSize : m_image.ImageData.Width;
 
                                 COCStyle style = new COCStyle();
                                 style.GenerateCompositeStyle(m_renderer.CurrentReport, m_image.Style);
@@ -324,8 +324,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
                 float left = range.Left;
                 float top = range.Top;
-                float height= img.HSize > 0 ? img.VSize : img.ImageData.Height;
-                float width = img.VSize > 0 ? img.HSize : img.ImageData.Width;
+                float height= img.VSize > 0 ? img.VSize : img.ImageData.Height;
+                float width = img.HSize > 0 ? img.HSize : img.ImageData.Width;
 
                 COCStyle style = new COCStyle();
                 style.GenerateCompositeStyle(renderer.CurrentReport, img.Style);
