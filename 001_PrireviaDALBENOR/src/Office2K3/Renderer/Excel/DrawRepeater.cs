@@ -497,10 +497,10 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         }
 
                         hasAElement = true;
-                        // The extents are measured from the block start each time, not built up,
-                        // so each part's reach replaces the previous one.
-                        extXPos = m_renderer.UpdateXPos(currXPos, ro.pos.nextX);
-                        extYPos = m_renderer.UpdateYPos(currYPos, ro.pos.nextY);
+                        // The extents are built up across parts, so they cover the furthest
+                        // reach of every part drawn so far.
+                        extXPos = m_renderer.UpdateXPos(extXPos, ro.pos.nextX);
+                        extYPos = m_renderer.UpdateYPos(extYPos, ro.pos.nextY);
 
                         // Inline items continue to the right, and table items continue below.
                         if (!ro.pos.isTable)
@@ -522,8 +522,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         }
 
                         hasAElement = true;
-                        extXPos = m_renderer.UpdateXPos(currXPos, ro.pos.nextX);
-                        extYPos = m_renderer.UpdateYPos(currYPos, ro.pos.nextY);
+                        extXPos = m_renderer.UpdateXPos(extXPos, ro.pos.nextX);
+                        extYPos = m_renderer.UpdateYPos(extYPos, ro.pos.nextY);
 
                         xNextPos = extYPos;
                     }
@@ -537,8 +537,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         }
 
                         hasAElement = true;
-                        extXPos = m_renderer.UpdateXPos(currXPos, ro.pos.nextX);
-                        extYPos = m_renderer.UpdateYPos(currYPos, ro.pos.nextY);
+                        extXPos = m_renderer.UpdateXPos(extXPos, ro.pos.nextX);
+                        extYPos = m_renderer.UpdateYPos(extYPos, ro.pos.nextY);
 
                         xNextPos = extYPos;
                     }

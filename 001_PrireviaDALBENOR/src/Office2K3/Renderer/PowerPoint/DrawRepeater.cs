@@ -81,6 +81,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 			}
 
 			Shape groupObject = RenderCell(m_Repeater, slide, currTop, currLeft);
+			if (groupObject == null)
+				return null;
 
 			groupObject.Tags.Add("COC_NAME", m_Repeater.Name);
 
