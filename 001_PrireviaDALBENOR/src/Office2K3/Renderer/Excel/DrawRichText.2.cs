@@ -40,11 +40,11 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
       Range hiddenRange = OfficeUtils.GetLocation(this.m_App, hiddenPos);
       Range xRange = OfficeUtils.GetLocation(this.m_App, rangePos.nextX);
       Range yRange = OfficeUtils.GetLocation(this.m_App, rangePos.nextY);
-      // The offsets are measured from the staging origin. With the origin at row 10 and the next
-      // free row at 14, the offset is 14 - 9 = 5 rows. The same offsets are applied to the target
+      // The offsets are measured from the staging origin. With the origin at row 10 and the last
+      // row reached at 14, the offset is 14 - 10 = 4 rows. The same offsets are applied to the target
       // later.
-      object rowOffset = (object) (yRange.Row - (hiddenRange.Row - 1));
-      object columnOffset = (object) (xRange.Column - (hiddenRange.Column - 1));
+      object rowOffset = (object) (yRange.Row - hiddenRange.Row);
+      object columnOffset = (object) (xRange.Column - hiddenRange.Column);
       Range endRange = hiddenRange.get_Offset(rowOffset, columnOffset);
       Range pasteRange = this.m_App.get_Range((object) hiddenRange, (object) endRange);
       // The target is grown to the staging block's size before pasting, so the paste does not
