@@ -562,6 +562,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                                 if (!borderStyle)
                                 {   
                                     rStyle = (RenderedStyle)m_uniStyles[tempstyle - 1];
+                                    topBorder = false;
+                                    leftBorder = false;
                                     // A block sharing the first cell's row or column is flagged,
                                     // so its top or left edge is drawn unconditionally. Other
                                     // blocks only thicken an existing top or left edge, keeping
@@ -610,7 +612,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
             blockrng = rngOrigin.get_Range(strprops, Type.Missing);
             topBorder = false;
             leftBorder = false;
-            if (tempstyle != -1)
+            if (tempstyle != -1 && tempstyle != 0)
             {
                 if (!format)
                 {
@@ -1507,7 +1509,8 @@ private void OverrideBorderStyle(Prirevia.DALBENOR.Engine.ReportData.Style.Borde
                             pageBreakLocation = m_CurrentReport.BottomLocation;
                         }
 
-                        RenderPage(mReport, repPage, pageBreakLocation, ref nextYPos);
+                        pageBreakLocation = RenderPage(mReport, repPage, pageBreakLocation, ref nextYPos).ResultObject as string;
+                        m_CurrentReport.BottomLocation = pageBreakLocation;
                         if (GetPageBreakType() == ReportPageBreakType.InsertPageBreaks)
                         {
                             Excel.Range pageBreakRng = null;                            
@@ -1951,6 +1954,13 @@ private void OverrideBorderStyle(Prirevia.DALBENOR.Engine.ReportData.Style.Borde
 
                 // Remove the last XLLISTSEPARATOR.
                 range = range.Substring(0, range.Length - 1);
+                if (range.Length > 250)
+                {
+                    Excel.Range multirange = OfficeUtils.GetMultiRangeLocation(m_app, range);
+                    OfficeUtils.ActivateWorksheet(multirange.Worksheet);
+                    multirange.Select();
+                    return;
+                }
                 Excel.Range rng = OfficeUtils.GetLocation(m_app, range);
                 OfficeUtils.ActivateWorksheet(rng.Worksheet);
                 rng.Select();
