@@ -174,6 +174,14 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 
 				return shape;
 			}
+			if (shapes.Count == 0)
+			{
+				Shape placeholder = slide.Shapes.AddTextbox(Prirevia.Office.Framework.Core.MsoTextOrientation.msoTextOrientationHorizontal, 
+					(float)m_Table.RenderLeft, (float)m_Table.RenderTop, 50, 50);
+				placeholder.TextFrame.TextRange.Text = string.Empty;
+				placeholder.Tags.Add("COC_NAME", m_Table.Name);
+				return placeholder;
+			}
 			(shapes[0] as Shape).Tags.Add("COC_NAME", m_Table.Name);
 			(shapes[0] as Shape).Tags.Add("MAXROWS", numRows.ToString());
 
@@ -221,10 +229,14 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 				float leftStart = left;
 
 				bool rendering = true;
-				// The layout is repeated until a reference finds the enumerator exhausted. If the
-				// layout holds no reference, or no branch ever stops, this loop never ends.
+				int drawnBefore = -1;
+				// The layout is repeated until a reference finds the enumerator exhausted, or a
+				// whole pass draws nothing.
 				while(rendering)
 				{
+					if(shapes.Count == drawnBefore)
+						break;
+					drawnBefore = shapes.Count;
 					foreach(LayoutItem item in block.Contents)
 					{
 						if(item is LayoutTable)
@@ -239,7 +251,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 								rendering = false;
 								break;
 							}
-							else
+							else if(null != part.shape)
 								topStart = Math.Max(topStart, top + part.shape.Height);
 						}
 						else if(item is LayoutBlock)
@@ -254,7 +266,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 								rendering = false;
 								break;
 							}
-							else
+							else if(null != part.shape)
 								topStart = Math.Max(topStart, top + part.shape.Height);
 						}
 						else if(item is LayoutReference)
@@ -304,6 +316,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 			else
 			{
 				bool first = true;
+				Shape single = null;
+				int drawn = 0;
 				foreach(BaseReportElement be in cell.Contents)
 				{
 					Shape shape = null;
@@ -327,6 +341,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 					// Each element is drawn under the previous one, using the drawn shape's actual
 					// position and height rather than the requested top.
 					top = shape.Top +  shape.Height;
+					single = shape;
+					drawn++;
 					if(first)
 					{
 						shape.Select(Prirevia.Office.Framework.Core.MsoTriState.msoTrue);
@@ -338,8 +354,12 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 					}
 				}
 				
-				// Groups whatever is selected. With a single content element, or none, this is not
-				// a group of this cell's shapes.
+				// Groups the selected shapes of this cell; a single shape is returned as is and no
+				// content gives null.
+				if(drawn == 0)
+					return null;
+				if(drawn == 1)
+					return single;
 				return m_App.ActiveWindow.Selection.ShapeRange.Group();
 			}
 		}
