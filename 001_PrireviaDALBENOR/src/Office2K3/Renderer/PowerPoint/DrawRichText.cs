@@ -58,10 +58,11 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 				iLeft, InTop, TXT_WIDTH, TXT_HEIGHT);
 
 			// The textbox is created before the no-data check, so an empty item still takes space,
-			// but it gets no COC_NAME tag and later lookups by name will not find it.
+			// and it is tagged with COC_NAME so later lookups by name can find it.
 			if (m_Text.NoData)
 			{
 				oShape.TextFrame.TextRange.Text = string.Empty;
+				oShape.Tags.Add("COC_NAME", m_Text.Name);
 				return;
 			}
 			RenderArray(m_Text.Contents, oShape.TextFrame.TextRange, !m_Text.IgnoreFormatting);
