@@ -95,10 +95,12 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
             ptable.AllowAutoFit = false;
             ptable.Rows.AllowBreakAcrossPages = 0;
             
-            // The heading format is set on row RowsMetaData.Count, which repeats rows 1 up to that
-            // one on each page.
-            if (m_crosstab.RepeatRows && m_crosstab.RowsMetaData.Count > 0)            
-                ptable.Rows[m_crosstab.RowsMetaData.Count].HeadingFormat = -1;
+            // The heading format is set on each column-header row that fits in the table, so
+            // those rows repeat on each page.
+            int headingRows = Math.Min(m_crosstab.getRowOffset(), rows);
+            if (m_crosstab.RepeatRows && headingRows > 0)            
+                for (int h = 1; h <= headingRows; h++)
+                    ptable.Rows[h].HeadingFormat = -1;
             
             Bookmark bookmark;
             Range newTableRange = ptable.Range;
@@ -208,7 +210,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                     int rows = m_crosstab.Rows;
                     int cols = m_crosstab.Cols;
                     // This is the plain path: counts are clipped first and the offsets added
-                    // afterwards. Unlike Render, there is no 32000/63 cap here.
+                    // afterwards. Unlike Render, only the 63 column cap is applied here.
                     if (m_crosstab.LimitCols != 0)
                     {
                         cols = Math.Min(m_crosstab.Cols, m_crosstab.LimitCols);
@@ -218,7 +220,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                         rows = Math.Min(m_crosstab.Rows, m_crosstab.LimitRows);
                     }
                     OfficeUtils.ResizeShapeRows(tbl, rows + m_crosstab.getRowOffset());
-                    OfficeUtils.ResizeShapeColumns(tbl, cols + m_crosstab.getColOffset());
+                    OfficeUtils.ResizeShapeColumns(tbl, Math.Min(cols + m_crosstab.getColOffset(), 63));
                     
                     DrawTable(tbl, format);
                 }
@@ -652,6 +654,10 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                 {
                     //get the data cell, exclude rows/col header intersection
                     CsCell dataCell = m_crosstab.getCell(currentRow, currentCol);
+                    if (dataCell == null)
+                    {
+                        continue;
+                    }
 
                     // Add a style listing to hash table so we can count the styles
                     //
