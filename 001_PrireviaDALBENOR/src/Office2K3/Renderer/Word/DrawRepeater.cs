@@ -62,11 +62,11 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                 // example, 40 rows with LimitRows 10 gives 10 rows.
                 if (m_Table.LimitRows > 0)
                 {
-                    rows = Math.Min(m_Table.Rows, m_Table.LimitRows);
+                    rows = Math.Min(rows, m_Table.LimitRows);
                 }
                 if (m_Table.LimitCols > 0)
                 {
-                    cols = Math.Min(m_Table.Columns, m_Table.LimitCols);
+                    cols = Math.Min(cols, m_Table.LimitCols);
                 }
                 Table tbl = 
                     m_App.ActiveDocument.Tables.Add(
@@ -114,7 +114,10 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 
                 object end = m_App.Selection.End;
                 Range r = m_App.ActiveDocument.Range(ref start, ref end);
-                m_App.ActiveDocument.Bookmarks.Add(m_Repeat.Name, ref r);
+                if (!String.IsNullOrEmpty(m_Repeat.Name))
+                {
+                    m_App.ActiveDocument.Bookmarks.Add(m_Repeat.Name, ref r);
+                }
             }
         }
 
@@ -395,7 +398,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 
         /// <summary>
         /// Repeats the layout table's row pattern, adding tbl.Rows Word rows per pass, until the
-        /// contents run out. It then deletes the rows from the failed pattern row onward.
+        /// contents run out. It then deletes the rows from the failed pattern row onward, keeping
+        /// the failed row when earlier cells of it already hold drawn contents.
         /// </summary>
         private bool RenderLTable(LayoutTable tbl, IEnumerator<BaseReportElement> itr)
         {
@@ -411,6 +415,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
             {
                 for (int j = 0; j < tbl.Rows && returnVal; j++)
                 {
+                    bool rowDrawn = false;
                     for (int k = 0; k < tbl.Cols; k++)
                     {
                         Cell c = wordtbl.Cell(i + 1, k + 1);
@@ -422,7 +427,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                             if (!RenderBlock(cellblk, itr, c))
                             {
                                 returnVal = false;
-                                for (int l = j; l < tbl.Rows; l++)
+                                for (int l = rowDrawn ? j + 1 : j; l < tbl.Rows; l++)
                                 {
                                     wordtbl.Rows.Last.Delete();
                                 }
@@ -431,6 +436,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                             else
                             {
                                 addRow = true;
+                                rowDrawn = true;
                             }
                         }
                     }
