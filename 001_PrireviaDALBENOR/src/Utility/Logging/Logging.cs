@@ -18,10 +18,10 @@ namespace Prirevia.DALBENOR.Utility.Logging
         private static string filter = "";
         private static Object lockObject = new Object();
         /// <summary>
-        /// Starts at true, not null, so LogOn never reads the settings; logging stays on with the
-        /// default path, and the Append branches always append.
+        /// Starts at null so LogOn reads the settings on first use; the Append branches run only
+        /// when it is true, so they always append.
         /// </summary>
-        private static bool? logging = true;
+        private static bool? logging = null;
 
         public static void LogMessage(string str)
         {
