@@ -23,7 +23,7 @@ namespace Prirevia.DALBENOR.Utility.Serialization
             }
             catch
             {
-                Log.LogParam("Using default value for " + name, default_value.ToString());
+                Log.LogParam("Using default value for " + name, default_value ?? "(null)");
             }
             return retVal;
         }
