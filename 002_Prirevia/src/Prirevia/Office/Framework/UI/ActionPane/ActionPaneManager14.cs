@@ -57,9 +57,9 @@ namespace Prirevia.Office.Framework.UI.ActionPane
 
         private void InitializeWindowUI(object oWindow = null, IntPtr hwnd = new IntPtr())
         {
-            // A non-null window is looked up or added by its handle; only a null window goes to
-            // CreateActionPaneManager, which then gets null and is not stored in the map.
-            m_paneManager = (null != oWindow) ? GetPane(hwnd) : CreateActionPaneManager(oWindow);
+            // A non-null window is looked up or added by its handle, with a manager created for that
+            // window; a null window gets a manager for null that is not stored in the map.
+            m_paneManager = (null != oWindow) ? m_TaskPanes.GetOrAdd(hwnd, ptr => CreateActionPaneManager(oWindow)) : CreateActionPaneManager(oWindow);
         }
 
         private ActionPaneManager12 CreateActionPaneManager(object window = null)
