@@ -361,6 +361,8 @@ namespace Microsoft.Office.Core
             get;
         }
 
+        void _VtblGap1_1();
+
         [DispId(3)]
         string Tag
         {
@@ -394,6 +396,8 @@ namespace Microsoft.Office.Core
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void InvalidateControl([In][MarshalAs(UnmanagedType.BStr)] string ControlID);
+
+        void _VtblGap1_1();
 
         [DispId(4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
