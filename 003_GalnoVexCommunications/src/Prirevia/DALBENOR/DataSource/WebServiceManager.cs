@@ -148,9 +148,12 @@ namespace Prirevia.DALBENOR.DataSource
         {
             // Unknown objects are ignored, so releasing something that did not come from this pool
             // is harmless.
-            if (servicePool.ContainsKey(service))
+            lock (mutexLock)
             {
-                servicePool[service] = false;
+                if (servicePool.ContainsKey(service))
+                {
+                    servicePool[service] = false;
+                }
             }
         }
 
@@ -281,8 +284,8 @@ namespace Prirevia.DALBENOR.DataSource
         private const bool SUPPORT_LDX_2 = true;
 
         /// <summary>
-        /// Keyed by gateway URL and not locked, so concurrent first calls for the same gateway can
-        /// both try Add and one will throw.
+        /// Keyed by gateway URL and guarded by locking the table itself, since a plain Dictionary
+        /// is not thread safe.
         /// </summary>
         private Dictionary<string, DataSourceInfo> dataSourceInfoTable = new Dictionary<string, DataSourceInfo>();
 
@@ -319,49 +322,65 @@ namespace Prirevia.DALBENOR.DataSource
         {
             string dsURL = datasource.Gateway;
             Object service = null;
-            // Without createService, an unknown gateway yields null and nothing is cached.
-            if (!dataSourceInfoTable.ContainsKey(dsURL))
+            lock (dataSourceInfoTable)
             {
-                if (createService)
+                // Without createService, an unknown gateway yields null and nothing is cached.
+                if (!dataSourceInfoTable.ContainsKey(dsURL))
                 {
-                    service = CreateService(datasource, type);
-                    dataSourceInfoTable.Add(dsURL, new DataSourceInfo(datasource, service));
-                }
-            }
-            else
-            {
-                DataSourceInfo dsi = dataSourceInfoTable[dsURL];
-                // CCS keeps one shared proxy per gateway, created lazily and then reused.
-                if (type == ServiceType.CCS)
-                {
-                    Object ccs = dsi.GetService();
-                    if (ccs == null)
+                    if (createService)
                     {
-                        if(createService)
+                        service = CreateService(datasource, type);
+                        DataSourceInfo info = new DataSourceInfo(datasource);
+                        if (type == ServiceType.CCS)
                         {
-                            service = CreateService(datasource, type);
-                            dsi.SetService(service);
+                            info.SetService(service);
                         }
-                    }
-                    else
-                    {
-                        service = ccs;
+                        info.AddService(service);
+                        dataSourceInfoTable.Add(dsURL, info);
                     }
                 }
                 else
                 {
-                    // RDS and CMS get a fresh proxy each time createService is true; every proxy
-                    // is also kept in the list.
-                    if(createService)
+                    DataSourceInfo dsi = dataSourceInfoTable[dsURL];
+                    // CCS keeps one shared proxy per gateway, created lazily and then reused.
+                    if (type == ServiceType.CCS)
                     {
-                        service = CreateService(datasource, type);
-                        dsi.AddService(service);
+                        Object ccs = dsi.GetService();
+                        if (ccs == null)
+                        {
+                            if(createService)
+                            {
+                                service = CreateService(datasource, type);
+                                dsi.SetService(service);
+                            }
+                        }
+                        else
+                        {
+                            service = ccs;
+                        }
                     }
                     else
                     {
-                        // Without createService this returns the whole proxy list, so the typed
-                        // GetRDSService and GetCMSService casts give null in that case.
-                        service = dsi.GetServiceList();
+                        // RDS and CMS get a fresh proxy each time createService is true; every proxy
+                        // is also kept in the list.
+                        if(createService)
+                        {
+                            service = CreateService(datasource, type);
+                            dsi.AddService(service);
+                        }
+                        else
+                        {
+                            // Without createService the first existing proxy of the requested
+                            // type in the list is returned, or null if there is none.
+                            foreach (Object s in dsi.GetServiceList())
+                            {
+                                if ((type == ServiceType.RDS && s is RdsService) || (type == ServiceType.CMS && s is RerportDataServiceWrapper))
+                                {
+                                    service = s;
+                                    break;
+                                }
+                            }
+                        }
                     }
                 }
             }
@@ -419,16 +438,19 @@ namespace Prirevia.DALBENOR.DataSource
             string dsURL = datasource.Gateway;
 
             DataSourceInfo dataSourceInfo = null;
-            if (dataSourceInfoTable.ContainsKey(dsURL))
+            lock (dataSourceInfoTable)
             {
-                dataSourceInfo = dataSourceInfoTable[dsURL];
-            }
-            else
-            {
-                // Creates a cache entry with no service yet, so a later GetService for this
-                // gateway takes the existing-entry path.
-                dataSourceInfo = new DataSourceInfo(datasource);
-                dataSourceInfoTable.Add(dsURL, dataSourceInfo);
+                if (dataSourceInfoTable.ContainsKey(dsURL))
+                {
+                    dataSourceInfo = dataSourceInfoTable[dsURL];
+                }
+                else
+                {
+                    // Creates a cache entry with no service yet, so a later GetService for this
+                    // gateway takes the existing-entry path.
+                    dataSourceInfo = new DataSourceInfo(datasource);
+                    dataSourceInfoTable.Add(dsURL, dataSourceInfo);
+                }
             }
 
             return dataSourceInfo.GetLDXVersion();
