@@ -72,7 +72,10 @@ namespace PrireviaSessionMonitor
                     log.LogValue("Complete", GetTimeStamp());
                 }
             }
-            catch{}
+            catch (Exception ex)
+            {
+                log.LogException(ex);
+            }
             return log.Return(result);
         }
         private string GetTimeStamp()
