@@ -17,7 +17,7 @@ namespace Prirevia.Office.Excel
 		/// <summary>
 		/// Refilled on every enumeration, so it only reflects the most recent GetEnumerator call.
 		/// </summary>
-		private List<GroupObject> m_Enumerable;
+		private List<CheckBox> m_Enumerable;
 		/// <summary>
 		/// Returns null for null input; otherwise looks up or builds the single wrapper for this
 		/// collection.
@@ -202,12 +202,11 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		public IEnumerator GetEnumerator()
 		{
-            m_Enumerable = new List<GroupObject>();
-			// Each item is taken as a group object and wrapped through that type's cache, not as a
-			// check box wrapper.
-			foreach(Microsoft.Office.Interop.Excel.GroupObject g in m_obj)
+            m_Enumerable = new List<CheckBox>();
+			// Each item is taken as a check box and wrapped through that type's cache.
+			foreach(Microsoft.Office.Interop.Excel.CheckBox g in m_obj)
 			{
-				m_Enumerable.Add(GroupObject.Create(g));
+				m_Enumerable.Add(CheckBox.Create(g));
 			}
 			return m_Enumerable.GetEnumerator();
 		}
