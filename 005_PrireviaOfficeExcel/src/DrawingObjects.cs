@@ -865,12 +865,12 @@ public class DrawingObjects : Prirevia.Office.Framework.IWrapperObject, Prirevia
 	}
 
 	/// <summary>
-	/// Maps onto the COM default indexer with two arguments, Start and Length, and wraps the result
+	/// Maps onto the COM Characters accessor with two arguments, Start and Length, and wraps the result
 	/// as Characters.
 	/// </summary>
 	public Prirevia.Office.Framework.Excel.Characters get_Characters(object Start, object Length)
 	{
-		return Prirevia.Office.Excel.Characters.Create(m_obj[Start, Length]);
+		return Prirevia.Office.Excel.Characters.Create(m_obj.get_Characters(Start, Length));
 	}
 
 	/// <summary>

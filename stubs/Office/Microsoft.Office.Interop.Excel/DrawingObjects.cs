@@ -85,7 +85,6 @@ namespace Microsoft.Office.Interop.Excel
         object SendToBack();
         object Ungroup();
         object Vertices(object Index1, object Index2);
-        [global::System.Runtime.CompilerServices.IndexerName("_Indexer")]
-        global::Microsoft.Office.Interop.Excel.Characters this[object Start, object Length] { get; }
+        global::Microsoft.Office.Interop.Excel.Characters get_Characters(object Start, object Length);
     }
 }
