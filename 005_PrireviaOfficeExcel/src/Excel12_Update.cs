@@ -2649,9 +2649,9 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		public Prirevia.Office.Framework.Excel.Characters get_Characters(Object Start, Object Length)
 		{
-			// Start and Length go to the COM indexer as given, and the result is wrapped through
+			// Start and Length go to the COM accessor as given, and the result is wrapped through
 			// Characters.Create.
-			return Characters.Create(m_obj[Start, Length]);
+			return Characters.Create(m_obj.get_Characters(Start, Length));
 		}
 
 		/// <summary>

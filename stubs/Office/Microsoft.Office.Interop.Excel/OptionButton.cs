@@ -43,6 +43,6 @@ namespace Microsoft.Office.Interop.Excel
         object Duplicate();
         object Select(object Replace);
         object SendToBack();
-        global::Microsoft.Office.Interop.Excel.Characters this[object Start, object Length] { get; }
+        global::Microsoft.Office.Interop.Excel.Characters get_Characters(object Start, object Length);
     }
 }
