@@ -306,9 +306,9 @@ public class ListBox : IWrapperObject, Framework.Excel.ListBox
 	/// </summary>
 	public object get_List(object Index)
 	{
-		// The list is reached through the native object's indexer; Index is passed as given.
-		return m_obj[Index
-					];
+		// The list is reached through the native object's get accessor; Index is passed as given.
+		return m_obj.get_List(Index
+					);
 	}
 
 	/// <summary>
@@ -319,9 +319,9 @@ public class ListBox : IWrapperObject, Framework.Excel.ListBox
 					,object __p2
 					)
 	{
-				// The setter writes through the same indexer: __p2 is stored at Index.
-				m_obj[Index
-					]=__p2;
+				// The setter writes through the native set accessor: __p2 is stored at Index.
+				m_obj.set_List(Index
+					,__p2);
 			}
 
 	/// <summary>
