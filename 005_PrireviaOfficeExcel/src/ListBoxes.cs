@@ -85,7 +85,7 @@ public class ListBoxes : IWrapperObject, Framework.Excel.ListBoxes
 	private WeakWrapper<ListBoxes> m_WeakWrapper;
 
 	/// <summary>Wrapped items of the last enumeration</summary>
-	private List<GroupObject> m_Enumerable;
+	private List<ListBox> m_Enumerable;
 
 
 	/// <summary>
@@ -251,15 +251,14 @@ public class ListBoxes : IWrapperObject, Framework.Excel.ListBoxes
 	{
 		// Each call replaces the snapshot field with a new list. An enumerator handed out earlier
 		// keeps its own list.
-		m_Enumerable = new List<GroupObject>();
-		// Items are cast to interop GroupObject, not ListBox, and enumeration yields GroupObject
-		// wrappers. An item of another type makes the foreach throw before any enumerator is
-		// returned.
-		foreach (Microsoft.Office.Interop.Excel.GroupObject aObject in m_obj)
+		m_Enumerable = new List<ListBox>();
+		// Items are cast to interop ListBox, and enumeration yields ListBox wrappers. An item of
+		// another type makes the foreach throw before any enumerator is returned.
+		foreach (Microsoft.Office.Interop.Excel.ListBox aObject in m_obj)
 		{
-			// GroupObject.Create reuses cached wrappers, so these differ from the wrappers
-			// ListBox.Create returns for the same boxes.
-			m_Enumerable.Add(GroupObject.Create(aObject));
+			// ListBox.Create reuses cached wrappers, so these match the wrappers Add returns for
+			// the same boxes.
+			m_Enumerable.Add(ListBox.Create(aObject));
 		}
 		// Enumerates the finished snapshot; later native changes are not reflected.
 		return m_Enumerable.GetEnumerator();
@@ -341,9 +340,9 @@ public class ListBoxes : IWrapperObject, Framework.Excel.ListBoxes
 	/// </summary>
 	public object get_List(object Index)
 	{
-		// Forwards to the native indexer with Index passed as given.
-		return m_obj[Index
-					];
+		// Forwards to the native get accessor with Index passed as given.
+		return m_obj.get_List(Index
+					);
 	}
 
 	/// <summary>
@@ -354,9 +353,9 @@ public class ListBoxes : IWrapperObject, Framework.Excel.ListBoxes
 					,object __p2
 					)
 	{
-				// Writes __p2 through the same native indexer at Index.
-				m_obj[Index
-					]=__p2;
+				// Writes __p2 through the native set accessor at Index.
+				m_obj.set_List(Index
+					,__p2);
 			}
 
 	/// <summary>
