@@ -640,9 +640,9 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		public object get_ChildItems(object Index)
 		{
-			// This goes through the COM indexer with the given index. The result is returned raw,
-			// not wrapped.
-			return m_obj[Index];
+			// This goes through the COM ChildItems getter with the given index. The result is
+			// returned raw, not wrapped.
+			return m_obj.get_ChildItems(Index);
 		}
 
 		/// <summary>

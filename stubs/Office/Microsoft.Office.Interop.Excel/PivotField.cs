@@ -69,6 +69,6 @@ namespace Microsoft.Office.Interop.Excel
         object get_VisibleItems(object Index);
         object PivotItems(object Index);
         void set_Subtotals(object Index, object __p2);
-        object this[object Index] { get; }
+        object get_ChildItems(object Index);
     }
 }
