@@ -161,12 +161,12 @@ namespace Prirevia.Office.Excel
         }
 
         /// <summary>
-        /// Uses the interop indexer on the item rather than a named child-items call, and returns
-        /// the raw result unwrapped.
+        /// Uses the named interop child-items call on the item, and returns the raw result
+        /// unwrapped.
         /// </summary>
         public object get_ChildItems(Object Index)
         {
-            return m_obj[Index];
+            return m_obj.get_ChildItems(Index);
         }
 
         public Boolean ShowDetail

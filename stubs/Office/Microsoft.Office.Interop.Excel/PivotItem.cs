@@ -26,6 +26,6 @@ namespace Microsoft.Office.Interop.Excel
         string Value { get; set; }
         bool Visible { get; set; }
         void Delete();
-        object this[object Index] { get; }
+        object get_ChildItems(object Index);
     }
 }
