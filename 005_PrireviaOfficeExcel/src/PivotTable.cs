@@ -95,12 +95,12 @@ namespace Prirevia.Office.Excel
         }
 
         /// <summary>
-        /// Goes through the interop indexer, not a dedicated column-field accessor, and returns the
+        /// Goes through the interop column-field accessor and returns the
         /// raw result.
         /// </summary>
         public object get_ColumnFields(Object Index)
         {
-            return m_obj[Index];
+            return m_obj.get_ColumnFields(Index);
         }
 
         public Int32 CacheIndex

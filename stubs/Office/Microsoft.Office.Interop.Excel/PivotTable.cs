@@ -88,6 +88,6 @@ namespace Microsoft.Office.Interop.Excel
         bool RefreshTable();
         object ShowPages(object PageField);
         void Update();
-        object this[object Index] { get; }
+        object get_ColumnFields(object Index);
     }
 }
