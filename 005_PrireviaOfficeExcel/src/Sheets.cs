@@ -109,8 +109,8 @@ namespace Prirevia.Office.Excel
 					type = (Microsoft.Office.Interop.Excel.XlSheetType)Type;
 				else
 					type = Type;
-				// The result is always wrapped as a Worksheet, whatever kind of sheet was added.
-				return Worksheet.Create(m_obj.Add(before, after, Count, type));
+				// The result is wrapped according to the kind of sheet that was added.
+				return Excel.Application.CastSheetObject(m_obj.Add(before, after, Count, type));
 			}
 		}
         #region _Sheets Members
