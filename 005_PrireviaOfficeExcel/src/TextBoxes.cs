@@ -29,7 +29,7 @@ namespace Prirevia.Office.Excel
         /// <summary>
         /// Holds the list made by the latest GetEnumerator call; each call replaces it.
         /// </summary>
-        private List<GroupObject> m_Enumerable;
+        private List<TextBox> m_Enumerable;
 
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "This class is designed for using TextBoxesautomation object")]
         public static TextBoxes Create( XL.TextBoxes obj)
@@ -246,12 +246,12 @@ namespace Prirevia.Office.Excel
 	
 		public System.Collections.IEnumerator GetEnumerator()
 		{
-            // Every item is wrapped as a GroupObject up front, not lazily, so the whole collection
+            // Every item is wrapped as a TextBox up front, not lazily, so the whole collection
             // is walked before the first item is returned.
-            m_Enumerable = new List<GroupObject>();
-            foreach (XL.GroupObject obj in m_obj)
+            m_Enumerable = new List<TextBox>();
+            foreach (XL.TextBox obj in m_obj)
             {
-                m_Enumerable.Add(GroupObject.Create(obj));
+                m_Enumerable.Add(TextBox.Create(obj));
             }
 			// The enumerator is over a snapshot list, so shapes added or removed after this call
 			// do not show up in it.
