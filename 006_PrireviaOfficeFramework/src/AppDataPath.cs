@@ -84,9 +84,12 @@ namespace Prirevia.Office.Framework
             string filePath = string.Join(Path.DirectorySeparatorChar.ToString(), GetPath(type), filename);
             if (File.Exists(filePath))
             {
-                // The reader is not disposed here, so the file handle stays open until it is
-                // finalized.
-                return File.OpenText(filePath).ReadToEnd();
+                // The reader is disposed here, so the file handle is released once the text
+                // is read.
+                using (StreamReader reader = File.OpenText(filePath))
+                {
+                    return reader.ReadToEnd();
+                }
             }
 
             return string.Empty;
