@@ -155,7 +155,7 @@ namespace Prirevia.Office.Framework.Communications
 			m_CacheCounter = iCounter;
 			if (null != buffer)
 			{
-				m_CacheBody = new ASCIIEncoding().GetString(buffer);
+				m_CacheBody = new UTF8Encoding().GetString(buffer);
 			}
 			return m_CacheBody;
 		}
@@ -172,7 +172,7 @@ namespace Prirevia.Office.Framework.Communications
 				return;
 			}
 			iCounter++;
-			byte[] buffer = new ASCIIEncoding().GetBytes(xml);
+			byte[] buffer = new UTF8Encoding().GetBytes(xml);
 			if (m_enableDPAPI)
 			{
 				buffer = m_securityManager.encrypt(buffer);
