@@ -8,6 +8,7 @@ using Prirevia.Office.Framework.DataSource;
 using Prirevia.Office.Framework.Properties;
 using System.Diagnostics;
 using System.Collections.Generic;
+using System.Linq;
 using System.Web;
 using System.Text;
 
@@ -238,7 +239,7 @@ namespace Prirevia.Office.Framework.Communications
         {
           XmlElement newTag;
           //clean up old credentials before saving all new user name and password variations.
-          foreach (XmlNode oldTag in dsNode.SelectNodes(kCredential))
+          foreach (XmlNode oldTag in new List<XmlNode>(dsNode.SelectNodes(kCredential).Cast<XmlNode>()))
           {
             dsNode.RemoveChild(oldTag);
           }
