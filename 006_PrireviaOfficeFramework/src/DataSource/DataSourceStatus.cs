@@ -162,6 +162,8 @@ namespace Prirevia.Office.Framework.DataSource
                     }
                 }
 
+                m_Current[ds] = serverInfo;
+
                 // Handlers run while m_Lock is held.
                 if (ServerComplete != null)
                 {
@@ -169,12 +171,13 @@ namespace Prirevia.Office.Framework.DataSource
                 }
 
                 // A refresh requested mid-run reports full completion, then starts over. Total is
-                // 0 here only when no refresh was running, so the restart takes effect.
-                if (IsStale)
+                // reset once the run has finished, so the restart takes effect.
+                if (IsStale && (0 == Pending))
                 {
                     OnProgress(Total);
 
                     IsStale = false;
+                    Total = 0;
 
                     Refresh(false);
                 }
