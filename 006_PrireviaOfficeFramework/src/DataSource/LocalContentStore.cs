@@ -67,7 +67,7 @@ namespace Prirevia.Office.Framework.DataSource
 
     public void Rename(IPortalNode node, string name)
     {
-      RenameItem(node.SearchPath, name, node.ObjectClassString);
+      RenameItem(node.SearchPath, name, Path.GetExtension(node.SearchPath));
     }
 
     public void Delete(IPortalNode node)
