@@ -298,10 +298,13 @@ namespace Prirevia.Office.Framework.Office
             m_PercentageComplete = e.PercentageComplete;
 
             // A fresh full refresh starts with Pending equal to Total, and cached menus are
-            // dropped so stale servers are not offered. This clear happens without m_Lock.
+            // dropped so stale servers are not offered. This clear happens under m_Lock.
             if ((0 < e.Pending) && (e.Pending == e.Total))
             {
-                m_ServerInformation.Clear();
+                lock (m_Lock)
+                {
+                    m_ServerInformation.Clear();
+                }
             }
 
             OnInvalidate();
@@ -349,7 +352,11 @@ namespace Prirevia.Office.Framework.Office
         {
             // Empty and unknown tags count as available, so only hosts confirmed unreachable are
             // disabled.
-            return string.IsNullOrWhiteSpace(tag) || !m_ServerInformation.ContainsKey(tag) || m_ServerInformation[tag].HostAvailable;
+            lock (m_Lock)
+            {
+                ServerMenuInfo info;
+                return string.IsNullOrWhiteSpace(tag) || !m_ServerInformation.TryGetValue(tag, out info) || info.HostAvailable;
+            }
         }
 
         private class DataSourceComparer : Comparer<IDataSource>
