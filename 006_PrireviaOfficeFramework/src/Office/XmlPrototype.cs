@@ -33,9 +33,9 @@ namespace Prirevia.Office.Framework.Office
                 {
                     foreach (XmlAttribute attribute in prototypeElement.Attributes)
                     {
-                        // Prototype values overwrite attributes with the same name that the
-                        // builder already set.
-                        element.Attributes.Append(target.CreateAttribute(attribute.Name)).Value = attribute.Value;
+                        // Prototype values only fill attributes that the builder has not set.
+                        if (element.Attributes[attribute.Name] == null)
+                            element.Attributes.Append(target.CreateAttribute(attribute.Name)).Value = attribute.Value;
                     }
                 }
             }
