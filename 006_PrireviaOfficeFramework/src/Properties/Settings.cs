@@ -49,11 +49,19 @@ namespace Prirevia.Office.Framework.Properties
                 // GetSettingsFile can still load them by name later.
                 char[] reject = new char[] { ' ', '-' };
                 DirectoryInfo settingsfolder = Directory.CreateDirectory(this.GetSettingsPath());
-                foreach (FileInfo fi in settingsfolder.GetFiles("*.xml"))
+                try
                 {
-                    if (0 <= fi.Name.IndexOfAny(reject))
-                        continue;
-                    this.m_SettingsMap[fi.Name] = new SettingsFile(fi.FullName);
+                    foreach (FileInfo fi in settingsfolder.GetFiles("*.xml"))
+                    {
+                        if (0 <= fi.Name.IndexOfAny(reject))
+                            continue;
+                        this.m_SettingsMap[fi.Name] = new SettingsFile(fi.FullName);
+                    }
+                }
+                catch (Exception e)
+                {
+                    // Only the preload is lost; GetSettingsFile below loads the files by name.
+                    Log.LogException(e);
                 }
                 // Files missing from the folder are created as new SettingsFile objects under the
                 // same path.
