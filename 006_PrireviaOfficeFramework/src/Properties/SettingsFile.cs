@@ -347,11 +347,12 @@ namespace Prirevia.Office.Framework.Properties
 
             public IEnumerable<ISettingsEntry> GetEntries(params string[] path)
             {
+                string xpath = "*";
                 if (path.Length != 0)
                 {
-                    string.Join("/", path);
+                    xpath = string.Join("/", path) + "/*";
                 }
-                foreach (XmlNode node in m_Node.SelectNodes("*"))
+                foreach (XmlNode node in m_Node.SelectNodes(xpath))
                 {
                     yield return new SettingsEntry(m_File, node);
                 }
