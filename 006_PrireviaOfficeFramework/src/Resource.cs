@@ -28,6 +28,7 @@ namespace Prirevia.Office.Framework
         /// </summary>
         protected static CultureInfo m_CurrentCultureInfo = Thread.CurrentThread.CurrentCulture;
         protected static ResourceManager m_MessageResource;
+        private static PrivateFontCollection m_Fonts;
 
         public const string helvetica_neue_medium = "helvetica_neue_medium";
 
@@ -67,9 +68,10 @@ namespace Prirevia.Office.Framework
                 }
 
                 PrivateFontCollection fonts = new PrivateFontCollection();
-                // The font collection is not kept, so the loaded font lives only as long as that
-                // collection.
+                // The font collection is kept for the lifetime of the class so the loaded font
+                // stays usable.
                 LoadFontFamily(Properties.Resources.helvetica_neue_medium, out fonts);
+                m_Fonts = fonts;
             }
             catch
             {
@@ -124,6 +126,11 @@ namespace Prirevia.Office.Framework
         {
             // The font and style arguments ignore the name passed in; every font is Helvetica Neue
             // Medium.
+            // A style the embedded face lacks would throw; the named font is used then, as before.
+            if (m_Fonts != null && m_Fonts.Families.Length > 0 && m_Fonts.Families[0].IsStyleAvailable(style))
+            {
+                return new Font(m_Fonts.Families[0], size, style);
+            }
             return new Font(Resource.helvetica_neue_medium, size, style);
         }
 
