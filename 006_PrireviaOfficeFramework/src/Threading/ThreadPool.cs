@@ -111,9 +111,12 @@ namespace Prirevia.Office.Framework.Threading
     /// </summary>
     private void onComplete(RequestInfo requestInfo)
     {
-      // A request skipped by cancellation still reaches here, so its Canceled state is overwritten
-      // with Success before Callback runs.
-      requestInfo.State = ResponseStateEnum.Success;
+      // A request skipped by cancellation still reaches here, so its Canceled state is kept
+      // and only other requests are marked Success before Callback runs.
+      if (requestInfo.State != ResponseStateEnum.Canceled)
+      {
+        requestInfo.State = ResponseStateEnum.Success;
+      }
       requestInfo.Callback(requestInfo);
     }
 
