@@ -49,9 +49,10 @@ namespace Prirevia.Office.Framework.Office
                     throw;
                 }
                 // This leaves after the first attempt that succeeds. If all attempts hit
-                // VBA_E_IGNORE, Run returns without throwing.
-                break;
+                // VBA_E_IGNORE, Run throws as Return does.
+                return;
             }
+            throw new Exception("Excel Busy");
         }
 
         public static T Return<T>(Func<T> func)
