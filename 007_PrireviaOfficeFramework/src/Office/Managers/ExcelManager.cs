@@ -173,8 +173,26 @@ namespace Prirevia.Office.Framework.Office.Managers
 
         public override IViewLimit GetLimits()
         {
-            // A chart sheet is not a Worksheet, making sheet null and the next line throw.
+            // A chart sheet is not a Worksheet, so the limits are then taken from a worksheet of
+            // the same workbook.
             Excel.Worksheet sheet = m_app.ActiveSheet as Excel.Worksheet;
+            if (sheet == null && m_app.ActiveWorkbook != null)
+            {
+                foreach (object o in m_app.ActiveWorkbook.Worksheets)
+                {
+                    sheet = o as Excel.Worksheet;
+                    if (sheet != null)
+                    {
+                        break;
+                    }
+                }
+            }
+
+            if (sheet == null)
+            {
+                return null;
+            }
+
             return new Limits(sheet.Columns.Count, sheet.Rows.Count);
         }
 
