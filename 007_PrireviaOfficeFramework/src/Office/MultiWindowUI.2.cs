@@ -106,13 +106,13 @@ namespace Prirevia.Office.Framework.Office
         /// </summary>
         void app_SheetActivate(object Sh)
         {
-            // Chart sheets are not Worksheet, so sheet is null for them and the next line throws.
+            // Chart sheets are not Worksheet, so sheet is null for them; the window and workbook are read from the application.
             Excel.Worksheet sheet = Sh as Excel.Worksheet;
-            IntPtr hwnd = GetHwnd(sheet.Application.ActiveWindow);
+            IntPtr hwnd = GetHwnd(m_app.ActiveWindow);
             if (hwnd != m_ActiveWindowPtr)
             {
                 m_ActiveWindowPtr = hwnd;
-                OnWindowActivate(sheet.Workbook, sheet.Application.ActiveWindow, hwnd);
+                OnWindowActivate(m_app.ActiveWorkbook, m_app.ActiveWindow, hwnd);
             }
         }
 
