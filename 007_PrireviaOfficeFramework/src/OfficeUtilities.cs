@@ -35,8 +35,9 @@ namespace Prirevia.Office.Framework
             }
             // Only sheets with protected contents are attempted. A sheet that fails to unprotect
             // is logged and left out of the list.
-            foreach (Worksheet sheet in app.ActiveWorkbook.Sheets)
+            foreach (object sheetItem in app.ActiveWorkbook.Sheets)
             {
+                Worksheet sheet = sheetItem as Worksheet;
                 if (sheet != null && sheet.ProtectContents)
                 {
                     try
@@ -55,8 +56,8 @@ namespace Prirevia.Office.Framework
 
         public static void ProtectFSRSheets()
         {
-            // Re-protection happens only when the host is embedded.
-            if (!Service.Instance.OfficeManager.IsApplicationEmbedded())
+            // Re-protection happens under the same conditions as unprotection.
+            if (!Service.Instance.OfficeManager.IsAppVersionGreaterEqual(Prirevia.Office.Framework.Excel.ExcelVersion.Office2010) && !Service.Instance.OfficeManager.IsApplicationEmbedded())
                 return;
             Prirevia.Office.Framework.Excel.Application app = GetExcelApp();
             if (app == null || m_UnprotectedSheetNames == null )
