@@ -34,8 +34,11 @@ namespace Prirevia.Office.Wrappers
         public WrapperType Find(WeakKey key)
         {
             WeakWrapper<WrapperType> wrapper;
-            if (!m_Dictionary.TryGetValue(key, out wrapper))
-                return null;
+            lock (m_DictionaryLock)
+            {
+                if (!m_Dictionary.TryGetValue(key, out wrapper))
+                    return null;
+            }
 
             // This is null when the wrapper has been collected, even though its entry is still in
             // the dictionary.
@@ -52,10 +55,13 @@ namespace Prirevia.Office.Wrappers
             // never drain the same pending items.
             lock (m_AddLock)
             {
-                if (0 < m_Pending.Count)
+                lock (m_Pending)
                 {
-                    m_Remove.AddRange(m_Pending);
-                    m_Pending.Clear();
+                    if (0 < m_Pending.Count)
+                    {
+                        m_Remove.AddRange(m_Pending);
+                        m_Pending.Clear();
+                    }
                 }
 
                 // Removals run before the new item is stored. A pending removal with the same key
@@ -104,7 +110,8 @@ namespace Prirevia.Office.Wrappers
             }
             else
             {
-                m_Pending.Add(item);
+                lock (m_Pending)
+                    m_Pending.Add(item);
             }
         }
         
