@@ -741,6 +741,7 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
             m_Http.ProxyCredentials = null;
 
             m_Http = new HttpConnection(this);
+            m_ContentStore = new C8ContentStore(this, this.m_Http);
 
             m_CommManager.SharedCredentialManager.DeleteSSOInfo(m_Gateway);
 
