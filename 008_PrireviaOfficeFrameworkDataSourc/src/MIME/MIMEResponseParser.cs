@@ -33,7 +33,7 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio.MIME {
             gzipStream.Close();
           }
           streamParser = null;
-        } else if (respItem.ContentType.Contains("text/xml")) {
+        } else if (respItem.ContentType != null && respItem.ContentType.Contains("text/xml")) {
           using (Stream respStream = respItem.GetResponseStream()) {
             // Rewinds, since the parser left the stream at the end of the written body.
             respStream.Position = 0;
