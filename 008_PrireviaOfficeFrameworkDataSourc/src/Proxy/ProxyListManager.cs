@@ -18,12 +18,13 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio.Proxy {
 			}
 
 			/// <summary>
-			/// Moves past the current proxy for good. Once the index reaches the count it throws,
-			/// and every later call throws too.
+			/// Moves past the current proxy for good. Once the index reaches the count it goes back
+			/// to the first proxy and throws.
 			/// </summary>
 			public string GetNextProxy() {
 				this.m_manager.m_currentIndex++;
 				if (this.m_manager.m_currentIndex >= this.m_manager.ProxyCount) {
+					this.m_manager.m_currentIndex = 0;
 					throw new Exception("All proxy servers failed");
 				}
 				return this.m_manager.CurrentProxy;
