@@ -24,7 +24,7 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio.Proxy {
 			string[] proxyList = this.m_proxyResult.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
 
 			foreach (string item in proxyList) {
-				string temp = item;
+				string temp = item.Trim();
 				if (temp.StartsWith(kPROXY)) {
 					// Drops the 5-letter keyword plus the following separator, so "PROXY a:80"
 					// becomes "a:80".
