@@ -293,7 +293,7 @@ namespace Prirevia.Office.Framework.Forms.Publish
 
                     // UpLevel and SelectServer() clear m_PushStack so that revisiting a path does
                     // not push it twice; the flag is reset so the next navigation pushes again.
-                    if (m_PushStack)
+                    if (m_PushStack && (m_PathStack.Count == 0 || m_PathStack.Peek() != m_CurrentPath))
                         m_PathStack.Push(m_CurrentPath);
 
                     m_PushStack = true;
@@ -443,18 +443,22 @@ namespace Prirevia.Office.Framework.Forms.Publish
             string path = String.IsNullOrEmpty(searchPath) ? root : searchPath;
 
             LvItems.Clear();
+            bool keepHistory = false;
             if (ix >= 0)
             {
                 // With a single server, reopening the dialog keeps the current folder instead of
                 // going back to the root.
                 if (DsItems.Count == 1 && m_PathStack.Count > 0)
+                {
                     path = m_CurrentPath;
+                    keepHistory = true;
+                }
                 PopulateFolders(m_SelectedDsIndex, path);
             }
 
             // Starting again at a root that is not the default discards the old navigation
             // history.
-            if (String.IsNullOrEmpty(searchPath) && path != root)
+            if (String.IsNullOrEmpty(searchPath) && path != root && !keepHistory)
                 m_PathStack.Clear();
             return retVal;
         }
