@@ -200,6 +200,8 @@ namespace Prirevia.Office.Framework.Forms.Publish
             if (lvFiles.SelectedIndices.Count == 1)
             {
                 IPortalNode pNode = (IPortalNode)lvFiles.SelectedItems[0].Tag;
+                if (pNode == null)
+                    return;
                 if (pNode.ObjectClass == eObjectClass.CM_FOLDER
                     || pNode.ObjectClass == eObjectClass.CM_NAMESPACE)
                 {
@@ -766,6 +768,8 @@ namespace Prirevia.Office.Framework.Forms.Publish
             if (lvFiles.SelectedItems.Count == 1)
             {
                 IPortalNode selectNode = lvFiles.SelectedItems[0].Tag as IPortalNode;
+                if (selectNode == null)
+                    return;
                 ContextMenu menu = new ContextMenu();
                 if (selectNode.Private)
                     menu.MenuItems.Add(new MenuItem(Resource.getMessage("MSG_PUB_MAKEPUBLIC"), SetVisibility));
