@@ -108,14 +108,14 @@ namespace Prirevia.Office.Framework.UI
         /// </summary>
         public bool MessagesSuppressed
         {
-            // Messages count as suppressed only when the office application is visible and an
-            // automation call has asked for suppression; a hidden application always reports false
+            // Messages count as suppressed when the office application is hidden, or when an
+            // automation call has asked for suppression; a hidden application always reports true
             // here.
             get
             {
                 if (!Service.Instance.OfficeManager.IsApplicationVisible())
                 {
-                    return false;
+                    return true;
                 }
                 return Service.Instance.AutomationServer.InAutomationCall && Service.Instance.AutomationServer.InternalSuppressMessages;
             }
