@@ -30,6 +30,7 @@ namespace Prirevia.Office.Framework.UI.UserControls
             }
             set
             {
+                base.Text = value;
                 m_Text = value;
                 // The accessible name keeps the text with every ampersand removed, so a mnemonic
                 // such as "&Save" is read and drawn as "Save". A null value throws here.
