@@ -11,7 +11,7 @@ namespace Microsoft.Office.Core
         int RowCount { get; }
         string Table { get; set; }
         void ApplyFilter();
-        int Move(object MsoMoveRow, int RowNbr);
+        int Move(MsoMoveRow MsoMoveRow, int RowNbr);
         void Open(string bstrSrc, string bstrConnect, string bstrTable, int fOpenExclusive, int fNeverPrompt);
         void SetSortOrder(string SortField1, bool SortAscending1, string SortField2, bool SortAscending2, string SortField3, bool SortAscending3);
     }

@@ -121,7 +121,7 @@ namespace Prirevia.Office.Core
         /// </summary>
         public int Move(Prirevia.Office.Framework.Core.MsoMoveRow MsoMoveRow, int RowNbr)
         {
-            return m_obj.Move(MsoMoveRow, RowNbr);
+            return m_obj.Move((Microsoft.Office.Core.MsoMoveRow)MsoMoveRow, RowNbr);
         }
 
         /// <summary>
