@@ -87,9 +87,10 @@ namespace Prirevia.Office.Core
 		}
 		public void Remove(Prirevia.Office.Framework.Core.Reference Reference)
 		{
-			// The cast needs the interop reference itself; passing another type throws
-			// InvalidCastException.
-			m_obj.Remove((Microsoft.Vbe.Interop.Reference)Reference);
+			// Wrappers are unwrapped to their interop reference before the cast; passing another
+			// type throws InvalidCastException.
+			object target = (Reference is Prirevia.Office.Framework.IWrapperObject) ? ((Prirevia.Office.Framework.IWrapperObject)Reference).UnderlyingCOMObject : Reference;
+			m_obj.Remove((Microsoft.Vbe.Interop.Reference)target);
 		}
 		private Microsoft.Vbe.Interop.References m_obj;
 		private static Prirevia.Office.Wrappers.WrapperDictionary<References> s_Instances = new Prirevia.Office.Wrappers.WrapperDictionary<References>();
