@@ -63,7 +63,7 @@ namespace Prirevia.Office.Core
 		}
 		public Prirevia.Office.Framework.Core.VBComponent Add(Prirevia.Office.Framework.Core.vbext_ComponentType componentType)
 		{
-			return VBComponent.Create(m_obj.Add(componentType));
+			return VBComponent.Create(m_obj.Add((Microsoft.Vbe.Interop.vbext_ComponentType)componentType));
 		}
 		public Prirevia.Office.Framework.Core.VBComponent AddCustom(string ProgId)
 		{
