@@ -50,9 +50,10 @@ namespace Prirevia.Office.Core
 			}
 			set
 			{
-				// The value is cast to the interop type through object, so the caller must pass
-				// the interop code pane; any other type throws InvalidCastException.
-				m_obj.ActiveCodePane = (Microsoft.Vbe.Interop.CodePane)(object)value;
+				// A wrapper is unwrapped to its interop code pane; any other value is cast to the
+				// interop type through object, and a wrong type throws InvalidCastException.
+				Prirevia.Office.Framework.IWrapperObject wrapper = value as Prirevia.Office.Framework.IWrapperObject;
+				m_obj.ActiveCodePane = (Microsoft.Vbe.Interop.CodePane)(wrapper != null ? wrapper.UnderlyingCOMObject : (object)value);
 			}
 		}
 		public Prirevia.Office.Framework.Core.VBProject ActiveVBProject
@@ -63,9 +64,10 @@ namespace Prirevia.Office.Core
 			}
 			set
 			{
-				// As with ActiveCodePane, the value must be the interop project itself or the cast
-				// throws.
-				m_obj.ActiveVBProject = (Microsoft.Vbe.Interop.VBProject)(object)value;
+				// As with ActiveCodePane, a wrapper is unwrapped to its interop project before the
+				// cast.
+				Prirevia.Office.Framework.IWrapperObject wrapper = value as Prirevia.Office.Framework.IWrapperObject;
+				m_obj.ActiveVBProject = (Microsoft.Vbe.Interop.VBProject)(wrapper != null ? wrapper.UnderlyingCOMObject : (object)value);
 			}
 		}
 		/// <summary>
