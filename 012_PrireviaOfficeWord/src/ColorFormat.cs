@@ -163,7 +163,7 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public float get_Ink(int Index)
 		{
-			return m_obj[Index];
+			return m_obj.get_Ink(Index);
 		}
 
 		/// <summary>
@@ -171,7 +171,7 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public void set_Ink(int Index, float prop)
 		{
-			m_obj[Index] = prop;
+			m_obj.set_Ink(Index, prop);
 		}
 
 		#endregion

@@ -18,6 +18,7 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Core.MsoColorType Type { get; }
         int Yellow { get; set; }
         void SetCMYK(int Cyan, int Magenta, int Yellow, int Black);
-        float this[int Index] { get; set; }
+        float get_Ink(int Index);
+        void set_Ink(int Index, float value);
     }
 }
