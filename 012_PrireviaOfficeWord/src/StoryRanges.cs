@@ -116,7 +116,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return Range.Create(this.m_obj[Index]);
+                return Range.Create(this.m_obj[(Microsoft.Office.Interop.Word.WdStoryType)Index]);
             }
         }
     }
