@@ -343,9 +343,9 @@ namespace Prirevia.Office.Word
 		// XMLNode.XML
 		public string get_XML(bool DataOnly)
 		{
-			// The XML property takes a parameter, so the interop type exposes it as an indexer;
-			// passing DataOnly through the indexer is how the value is read.
-			return m_obj[DataOnly];
+			// The XML property takes a parameter, so the interop type exposes it as an accessor
+			// method; passing DataOnly through that accessor is how the value is read.
+			return m_obj.get_XML(DataOnly);
 		}
 	}
 

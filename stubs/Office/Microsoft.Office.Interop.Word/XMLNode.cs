@@ -36,6 +36,6 @@ namespace Microsoft.Office.Interop.Word
         global::Microsoft.Office.Interop.Word.XMLNode SelectSingleNode(string XPath, string PrefixMapping, bool FastSearchSkippingTextNodes);
         void SetValidationError(global::Microsoft.Office.Interop.Word.WdXMLValidationStatus p1, ref object ErrorText, bool ClearedAutomatically);
         void Validate();
-        string this[bool DataOnly] { get; }
+        string get_XML(bool DataOnly);
     }
 }
