@@ -690,9 +690,9 @@ namespace Prirevia.Office.Excel
 
 		public object  get_List( object  Index)
 		{
-			// The List entry is reached through the interop indexer, which stands for the
-			// parameterised List property.
-			return m_obj[Index];
+			// The List entry is reached through the interop get accessor of the parameterised
+			// List property.
+			return m_obj.get_List(Index);
 		}
 
 		public object  get_Selected( object  Index)
@@ -702,8 +702,8 @@ namespace Prirevia.Office.Excel
 
 		public void  set_List( object  Index, object pRHS)
 		{
-			// Writing through the indexer sets the List entry at Index to pRHS.
-			m_obj[Index] = pRHS;
+			// Writing through the set accessor sets the List entry at Index to pRHS.
+			m_obj.set_List(Index, pRHS);
 		}
 
 		public void  set_Selected( object  Index, object pRHS)
@@ -1059,9 +1059,9 @@ namespace Prirevia.Office.Excel
 
 		public object  get_List( object  Index)
 		{
-			// The List entry is reached through the interop indexer, which stands for the
-			// parameterised List property.
-			return m_obj[Index];
+			// The List entry is reached through the interop get accessor of the parameterised
+			// List property.
+			return m_obj.get_List(Index);
 		}
 
 		public object  get_Selected( object  Index)
@@ -1071,8 +1071,8 @@ namespace Prirevia.Office.Excel
 
 		public void  set_List( object  Index, object pRHS)
 		{
-			// Writing through the indexer sets the List entry at Index to pRHS.
-			m_obj[Index] = pRHS;
+			// Writing through the set accessor sets the List entry at Index to pRHS.
+			m_obj.set_List(Index, pRHS);
 		}
 
 		public void  set_Selected( object  Index, object pRHS)

@@ -52,7 +52,7 @@ namespace Microsoft.Office.Interop.Excel
         object Select(object Replace);
         object SendToBack();
         void set_Selected(object Index, object pRHS);
-        [global::System.Runtime.CompilerServices.IndexerName("_Indexer")]
-        object this[object Index] { get; set; }
+        object get_List(object Index);
+        void set_List(object Index, object value);
     }
 }
