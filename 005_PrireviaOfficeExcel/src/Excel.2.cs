@@ -190,17 +190,17 @@ namespace Prirevia.Office.Excel {
 		/// Holds only the snapshot from the latest GetEnumerator call. A later call replaces it,
 		/// while enumerators handed out earlier keep their own list.
 		/// </summary>
-		private List<Prirevia.Office.Framework.Excel.GroupObject> m_Enumerable;
+		private List<Prirevia.Office.Framework.Excel.EditBox> m_Enumerable;
 
 		/// <summary>
-		/// Walks the whole collection up front and wraps every item as a GroupObject before
+		/// Walks the whole collection up front and wraps every item as an EditBox before
 		/// enumeration starts. Changes made to the sheet afterwards are not seen by the returned
 		/// enumerator, and an empty collection gives an empty enumerator.
 		/// </summary>
 		public System.Collections.IEnumerator GetEnumerator() {
-			m_Enumerable = new List<Prirevia.Office.Framework.Excel.GroupObject>();
-			foreach (Microsoft.Office.Interop.Excel.GroupObject item in m_obj) {
-				m_Enumerable.Add(Prirevia.Office.Excel.GroupObject.Create(item));
+			m_Enumerable = new List<Prirevia.Office.Framework.Excel.EditBox>();
+			foreach (Microsoft.Office.Interop.Excel.EditBox item in m_obj) {
+				m_Enumerable.Add(Prirevia.Office.Excel.EditBox.Create(item));
 			}
 			return m_Enumerable.GetEnumerator();
 		}
