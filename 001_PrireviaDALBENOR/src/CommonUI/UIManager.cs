@@ -269,7 +269,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 {
                     //Remove copied COC named ranges
                     ArrayList names = Service.OfficeManager.GetNamedRangesList().ResultObject as ArrayList;
-                    foreach (Worksheet sheet in xlapp.ActiveWorkbook.Sheets)
+                    foreach (Worksheet sheet in xlapp.ActiveWorkbook.Worksheets)
                     {
                         OfficeUtils.removeCopiedCOCNamedRanges(sheet, xlapp, names);
                     }

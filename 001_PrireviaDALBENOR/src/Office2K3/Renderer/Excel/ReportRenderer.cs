@@ -1832,7 +1832,7 @@ private void OverrideBorderStyle(Prirevia.DALBENOR.Engine.ReportData.Style.Borde
                     System.Collections.ArrayList shapesTobeSelected = OfficeUtils.FindShapesToSelect(reportWorksheet, reportObj.Name);
                     if (shapesTobeSelected.Count == 0)
                     {
-                        foreach (Excel.Worksheet reportSheet in m_app.ActiveWorkbook.Sheets)
+                        foreach (Excel.Worksheet reportSheet in m_app.ActiveWorkbook.Worksheets)
                         {
                             shapesTobeSelected = OfficeUtils.FindShapesToSelect(reportSheet, reportObj.Name);
                             if (shapesTobeSelected.Count > 0)
