@@ -1002,15 +1002,15 @@ namespace Prirevia.DALBENOR.DataSource
         }
 
         /// <summary>
-        /// Every existing range is overwritten with the same incoming range, so several old ranges
-        /// all take on one value. Any range at all counts as a match.
+        /// The first existing range not yet in the update list is updated from this incoming range
+        /// and added. At most one old range is used per incoming range.
         /// </summary>
         private static bool FindRangePromptMatch(ArrayList pcValues, ArrayList pcUpdateValues, rds.RangePValue rangePValue)
         {
             bool found = false;
             foreach (Engine.ReportData.APromptValue pr in pcValues)
             {
-                if (pr is Engine.ReportData.PromptValueRange)
+                if (!found && pr is Engine.ReportData.PromptValueRange && !pcUpdateValues.Contains(pr))
                 {
                     Engine.ReportData.PromptValueRange pData = pr as Engine.ReportData.PromptValueRange;
                     pData = UpdateRangePrompt(rangePValue, pData);
