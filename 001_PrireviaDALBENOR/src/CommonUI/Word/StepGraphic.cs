@@ -112,6 +112,9 @@ namespace Prirevia.DALBENOR.CommonUI.Word
         {
             base.Initialize(parent, ele, node);
             m_ElementType = Prirevia.DALBENOR.Office2K3.COCElementTypes.Image;
+            bool importInline = m_ReportElement.ImportInline;
+            this.radInline.Checked = importInline;
+            this.radFloating.Checked = !importInline;
         }
 
         private void radInline_CheckedChanged(object sender, EventArgs e)
