@@ -169,10 +169,9 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
             shape.Apply();
             if (format)
             {
-              // An explicit height is used only when a horizontal size is set, and an explicit
-              // width only when a vertical size is set. Otherwise the bitmap's size applies.
-              float imageHeight = this.m_image.HSize > 0 ? this.m_image.VSize : this.m_image.ImageData.Height;
-              float imageWidth = this.m_image.VSize > 0 ? this.m_image.HSize : this.m_image.ImageData.Width;
+              // An explicit size is used per dimension; otherwise the bitmap's size applies.
+              float imageHeight = this.m_image.VSize > 0 ? this.m_image.VSize : this.m_image.ImageData.Height;
+              float imageWidth = this.m_image.HSize > 0 ? this.m_image.HSize : this.m_image.ImageData.Width;
               COCStyle cocStyle = new COCStyle();
               cocStyle.GenerateCompositeStyle(this.m_renderer.CurrentReport, this.m_image.Style);
               float width = cocStyle.Width > 0f ? cocStyle.Width : imageWidth;
@@ -244,8 +243,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
         }
         float left = cocRange.Left;
         float top = cocRange.Top;
-        float height = cht.HSize > 0 ? cht.VSize : cht.ImageData.Height;
-        float width = cht.VSize > 0 ? cht.HSize : cht.ImageData.Width;
+        float height = cht.VSize > 0 ? cht.VSize : cht.ImageData.Height;
+        float width = cht.HSize > 0 ? cht.HSize : cht.ImageData.Width;
         DALBENORShape cocShape = DALBENORShape.CreateShape(cocRange.Worksheet.Shapes.AddPicture(tempFileName, MsoTriState.msoFalse, MsoTriState.msoTrue, left, top, width, height));
         cocShape.AlternativeText = cht.Name;
         cocShape.ScaleHeight(1f, MsoTriState.msoTrue, Type.Missing);
