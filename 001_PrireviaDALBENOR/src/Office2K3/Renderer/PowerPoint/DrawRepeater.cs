@@ -77,6 +77,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 				Shape placeholder = slide.Shapes.AddTextbox(Prirevia.Office.Framework.Core.MsoTextOrientation.msoTextOrientationHorizontal, 
 					(float)m_Repeater.RenderLeft, (float)m_Repeater.RenderTop, 50, 50);
 				placeholder.TextFrame.TextRange.Text = string.Empty;
+				placeholder.Tags.Add("COC_NAME", m_Repeater.Name);
 				return placeholder;
 			}
 
@@ -102,6 +103,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 				Shape placeholder = slide.Shapes.AddTextbox(Prirevia.Office.Framework.Core.MsoTextOrientation.msoTextOrientationHorizontal, 
 					(float)m_Table.RenderLeft, (float)m_Table.RenderTop, 50, 50);
 				placeholder.TextFrame.TextRange.Text = string.Empty;
+				placeholder.Tags.Add("COC_NAME", m_Table.Name);
 				return placeholder;
 			}
 
