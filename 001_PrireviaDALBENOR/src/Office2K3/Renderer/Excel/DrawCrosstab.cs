@@ -1139,6 +1139,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
                     //Once the image is rendered successfully, add a Excel.Shape
                     Shape object2 = OfficeUtils.InsertPicture(docImageLocationRange.Worksheet, imagePathName);
+                    try { System.IO.File.Delete(imagePathName); } catch { }
                     object2.Top = docImageLocationRange.Top;
                     object2.Left = docImageLocationRange.Left;
                     // The alternative text is the tag Clear uses to find and delete these

@@ -593,6 +593,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         loc = loc.get_Offset(img.rowindex, img.colindex) as Prirevia.Office.Framework.Excel.Range;
 
                         Prirevia.Office.Framework.Excel.Shape shp = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.InsertPicture(loc.Worksheet, tempfile);
+                        try { System.IO.File.Delete(tempfile); } catch { }
                         shp.Top = loc.Top;
                         shp.Left = loc.Left;
                         // Clear searches for this prefix to delete the pictures again.

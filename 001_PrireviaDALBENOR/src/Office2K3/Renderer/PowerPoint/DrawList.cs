@@ -589,6 +589,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 					nLeft = shape.Table.Cell(node.rowindex, node.colindex).Shape.Left;
 
 					shapeNewPic = slide.Shapes.AddPicture(tempImageStreamStr, MsoTriState.msoFalse, MsoTriState.msoTrue, nLeft, nTop, -1, -1); //shape
+					try { System.IO.File.Delete(tempImageStreamStr); } catch { }
 					shapeNewPic.Tags.Add("COC_NAME", strMultiSlideTag);
 
 					iWidth = shape.Table.Columns[node.colindex].Width;

@@ -798,6 +798,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                     Prirevia.Office.Framework.Word.InlineShape inlineShape = wdcell.Range.InlineShapes.AddPicture(
                         path, ref linktofile, ref savewithdoc, ref range);
                     inlineShape.AlternativeText = name;
+                    try { System.IO.File.Delete(path); } catch { }
                 }
             }
         }

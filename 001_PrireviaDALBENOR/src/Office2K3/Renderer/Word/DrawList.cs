@@ -551,6 +551,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 					// msoFalse/msoTrue arguments as in DrawImage.
 					cell.Range.InlineShapes.AddPicture(
                         tempfile, ref trueVal, ref falseVal, ref newrange).AlternativeText = name;                    
+                    try { System.IO.File.Delete(tempfile); } catch { }
                 }
             }
                                    
@@ -789,6 +790,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
 
                     cell.Range.InlineShapes.AddPicture(
                         tempfile, ref trueVal, ref falseVal, ref newrange).AlternativeText = name;                   
+                    try { System.IO.File.Delete(tempfile); } catch { }
                 }
             }
 
