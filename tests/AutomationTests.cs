@@ -139,6 +139,18 @@ namespace Prirevia.Tests
             host.Shutdown();
         });
 
+        /// <summary>Excel hidden, as a script runs it: a failed logon shows no box over the invisible window.</summary>
+        [Fact]
+        public void MacroInHiddenExcelShowsNoMessageWhenTheLogonFails() => Macro((data, url, messages) =>
+        {
+            HostWindow host = Excel();
+            AutomationServer api = Api(host);
+            ((dynamic)host.Application.Proxy).Visible = false;
+            Assert.False(api.Logon(url, "alice", "wrong", "Local"));
+            Assert.Empty(messages);
+            host.Shutdown();
+        });
+
         /// <summary>Pumps messages until the condition holds (or 20 s pass).</summary>
         static void Wait(Func<bool> done)
         {
