@@ -291,6 +291,39 @@ namespace Prirevia.Tests
             host.Shutdown();
         }
 
+        /// <summary>Ribbon Open: the user opens Samples, presses Refresh, then Up: the list is Samples' parent's again.</summary>
+        [Fact]
+        public void UpAfterRefreshInTheOpenDialogShowsTheParentFolder()
+        {
+            string gateway;
+            var host = new HostWindow("Excel");
+            host.Start();
+            using (Start(out gateway))
+            {
+                var servers = new List<ConnectionInfo> { new ConnectionInfo(gateway, "BIServer", "Up") };
+                Service.Instance.CommManager.AddServers(servers);
+                Assert.True(Service.Instance.AutomationServer.Logon(gateway, "alice", "alice1", "Local"));
+                host.Click("btnStartQQWELCOMEQQAddin");
+                string[] steps = { "Samples", "Documents", "Documents" }, shown = null;
+                int step = 0;
+                using (Drive<Prirevia.Office.Framework.Forms.Publish.PublishView>(view =>
+                {
+                    var list = (ListView)view.Controls.Find("lvFiles", true)[0];
+                    string[] names = list.Items.Cast<ListViewItem>().Select(i => i.Tag == null ? null : i.Text).ToArray();
+                    if (names.Length == 0 || names.Contains(null)) return; // still loading
+                    if (step == steps.Length) { shown = names; view.DialogResult = DialogResult.Cancel; return; }
+                    if (!names.Contains(steps[step])) return;
+                    if (step == 0) list.Items.Cast<ListViewItem>().Single(i => i.Text == "Samples").Selected = true;
+                    ((Button)view.Controls.Find(new[] { "bnOK", "bnRefresh", "bnUp" }[step++], true)[0]).PerformClick();
+                }))
+                    host.Click("btnOpenQQCOI");
+                Assert.Null(host.LastError);
+                Assert.Equal(new[] { "Samples" }, shown);
+                Service.Instance.CommManager.DeleteServers(servers);
+            }
+            host.Shutdown();
+        }
+
         [Fact]
         public void UnknownFolderGivesTheServersFault()
         {
