@@ -324,6 +324,35 @@ namespace Prirevia.Tests
             host.Shutdown();
         }
 
+        /// <summary>"Scan connections" asked for again while its check runs (as a logoff does): the check still ends (the logon menu leaves "Loading") and keeps what it found.</summary>
+        [Fact]
+        public void ScanConnectionsTwiceEndsTheCheckAndKeepsTheServersInfo()
+        {
+            string gateway;
+            using (Start(out gateway))
+            {
+                // The add-in started in an in-memory Excel: the checks run in the background, their results come on this thread.
+                var office = new OfficeManager();
+                office.Initialize(new OfficeStandIn.ExcelApplication().Proxy);
+                Service.Instance.Initialize(new Prirevia.Office.Framework.UI.UIManager(), office);
+                var servers = new List<ConnectionInfo> { new ConnectionInfo(gateway, "BIServer", "Scan") };
+                bool added = false;
+                EventHandler<DataSourceServersEventArgs> check = (s, e) => added |= e.DataSource.Gateway == gateway;
+                DataSourceStatus.Status.ServerComplete += check;
+                Service.Instance.CommManager.AddServers(servers);
+                // The new connection's own check ends first; then the user scans, and scans again while that runs.
+                Assert.True(SpinWait.SpinUntil(() => { Application.DoEvents(); return added; }, 10000));
+                DataSourceStatus.Status.ServerComplete -= check;
+                DataSourceStatus.Status.Refresh(true);
+                DataSourceStatus.Status.Refresh(true);
+                Assert.True(SpinWait.SpinUntil(() => { Application.DoEvents(); return DataSourceStatus.Status.GetProgress().Pending == 0; }, 10000));
+                Assert.Equal(0, DataSourceStatus.Status.GetProgress().Total);
+                DataSourceServersEventArgs found = DataSourceStatus.Status.GetCompleted().Single(e => e.DataSource.Gateway == gateway);
+                Assert.Equal(ConnectionStatus.Connected, found.ServerInfo?.ConnectionStatus);
+                Service.Instance.CommManager.DeleteServers(servers);
+            }
+        }
+
         [Fact]
         public void UnknownFolderGivesTheServersFault()
         {
