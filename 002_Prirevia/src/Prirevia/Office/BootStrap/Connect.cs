@@ -339,8 +339,7 @@ namespace Prirevia.Office.BootStrap
         public int GetItemCount(IRibbonControl control)
         {
             string[] segments;
-            int count = GetHandler(control.Id, out segments).GetItemCount(segments, control.Tag);
-            return count;
+            return GetHandler(control.Id, out segments).GetItemCount(segments, control.Tag);
         }
 
         public string GetItemLabel(IRibbonControl control, int index)
