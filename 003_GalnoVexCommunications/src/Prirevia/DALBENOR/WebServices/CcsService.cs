@@ -75,11 +75,11 @@ namespace Prirevia.DALBENOR.WebServices
                     {
                         // Even failed responses can set session cookies; they are parsed against
                         // the gateway URI and stored so the sign-on is not lost.
-                        string c8gateway = hwr.Headers["Set-Cookie"];
-                        if (c8gateway != null)
+                        string setCookie = hwr.Headers["Set-Cookie"];
+                        if (setCookie != null)
                         {
                             CookieContainer cc = new CookieContainer();
-                            cc.SetCookies(new Uri(m_DataSource.Gateway), c8gateway);
+                            cc.SetCookies(new Uri(m_DataSource.Gateway), setCookie);
                             CookieCollection cookies = cc.GetCookies(new Uri(m_DataSource.Gateway));
                             m_DataSource.DataSourceManager.SharedCredentialManager.StoreSSOInfo(m_DataSource.Gateway, null, cookies, null);
                         }

@@ -74,12 +74,12 @@ namespace Prirevia.DALBENOR.WebServices
                     {
                         // Cookies set on an error response are still stored as sign-on information
                         // before the status is checked.
-                        string c8gateway = hwr.Headers["Set-Cookie"];
-                        if (c8gateway != null)
+                        string setCookie = hwr.Headers["Set-Cookie"];
+                        if (setCookie != null)
                         {
                             CookieContainer cc = new CookieContainer();
                             Uri gwUri = new Uri(m_DataSource.Gateway);
-                            cc.SetCookies(gwUri, c8gateway);
+                            cc.SetCookies(gwUri, setCookie);
 
                             CookieCollection cookies = cc.GetCookies(gwUri);
 

@@ -83,12 +83,12 @@ namespace Prirevia.DALBENOR.WebServices
                 {
                     // Cookies set on an error response are kept as sign-on information before the
                     // status is checked, as RdsService does.
-                    string c8gateway = hwr.Headers == null ? null : hwr.Headers["Set-Cookie"];
-                    if (c8gateway != null)
+                    string setCookie = hwr.Headers == null ? null : hwr.Headers["Set-Cookie"];
+                    if (setCookie != null)
                     {
                         CookieContainer cc = new CookieContainer();
                         Uri gwUri = new Uri(m_DataSource.Gateway);
-                        cc.SetCookies(gwUri, c8gateway);
+                        cc.SetCookies(gwUri, setCookie);
                         m_DataSource.DataSourceManager.SharedCredentialManager.StoreSSOInfo(m_DataSource.Gateway, null, cc.GetCookies(gwUri), null);
                     }
                     m_DataSource.GetInterface<IHttpConnection>().CheckStatusCode(hwr);
