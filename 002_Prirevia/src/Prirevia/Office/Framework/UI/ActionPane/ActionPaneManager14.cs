@@ -158,14 +158,14 @@ namespace Prirevia.Office.Framework.UI.ActionPane
             // Raising the counter first stops settings being written while each manager's End
             // runs; the matching -1 brings it back to zero, which writes width and dock position
             // once.
-            SettingsUI.Default.SaveOnExit(1);
+            SettingsUI.Default.SaveOnExit(SettingsFilePath.SaveType.UI);
 
             foreach (var mgr in m_TaskPanes.Values)
             {
                 mgr.End();
             }
 
-            SettingsUI.Default.SaveOnExit(-1);
+            SettingsUI.Default.SaveOnExit(SettingsFilePath.SaveType.Default);
 
             m_OverViewControls.Clear();
 
