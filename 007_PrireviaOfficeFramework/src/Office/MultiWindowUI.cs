@@ -96,7 +96,7 @@ namespace Prirevia.Office.Framework.Office
             // anyway, so the next activation is raised.
             if (System.IntPtr.Zero != this._ActiveWindowPtr)
             {
-                if ((IntPtr)this.GetHwnd(Wn) == this._ActiveWindowPtr)
+                if (this.GetHwnd(Wn) == this._ActiveWindowPtr)
                     this.OnWindowDeactivate(Pres, Wn, this.GetHwnd(Wn));
                 this._ActiveWindowPtr = System.IntPtr.Zero;
             }
@@ -107,7 +107,7 @@ namespace Prirevia.Office.Framework.Office
             if (hwnd != this._ActiveWindowPtr)
             {
                 this._ActiveWindowPtr = hwnd;
-                this.OnWindowActivate((object)Pres, (object)Wn, this.GetHwnd(Wn));
+                this.OnWindowActivate(Pres, Wn, this.GetHwnd(Wn));
             }
         }
 
