@@ -178,7 +178,7 @@ namespace Prirevia.Office.Framework.Office
             if (size++ > 0)
             {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder(size);
-                User.GetWindowText((IntPtr)hWnd, sb, sb.Capacity);
+                User.GetWindowText(hWnd, sb, sb.Capacity);
                 return sb.ToString();
             }
 
