@@ -372,7 +372,7 @@ namespace Prirevia.Office.Framework.Communications
         {
           // Adds the logged-on user's default credentials for each integrated scheme alongside the
           // stored ones.
-          cred = (NetworkCredential)CredentialCache.DefaultCredentials.GetCredential(uri, cacheAuthType);
+          cred = CredentialCache.DefaultCredentials.GetCredential(uri, cacheAuthType);
           if (cred != null)
           {
             ret.Credentials.Add(uri, cacheAuthType, cred);
