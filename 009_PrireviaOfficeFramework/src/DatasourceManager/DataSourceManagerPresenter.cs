@@ -159,12 +159,12 @@ namespace Prirevia.Office.Framework.DatasourceManager
             ConnectionInfo info = (ConnectionInfo)e.DataSource;
             // The casts assume the view is also a window, so the dialog is modal to it. The type
             // is passed localized, the same way it appears in the list.
-            AddEditDataSourceFactory.ShowAddForm(m_Model, (IWin32Window)m_View, info.FriendlyName, info.HostName, Resource.getMessage(info.DataSource));
+            AddEditDataSourceFactory.ShowAddForm(m_Model, m_View, info.FriendlyName, info.HostName, Resource.getMessage(info.DataSource));
         }
 
         private void View_AddDataSource(object sender, DataSourceManagerEventArgs e)
         {
-            AddEditDataSourceFactory.ShowAddForm(m_Model, (IWin32Window)m_View);
+            AddEditDataSourceFactory.ShowAddForm(m_Model, m_View);
         }
 
         private void UpdateView()
