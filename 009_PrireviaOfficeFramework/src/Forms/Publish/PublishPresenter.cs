@@ -198,7 +198,7 @@ namespace Prirevia.Office.Framework.Forms.Publish
                     break;
                 case PublishEventType.SelectDataSource:
                         // prepare for new server connection
-                        List<IPortalNode> folders = m_Factory.SelectServer(e.Index, (string)null);
+                        List<IPortalNode> folders = m_Factory.SelectServer(e.Index, null);
                         // update the controls to allow for this server
                         SetControlsForServer(folders);
                     break;
