@@ -67,8 +67,8 @@ namespace Prirevia.Office.Framework.UI.Forms
             WinAPI.User.GetWindowRect(hwnd, ref area);
 
             // Calculate a location centered on the given window
-            int newTop = (int)((area.top + area.bottom - Height) / 2);
-            int newLeft = (int)((area.left + area.right - Width) / 2);
+            int newTop = (area.top + area.bottom - Height) / 2;
+            int newLeft = (area.left + area.right - Width) / 2;
 
             // Move to that location
             Location = new System.Drawing.Point(newLeft, newTop);
