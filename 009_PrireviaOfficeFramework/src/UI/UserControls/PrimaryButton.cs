@@ -137,7 +137,7 @@ namespace Prirevia.Office.Framework.UI.UserControls
             // stays afterwards.
             if (!this.Enabled)
             {
-                this.ForeColor = Color.FromArgb((int)(byte)189, (int)(byte)221, (int)(byte)253);
+                this.ForeColor = Color.FromArgb(189, 221, 253);
             }
         }
     }
