@@ -182,7 +182,7 @@ namespace Prirevia.Office.Framework.UI.Forms
         /// </summary>
         private static void Form_FormClosed(object sender, FormClosedEventArgs e)
         {
-            m_Forms.Remove((IOfficeUserControl)(sender as IOfficeForm));
+            m_Forms.Remove(sender as IOfficeForm);
             //Save all setting if form is closed before opening improper saved form again
 
             FormSettingsHandler fs = new FormSettingsHandler(sender as Form, "Config.xml");
@@ -190,14 +190,14 @@ namespace Prirevia.Office.Framework.UI.Forms
         }
 
         /// <summary>
-        /// The form is cast to IOfficeUserControl to track it. A form that does not implement it
+        /// The form is tracked as an IOfficeUserControl. A form that does not implement IOfficeForm
         /// throws here.
         /// </summary>
         private static void Form_Shown(object sender, EventArgs e)
         {
             IOfficeForm form = sender as IOfficeForm;
             form.SetPreferences(PreferencesManager.Instance());
-            m_Forms.Add((IOfficeUserControl)form);
+            m_Forms.Add(form);
 
         }
 
@@ -362,7 +362,7 @@ namespace Prirevia.Office.Framework.UI.Forms
                 }
             } 
             if (Form.ActiveForm != null && c != null) {
-                Form.ActiveForm.CancelButton = (IButtonControl)(Button)c;
+                Form.ActiveForm.CancelButton = (Button)c;
             }
         }
 
@@ -912,7 +912,7 @@ namespace Prirevia.Office.Framework.UI.Forms
             {
                 if (!IsSmallDpi(button))
                 {
-                    button.Image = (Image)ResizeBitmap(button.Image as Bitmap, HIGHCONTRAST_DEFAULT_FACTOR);
+                    button.Image = ResizeBitmap(button.Image as Bitmap, HIGHCONTRAST_DEFAULT_FACTOR);
                 }
             }
         }
@@ -923,7 +923,7 @@ namespace Prirevia.Office.Framework.UI.Forms
             {
                 if (!IsSmallDpi(picturebox))
                 {
-                    picturebox.Image = (Image)ResizeBitmap(picturebox.Image as Bitmap, HIGHCONTRAST_DEFAULT_FACTOR);
+                    picturebox.Image = ResizeBitmap(picturebox.Image as Bitmap, HIGHCONTRAST_DEFAULT_FACTOR);
                 }
             }
         }
