@@ -656,8 +656,7 @@ namespace Prirevia.Office.Framework.Forms.Publish
         public bool SupportsUpdate()
         {
             IContentStore xContentStore = GetContentStore();
-            bool retVal = (xContentStore != null && xContentStore.SupportsUpdate());
-            return retVal;
+            return (xContentStore != null && xContentStore.SupportsUpdate());
         }
 
         public bool SupportsReference()
