@@ -400,8 +400,7 @@ namespace Prirevia.Office.Framework.DataSource.Taldevio
             // always reports success.
             if (c != null)
             {
-                NetworkCredential n = new NetworkCredential(c.UserName, c.Password );
-                m_Http.ProxyCredentials = n;
+                m_Http.ProxyCredentials = new NetworkCredential(c.UserName, c.Password );
             }
             else
             {
