@@ -188,8 +188,7 @@ namespace Prirevia.Office.Framework.UI.UserControls
 
                 if (oldItem != null)
                 {
-                    int index = cbOldName.Items.IndexOf(oldItem);
-                    cbOldName.SelectedIndex = index;
+                    cbOldName.SelectedIndex = cbOldName.Items.IndexOf(oldItem);
                 }
             }
             EnableOk();
@@ -213,8 +212,7 @@ namespace Prirevia.Office.Framework.UI.UserControls
 
                 if (cbNewName.Items.Contains(item))
                 {
-                    int index = cbNewName.Items.IndexOf(item);
-                    cbNewName.SelectedIndex = index;
+                    cbNewName.SelectedIndex = cbNewName.Items.IndexOf(item);
                 }
             }
         }
