@@ -38,7 +38,7 @@ namespace Prirevia.DALBENOR.DataSource
     {
       // getOutput and release are reached through the base service type rather than the wrapper,
       // so the wrapper must be a ReportDataService.
-      GetOutputResponse rsp = ((ReportDataService)m_CMS).getOutput(req);
+      GetOutputResponse rsp = m_CMS.getOutput(req);
       RecordResponse(rsp);
       return rsp;
     }
@@ -64,7 +64,7 @@ namespace Prirevia.DALBENOR.DataSource
 
     public ReleaseResponse releaseSession(ReleaseRequest req)
     {
-      ReleaseResponse rsp = ((ReportDataService)m_CMS).release(req);
+      ReleaseResponse rsp = m_CMS.release(req);
       RecordResponse(rsp);
       return rsp;
     }
