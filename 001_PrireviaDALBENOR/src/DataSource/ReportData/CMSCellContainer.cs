@@ -401,7 +401,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 			int col1 = col;
 			if ( group.Items != null )
 			{
-				foreach (object nextPXFT in (object[]) group.Items)
+				foreach (object nextPXFT in group.Items)
 				{
 					if (nextPXFT is GalnoVex.Communications.rdsv85.GroupSection)
 					{
