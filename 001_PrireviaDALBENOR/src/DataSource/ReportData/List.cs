@@ -317,13 +317,13 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
             : base(info, context)
         {
             ILogEntry l = Log.LogEntry(this, MethodInfo.GetCurrentMethod());
-            m_isNested = (bool)info.GetBoolean("m_isNested");
+            m_isNested = info.GetBoolean("m_isNested");
             m_baseElement = info.GetValue("m_baseElement", typeof(Prirevia.DALBENOR.DataSource.ReportData.ReportElement)) as Prirevia.DALBENOR.DataSource.ReportData.ReportElement;
             m_ColumnsMetaData = info.GetValue("m_ColumnsMetaData", typeof(ArrayList)) as ArrayList;
             m_FooterElements = info.GetValue("m_FooterElements", typeof(ArrayList)) as ArrayList;
             m_HeaderElements = info.GetValue("m_HeaderElements", typeof(ArrayList)) as ArrayList;
             m_RowsMetaData = info.GetValue("m_RowsMetaData", typeof(ArrayList)) as ArrayList;
-            m_ShowItem = (bool)info.GetBoolean("m_ShowItem");
+            m_ShowItem = info.GetBoolean("m_ShowItem");
             l.Exit();
         }
 
