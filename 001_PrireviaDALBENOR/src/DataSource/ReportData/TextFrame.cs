@@ -169,7 +169,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         public TextFrame(GalnoVex.Communications.rdsv821.MReportElement metaData)
         {
             ILogEntry log;
-            log = Log.LogEntry((object)this,
+            log = Log.LogEntry(this,
                 System.Reflection.MethodBase.GetCurrentMethod());
             m_baseElement = new ReportElement(metaData);
             m_baseElement.Type = Prirevia.DALBENOR.Engine.ReportData.ReportElementType.TextFrame;
@@ -190,7 +190,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         public TextFrame(GalnoVex.Communications.rdsv85.MReportElement metaData)
         {
             ILogEntry log;
-            log = Log.LogEntry((object)this,
+            log = Log.LogEntry(this,
                 System.Reflection.MethodBase.GetCurrentMethod());
             m_baseElement = new ReportElement(metaData);
             m_baseElement.Type = Prirevia.DALBENOR.Engine.ReportData.ReportElementType.TextFrame;
@@ -211,7 +211,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         MetaReportElement metaData)
         {
             ILogEntry log;
-            log = Log.LogEntry((object)this,
+            log = Log.LogEntry(this,
                 System.Reflection.MethodBase.GetCurrentMethod());
             m_baseElement = new ReportElement(metaData);
             m_baseElement.Type = Prirevia.DALBENOR.Engine.ReportData.ReportElementType.TextFrame;
@@ -241,7 +241,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
             .Communications.CCSv1.MetaReportElement metaData)
         {
             ILogEntry log;
-            log = Log.LogEntry((object)this,
+            log = Log.LogEntry(this,
                 System.Reflection.MethodBase.GetCurrentMethod());
 
             m_baseElement.updateMetaData(metaData);
@@ -396,7 +396,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         public void setTextFrameData(GalnoVex.Communications.CCSv1.ReportElement data)
         {
             ILogEntry log;
-            log = Log.LogEntry((object)this,
+            log = Log.LogEntry(this,
                 System.Reflection.MethodBase.GetCurrentMethod());
 
             // The layout and style come from the base data first, then the text frame content is
