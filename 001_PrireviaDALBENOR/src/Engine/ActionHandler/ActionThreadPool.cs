@@ -165,7 +165,7 @@ namespace Prirevia.DALBENOR.Engine.ActionHandler
             }
             this.m_Threads.Clear();
 
-            for (int i = 0; i < (int)ActionThreadPool.MAX_THREADS; i++)
+            for (int i = 0; i < ActionThreadPool.MAX_THREADS; i++)
             {
                 BackgroundWorker bgThread = new BackgroundWorker();
                 bgThread.DoWork += new DoWorkEventHandler(Thread_DoWork);
