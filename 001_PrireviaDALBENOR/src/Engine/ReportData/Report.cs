@@ -712,7 +712,7 @@ namespace Prirevia.DALBENOR.Engine.ReportData
 		{
 			// This passes null for the datasource name, whereas CheckNeedsUpgrade passes
 			// "BIServer".
-			return Prirevia.Office.Framework.Service.Instance.CommManager.GetDatasource((string)null, m_DataSourceURL);
+			return Prirevia.Office.Framework.Service.Instance.CommManager.GetDatasource(null, m_DataSourceURL);
 		}
 
 
