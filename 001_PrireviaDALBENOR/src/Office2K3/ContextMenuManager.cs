@@ -204,7 +204,7 @@ namespace Prirevia.DALBENOR.Office2K3
                 // CommandBars is read by reflection because m_app is held as object and may be any
                 // of the supported hosts. Any failure, such as an unknown menu name, is logged and
                 // gives null, and callers skip that menu.
-                return (m_app.GetType().InvokeMember("CommandBars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty, null, m_app, null) as CommandBars)[barname] as CommandBar;
+                return (m_app.GetType().InvokeMember("CommandBars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty, null, m_app, null) as CommandBars)[barname];
 
             }
             catch (Exception e)
