@@ -84,7 +84,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 
 			   object oMissing = System.Type.Missing;
 			   // location is an A1-style address or a name, resolved on the active sheet of app.
-			   Range r = app.get_Range((object)location, oMissing);
+			   Range r = app.get_Range(location, oMissing);
 			   string v = String.Empty;
 			   
 			   if(r.Value2 != null) {
