@@ -151,7 +151,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 						{
 							// Keeps the last row of each imported element's range and the lowest
 							// one across all pages.
-							Range r = location.Rows[location.Rows.Count,m_missing] as Range;
+							Range r = location.Rows[location.Rows.Count,m_missing];
 							if((bottom==null)||r.Row > bottom.Row)
 								bottom = r;
 						}
@@ -161,8 +161,8 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 					return string.Empty;
 				// Moves one row below the lowest row and takes its first cell; if the bottom row
 				// is row 10, the result is a cell on row 11.
-				bottom = bottom.get_Offset(1, Type.Missing) as Range;
-				bottom = bottom.Cells[1,1] as Range;
+				bottom = bottom.get_Offset(1, Type.Missing);
+				bottom = bottom.Cells[1,1];
 				return OfficeUtils.GetAddress(bottom);
 		}
 
