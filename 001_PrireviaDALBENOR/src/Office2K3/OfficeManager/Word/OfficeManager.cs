@@ -776,7 +776,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
                     if (header.Exists == true)
                     {
                         // Cast to Word.HeaderFooter
-                        Prirevia.Office.Framework.Word.HeaderFooter hf = header as Prirevia.Office.Framework.Word.HeaderFooter;
+                        Prirevia.Office.Framework.Word.HeaderFooter hf = header;
                         foreach (Shape shape in hf.Shapes)
                         {
                             if (shape.AlternativeText == name)
@@ -791,7 +791,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
                     if (footer.Exists == true)
                     {
                         // Cast to Word.HeaderFooter
-                        Prirevia.Office.Framework.Word.HeaderFooter hf = footer as Prirevia.Office.Framework.Word.HeaderFooter;
+                        Prirevia.Office.Framework.Word.HeaderFooter hf = footer;
                         foreach (Shape shape in hf.Shapes)
                         {
                             if (shape.AlternativeText == name)
@@ -827,7 +827,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
                     if (header.Exists == true)
                     {
                         // Cast to Word.HeaderFooter
-                        Prirevia.Office.Framework.Word.HeaderFooter hf = header as Prirevia.Office.Framework.Word.HeaderFooter;
+                        Prirevia.Office.Framework.Word.HeaderFooter hf = header;
                         foreach (InlineShape shape in hf.Range.InlineShapes)
                         {
                             if (shape.AlternativeText == name)
@@ -842,7 +842,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
                     if (footer.Exists == true)
                     {
                         // Cast to Word.HeaderFooter
-                        Prirevia.Office.Framework.Word.HeaderFooter hf = footer as Prirevia.Office.Framework.Word.HeaderFooter;
+                        Prirevia.Office.Framework.Word.HeaderFooter hf = footer;
                         foreach (InlineShape shape in hf.Range.InlineShapes)
                         {
                             if (shape.AlternativeText == name)
@@ -867,7 +867,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Word
                 if (oValidWordCOMObject.AlternativeText != name)
                     continue;
                 {
-                    Prirevia.Office.Framework.Word.Shape shape = oValidWordCOMObject as Prirevia.Office.Framework.Word.Shape;
+                    Prirevia.Office.Framework.Word.Shape shape = oValidWordCOMObject;
 
                     object Left = shape.Left;
                     object Top = shape.Top;
