@@ -27,7 +27,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
     public DrawChart(AReportRenderer renderer, object app, BaseReportElement chart)
     {
-      ILogEntry logEntry = Log.LogEntry((object) this, MethodBase.GetCurrentMethod());
+      ILogEntry logEntry = Log.LogEntry(this, MethodBase.GetCurrentMethod());
       this.m_renderer = renderer as ReportRenderer;
       this.m_app = app as Application;
       this.m_image = chart as Prirevia.DALBENOR.Engine.ReportData.Chart;
@@ -36,7 +36,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
     public override void Render()
     {
-      ILogEntry logEntry = Log.LogEntry((object) this, MethodBase.GetCurrentMethod());
+      ILogEntry logEntry = Log.LogEntry(this, MethodBase.GetCurrentMethod());
       Range location = OfficeUtils.GetLocation(this.m_app, this.m_image.Location);
       string tempFileName = Path.GetTempFileName();
       try
@@ -93,7 +93,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
     public override void Refresh(bool format)
     {
-      ILogEntry logEntry = Log.LogEntry((object) this, MethodBase.GetCurrentMethod());
+      ILogEntry logEntry = Log.LogEntry(this, MethodBase.GetCurrentMethod());
       string tempFileName = Path.GetTempFileName();
       try
       {
@@ -114,7 +114,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
     public override void Clear()
     {
-      ILogEntry logEntry = Log.LogEntry((object) this, MethodBase.GetCurrentMethod());
+      ILogEntry logEntry = Log.LogEntry(this, MethodBase.GetCurrentMethod());
       string tempFileName = Path.GetTempFileName();
       // Clearing swaps each copy for a blank image, so the position and name survive for a later
       // refresh.
@@ -126,7 +126,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
     public override void Remove()
     {
-      ILogEntry logEntry = Log.LogEntry((object) this, MethodBase.GetCurrentMethod());
+      ILogEntry logEntry = Log.LogEntry(this, MethodBase.GetCurrentMethod());
       // An empty file name skips insertion, so every matching picture is only deleted.
       this.ReplaceImages(string.Empty, false);
       logEntry.Exit();
@@ -134,7 +134,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
     private void ReplaceImages(string tempfile, bool format)
     {
-      ILogEntry logEntry = Log.LogEntry((object) this, MethodBase.GetCurrentMethod());
+      ILogEntry logEntry = Log.LogEntry(this, MethodBase.GetCurrentMethod());
       try
       {
         ArrayList shapes = new ArrayList();
