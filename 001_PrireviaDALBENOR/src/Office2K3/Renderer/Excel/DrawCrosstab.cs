@@ -102,16 +102,16 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
             {
                 // The row header and the data block start below the column header rows.
                 int nRowOffset = m_crosstab.getRowOffset();
-                m_rngRows = (Range)m_rngOrigin.get_Offset(nRowOffset, Type.Missing);
-                m_rngData = (Range)m_rngData.get_Offset(nRowOffset, Type.Missing);
+                m_rngRows = m_rngOrigin.get_Offset(nRowOffset, Type.Missing);
+                m_rngData = m_rngData.get_Offset(nRowOffset, Type.Missing);
             }
             if (m_crosstab.ShowRows)
             {
                 int nColOffset = m_crosstab.getColOffset();
                 // The column header starts to the right of the row header columns.
-                m_rngCols = (Range)m_rngOrigin.get_Offset(Type.Missing, nColOffset);
+                m_rngCols = m_rngOrigin.get_Offset(Type.Missing, nColOffset);
                 //Row 1 is repeated, so ignore - offset by 0
-                m_rngData = (Range)m_rngData.get_Offset(Type.Missing,
+                m_rngData = m_rngData.get_Offset(Type.Missing,
                     m_crosstab.RowsMetaData.Count == 0 ? 0 : nColOffset);
             }
 
@@ -391,7 +391,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
             // On refresh the origin is not yet known, so it is taken as the top-left cell of the
             // data anchor.
             if (m_rngOrigin == null)
-                m_rngOrigin = (Range)m_rngData[1, 1]; // 2007 support
+                m_rngOrigin = m_rngData[1, 1]; // 2007 support
 
             //Render the columns and rows of the crosstab
             //Then render the data block in the remaining space
@@ -405,7 +405,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                     {
                         int cCol = m_crosstab.getColOffset();
                         //One for repeated rows but for none we use top left
-                        m_rngCols = (Range)m_rngOrigin.get_Offset(Type.Missing, cCol);
+                        m_rngCols = m_rngOrigin.get_Offset(Type.Missing, cCol);
                         // Data is anchored at the first cell of the current data range and moved
                         // right past the row header, or not at all when there is no row metadata.
                         m_rngData = m_rngData.Cells[1, 1].get_Offset(Type.Missing,
@@ -417,7 +417,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                         //Data result is exactly one column over
                         int cRow = m_crosstab.getRowOffset();
                         m_rngCols = m_rngOrigin;
-                        m_rngRows = (Range)m_rngOrigin.get_Offset(cRow, Type.Missing);
+                        m_rngRows = m_rngOrigin.get_Offset(cRow, Type.Missing);
                         m_rngData = m_rngData.Cells[1, 1].get_Offset(cRow, Type.Missing);
                     }
                 }
@@ -480,7 +480,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                     }
                     // Type.Missing keeps the current single row height when the header has only
                     // one row.
-                    object oRow = (m_cellMat.Rows == 1) ? Type.Missing : (object)m_cellMat.Rows;
+                    object oRow = (m_cellMat.Rows == 1) ? Type.Missing : m_cellMat.Rows;
 
                     m_rngCols = m_rngCols.get_Resize(oRow, nCols);
                     //Set the format
@@ -580,7 +580,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                     // cannot take a count of zero.
                     if (m_cellMat.Columns > 0)
                     {
-                        object oColumn = (m_cellMat.Columns == 1) ? Type.Missing : (object)m_cellMat.Columns;
+                        object oColumn = (m_cellMat.Columns == 1) ? Type.Missing : m_cellMat.Columns;
                         m_rngRows = m_rngRows.get_Resize(nRows, oColumn);
                     }
                     //Set the format
