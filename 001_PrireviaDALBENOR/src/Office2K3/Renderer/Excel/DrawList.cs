@@ -587,10 +587,10 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                             ((Bitmap)Utility.Resource.getImage("BMP_ERROR_IMAGE")).Save(tempfile);
                         }
 
-                        Prirevia.Office.Framework.Excel.Range loc = range.Cells[1, 1] as Prirevia.Office.Framework.Excel.Range;
+                        Prirevia.Office.Framework.Excel.Range loc = range.Cells[1, 1];
                         // rowindex and colindex are zero-based offsets from the block's top-left
                         // cell, so Offset[0, 0] is that cell.
-                        loc = loc.get_Offset(img.rowindex, img.colindex) as Prirevia.Office.Framework.Excel.Range;
+                        loc = loc.get_Offset(img.rowindex, img.colindex);
 
                         Prirevia.Office.Framework.Excel.Shape shp = Prirevia.DALBENOR.Office2K3.OfficeManager.Excel.OfficeUtils.InsertPicture(loc.Worksheet, tempfile);
                         try { System.IO.File.Delete(tempfile); } catch { }
@@ -630,7 +630,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
                 if (isTruncated)
                 {
                     string warnMsg = global::Prirevia.DALBENOR.Utility.Resource.getMessage("ERR_EXCEL_CELLS_TRUNCATED");
-                    Prirevia.Office.Framework.Service.Instance.UIManager.DoMessage((string)warnMsg, MessageBoxButtons.OK, Prirevia.DALBENOR.Engine.Service.OfficeManager.GetIcon(warnMsg));
+                    Prirevia.Office.Framework.Service.Instance.UIManager.DoMessage(warnMsg, MessageBoxButtons.OK, Prirevia.DALBENOR.Engine.Service.OfficeManager.GetIcon(warnMsg));
                 }
 
             }
