@@ -43,15 +43,15 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
       // The offsets are measured from the staging origin. With the origin at row 10 and the last
       // row reached at 14, the offset is 14 - 10 = 4 rows. The same offsets are applied to the target
       // later.
-      object rowOffset = (object) (yRange.Row - hiddenRange.Row);
-      object columnOffset = (object) (xRange.Column - hiddenRange.Column);
+      object rowOffset = yRange.Row - hiddenRange.Row;
+      object columnOffset = xRange.Column - hiddenRange.Column;
       Range endRange = hiddenRange.get_Offset(rowOffset, columnOffset);
-      Range pasteRange = this.m_App.get_Range((object) hiddenRange, (object) endRange);
+      Range pasteRange = this.m_App.get_Range(hiddenRange, endRange);
       // The target is grown to the staging block's size before pasting, so the paste does not
       // overwrite cells below or to the right of it.
       target = this.m_Renderer.ExpandRange(target, pasteRange.Rows.Count, pasteRange.Columns.Count);
       if (format)
-        pasteRange.Copy((object) target);
+        pasteRange.Copy(target);
       else
       {
         // Pasting values only drops the staged formatting. This branch is used when formatting is
@@ -61,9 +61,9 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
       }
       // The staging cells are deleted with shift-up, so the hidden area is empty before the next
       // render reuses it.
-      pasteRange.Delete((object) XlDirection.xlUp);
+      pasteRange.Delete(XlDirection.xlUp);
       Range targetEnd = target.get_Offset(rowOffset, columnOffset);
-      OfficeUtils.AddNamedRange(this.m_App.ActiveWorkbook, this.m_Text.Name, OfficeUtils.GetAddress(this.m_App.get_Range((object) target, (object) targetEnd)));
+      OfficeUtils.AddNamedRange(this.m_App.ActiveWorkbook, this.m_Text.Name, OfficeUtils.GetAddress(this.m_App.get_Range(target, targetEnd)));
     }
 
     private RangePos RenderArray(RTItem[] items, string location)
