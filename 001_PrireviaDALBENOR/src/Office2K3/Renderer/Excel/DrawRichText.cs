@@ -26,7 +26,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
             // The list is copied into a new rich text under the same unique name, so the inner
             // drawer sees the list as its own content.
             Prirevia.DALBENOR.DataSource.ReportData.RichText rt = new Prirevia.DALBENOR.DataSource.ReportData.RichText();
-            rt.SetData((RTItem)(elem as RTList));
+            rt.SetData(elem as RTList);
             rt.UniqueName = elem.UniqueName;
 
             // The app and renderer are cast with "as", so a caller passing other types gets null
