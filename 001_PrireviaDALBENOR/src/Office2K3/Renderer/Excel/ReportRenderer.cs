@@ -1841,7 +1841,7 @@ private void OverrideBorderStyle(Prirevia.DALBENOR.Engine.ReportData.Style.Borde
                                 reportSheet.Shapes.get_Range(shapesTobeSelected.ToArray()).Select(false);
                                 if (shapesTobeSelected.Count == 1)
                                 {
-                                    Excel.Shape shape = reportSheet.Shapes.Item(System.Convert.ToInt32(shapesTobeSelected[0])) as Excel.Shape;
+                                    Excel.Shape shape = reportSheet.Shapes.Item(System.Convert.ToInt32(shapesTobeSelected[0]));
                                     m_app.ActiveWindow.ScrollIntoView(System.Convert.ToInt32(shape.Left), System.Convert.ToInt32(shape.Top), 0, 0, Type.Missing);
                                 }
                                 {
@@ -1856,7 +1856,7 @@ private void OverrideBorderStyle(Prirevia.DALBENOR.Engine.ReportData.Style.Borde
                         OfficeUtils.Select(reportWorksheet.Shapes.get_Range(shapesTobeSelected.ToArray()));
                         if (shapesTobeSelected.Count == 1)
                         {
-                            Excel.Shape shape = reportWorksheet.Shapes.Item(System.Convert.ToInt32(shapesTobeSelected[0])) as Excel.Shape;
+                            Excel.Shape shape = reportWorksheet.Shapes.Item(System.Convert.ToInt32(shapesTobeSelected[0]));
                             m_app.ActiveWindow.ScrollIntoView(System.Convert.ToInt32(shape.Left), System.Convert.ToInt32(shape.Top), 0, 0, Type.Missing);
                         }
                     }
