@@ -47,7 +47,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 					int width = (m_chart.HSize > 0) ? m_chart.HSize : -1;
 					int height = (m_chart.VSize > 0) ? m_chart.VSize : -1;
 
-					MsPowerPoint.Shape shape = m_app.ActivePresentation.Slides[m_chart.Location].Shapes.AddPicture(fileTemp, MsoTriState.msoFalse, MsoTriState.msoTrue, (float)m_chart.RenderLeft, (float)m_chart.RenderTop, width, height);
+					MsPowerPoint.Shape shape = m_app.ActivePresentation.Slides[m_chart.Location].Shapes.AddPicture(fileTemp, MsoTriState.msoFalse, MsoTriState.msoTrue, m_chart.RenderLeft, m_chart.RenderTop, width, height);
 					shape.AlternativeText = m_chart.Name;
 					// Refresh, Clear and Remove find the shape by this tag, so every shape that
 					// replaces it must carry the same tag again.
