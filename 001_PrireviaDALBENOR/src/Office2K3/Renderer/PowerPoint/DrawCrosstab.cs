@@ -433,7 +433,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
                     }
                     if (curRC.Indent > -1)
                     {
-                        cell.Shape.TextFrame.MarginLeft = (float)curRC.Indent;
+                        cell.Shape.TextFrame.MarginLeft = curRC.Indent;
                     }
 
                 }
