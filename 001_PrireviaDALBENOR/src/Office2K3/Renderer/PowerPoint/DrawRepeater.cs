@@ -75,7 +75,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 			if (m_Repeater.NoData)
 			{
 				Shape placeholder = slide.Shapes.AddTextbox(Prirevia.Office.Framework.Core.MsoTextOrientation.msoTextOrientationHorizontal, 
-					(float)m_Repeater.RenderLeft, (float)m_Repeater.RenderTop, 50, 50);
+					m_Repeater.RenderLeft, m_Repeater.RenderTop, 50, 50);
 				placeholder.TextFrame.TextRange.Text = string.Empty;
 				placeholder.Tags.Add("COC_NAME", m_Repeater.Name);
 				return placeholder;
@@ -101,7 +101,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 			if (m_Table.NoData)
 			{
 				Shape placeholder = slide.Shapes.AddTextbox(Prirevia.Office.Framework.Core.MsoTextOrientation.msoTextOrientationHorizontal, 
-					(float)m_Table.RenderLeft, (float)m_Table.RenderTop, 50, 50);
+					m_Table.RenderLeft, m_Table.RenderTop, 50, 50);
 				placeholder.TextFrame.TextRange.Text = string.Empty;
 				placeholder.Tags.Add("COC_NAME", m_Table.Name);
 				return placeholder;
@@ -179,7 +179,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 			if (shapes.Count == 0)
 			{
 				Shape placeholder = slide.Shapes.AddTextbox(Prirevia.Office.Framework.Core.MsoTextOrientation.msoTextOrientationHorizontal, 
-					(float)m_Table.RenderLeft, (float)m_Table.RenderTop, 50, 50);
+					m_Table.RenderLeft, m_Table.RenderTop, 50, 50);
 				placeholder.TextFrame.TextRange.Text = string.Empty;
 				placeholder.Tags.Add("COC_NAME", m_Table.Name);
 				return placeholder;
@@ -210,9 +210,9 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 			try
 			{
 				if(m_IsTable)
-					block = m_Renderer.CurrentReport.ReportLayout.ItemLayouts[m_Table.ID] as LayoutBlock;
+					block = m_Renderer.CurrentReport.ReportLayout.ItemLayouts[m_Table.ID];
 				else
-					block = m_Renderer.CurrentReport.ReportLayout.ItemLayouts[m_Repeater.ID] as LayoutBlock;
+					block = m_Renderer.CurrentReport.ReportLayout.ItemLayouts[m_Repeater.ID];
                 
 			}
 			catch
@@ -407,7 +407,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 			{
 				for (int i = 0; i < parts.Count; i++)
 				{
-					RepeaterPart part = (RepeaterPart)parts[i];
+					RepeaterPart part = parts[i];
 					if (i == 0)
 					{
 						part.shape.Select(Prirevia.Office.Framework.Core.MsoTriState.msoTrue);
@@ -424,7 +424,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 			}
 			else if (parts.Count == 1)
 			{
-				return new RepeaterPart(cont, ((RepeaterPart)parts[0]).shape);
+				return new RepeaterPart(cont, parts[0].shape);
 			}
 
 			return new RepeaterPart(cont, null);
@@ -503,7 +503,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 				{
 					for (int i = 0; i < shapes.Count; i++) 
 					{
-						Shape shape = (Shape)shapes[i];
+						Shape shape = shapes[i];
 						if (i == 0) 
 						{
 							shape.Select(Prirevia.Office.Framework.Core.MsoTriState.msoTrue);
@@ -523,8 +523,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.PowerPoint
 				}
 				else if(shapes.Count == 1)
 				{
-					m_Renderer.ApplyBlockStyle((Shape)shapes[0], block.Styles);
-					return new RepeaterPart(cont, (Shape)shapes[0]);
+					m_Renderer.ApplyBlockStyle(shapes[0], block.Styles);
+					return new RepeaterPart(cont, shapes[0]);
 				}
 			}
 			return new RepeaterPart(cont, null);
