@@ -74,7 +74,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                     field.Update();
                     if (!m_Hyperlink.NoData)
                     {
-                        field.Result.Hyperlinks.Add((object)field.Result, ref address, ref nothing, ref nothing, ref nothing, ref nothing);
+                        field.Result.Hyperlinks.Add(field.Result, ref address, ref nothing, ref nothing, ref nothing, ref nothing);
                         if (format && !m_Hyperlink.IgnoreFormatting)
                         {
                             m_Renderer.ApplyStyle(field.Result, m_Hyperlink.Style);
@@ -207,7 +207,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                 // With no data the field stays plain, with no link and no style applied.
                 if (!m_Hyperlink.NoData)
                 {
-                    m_App.Selection.Hyperlinks.Add((object)m_App.Selection.Range, ref address, ref nothing, ref nothing, ref nothing, ref nothing);
+                    m_App.Selection.Hyperlinks.Add(m_App.Selection.Range, ref address, ref nothing, ref nothing, ref nothing, ref nothing);
                 }
                 
                 // Apply style to document hyperlink
@@ -294,7 +294,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                 object start = app.Selection.Start;
 
                 app.Selection.Hyperlinks.Add(
-                    (object)app.Selection.Range,
+                    app.Selection.Range,
                     ref address,
                     ref nothing,
                     ref nothing,
