@@ -93,7 +93,7 @@ namespace Prirevia.DALBENOR.Utility.Property
                 
                    // Wrapping changes only the display name and description; reads and writes
                    // still go through the original descriptor.
-                   globalizedProps.Add(new GlobalizedPropertyDescriptor((PropertyDescriptor)oProp));
+                   globalizedProps.Add(new GlobalizedPropertyDescriptor(oProp));
                 
             }
 
@@ -113,7 +113,7 @@ namespace Prirevia.DALBENOR.Utility.Property
 
             foreach (PropertyDescriptor oProp in baseProps)
             {
-                globalizedProps.Add(new GlobalizedPropertyDescriptor((PropertyDescriptor)oProp));
+                globalizedProps.Add(new GlobalizedPropertyDescriptor(oProp));
             }
 
             return globalizedProps;
