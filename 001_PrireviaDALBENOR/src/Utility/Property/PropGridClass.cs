@@ -125,7 +125,7 @@ namespace Prirevia.DALBENOR.Utility.Property
             PropertyDescriptor[] newProps = new PropertyDescriptor[this.Count];
             for (int i = 0; i < this.Count; i++)
             {
-                PropGridProperty p = (PropGridProperty)this[i];
+                PropGridProperty p = this[i];
                 newProps[i] = new CustomPropertyDescriptor(ref p, attributes);
             }
 
