@@ -236,7 +236,6 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 		{
 			UIResult result=new UIResult();
 			ArrayList list=new ArrayList();
-			// Fix part of defect 330220
 			System.Globalization.CultureInfo ci = System.Threading.Thread.CurrentThread.CurrentCulture;
 			// The culture is switched to en-US while names are read and always put back in the
 			// finally block, even when reading throws.
@@ -251,7 +250,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
 				{
 					list.Add(name.Name2);
 				}
-				// Defect 610596 - Support alternative text for named ranges
+				// Support alternative text for named ranges
 				foreach (Worksheet sheet in book.Worksheets)
 				{
 					// Shapes are indexed from 1 up to Count inclusive.

@@ -136,7 +136,6 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
             //This is a design decision for MS Word to decide whether the cursor can be put before a table or not.
             //The Fix is to place cursor at end of the table and insert a blank paragraph, so that even if the 
             //spurious blank paragraph does appear, the content should not be affected.
-            //Bug# 24350
             trange = table.Range.End;
             m_app.ActiveDocument.Range( ref trange, ref trange).Select( );                                        
             m_app.Selection.TypeParagraph();       
