@@ -81,8 +81,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
             }
 
             //Word has limits to the rows and cols, beyond which we can't create 
-            rows = Math.Min(rows, 32000);
-            cols = Math.Min(cols, 63);
+            rows = Math.Min(rows, OfficeUtils.DALBENOR_TABLE_MAXSIZE_ROWS);
+            cols = Math.Min(cols, OfficeUtils.DALBENOR_TABLE_MAXSIZE_COLS);
 
             //
             // Add the Table into the document
@@ -185,8 +185,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                     }
 
                     //Word has limits to the rows and cols, beyond which we can't create 
-                    rows = Math.Min(rows, 32000);
-                    cols = Math.Min(cols, 63);
+                    rows = Math.Min(rows, OfficeUtils.DALBENOR_TABLE_MAXSIZE_ROWS);
+                    cols = Math.Min(cols, OfficeUtils.DALBENOR_TABLE_MAXSIZE_COLS);
 
                     OfficeUtils.ResizeShapeRows(tbl, rows);
                     OfficeUtils.ResizeShapeColumns(tbl, cols);
@@ -220,7 +220,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                         rows = Math.Min(m_crosstab.Rows, m_crosstab.LimitRows);
                     }
                     OfficeUtils.ResizeShapeRows(tbl, rows + m_crosstab.getRowOffset());
-                    OfficeUtils.ResizeShapeColumns(tbl, Math.Min(cols + m_crosstab.getColOffset(), 63));
+                    OfficeUtils.ResizeShapeColumns(tbl, Math.Min(cols + m_crosstab.getColOffset(), OfficeUtils.DALBENOR_TABLE_MAXSIZE_COLS));
                     
                     DrawTable(tbl, format);
                 }
@@ -530,8 +530,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
             }
             
             //Word has limits to the rows and cols, beyond which we can't create 
-            cols = Math.Min(cols, 32000);
-            rows = Math.Min(rows, 63);
+            cols = Math.Min(cols, OfficeUtils.DALBENOR_TABLE_MAXSIZE_ROWS);
+            rows = Math.Min(rows, OfficeUtils.DALBENOR_TABLE_MAXSIZE_COLS);
 
             // A header offset larger than the clipped size means the headers alone do not fit the
             // table, and rendering stops with an exception.
