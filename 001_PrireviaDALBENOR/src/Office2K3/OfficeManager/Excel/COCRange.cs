@@ -395,14 +395,14 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
             // The first pass sets an approximate width.
             double newWidth = points * (this.ColumnWidth  / (double)this.Width );
             // max 255
-            this.ColumnWidth = Math.Min(255, newWidth);
+            this.ColumnWidth = Math.Min(OfficeUtils.CELL_MAX_WIDTH, newWidth);
 
             // The ratio is measured again at the new width and applied a second time, because
             // characters and points do not scale exactly in proportion. The second pass corrects
             // most of what the first pass missed. Both passes are capped at Excel's column width
             // limit of 255.
             newWidth = points * (this.ColumnWidth  / (double)this.Width );
-            this.ColumnWidth =  Math.Min(255, newWidth);
+            this.ColumnWidth =  Math.Min(OfficeUtils.CELL_MAX_WIDTH, newWidth);
         }
 
         /// <summary>
@@ -422,12 +422,12 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
             // points.
             double newHeight = points * (this.RowHeight  / (double)this.Height );
             // max 409
-            this.RowHeight = Math.Min(409, newHeight);
+            this.RowHeight = Math.Min(OfficeUtils.CELL_MAX_HEIGHT, newHeight);
             
             // The ratio is measured again after the first change and applied a second time, so the
             // result settles on the requested total.
             newHeight = points * (this.RowHeight  / (double)this.Height );
-            this.RowHeight =  Math.Min(409, newHeight);
+            this.RowHeight =  Math.Min(OfficeUtils.CELL_MAX_HEIGHT, newHeight);
 
         }
 
