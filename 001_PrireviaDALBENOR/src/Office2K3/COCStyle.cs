@@ -20,7 +20,7 @@ namespace Prirevia.DALBENOR.Office2K3
         /// Starts as the default background value; GenerateCompositeStyle overwrites it only with a
         /// value that differs from DEFAULT_BGND_COLOR.
         /// </summary>
-        private int m_BgndColor = 16777215;
+        private int m_BgndColor = DEFAULT_BGND_COLOR;
         protected RD.Style.HAlign m_halign = RD.Style.HAlign.DEFAULT;
         protected RD.Style.VAlign m_valign = RD.Style.VAlign.DEFAULT;
         protected RD.Style.Border m_top = new RD.Style.Border();

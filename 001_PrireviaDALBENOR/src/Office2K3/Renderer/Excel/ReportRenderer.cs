@@ -96,7 +96,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
 
             // The value 16777215 is treated as "no background", so the interior keeps whatever
             // fill it already has.
-            if (style.BgndColor != 16777215)
+            if (style.BgndColor != DEFAULT_BGND_COLOR)
             range.Interior.Color = style.BgndColor;
 
             ApplyBorderStyle(range.Borders[Excel.XlBordersIndex.xlEdgeLeft], style.LeftBorder);
@@ -406,7 +406,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Excel
             {
                 // With "no background", the fill is copied from the workbook's Normal style so a
                 // reused style does not keep an earlier color.
-                if (style.BgndColor != 16777215)
+                if (style.BgndColor != DEFAULT_BGND_COLOR)
                     xstyle.Interior.Color = style.BgndColor;
                 else
                     xstyle.Interior.Color = xstyle.Application.ActiveWorkbook.Styles["Normal"].Interior.Color;
