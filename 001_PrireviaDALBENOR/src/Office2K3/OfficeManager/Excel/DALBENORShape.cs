@@ -40,8 +40,7 @@ namespace Prirevia.DALBENOR.Office2K3.OfficeManager.Excel
         /// </summary>
         public static DALBENORShape CreateShape(Shape shape)
         {
-            DALBENORShape dalbenorShape = new DALBENORShape(shape);
-            return dalbenorShape;
+            return new DALBENORShape(shape);
         }
 
         public Shape ExcelShape
