@@ -397,7 +397,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 				row ++;
 			}				
 
-			bool flag = true;
+			bool first = true;
 			int col1 = col;
 			if ( group.Items != null )
 			{
@@ -423,7 +423,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 						// Only the first data row is checked. If its first cell spans several
 						// rows, the following rows start after that cell, so they line up under
 						// its neighbours.
-						if (flag)
+						if (first)
 						{
 							// if cell(0) has rowspan; 
 							if(rowElement.cell[0] != null)
@@ -434,7 +434,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 									col1 = index.colOffset;
 								}
 							}
-							flag = false;
+							first = false;
 						}
 						row ++;
 
