@@ -1415,8 +1415,8 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                     }
                 }
 
-                UIResult retu = new UIResult();
-                retu.SetObject(mReport);
+                UIResult result = new UIResult();
+                result.SetObject(mReport);
                 m_app.ActiveWindow.View.Type = cView;
 
                 m_app.Options.Pagination = cPag;
