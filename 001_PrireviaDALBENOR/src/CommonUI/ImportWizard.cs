@@ -1074,7 +1074,7 @@ namespace Prirevia.DALBENOR.CommonUI
         /// <param name="pm"></param>
         public void SetPreferences(PreferencesManager pm)
         {
-            // Workaround for Bug 251336
+            // Workaround:
             // The LLA preference wasn't being applied to this form until the first 
             // progress of Next/Back buttons.  The following is then the default
             // call into this already abstracted procedure

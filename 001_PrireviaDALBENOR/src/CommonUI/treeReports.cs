@@ -1644,7 +1644,7 @@ namespace Prirevia.DALBENOR.CommonUI
 			// the node stays, greyed out by its recomputed disabled icon.
 			if (Engine.Service.UIManager.Pane.Manage.radViewAll.Checked == false)
 			{
-				// see jira 292 - prevents private methods
+				// prevents private methods
 				// on the selected report
 				node.Remove();
 				return;
