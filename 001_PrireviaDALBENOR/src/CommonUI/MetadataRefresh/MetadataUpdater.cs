@@ -1444,12 +1444,12 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
 
         private String GetAppliedChangesString(IUpdateLog log)
         {
-            StringBuilder sbDel1 = new StringBuilder();
-            StringBuilder sbDel2 = new StringBuilder();
+            StringBuilder sbStatic = new StringBuilder();
+            StringBuilder sbRemove = new StringBuilder();
             StringBuilder sbAdd = new StringBuilder();
 
-            List<IDeleteItem> static1 = new List<IDeleteItem>();
-            List<IDeleteItem> remove2 = new List<IDeleteItem>();
+            List<IDeleteItem> staticDeletes = new List<IDeleteItem>();
+            List<IDeleteItem> removeDeletes = new List<IDeleteItem>();
 
             String reportName = log.Report.Name;
             if (log.Deletes.Count > 0)
@@ -1460,25 +1460,25 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                     {
                         if (item.Answer == MetadataDeleteAnswer.MAKESTATIC)
                         {
-                            static1.Add(item);
+                            staticDeletes.Add(item);
                         }
                         else if (item.Answer == MetadataDeleteAnswer.REMOVE)
                         {
-                            remove2.Add(item);
+                            removeDeletes.Add(item);
                         }
                     }
                 }
 
-                if (static1.Count > 0)
+                if (staticDeletes.Count > 0)
                 {
-                    sbDel1.AppendLine(Resource.getMessage("MSG_METADATA_DETAILS_APPLIED_STATIC"));
-                    foreach (IDeleteItem item in static1)
+                    sbStatic.AppendLine(Resource.getMessage("MSG_METADATA_DETAILS_APPLIED_STATIC"));
+                    foreach (IDeleteItem item in staticDeletes)
                     {
-                        sbDel1.AppendLine("-" + reportName + ": " + item.Page + " (" + item.PageLocation + "): " + item.Name);
+                        sbStatic.AppendLine("-" + reportName + ": " + item.Page + " (" + item.PageLocation + "): " + item.Name);
                     }
                 }
 
-                if (remove2.Count > 0)
+                if (removeDeletes.Count > 0)
                 {
                     String docType = "";
                     // docType stays empty for any other host application.
@@ -1495,10 +1495,10 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
                             docType = "presentation";
                             break;
                     }
-                    sbDel2.AppendLine(Resource.getMessage("MSG_METADATA_DETAILS_APPLIED_REMOVE", docType));
-                    foreach (IDeleteItem item in remove2)
+                    sbRemove.AppendLine(Resource.getMessage("MSG_METADATA_DETAILS_APPLIED_REMOVE", docType));
+                    foreach (IDeleteItem item in removeDeletes)
                     {
-                        sbDel2.AppendLine("-" + reportName + ": " + item.Page + " (" + item.PageLocation + "): " + item.Name);
+                        sbRemove.AppendLine("-" + reportName + ": " + item.Page + " (" + item.PageLocation + "): " + item.Name);
                     }
                 }
             }
@@ -1520,13 +1520,13 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
             }
 
             String message = "";
-            if (sbDel1.Length > 0)
+            if (sbStatic.Length > 0)
             {
-                message += sbDel1.ToString() + "\r\n";
+                message += sbStatic.ToString() + "\r\n";
             }
-            if (sbDel2.Length > 0)
+            if (sbRemove.Length > 0)
             {
-                message += sbDel2.ToString() + "\r\n";
+                message += sbRemove.ToString() + "\r\n";
             }
             if (sbAdd.Length > 0)
             {
