@@ -322,9 +322,9 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
             {
                 // After a log-off every root is reset to its placeholder, which drops content
                 // loaded under the old session and forces a reload on the next expand.
-                foreach (TreeNode filMemberCheck in treePortals.Nodes)
+                foreach (TreeNode rootNode in treePortals.Nodes)
                 {
-                    AddVirtualNode(filMemberCheck);
+                    AddVirtualNode(rootNode);
                 }
             }
             catch (Exception ex)
