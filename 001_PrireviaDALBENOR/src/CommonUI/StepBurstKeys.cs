@@ -135,10 +135,10 @@ namespace Prirevia.DALBENOR.CommonUI
             // 
             // StepBurstKeys
             // 
-            this.Controls.Add((System.Windows.Forms.Control)this.lst1);
-            this.Controls.Add((System.Windows.Forms.Control)this.lbl1);
-            this.Controls.Add((System.Windows.Forms.Control)this.lbl2);
-            this.Controls.Add((System.Windows.Forms.Control)this.lbl3);
+            this.Controls.Add(this.lst1);
+            this.Controls.Add(this.lbl1);
+            this.Controls.Add(this.lbl2);
+            this.Controls.Add(this.lbl3);
             this.Name               = "StepBurstKeys";
             this.Size               = new System.Drawing.Size(418, 493);
             this.ResumeLayout(false);
