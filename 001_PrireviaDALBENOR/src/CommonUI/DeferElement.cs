@@ -20,7 +20,7 @@ namespace Prirevia.DALBENOR.CommonUI
 			m_TreeNode = node;
             // Storing this wrapper in the node's Tag lets tree event handlers get back to the
             // element from the clicked node.
-            node.Tag = (object)this;
+            node.Tag = this;
 		}
 
 	    public string OriginalReportName { get { return m_OriginalReportName; } }
