@@ -646,7 +646,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh
             element.Imported = false;
 
             //  need to make a copy or multiple elements get added - also the copy gets added with an id and we have to turn that off
-            BaseReportElement elemCopy = (BaseReportElement)ReportParser.CopyElement(element);
+            BaseReportElement elemCopy = ReportParser.CopyElement(element);
             if (element.Report != null)
             {
                 elemCopy.Report = element.Report;
