@@ -348,7 +348,7 @@ namespace Prirevia.DALBENOR.CommonUI
 				// nodes.
 				for (int i = 0; i < Nodes.Count; i++)
 				{
-					TreeNode node = Nodes[i] as TreeNode;
+					TreeNode node = Nodes[i];
 					if (Comparer.Default.Compare(reportNode.Text, node.Text) < 0)
 					{
 						Nodes.Insert(i, reportNode);
