@@ -802,10 +802,10 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                         float l1 = f * (pntSender.X / graphics.DpiX) * 72;
 
                         //fudge factor for top of slide - helvitical 0.0694-ish for 100% zoom, relative
-                        int vertOffset = Convert.ToInt32(((float)zoom) / 0.0694);
+                        int vertOffset = Convert.ToInt32(zoom / 0.0694);
 
                         //fudge factor for left of slide - helvitica 0.0925-ish for 100% zoom, relative
-                        int horizOffset = Convert.ToInt32(((float)zoom) / 0.0925);
+                        int horizOffset = Convert.ToInt32(zoom / 0.0925);
 
                         // The drop counts as valid only when the point lies inside the area
                         // bounded by these zoom-scaled limits. The vertical point value is
