@@ -36,7 +36,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh.Dialog
 
             // GetHbitmap fills the icon's transparent pixels with the Control color, so the icon
             // matches the dialog background.
-            this.picWarningIcon.Image = (System.Drawing.Image) System.Drawing.Image.FromHbitmap(System.Drawing.SystemIcons.Warning.ToBitmap().GetHbitmap(System.Drawing.Color.FromKnownColor(System.Drawing.KnownColor.Control)));
+            this.picWarningIcon.Image = System.Drawing.Image.FromHbitmap(System.Drawing.SystemIcons.Warning.ToBitmap().GetHbitmap(System.Drawing.Color.FromKnownColor(System.Drawing.KnownColor.Control)));
 
             // Both messages sit at the same spot, so exactly one of them must be visible.
             lblRefreshError.Visible = fromRefresh;

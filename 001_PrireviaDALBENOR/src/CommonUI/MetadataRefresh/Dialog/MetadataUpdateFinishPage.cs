@@ -32,7 +32,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh.Dialog
             this.txtboxDetails.Text = details;
             // The icon is flattened onto the Control colour so its transparent edges match the
             // background.
-            this.picInfoIcon.Image = (Image)Image.FromHbitmap(SystemIcons.Information.ToBitmap().GetHbitmap(Color.FromKnownColor(KnownColor.Control)));
+            this.picInfoIcon.Image = Image.FromHbitmap(SystemIcons.Information.ToBitmap().GetHbitmap(Color.FromKnownColor(KnownColor.Control)));
 
             // MetadataUpdate leaves only Close. Data refresh actions keep Refresh and make Enter
             // press it. Format refresh actions keep Refresh Format in the same way. Any other

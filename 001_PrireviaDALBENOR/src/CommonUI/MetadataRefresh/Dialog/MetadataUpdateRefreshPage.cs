@@ -34,7 +34,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh.Dialog
 
             // Transparent pixels of the warning icon are filled with the Control color so it
             // blends with the dialog.
-            this.picWarningIcon.Image = (System.Drawing.Image) System.Drawing.Image.FromHbitmap(System.Drawing.SystemIcons.Warning.ToBitmap().GetHbitmap(System.Drawing.Color.FromKnownColor(System.Drawing.KnownColor.Control)));
+            this.picWarningIcon.Image = System.Drawing.Image.FromHbitmap(System.Drawing.SystemIcons.Warning.ToBitmap().GetHbitmap(System.Drawing.Color.FromKnownColor(System.Drawing.KnownColor.Control)));
 
             // Data and format refreshes get separate wording; there is no default case, so
             // unlisted actions keep the text set above.

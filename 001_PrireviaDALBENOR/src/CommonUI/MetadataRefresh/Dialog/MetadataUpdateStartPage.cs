@@ -49,7 +49,7 @@ namespace Prirevia.DALBENOR.CommonUI.MetadataRefresh.Dialog
             this.txtboxDetails.Text = details;
             // The icon is flattened onto the Control colour so its transparent edges blend with
             // the dialog background.
-            this.picWarningIcon.Image = (Image)Image.FromHbitmap(SystemIcons.Warning.ToBitmap().GetHbitmap(Color.FromKnownColor(KnownColor.Control)));
+            this.picWarningIcon.Image = Image.FromHbitmap(SystemIcons.Warning.ToBitmap().GetHbitmap(Color.FromKnownColor(KnownColor.Control)));
             
             //If it's not refresh, cancel button will be removed.
             if (!refresh)
