@@ -14,7 +14,7 @@ namespace Prirevia.DALBENOR.CommonUI.BusinessCard
     /// </summary>
     public class BusinessCardPane : UserControl
     {
-        private const int THUMBNAIL_WIDTH = 120;
+        internal const int THUMBNAIL_WIDTH = 120;
 
         private PictureBox picThumbnail;
         private Label lblTitle;

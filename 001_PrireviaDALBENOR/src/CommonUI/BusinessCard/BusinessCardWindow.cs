@@ -30,8 +30,8 @@ namespace Prirevia.DALBENOR.CommonUI.BusinessCard
                 this.Card.RemoveThumbnail();
                 // The pane and the stored reset size both lose 120 pixels of width, e.g. a
                 // 400-wide client area resets to 280.
-                businessCard1.ClientSize = new Size(businessCard1.ClientSize.Width - 120, this.businessCard1.ClientSize.Height);
-                ResetSize = new Size(ResetSize.Width - 120, this.Height);
+                businessCard1.ClientSize = new Size(businessCard1.ClientSize.Width - BusinessCardPane.THUMBNAIL_WIDTH, this.businessCard1.ClientSize.Height);
+                ResetSize = new Size(ResetSize.Width - BusinessCardPane.THUMBNAIL_WIDTH, this.Height);
             }
             
             this.Activated += new EventHandler(BusinessCardWindow_Activated);
