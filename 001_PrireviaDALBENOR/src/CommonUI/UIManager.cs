@@ -1640,7 +1640,7 @@ namespace Prirevia.DALBENOR.CommonUI
                 {
                     Service.UIManager.LoadingForm.HideLoadingForm();
                     MetadataRefreshRequest request = new MetadataRefreshRequest();
-                    UpdateResult result2 = UpdateResult.NOCHANGE;
+                    UpdateResult updateResult = UpdateResult.NOCHANGE;
                     foreach (Report report in m_originalReportList)
                     {
                         Report updatedReport = m_updatedReports[report.SearchPath];
@@ -1657,21 +1657,21 @@ namespace Prirevia.DALBENOR.CommonUI
 
                                     if (m_updatedReports.ContainsKey(element.Report.SearchPath))
                                     {
-                                        result2 = request.ProcessMetadata(m_updatedReports[element.Report.SearchPath], element.Report, null, m_uiAction);
+                                        updateResult = request.ProcessMetadata(m_updatedReports[element.Report.SearchPath], element.Report, null, m_uiAction);
                                     }
                                 }
                             }
                         }
 
                         // we can process the updated report now
-                        result2 = request.ProcessMetadata(updatedReport, report, null, m_uiAction);
+                        updateResult = request.ProcessMetadata(updatedReport, report, null, m_uiAction);
                     }
 
                     // Show the metadata change dialog for ALL reports
-                    result2 = request.ShowMetadataUpdateAllDialog();
+                    updateResult = request.ShowMetadataUpdateAllDialog();
                     request.UpdateReport();
 
-                    if (result2 == UpdateResult.UPDATED)
+                    if (updateResult == UpdateResult.UPDATED)
                         result.ResultTag = m_originalReportList;
                 }
             }
