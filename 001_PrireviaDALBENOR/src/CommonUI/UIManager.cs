@@ -490,21 +490,21 @@ namespace Prirevia.DALBENOR.CommonUI
             }
             // Credentials are looked up by the URL without its query. When an explicit port is the
             // default one, it is normalized by Uri, so the key matches the stored SSO entry.
-            string navURL2 = navURL;
+            string ssoURL = navURL;
             int indexOf = navURL.IndexOf('?');
             if (indexOf >= 0)
             {
-                navURL2 = navURL.Substring(0, indexOf);
+                ssoURL = navURL.Substring(0, indexOf);
             }
-            if (navURL2.LastIndexOf(':') > 0)
+            if (ssoURL.LastIndexOf(':') > 0)
             {
-                System.Uri uri2 = new System.Uri(navURL2);
+                System.Uri uri2 = new System.Uri(ssoURL);
                 if (uri2.IsDefaultPort)
                 {
-                    navURL2 = uri2.ToString();
+                    ssoURL = uri2.ToString();
                 }
             }
-            System.Net.CookieCollection cookies = Framework.Service.Instance.CommManager.SharedCredentialManager.RetrieveSSOInfo(navURL2).Cookies;
+            System.Net.CookieCollection cookies = Framework.Service.Instance.CommManager.SharedCredentialManager.RetrieveSSOInfo(ssoURL).Cookies;
             cb.SetCredentials(navURL, cookies);
             cb.Navigate(navURL, "");
             cb.Text = title;
