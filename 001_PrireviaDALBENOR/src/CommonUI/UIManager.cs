@@ -498,10 +498,10 @@ namespace Prirevia.DALBENOR.CommonUI
             }
             if (ssoURL.LastIndexOf(':') > 0)
             {
-                System.Uri uri2 = new System.Uri(ssoURL);
-                if (uri2.IsDefaultPort)
+                System.Uri uri = new System.Uri(ssoURL);
+                if (uri.IsDefaultPort)
                 {
-                    ssoURL = uri2.ToString();
+                    ssoURL = uri.ToString();
                 }
             }
             System.Net.CookieCollection cookies = Framework.Service.Instance.CommManager.SharedCredentialManager.RetrieveSSOInfo(ssoURL).Cookies;
