@@ -789,15 +789,15 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                     {
                         Graphics graphics = ctlSender.CreateGraphics();
                         PowerPoint.Application pptApp = (Engine.Service.Application as PowerPoint.Application);
-                        int x1 = Convert.ToInt32(pptApp.ActiveWindow.PointsToScreenPixelsX(0));
-                        int y1 = Convert.ToInt32(pptApp.ActiveWindow.PointsToScreenPixelsY(0));
+                        int originX = Convert.ToInt32(pptApp.ActiveWindow.PointsToScreenPixelsX(0));
+                        int originY = Convert.ToInt32(pptApp.ActiveWindow.PointsToScreenPixelsY(0));
                         int zoom = pptApp.ActiveWindow.View.Zoom;
 
                         // f undoes the zoom: at 50% zoom f is 2. Pixel offsets from the slide
                         // origin become points as pixels / DPI * 72, so 96 pixels at 96 DPI and
                         // 100% zoom gives 72 points.
                         float f = 1 / ((float)zoom / 100);
-                        pntSender.Offset(-x1, -y1);
+                        pntSender.Offset(-originX, -originY);
                         float l = f * (pntSender.Y / graphics.DpiY) * 72;
                         float l1 = f * (pntSender.X / graphics.DpiX) * 72;
 
