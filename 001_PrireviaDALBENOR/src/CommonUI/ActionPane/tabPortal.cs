@@ -798,8 +798,8 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                         // 100% zoom gives 72 points.
                         float f = 1 / ((float)zoom / 100);
                         pntSender.Offset(-originX, -originY);
-                        float l = f * (pntSender.Y / graphics.DpiY) * 72;
-                        float l1 = f * (pntSender.X / graphics.DpiX) * 72;
+                        float top = f * (pntSender.Y / graphics.DpiY) * 72;
+                        float left = f * (pntSender.X / graphics.DpiX) * 72;
 
                         //fudge factor for top of slide - helvitical 0.0694-ish for 100% zoom, relative
                         int vertOffset = Convert.ToInt32(zoom / 0.0694);
@@ -810,7 +810,7 @@ namespace Prirevia.DALBENOR.CommonUI.ActionPane
                         // The drop counts as valid only when the point lies inside the area
                         // bounded by these zoom-scaled limits. The vertical point value is
                         // compared against horizOffset and the horizontal one against vertOffset.
-                        m_DropValid = ((l > 0) && (l1 > 0) && (l < horizOffset) && (l1 < vertOffset));
+                        m_DropValid = ((top > 0) && (left > 0) && (top < horizOffset) && (left < vertOffset));
                     }
                     else if (Engine.Service.OfficeManager.ApplicationType == OfficeAppType.Word)
                     {
