@@ -419,8 +419,8 @@ namespace Prirevia.DALBENOR.CommonUI
             {
                 if (di.Value != null)
                 {
-                    ArrayList warray = di.Value as ArrayList;
-                    foreach (APromptValue value in warray)
+                    ArrayList promptValues = di.Value as ArrayList;
+                    foreach (APromptValue value in promptValues)
                     {
                         if (value is PromptValue)
                         {
@@ -2213,22 +2213,22 @@ namespace Prirevia.DALBENOR.CommonUI
                     IEnumerator di = report.Prompts.Values.GetEnumerator();
                     while (di.MoveNext())
                     {
-                        ArrayList warray = di.Current as ArrayList;
-                        if (warray != null)
+                        ArrayList promptValues = di.Current as ArrayList;
+                        if (promptValues != null)
                         {
-                            for (int i = 0; i < warray.Count; i++)
+                            for (int i = 0; i < promptValues.Count; i++)
                             {
-                                if (warray[i] is PromptValue)
+                                if (promptValues[i] is PromptValue)
                                 {
-                                    PromptValue value = warray[i] as PromptValue;
+                                    PromptValue value = promptValues[i] as PromptValue;
                                     if (value.Type == PromptValueType.Custom)
                                     {
                                         UpdateCustomProperty(value);
                                     }
                                 }
-                                else if (warray[i] is PromptValueRange)
+                                else if (promptValues[i] is PromptValueRange)
                                 {
-                                    PromptValueRange value = warray[i] as PromptValueRange;
+                                    PromptValueRange value = promptValues[i] as PromptValueRange;
                                     if (value.Start.Type == PromptValueType.Custom)
                                     {
                                         UpdateCustomProperty(value.Start);
