@@ -1,10 +1,10 @@
 namespace Prirevia.Office.PowerPoint
 {
   using Prirevia.Office.Wrappers;
-  using abf = Prirevia.Office.Framework.PowerPoint;
-  using amx = Prirevia.Office.Framework.Core;
-  using O = Microsoft.Office.Interop.PowerPoint;
-  using Y = Prirevia.Office.Framework;
+  using PowerPoint = Prirevia.Office.Framework.PowerPoint;
+  using Core = Prirevia.Office.Framework.Core;
+  using PPT = Microsoft.Office.Interop.PowerPoint;
+  using Framework = Prirevia.Office.Framework;
 
 
 
@@ -12,10 +12,10 @@ namespace Prirevia.Office.PowerPoint
   /// Wraps one play-settings automation object; Create keeps at most one live wrapper per
   /// underlying object, so two lookups of the same object give the same wrapper.
   /// </summary>
-  public class PlaySettings : Y.IWrapperObject, abf.PlaySettings
+  public class PlaySettings : Framework.IWrapperObject, PowerPoint.PlaySettings
   {
 
-    public static PlaySettings Create(O.PlaySettings obj)
+    public static PlaySettings Create(PPT.PlaySettings obj)
     {
       PlaySettings wrapperObj = null;
       if (obj != null)
@@ -34,16 +34,16 @@ namespace Prirevia.Office.PowerPoint
     }
     public static PlaySettings Create(object obj)
     {
-      if (!(obj is O.PlaySettings))
+      if (!(obj is PPT.PlaySettings))
       {
         // Anything that is not an automation object is handed back only if it is already this
         // wrapper; otherwise the result is null.
         return obj as PlaySettings;
       }
-      return Create(obj as O.PlaySettings);
+      return Create(obj as PPT.PlaySettings);
     }
-    private O.PlaySettings m_obj;
-    private PlaySettings(O.PlaySettings obj, WeakKey key)
+    private PPT.PlaySettings m_obj;
+    private PlaySettings(PPT.PlaySettings obj, WeakKey key)
     {
 
       m_obj = obj;
@@ -65,13 +65,13 @@ namespace Prirevia.Office.PowerPoint
     /* Property Redirectors*/
 
     public string ActionVerb { get { return m_obj.ActionVerb; } set { m_obj.ActionVerb = value; } }
-    public abf.Application Application { get { return Prirevia.Office.PowerPoint.Application.Create(m_obj.Application); } }
-    public amx.MsoTriState HideWhileNotPlaying { get { return (amx.MsoTriState)m_obj.HideWhileNotPlaying; } set { m_obj.HideWhileNotPlaying = (Microsoft.Office.Core.MsoTriState)value; } }
-    public amx.MsoTriState LoopUntilStopped { get { return (amx.MsoTriState)m_obj.LoopUntilStopped; } set { m_obj.LoopUntilStopped = (Microsoft.Office.Core.MsoTriState)value; } }
+    public PowerPoint.Application Application { get { return Prirevia.Office.PowerPoint.Application.Create(m_obj.Application); } }
+    public Core.MsoTriState HideWhileNotPlaying { get { return (Core.MsoTriState)m_obj.HideWhileNotPlaying; } set { m_obj.HideWhileNotPlaying = (Microsoft.Office.Core.MsoTriState)value; } }
+    public Core.MsoTriState LoopUntilStopped { get { return (Core.MsoTriState)m_obj.LoopUntilStopped; } set { m_obj.LoopUntilStopped = (Microsoft.Office.Core.MsoTriState)value; } }
     public object Parent { get { return m_obj.Parent; } }
-    public amx.MsoTriState PauseAnimation { get { return (amx.MsoTriState)m_obj.PauseAnimation; } set { m_obj.PauseAnimation = (Microsoft.Office.Core.MsoTriState)value; } }
-    public amx.MsoTriState PlayOnEntry { get { return (amx.MsoTriState)m_obj.PlayOnEntry; } set { m_obj.PlayOnEntry = (Microsoft.Office.Core.MsoTriState)value; } }
-    public amx.MsoTriState RewindMovie { get { return (amx.MsoTriState)m_obj.RewindMovie; } set { m_obj.RewindMovie = (Microsoft.Office.Core.MsoTriState)value; } }
+    public Core.MsoTriState PauseAnimation { get { return (Core.MsoTriState)m_obj.PauseAnimation; } set { m_obj.PauseAnimation = (Microsoft.Office.Core.MsoTriState)value; } }
+    public Core.MsoTriState PlayOnEntry { get { return (Core.MsoTriState)m_obj.PlayOnEntry; } set { m_obj.PlayOnEntry = (Microsoft.Office.Core.MsoTriState)value; } }
+    public Core.MsoTriState RewindMovie { get { return (Core.MsoTriState)m_obj.RewindMovie; } set { m_obj.RewindMovie = (Microsoft.Office.Core.MsoTriState)value; } }
     public int StopAfterSlides { get { return m_obj.StopAfterSlides; } set { m_obj.StopAfterSlides = value; } }
   }
 }

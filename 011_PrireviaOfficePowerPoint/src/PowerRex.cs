@@ -1,10 +1,10 @@
 namespace Prirevia.Office.PowerPoint
 {
   using Prirevia.Office.Wrappers;
-  using abf = Prirevia.Office.Framework.PowerPoint;
-  using amx = Prirevia.Office.Framework.Core;
-  using O = Microsoft.Office.Interop.PowerPoint;
-  using Y = Prirevia.Office.Framework;
+  using PowerPoint = Prirevia.Office.Framework.PowerPoint;
+  using Core = Prirevia.Office.Framework.Core;
+  using PPT = Microsoft.Office.Interop.PowerPoint;
+  using Framework = Prirevia.Office.Framework;
 
 
 
@@ -12,10 +12,10 @@ namespace Prirevia.Office.PowerPoint
   /// Wraps the encoder callback object with the same one-wrapper-per-object cache as the other
   /// wrappers.
   /// </summary>
-  public class PowerRex : Y.IWrapperObject, abf.PowerRex
+  public class PowerRex : Framework.IWrapperObject, PowerPoint.PowerRex
   {
 
-    public static PowerRex Create(O.PowerRex obj)
+    public static PowerRex Create(PPT.PowerRex obj)
     {
       PowerRex wrapperObj = null;
       if (obj != null)
@@ -33,14 +33,14 @@ namespace Prirevia.Office.PowerPoint
     public static PowerRex Create(object obj)
     {
       // Already-wrapped values pass through unchanged; any other type comes back as null.
-      if (!(obj is O.PowerRex))
+      if (!(obj is PPT.PowerRex))
       {
         return obj as PowerRex;
       }
-      return Create(obj as O.PowerRex);
+      return Create(obj as PPT.PowerRex);
     }
-    private O.PowerRex m_obj;
-    private PowerRex(O.PowerRex obj, WeakKey key)
+    private PPT.PowerRex m_obj;
+    private PowerRex(PPT.PowerRex obj, WeakKey key)
     {
 
       m_obj = obj;

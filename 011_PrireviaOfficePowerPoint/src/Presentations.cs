@@ -4,10 +4,10 @@ namespace Prirevia.Office.PowerPoint
   using System;
   using System.Collections;
   using System.Collections.Generic;
-  using abf = Prirevia.Office.Framework.PowerPoint;
-  using amx = Prirevia.Office.Framework.Core;
-  using O = Microsoft.Office.Interop.PowerPoint;
-  using Y = Prirevia.Office.Framework;
+  using PowerPoint = Prirevia.Office.Framework.PowerPoint;
+  using Core = Prirevia.Office.Framework.Core;
+  using PPT = Microsoft.Office.Interop.PowerPoint;
+  using Framework = Prirevia.Office.Framework;
 
 
 
@@ -15,10 +15,10 @@ namespace Prirevia.Office.PowerPoint
   /// Wraps the collection of open presentations; members it returns are Presentation wrappers from
   /// the shared cache.
   /// </summary>
-  public class Presentations : Y.IWrapperObject, abf.Presentations
+  public class Presentations : Framework.IWrapperObject, PowerPoint.Presentations
   {
 
-    public static Presentations Create(O.Presentations obj)
+    public static Presentations Create(PPT.Presentations obj)
     {
       Presentations wrapperObj = null;
       if (obj != null)
@@ -34,15 +34,15 @@ namespace Prirevia.Office.PowerPoint
     }
     public static Presentations Create(object obj)
     {
-      if (!(obj is O.Presentations))
+      if (!(obj is PPT.Presentations))
       {
         return obj as Presentations;
       }
-      return Create(obj as O.Presentations);
+      return Create(obj as PPT.Presentations);
     }
-    private O.Presentations m_obj;
-    private List<abf.Presentation> m_Enumerable;
-    private Presentations(O.Presentations obj, WeakKey key)
+    private PPT.Presentations m_obj;
+    private List<PowerPoint.Presentation> m_Enumerable;
+    private Presentations(PPT.Presentations obj, WeakKey key)
     {
 
       m_obj = obj;
@@ -60,15 +60,15 @@ namespace Prirevia.Office.PowerPoint
 
     /* Property Redirectors*/
 
-    public abf.Application Application { get { return Prirevia.Office.PowerPoint.Application.Create(m_obj.Application); } }
+    public PowerPoint.Application Application { get { return Prirevia.Office.PowerPoint.Application.Create(m_obj.Application); } }
     public int Count { get { return m_obj.Count; } }
     public object Parent { get { return m_obj.Parent; } }
 
     // Indexed property -- Item for parameters 1
-    public abf.Presentation this[object Index] { get { return Presentation.Create(m_obj[Index]); } }
+    public PowerPoint.Presentation this[object Index] { get { return Presentation.Create(m_obj[Index]); } }
 
     /* Function Redirectors*/
-    public abf.Presentation Add(amx.MsoTriState WithWindow) { return Presentation.Create(m_obj.Add((Microsoft.Office.Core.MsoTriState)WithWindow)); }
+    public PowerPoint.Presentation Add(Core.MsoTriState WithWindow) { return Presentation.Create(m_obj.Add((Microsoft.Office.Core.MsoTriState)WithWindow)); }
     public bool CanCheckOut(string FileName) { return m_obj.CanCheckOut(FileName); }
     public void CheckOut(string FileName) { m_obj.CheckOut(FileName); }
 
@@ -79,8 +79,8 @@ namespace Prirevia.Office.PowerPoint
     public System.Collections.IEnumerator GetEnumerator()
     {
       // A new list on each call replaces the field, so an earlier enumerator keeps its own list.
-      m_Enumerable = new List<abf.Presentation>();
-      foreach (O.Presentation current in m_obj)
+      m_Enumerable = new List<PowerPoint.Presentation>();
+      foreach (PPT.Presentation current in m_obj)
       {
         // Goes through Create, so an item enumerated here is the same wrapper that indexing
         // returns for it while that wrapper is alive.
@@ -88,7 +88,7 @@ namespace Prirevia.Office.PowerPoint
       }
       return m_Enumerable.GetEnumerator();
     }
-    public abf.Presentation Open(string FileName, amx.MsoTriState ReadOnly, amx.MsoTriState Untitled, amx.MsoTriState WithWindow) { return Presentation.Create(m_obj.Open(FileName, (Microsoft.Office.Core.MsoTriState)ReadOnly, (Microsoft.Office.Core.MsoTriState)Untitled, (Microsoft.Office.Core.MsoTriState)WithWindow)); }
-    public abf.Presentation OpenOld(string FileName, amx.MsoTriState ReadOnly, amx.MsoTriState Untitled, amx.MsoTriState WithWindow) { return Presentation.Create(m_obj.OpenOld(FileName, (Microsoft.Office.Core.MsoTriState)ReadOnly, (Microsoft.Office.Core.MsoTriState)Untitled, (Microsoft.Office.Core.MsoTriState)WithWindow)); }
+    public PowerPoint.Presentation Open(string FileName, Core.MsoTriState ReadOnly, Core.MsoTriState Untitled, Core.MsoTriState WithWindow) { return Presentation.Create(m_obj.Open(FileName, (Microsoft.Office.Core.MsoTriState)ReadOnly, (Microsoft.Office.Core.MsoTriState)Untitled, (Microsoft.Office.Core.MsoTriState)WithWindow)); }
+    public PowerPoint.Presentation OpenOld(string FileName, Core.MsoTriState ReadOnly, Core.MsoTriState Untitled, Core.MsoTriState WithWindow) { return Presentation.Create(m_obj.OpenOld(FileName, (Microsoft.Office.Core.MsoTriState)ReadOnly, (Microsoft.Office.Core.MsoTriState)Untitled, (Microsoft.Office.Core.MsoTriState)WithWindow)); }
   }
 }
