@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
-using dynamic = System.Object;
 using FW = Prirevia.Office.Framework;
 using FWE = Prirevia.Office.Framework.Excel;
 
@@ -47,7 +46,7 @@ namespace Prirevia.Office.Excel
 		/// Takes an untyped value. A raw interop object goes through the caching overload. An
 		/// existing wrapper is passed through unchanged, and any other type gives null.
 		/// </summary>
-		public static GroupObjects Create(dynamic obj)
+		public static GroupObjects Create(object obj)
 		{
 			return (obj is Microsoft.Office.Interop.Excel.GroupObjects) ? Create(obj as Microsoft.Office.Interop.Excel.GroupObjects) : obj as GroupObjects;
 		}

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using dynamic = System.Object;
 using FW = Prirevia.Office.Framework;
 using FWE = Prirevia.Office.Framework.Excel;
 
@@ -41,7 +40,7 @@ namespace Prirevia.Office.Excel
 		/// Interop objects are cached, wrappers pass through as they are, and anything else yields
 		/// null.
 		/// </summary>
-		public static GroupShapes Create(dynamic obj)
+		public static GroupShapes Create(object obj)
 		{
 			return (obj is Microsoft.Office.Interop.Excel.GroupShapes) ? Create(obj as Microsoft.Office.Interop.Excel.GroupShapes) : obj as GroupShapes;
 		}

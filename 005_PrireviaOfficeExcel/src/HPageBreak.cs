@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using dynamic = System.Object;
 using FW = Prirevia.Office.Framework;
 using FWE = Prirevia.Office.Framework.Excel;
 
@@ -39,7 +38,7 @@ namespace Prirevia.Office.Excel
 		/// Interop objects go through the cache and wrappers are returned as they are. Other types
 		/// give null.
 		/// </summary>
-		public static HPageBreak Create(dynamic obj)
+		public static HPageBreak Create(object obj)
 		{
 			return (obj is Microsoft.Office.Interop.Excel.HPageBreak) ? Create(obj as Microsoft.Office.Interop.Excel.HPageBreak) : obj as HPageBreak;
 		}

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using dynamic = System.Object;
 using FW = Prirevia.Office.Framework;
 using FWE = Prirevia.Office.Framework.Excel;
 
@@ -39,7 +38,7 @@ namespace Prirevia.Office.Excel
 		/// <summary>
 		/// Accepts an interop object or an existing wrapper. Any other value returns null.
 		/// </summary>
-		public static HiLoLines Create(dynamic obj)
+		public static HiLoLines Create(object obj)
 		{
 			return (obj is Microsoft.Office.Interop.Excel.HiLoLines) ? Create(obj as Microsoft.Office.Interop.Excel.HiLoLines) : obj as HiLoLines;
 		}

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using dynamic = System.Object;
 using FW = Prirevia.Office.Framework;
 using FWE = Prirevia.Office.Framework.Excel;
 
@@ -39,7 +38,7 @@ namespace Prirevia.Office.Excel
 		/// Raw interop hyperlinks go through the cache and wrappers pass through. Other types
 		/// return null.
 		/// </summary>
-		public static Hyperlink Create(dynamic obj)
+		public static Hyperlink Create(object obj)
 		{
 			return (obj is Microsoft.Office.Interop.Excel.Hyperlink) ? Create(obj as Microsoft.Office.Interop.Excel.Hyperlink) : obj as Hyperlink;
 		}

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using dynamic = System.Object;
 using FW = Prirevia.Office.Framework;
 using FWE = Prirevia.Office.Framework.Excel;
 
@@ -33,7 +32,7 @@ namespace Prirevia.Office.Excel
 			return wrapper;
 		}
 
-		public static Hyperlinks Create(dynamic obj)
+		public static Hyperlinks Create(object obj)
 		{
 			return (obj is Microsoft.Office.Interop.Excel.Hyperlinks) ? Create(obj as Microsoft.Office.Interop.Excel.Hyperlinks) : obj as Hyperlinks;
 		}
