@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using core = Microsoft.Office.Interop.Excel;
+using XL = Microsoft.Office.Interop.Excel;
 using fw = Prirevia.Office.Framework;
 using wr = Prirevia.Office.Wrappers;
 
@@ -19,7 +19,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">The object to be wrapped</param>
 		/// <returns>The wrapper object, or null if obj is null</returns>
-		public static Worksheets Create(core.Worksheets obj)
+		public static Worksheets Create(XL.Worksheets obj)
 		{
 			// Stays null when obj is null, so callers can pass through an absent COM object and
 			// get null back without a check of their own.
@@ -47,10 +47,10 @@ namespace Prirevia.Office.Excel
 		{
 			// A value that is already a wrapper, or any other type, falls through to the as-cast:
 			// a Worksheets wrapper comes back unchanged and anything else comes back as null.
-			if (!(obj is core.Worksheets))
+			if (!(obj is XL.Worksheets))
 				return obj as Worksheets;
 			else
-				return Worksheets.Create(obj as core.Worksheets);
+				return Worksheets.Create(obj as XL.Worksheets);
 		}
 
 		/// <summary>
@@ -58,7 +58,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">object to wrap</param>
 		/// <param name="key">key used for dictionary</param>
-		private Worksheets(core.Worksheets obj, wr.WeakKey key)
+		private Worksheets(XL.Worksheets obj, wr.WeakKey key)
 		{
 			m_obj = obj;
 			// Only a weak wrapper goes into the shared dictionary, so the cache alone does not
@@ -152,8 +152,8 @@ namespace Prirevia.Office.Excel
 		public void FillAcrossSheets(fw.Excel.Range Range, fw.Excel.XlFillWith Type)
 		{
 			// Range must not be null because UnderlyingCOMObject is read from it directly; a Range
-			// wrapper over something other than a core.Range passes null to the interop call.
-			m_obj.FillAcrossSheets(Range.UnderlyingCOMObject as core.Range, (Microsoft.Office.Interop.Excel.XlFillWith)Type);
+			// wrapper over something other than a XL.Range passes null to the interop call.
+			m_obj.FillAcrossSheets(Range.UnderlyingCOMObject as XL.Range, (Microsoft.Office.Interop.Excel.XlFillWith)Type);
 		}
 
 		/// <summary>
@@ -162,9 +162,9 @@ namespace Prirevia.Office.Excel
 		/// <returns></returns>
 		public IEnumerator GetEnumerator()
 		{
-			// Each element is cast to core.Worksheet, so a chart or dialog sheet in the collection
+			// Each element is cast to XL.Worksheet, so a chart or dialog sheet in the collection
 			// throws an InvalidCastException partway through the enumeration.
-			foreach (core.Worksheet obj in m_obj)
+			foreach (XL.Worksheet obj in m_obj)
 			{
 				// Wrappers are made one at a time as the caller advances, so an enumeration
 				// stopped early never wraps the remaining sheets.
@@ -288,15 +288,15 @@ namespace Prirevia.Office.Excel
 			// tried, and the matching type decides which wrapper comes back.
 			get
 			{
-				core.Worksheet worksheet = m_obj[Index] as core.Worksheet;
+				XL.Worksheet worksheet = m_obj[Index] as XL.Worksheet;
 				if (worksheet != null)
 					return Excel.Worksheet.Create(worksheet);
 
-				core.DialogSheet dialog = m_obj[Index] as core.DialogSheet;
+				XL.DialogSheet dialog = m_obj[Index] as XL.DialogSheet;
 				if (dialog != null)
 					return Excel.DialogSheet.Create(dialog);
 
-				core.Chart chart = m_obj[Index] as core.Chart;
+				XL.Chart chart = m_obj[Index] as XL.Chart;
 				if (chart != null)
 					return Excel.Chart.Create(chart);
 
@@ -314,7 +314,7 @@ namespace Prirevia.Office.Excel
 		/// <summary>
 		/// The wrapped object
 		/// </summary>
-		private core.Worksheets m_obj;
+		private XL.Worksheets m_obj;
 
 		/// <summary>
 		/// My weak wrapper

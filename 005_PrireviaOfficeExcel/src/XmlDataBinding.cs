@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
-using core = Microsoft.Office.Interop.Excel;
+using XL = Microsoft.Office.Interop.Excel;
 using fw = Prirevia.Office.Framework;
 using wr = Prirevia.Office.Wrappers;
 
@@ -16,7 +16,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">The object to be wrapped</param>
 		/// <returns>The wrapper object, or null if obj is null</returns>
-		public static XmlDataBinding Create(core.XmlDataBinding obj)
+		public static XmlDataBinding Create(XL.XmlDataBinding obj)
 		{
 			// Stays null when obj is null, so an absent binding passes through as null.
 			XmlDataBinding xmldatabinding = null;
@@ -41,10 +41,10 @@ namespace Prirevia.Office.Excel
 		{
 			// An XmlDataBinding wrapper passed in comes back unchanged; any other non-COM value
 			// gives null.
-			if (!(obj is core.XmlDataBinding))
+			if (!(obj is XL.XmlDataBinding))
 				return obj as XmlDataBinding;
 			else
-				return XmlDataBinding.Create(obj as core.XmlDataBinding);
+				return XmlDataBinding.Create(obj as XL.XmlDataBinding);
 		}
 
 		/// <summary>
@@ -52,7 +52,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">object to wrap</param>
 		/// <param name="key">key used for dictionary</param>
-		private XmlDataBinding(core.XmlDataBinding obj, wr.WeakKey key)
+		private XmlDataBinding(XL.XmlDataBinding obj, wr.WeakKey key)
 		{
 			m_obj = obj;
 			// Only a weak reference goes into the cache, so the cache does not keep this wrapper
@@ -141,7 +141,7 @@ namespace Prirevia.Office.Excel
 		/// <summary>
 		/// The wrapped object
 		/// </summary>
-		private core.XmlDataBinding m_obj;
+		private XL.XmlDataBinding m_obj;
 
 		/// <summary>
 		/// My weak wrapper

@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
-using core = Microsoft.Office.Interop.Excel;
+using XL = Microsoft.Office.Interop.Excel;
 using fw = Prirevia.Office.Framework;
 using wr = Prirevia.Office.Wrappers;
 
@@ -16,7 +16,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">The object to be wrapped</param>
 		/// <returns>The wrapper object, or null if obj is null</returns>
-		public static XmlMap Create(core.XmlMap obj)
+		public static XmlMap Create(XL.XmlMap obj)
 		{
 			// Stays null when obj is null, so a map property that has no map yields null.
 			XmlMap xmlmap = null;
@@ -40,10 +40,10 @@ namespace Prirevia.Office.Excel
 		public static XmlMap Create(object obj)
 		{
 			// An XmlMap wrapper passed in comes back as is; any other non-COM value gives null.
-			if (!(obj is core.XmlMap))
+			if (!(obj is XL.XmlMap))
 				return obj as XmlMap;
 			else
-				return XmlMap.Create(obj as core.XmlMap);
+				return XmlMap.Create(obj as XL.XmlMap);
 		}
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">object to wrap</param>
 		/// <param name="key">key used for dictionary</param>
-		private XmlMap(core.XmlMap obj, wr.WeakKey key)
+		private XmlMap(XL.XmlMap obj, wr.WeakKey key)
 		{
 			m_obj = obj;
 			// Only a weak reference goes into the shared cache, so the cache never extends this
@@ -268,7 +268,7 @@ namespace Prirevia.Office.Excel
 		/// <summary>
 		/// The wrapped object
 		/// </summary>
-		private core.XmlMap m_obj;
+		private XL.XmlMap m_obj;
 
 		/// <summary>
 		/// My weak wrapper

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using core = Microsoft.Office.Interop.Excel;
+using XL = Microsoft.Office.Interop.Excel;
 using fw = Prirevia.Office.Framework;
 using wr = Prirevia.Office.Wrappers;
 
@@ -19,7 +19,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">The object to be wrapped</param>
 		/// <returns>The wrapper object, or null if obj is null</returns>
-		public static XmlMaps Create(core.XmlMaps obj)
+		public static XmlMaps Create(XL.XmlMaps obj)
 		{
 			// Stays null when obj is null, so an absent collection gives null.
 			XmlMaps xmlmaps = null;
@@ -43,10 +43,10 @@ namespace Prirevia.Office.Excel
 		{
 			// An XmlMaps wrapper passed in comes back unchanged; any other non-COM value gives
 			// null.
-			if (!(obj is core.XmlMaps))
+			if (!(obj is XL.XmlMaps))
 				return obj as XmlMaps;
 			else
-				return XmlMaps.Create(obj as core.XmlMaps);
+				return XmlMaps.Create(obj as XL.XmlMaps);
 		}
 
 		/// <summary>
@@ -54,7 +54,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">object to wrap</param>
 		/// <param name="key">key used for dictionary</param>
-		private XmlMaps(core.XmlMaps obj, wr.WeakKey key)
+		private XmlMaps(XL.XmlMaps obj, wr.WeakKey key)
 		{
 			m_obj = obj;
 			m_WeakWrapper = new wr.WeakWrapper<XmlMaps>(key, this);
@@ -124,7 +124,7 @@ namespace Prirevia.Office.Excel
 			// Each call replaces the stored list, so an enumerator already handed out keeps its
 			// own snapshot and is not affected.
 			m_Enumerable = new List<XmlMap>();
-			foreach (core.XmlMap obj in m_obj)
+			foreach (XL.XmlMap obj in m_obj)
 			{
 				m_Enumerable.Add(Excel.XmlMap.Create(obj));
 			}
@@ -149,7 +149,7 @@ namespace Prirevia.Office.Excel
 		/// <summary>
 		/// The wrapped object
 		/// </summary>
-		private core.XmlMaps m_obj;
+		private XL.XmlMaps m_obj;
 
 		/// <summary>
 		/// My weak wrapper

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using core = Microsoft.Office.Interop.Excel;
+using XL = Microsoft.Office.Interop.Excel;
 using fw = Prirevia.Office.Framework;
 using wr = Prirevia.Office.Wrappers;
 
@@ -17,7 +17,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">The object to be wrapped</param>
 		/// <returns>The wrapper object, or null if obj is null</returns>
-		public static XmlNamespace Create(core.XmlNamespace obj)
+		public static XmlNamespace Create(XL.XmlNamespace obj)
 		{
 			// Stays null when obj is null, so a missing namespace yields null.
 			XmlNamespace xmlnamespace = null;
@@ -42,10 +42,10 @@ namespace Prirevia.Office.Excel
 		{
 			// An XmlNamespace wrapper passed in comes back unchanged; any other non-COM value
 			// gives null.
-			if (!(obj is core.XmlNamespace))
+			if (!(obj is XL.XmlNamespace))
 				return obj as XmlNamespace;
 			else
-				return XmlNamespace.Create(obj as core.XmlNamespace);
+				return XmlNamespace.Create(obj as XL.XmlNamespace);
 		}
 
 		/// <summary>
@@ -53,7 +53,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">object to wrap</param>
 		/// <param name="key">key used for dictionary</param>
-		private XmlNamespace(core.XmlNamespace obj, wr.WeakKey key)
+		private XmlNamespace(XL.XmlNamespace obj, wr.WeakKey key)
 		{
 			m_obj = obj;
 			// The cache holds only a weak reference to this instance.
@@ -120,7 +120,7 @@ namespace Prirevia.Office.Excel
 		/// <summary>
 		/// The wrapped object
 		/// </summary>
-		private core.XmlNamespace m_obj;
+		private XL.XmlNamespace m_obj;
 
 		/// <summary>
 		/// My weak wrapper

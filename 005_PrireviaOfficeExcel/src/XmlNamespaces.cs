@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using core = Microsoft.Office.Interop.Excel;
+using XL = Microsoft.Office.Interop.Excel;
 using fw = Prirevia.Office.Framework;
 using wr = Prirevia.Office.Wrappers;
 
@@ -20,7 +20,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">The object to be wrapped</param>
 		/// <returns>The wrapper object, or null if obj is null</returns>
-		public static XmlNamespaces Create(core.XmlNamespaces obj)
+		public static XmlNamespaces Create(XL.XmlNamespaces obj)
 		{
 			// Stays null when obj is null, so an absent collection gives null.
 			XmlNamespaces xmlnamespaces = null;
@@ -45,10 +45,10 @@ namespace Prirevia.Office.Excel
 		{
 			// An XmlNamespaces wrapper passed in comes back unchanged; any other non-COM value
 			// gives null.
-			if (!(obj is core.XmlNamespaces))
+			if (!(obj is XL.XmlNamespaces))
 				return obj as XmlNamespaces;
 			else
-				return XmlNamespaces.Create(obj as core.XmlNamespaces);
+				return XmlNamespaces.Create(obj as XL.XmlNamespaces);
 		}
 
 		/// <summary>
@@ -56,7 +56,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">object to wrap</param>
 		/// <param name="key">key used for dictionary</param>
-		private XmlNamespaces(core.XmlNamespaces obj, wr.WeakKey key)
+		private XmlNamespaces(XL.XmlNamespaces obj, wr.WeakKey key)
 		{
 			m_obj = obj;
 			// The cache holds only a weak reference, so it does not prolong this wrapper's life.
@@ -111,7 +111,7 @@ namespace Prirevia.Office.Excel
 			// A fresh list on every call, so enumerators handed out earlier keep their own element
 			// lists.
 			m_Enumerable = new List<XmlNamespace>();
-			foreach (core.XmlNamespace obj in m_obj)
+			foreach (XL.XmlNamespace obj in m_obj)
 			{
 				// Elements are wrapped through the shared namespace cache, so they are the same
 				// instances that other lookups of those namespaces return.
@@ -156,7 +156,7 @@ namespace Prirevia.Office.Excel
 		/// <summary>
 		/// The wrapped object
 		/// </summary>
-		private core.XmlNamespaces m_obj;
+		private XL.XmlNamespaces m_obj;
 
 		/// <summary>
 		/// My weak wrapper

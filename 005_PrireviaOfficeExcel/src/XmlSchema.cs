@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
-using core = Microsoft.Office.Interop.Excel;
+using XL = Microsoft.Office.Interop.Excel;
 using fw = Prirevia.Office.Framework;
 using wr = Prirevia.Office.Wrappers;
 
@@ -16,7 +16,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">The object to be wrapped</param>
 		/// <returns>The wrapper object, or null if obj is null</returns>
-		public static XmlSchema Create(core.XmlSchema obj)
+		public static XmlSchema Create(XL.XmlSchema obj)
 		{
 			// Stays null when obj is null, so an absent schema gives null.
 			XmlSchema xmlschema = null;
@@ -40,10 +40,10 @@ namespace Prirevia.Office.Excel
 		{
 			// An XmlSchema wrapper passed in comes back unchanged; any other non-COM value gives
 			// null.
-			if (!(obj is core.XmlSchema))
+			if (!(obj is XL.XmlSchema))
 				return obj as XmlSchema;
 			else
-				return XmlSchema.Create(obj as core.XmlSchema);
+				return XmlSchema.Create(obj as XL.XmlSchema);
 		}
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">object to wrap</param>
 		/// <param name="key">key used for dictionary</param>
-		private XmlSchema(core.XmlSchema obj, wr.WeakKey key)
+		private XmlSchema(XL.XmlSchema obj, wr.WeakKey key)
 		{
 			m_obj = obj;
 			// The cache holds only a weak reference to this wrapper.
@@ -123,7 +123,7 @@ namespace Prirevia.Office.Excel
 		/// <summary>
 		/// The wrapped object
 		/// </summary>
-		private core.XmlSchema m_obj;
+		private XL.XmlSchema m_obj;
 
 		/// <summary>
 		/// My weak wrapper

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using core = Microsoft.Office.Interop.Excel;
+using XL = Microsoft.Office.Interop.Excel;
 using fw = Prirevia.Office.Framework;
 using wr = Prirevia.Office.Wrappers;
 
@@ -19,7 +19,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">The object to be wrapped</param>
 		/// <returns>The wrapper object, or null if obj is null</returns>
-		public static XmlSchemas Create(core.XmlSchemas obj)
+		public static XmlSchemas Create(XL.XmlSchemas obj)
 		{
 			// Stays null when obj is null, so a map without schemas can give null.
 			XmlSchemas xmlschemas = null;
@@ -44,10 +44,10 @@ namespace Prirevia.Office.Excel
 		{
 			// An XmlSchemas wrapper passed in comes back unchanged; any other non-COM value gives
 			// null.
-			if (!(obj is core.XmlSchemas))
+			if (!(obj is XL.XmlSchemas))
 				return obj as XmlSchemas;
 			else
-				return XmlSchemas.Create(obj as core.XmlSchemas);
+				return XmlSchemas.Create(obj as XL.XmlSchemas);
 		}
 
 		/// <summary>
@@ -55,7 +55,7 @@ namespace Prirevia.Office.Excel
 		/// </summary>
 		/// <param name="obj">object to wrap</param>
 		/// <param name="key">key used for dictionary</param>
-		private XmlSchemas(core.XmlSchemas obj, wr.WeakKey key)
+		private XmlSchemas(XL.XmlSchemas obj, wr.WeakKey key)
 		{
 			m_obj = obj;
 			m_WeakWrapper = new wr.WeakWrapper<XmlSchemas>(key, this);
@@ -109,7 +109,7 @@ namespace Prirevia.Office.Excel
 		{
 			// A new list on every call, so earlier enumerators keep their own snapshots.
 			m_Enumerable = new List<XmlSchema>();
-			foreach (core.XmlSchema obj in m_obj)
+			foreach (XL.XmlSchema obj in m_obj)
 			{
 				m_Enumerable.Add(Excel.XmlSchema.Create(obj));
 			}
@@ -134,7 +134,7 @@ namespace Prirevia.Office.Excel
 		/// <summary>
 		/// The wrapped object
 		/// </summary>
-		private core.XmlSchemas m_obj;
+		private XL.XmlSchemas m_obj;
 
 		/// <summary>
 		/// My weak wrapper
