@@ -3,13 +3,13 @@ using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Excel
 {
-  using Wrappers = Prirevia.Office.Framework.Excel;
+  using F = Prirevia.Office.Framework.Excel;
   using COMObjects = Microsoft.Office.Interop.Excel;
 
   /// <summary>
   /// Wrapper class for Microsoft.Office.Interop.Excel.Buttons
   /// </summary>
-  public class Buttons : Framework.IWrapperObject, Wrappers.Buttons
+  public class Buttons : Framework.IWrapperObject, F.Buttons
   {
     /// <summary>
     /// The COM collection every member forwards to. It is set once in the constructor and never
@@ -97,7 +97,7 @@ namespace Prirevia.Office.Excel
     /// <summary>
     /// The new button is wrapped through Button.Create, so callers share one wrapper per button.
     /// </summary>
-    public Wrappers.Button Add (double Left, double Top, double Width, double Height)
+    public F.Button Add (double Left, double Top, double Width, double Height)
     {
       return Button.Create( m_obj.Add (Left, Top, Width, Height) );
     }
@@ -114,7 +114,7 @@ namespace Prirevia.Office.Excel
       }
     }
 
-    public Wrappers.Application Application
+    public F.Application Application
     {
       get
       {
@@ -196,8 +196,8 @@ namespace Prirevia.Office.Excel
     /// Both enum casts keep the numeric value, so each framework enum must use the same numbers as
     /// its interop counterpart.
     /// </summary>
-    public object CopyPicture (Wrappers.XlPictureAppearance Appearance, 
-      Wrappers.XlCopyPictureFormat Format)
+    public object CopyPicture (F.XlPictureAppearance Appearance, 
+      F.XlCopyPictureFormat Format)
     {
       return m_obj.CopyPicture (
         (COMObjects.XlPictureAppearance)Appearance, 
@@ -212,13 +212,13 @@ namespace Prirevia.Office.Excel
       }
     }
 
-    public Wrappers.XlCreator Creator
+    public F.XlCreator Creator
     {
       get
       {
-        // The cast keeps the numeric value, so Wrappers.XlCreator must match the interop XlCreator
+        // The cast keeps the numeric value, so F.XlCreator must match the interop XlCreator
         // numbers.
-        return (Wrappers.XlCreator)m_obj.Creator;
+        return (F.XlCreator)m_obj.Creator;
       }
     }
 
@@ -273,7 +273,7 @@ namespace Prirevia.Office.Excel
       }
     }
 
-    public Wrappers.Font Font
+    public F.Font Font
     {
       get
       {
@@ -304,7 +304,7 @@ namespace Prirevia.Office.Excel
         yield return Button.Create( obj );
     }
 
-    public Wrappers.GroupObject Group ()
+    public F.GroupObject Group ()
     {
       return GroupObject.Create( m_obj.Group () );
     }
@@ -472,7 +472,7 @@ namespace Prirevia.Office.Excel
       return m_obj.SendToBack ();
     }
 
-    public Wrappers.ShapeRange ShapeRange
+    public F.ShapeRange ShapeRange
     {
       get
       {

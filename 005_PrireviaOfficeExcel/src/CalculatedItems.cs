@@ -4,13 +4,13 @@ using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Excel
 {
-  using Wrappers = Prirevia.Office.Framework.Excel;
+  using F = Prirevia.Office.Framework.Excel;
   using COMObjects = Microsoft.Office.Interop.Excel;
 
   /// <summary>
   /// Wrapper class for Microsoft.Office.Interop.Excel.CalculatedItems
   /// </summary>
-  public class CalculatedItems : Framework.IWrapperObject, Wrappers.CalculatedItems
+  public class CalculatedItems : Framework.IWrapperObject, F.CalculatedItems
   {
     private COMObjects.CalculatedItems m_obj;
 
@@ -72,12 +72,12 @@ namespace Prirevia.Office.Excel
     /// <summary>
     /// UseStandardFormula is passed through untouched as an object.
     /// </summary>
-    public Wrappers.PivotItem Add (string Name, string Formula, object UseStandardFormula)
+    public F.PivotItem Add (string Name, string Formula, object UseStandardFormula)
     {
       return PivotItem.Create( m_obj.Add (Name, Formula, UseStandardFormula) );
     }
 
-    public Wrappers.Application Application
+    public F.Application Application
     {
       get
       {
@@ -93,11 +93,11 @@ namespace Prirevia.Office.Excel
       }
     }
 
-    public Wrappers.XlCreator Creator
+    public F.XlCreator Creator
     {
       get
       {
-        return (Wrappers.XlCreator)m_obj.Creator;
+        return (F.XlCreator)m_obj.Creator;
       }
     }
 
@@ -114,7 +114,7 @@ namespace Prirevia.Office.Excel
       return m_Enumerable.GetEnumerator();
     }
 
-    public Wrappers.PivotItem _Add (string Name, string Formula)
+    public F.PivotItem _Add (string Name, string Formula)
     {
       return PivotItem.Create( m_obj._Add (Name, Formula) );
     }
@@ -122,7 +122,7 @@ namespace Prirevia.Office.Excel
     /// <summary>
     /// Index is forwarded unchanged to the COM indexer.
     /// </summary>
-    public Wrappers.PivotItem this[object Index]
+    public F.PivotItem this[object Index]
     {
       get
       {

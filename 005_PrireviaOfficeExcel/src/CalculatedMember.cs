@@ -2,13 +2,13 @@ using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Excel
 {
-  using Wrappers = Prirevia.Office.Framework.Excel;
+  using F = Prirevia.Office.Framework.Excel;
   using COMObjects = Microsoft.Office.Interop.Excel;
 
   /// <summary>
   /// Wrapper class for Microsoft.Office.Interop.Excel.CalculatedMember
   /// </summary>
-  public class CalculatedMember : Framework.IWrapperObject, Wrappers.CalculatedMember
+  public class CalculatedMember : Framework.IWrapperObject, F.CalculatedMember
   {
     private COMObjects.CalculatedMember m_obj;
 
@@ -67,7 +67,7 @@ namespace Prirevia.Office.Excel
     }
     #endregion
     #region CalculatedMember implementation
-    public Wrappers.Application Application
+    public F.Application Application
     {
       get
       {
@@ -75,11 +75,11 @@ namespace Prirevia.Office.Excel
       }
     }
 
-    public Wrappers.XlCreator Creator
+    public F.XlCreator Creator
     {
       get
       {
-        return (Wrappers.XlCreator)m_obj.Creator;
+        return (F.XlCreator)m_obj.Creator;
       }
     }
 
@@ -138,11 +138,11 @@ namespace Prirevia.Office.Excel
     /// <summary>
     /// The cast keeps the numeric value, so the framework enum must match the interop numbers.
     /// </summary>
-    public Wrappers.XlCalculatedMemberType Type
+    public F.XlCalculatedMemberType Type
     {
       get
       {
-        return (Wrappers.XlCalculatedMemberType)m_obj.Type;
+        return (F.XlCalculatedMemberType)m_obj.Type;
       }
     }
 

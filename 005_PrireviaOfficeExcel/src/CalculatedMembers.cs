@@ -4,13 +4,13 @@ using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Excel
 {
-  using Wrappers = Prirevia.Office.Framework.Excel;
+  using F = Prirevia.Office.Framework.Excel;
   using COMObjects = Microsoft.Office.Interop.Excel;
 
   /// <summary>
   /// Wrapper class for Microsoft.Office.Interop.Excel.CalculatedMembers
   /// </summary>
-  public class CalculatedMembers : Framework.IWrapperObject, Wrappers.CalculatedMembers
+  public class CalculatedMembers : Framework.IWrapperObject, F.CalculatedMembers
   {
     private COMObjects.CalculatedMembers m_obj;
 
@@ -72,13 +72,13 @@ namespace Prirevia.Office.Excel
     /// <summary>
     /// SolveOrder and Type are passed through as objects, so no enum conversion happens here.
     /// </summary>
-    public Wrappers.CalculatedMember Add (string Name, string Formula, object SolveOrder, 
+    public F.CalculatedMember Add (string Name, string Formula, object SolveOrder, 
       object Type)
     {
       return CalculatedMember.Create( m_obj.Add (Name, Formula, SolveOrder, Type) );
     }
 
-    public Wrappers.Application Application
+    public F.Application Application
     {
       get
       {
@@ -94,11 +94,11 @@ namespace Prirevia.Office.Excel
       }
     }
 
-    public Wrappers.XlCreator Creator
+    public F.XlCreator Creator
     {
       get
       {
-        return (Wrappers.XlCreator)m_obj.Creator;
+        return (F.XlCreator)m_obj.Creator;
       }
     }
 
@@ -118,7 +118,7 @@ namespace Prirevia.Office.Excel
     /// <summary>
     /// Index is forwarded unchanged to the COM indexer.
     /// </summary>
-    public Wrappers.CalculatedMember this[object Index]
+    public F.CalculatedMember this[object Index]
     {
       get
       {

@@ -2,7 +2,7 @@ using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Excel
 {
-  using Wrappers = Prirevia.Office.Framework.Excel;
+  using F = Prirevia.Office.Framework.Excel;
   using CoreWrappers = Prirevia.Office.Framework.Core;
   using COMObjects = Microsoft.Office.Interop.Excel;
   using OfficeCore = Microsoft.Office.Core;
@@ -10,7 +10,7 @@ namespace Prirevia.Office.Excel
   /// <summary>
   /// Wrapper class for Microsoft.Office.Interop.Excel.CalloutFormat
   /// </summary>
-  public class CalloutFormat : Framework.IWrapperObject, Wrappers.CalloutFormat
+  public class CalloutFormat : Framework.IWrapperObject, F.CalloutFormat
   {
     private COMObjects.CalloutFormat m_obj;
 

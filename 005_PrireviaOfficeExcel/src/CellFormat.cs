@@ -2,13 +2,13 @@ using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Excel
 {
-  using Wrappers = Prirevia.Office.Framework.Excel;
+  using F = Prirevia.Office.Framework.Excel;
   using COMObjects = Microsoft.Office.Interop.Excel;
 
   /// <summary>
   /// Wrapper class for Microsoft.Office.Interop.Excel.CellFormat
   /// </summary>
-  public class CellFormat : Framework.IWrapperObject, Wrappers.CellFormat
+  public class CellFormat : Framework.IWrapperObject, F.CellFormat
   {
     private COMObjects.CellFormat m_obj;
 
@@ -83,7 +83,7 @@ namespace Prirevia.Office.Excel
       }
     }
 
-    public Wrappers.Application Application
+    public F.Application Application
     {
       get
       {
@@ -91,7 +91,7 @@ namespace Prirevia.Office.Excel
       }
     }
 
-    public Wrappers.Borders Borders
+    public F.Borders Borders
     {
       get
       {
@@ -110,15 +110,15 @@ namespace Prirevia.Office.Excel
       m_obj.Clear ();
     }
 
-    public Wrappers.XlCreator Creator
+    public F.XlCreator Creator
     {
       get
       {
-        return (Wrappers.XlCreator)m_obj.Creator;
+        return (F.XlCreator)m_obj.Creator;
       }
     }
 
-    public Wrappers.Font Font
+    public F.Font Font
     {
       get
       {
@@ -168,7 +168,7 @@ namespace Prirevia.Office.Excel
       }
     }
 
-    public Wrappers.Interior Interior
+    public F.Interior Interior
     {
       get
       {

@@ -2,13 +2,13 @@ using Prirevia.Office.Wrappers;
 
 namespace Prirevia.Office.Excel
 {
-  using Wrappers = Prirevia.Office.Framework.Excel;
+  using F = Prirevia.Office.Framework.Excel;
   using COMObjects = Microsoft.Office.Interop.Excel;
 
   /// <summary>
   /// Wrapper class for Microsoft.Office.Interop.Excel.Characters
   /// </summary>
-  public class Characters : Framework.IWrapperObject, Wrappers.Characters
+  public class Characters : Framework.IWrapperObject, F.Characters
   {
     private COMObjects.Characters m_obj;
 
@@ -67,7 +67,7 @@ namespace Prirevia.Office.Excel
     }
     #endregion
     #region Characters implementation
-    public Wrappers.Application Application
+    public F.Application Application
     {
       get
       {
@@ -95,11 +95,11 @@ namespace Prirevia.Office.Excel
       }
     }
 
-    public Wrappers.XlCreator Creator
+    public F.XlCreator Creator
     {
       get
       {
-        return (Wrappers.XlCreator)m_obj.Creator;
+        return (F.XlCreator)m_obj.Creator;
       }
     }
 
@@ -112,7 +112,7 @@ namespace Prirevia.Office.Excel
     /// Read-only here. Formatting is changed through the returned Font wrapper, not by assigning a
     /// new one.
     /// </summary>
-    public Wrappers.Font Font
+    public F.Font Font
     {
       get
       {
