@@ -4,7 +4,7 @@ using System.Collections;
 using AIO = System.Reflection.MethodBase;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Wrappers;
-using ags=Prirevia.Office.Framework.Excel;
+using F=Prirevia.Office.Framework.Excel;
 
 namespace Prirevia.Office.Excel
 {
@@ -12,7 +12,7 @@ namespace Prirevia.Office.Excel
     /// Wraps the interop Shapes collection behind the framework Shapes interface. Instances are
     /// cached per underlying COM object, so Create returns the same wrapper while it is alive.
     /// </summary>
-    public class Shapes : IWrapperObject, ags.Shapes
+    public class Shapes : IWrapperObject, F.Shapes
     {
         #region IWrapperObject Members
 

@@ -6,7 +6,7 @@ using Prirevia.Office.Framework.Office;
 using ac=Prirevia.Office.Framework.Core;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Wrappers;
-using ags=Prirevia.Office.Framework.Excel;
+using F=Prirevia.Office.Framework.Excel;
 using System.Reflection;
 using AIO = System.Reflection.MethodBase;
 
@@ -16,7 +16,7 @@ namespace Prirevia.Office.Excel
     /// Wraps the interop Sheets collection. Several members run inside a US culture scope so that
     /// number and date handling does not depend on the user's locale.
     /// </summary>
-    public class Sheets : IWrapperObject, ags.Sheets
+    public class Sheets : IWrapperObject, F.Sheets
 	{
         #region IWrapperObject Members
 
@@ -105,7 +105,7 @@ namespace Prirevia.Office.Excel
 				object type;
 				// A framework sheet-type enum is converted to the interop enum; any other value,
 				// such as a missing argument, is passed through unchanged.
-				if (Type is ags.XlSheetType)
+				if (Type is F.XlSheetType)
 					type = (Microsoft.Office.Interop.Excel.XlSheetType)Type;
 				else
 					type = Type;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Prirevia.Office.Wrappers;
-using ags = Prirevia.Office.Framework.Excel;
+using F = Prirevia.Office.Framework.Excel;
 using Prirevia.Office.Framework;
 using Microsoft.Office.Interop.Excel;
 using AIO = System.Reflection.MethodBase;
@@ -11,7 +11,7 @@ namespace Prirevia.Office.Excel
     /// <summary>
     /// Wrapper over an interop SmartTag, with one cached instance per COM object.
     /// </summary>
-    public class SmartTag : IWrapperObject, ags.SmartTag
+    public class SmartTag : IWrapperObject, F.SmartTag
     {
 
         #region IWrapperObject Members
@@ -82,9 +82,9 @@ namespace Prirevia.Office.Excel
             get { return Prirevia.Office.Excel.Application.Create(m_obj.Application); }
         }
 
-        public ags.XlCreator Creator
+        public F.XlCreator Creator
         {
-            get { return (ags.XlCreator)m_obj.Creator; }
+            get { return (F.XlCreator)m_obj.Creator; }
         }
 
         /// <summary>
@@ -114,12 +114,12 @@ namespace Prirevia.Office.Excel
             get { return CustomProperties.Create(m_obj.Properties); }
         }
 
-        public ags.Range Range
+        public F.Range Range
         {
             get { return Prirevia.Office.Excel.Range.Create(m_obj.Range); }
         }
 
-        public ags.SmartTagActions SmartTagActions
+        public F.SmartTagActions SmartTagActions
         {
             get { return Excel.SmartTagActions.Create(m_obj.SmartTagActions); }
         }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Prirevia.Office.Wrappers;
-using ags = Prirevia.Office.Framework.Excel;
+using F = Prirevia.Office.Framework.Excel;
 using Prirevia.Office.Framework;
 
 namespace Prirevia.Office.Excel
@@ -9,7 +9,7 @@ namespace Prirevia.Office.Excel
     /// <summary>
     /// Wrapper over a single smart tag action, cached per COM object like the other wrappers.
     /// </summary>
-    public class SmartTagAction : IWrapperObject, ags.SmartTagAction
+    public class SmartTagAction : IWrapperObject, F.SmartTagAction
     {
 
         #region IWrapperObject Members

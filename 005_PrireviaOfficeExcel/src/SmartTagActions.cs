@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Prirevia.Office.Wrappers;
 using System.Collections;
-using ags = Prirevia.Office.Framework.Excel;
+using F = Prirevia.Office.Framework.Excel;
 using Prirevia.Office.Framework;
 
 namespace Prirevia.Office.Excel
@@ -10,7 +10,7 @@ namespace Prirevia.Office.Excel
     /// <summary>
     /// Wrapper over a smart tag's action collection, cached per COM object.
     /// </summary>
-    public class SmartTagActions : IWrapperObject, ags.SmartTagActions
+    public class SmartTagActions : IWrapperObject, F.SmartTagActions
     {
         #region IWrapperObject Members
 
@@ -106,7 +106,7 @@ namespace Prirevia.Office.Excel
         /// <summary>
         /// Looks up the action by the given index and wraps it; a null result stays null.
         /// </summary>
-        public ags.SmartTagAction this[object Index]
+        public F.SmartTagAction this[object Index]
         {
             get { return SmartTagAction.Create(m_obj[Index]); }
         }

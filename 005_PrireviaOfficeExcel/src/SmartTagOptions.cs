@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Prirevia.Office.Wrappers;
-using ags = Prirevia.Office.Framework.Excel;
+using F = Prirevia.Office.Framework.Excel;
 using Prirevia.Office.Framework;
 using Microsoft.Office.Interop.Excel;
 
@@ -10,7 +10,7 @@ namespace Prirevia.Office.Excel
     /// Wrapper over the workbook's smart tag options, cached per COM object.
     /// </summary>
     public class SmartTagOptions : IWrapperObject 
-    , ags.SmartTagOptions
+    , F.SmartTagOptions
     {
         #region IWrapperObject Members
 
