@@ -1,7 +1,6 @@
 using Microsoft.Office.Interop.Excel;
 using Prirevia.Office.Framework.Core;
 using System.Collections;
-using AIO = System.Reflection.MethodBase;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Wrappers;
 using F=Prirevia.Office.Framework.Excel;

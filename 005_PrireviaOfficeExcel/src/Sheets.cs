@@ -3,12 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using Microsoft.Office.Interop.Excel;
 using Prirevia.Office.Framework.Office;
-using ac=Prirevia.Office.Framework.Core;
 using Prirevia.Office.Framework;
 using Prirevia.Office.Wrappers;
 using F=Prirevia.Office.Framework.Excel;
 using System.Reflection;
-using AIO = System.Reflection.MethodBase;
 
 namespace Prirevia.Office.Excel
 {

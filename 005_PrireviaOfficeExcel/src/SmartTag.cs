@@ -4,7 +4,6 @@ using Prirevia.Office.Wrappers;
 using F = Prirevia.Office.Framework.Excel;
 using Prirevia.Office.Framework;
 using Microsoft.Office.Interop.Excel;
-using AIO = System.Reflection.MethodBase;
 
 namespace Prirevia.Office.Excel
 {

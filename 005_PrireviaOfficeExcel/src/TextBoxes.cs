@@ -5,7 +5,6 @@ using Prirevia.Office.Framework.Excel;
 using Prirevia.Office.Framework.PowerPoint;
 using Prirevia.Office.Framework.Word;
 using XL=Microsoft.Office.Interop.Excel;
-using OFC=Microsoft.Office.Interop.Excel;
 using VBIDE=Microsoft.Vbe.Interop;
 using System;
 using Prirevia.Office.Framework;

@@ -8,7 +8,6 @@ using Prirevia.Office.Framework.PowerPoint;
 using Prirevia.Office.Framework.Word;
 using Prirevia.Office.Framework.Office;
 using XL=Microsoft.Office.Interop.Excel;
-using OFC=Microsoft.Office.Interop.Excel;
 using VBIDE=Microsoft.Vbe.Interop;
 using System;
 namespace Prirevia.Office.Excel
