@@ -8,7 +8,7 @@ namespace Prirevia.Office.Word
     using global::System.Xml.Serialization;
 
     using Fwk = Prirevia.Office.Framework;
-    using Win = Prirevia.Office.Wrappers;
+    using Wrappers = Prirevia.Office.Wrappers;
 
 
     // This code is Auto Generated. Do not change it.
@@ -17,8 +17,8 @@ namespace Prirevia.Office.Word
     {
         // Members
         private readonly Microsoft.Office.Interop.Word.Range m_obj;
-        private readonly Win.WeakWrapper<Range> m_WeakWrapper;
-        private static Win.WrapperDictionary<Range> s_Instances = new Win.WrapperDictionary<Range>();
+        private readonly Wrappers.WeakWrapper<Range> m_WeakWrapper;
+        private static Wrappers.WrapperDictionary<Range> s_Instances = new Wrappers.WrapperDictionary<Range>();
 
         /// <summary>
         /// Returns the one cached wrapper for this interop object, so wrappers for the same object
@@ -30,7 +30,7 @@ namespace Prirevia.Office.Word
             if (obj != null)
             {
                 // Search the dictionary
-                Win.WeakKey key = new Win.WeakKey(obj);
+                Wrappers.WeakKey key = new Wrappers.WeakKey(obj);
                 // A miss means no live wrapper is registered for this object, either because none
                 // was made or because its wrapper has been finalized.
                 ret = s_Instances.Find(key);
@@ -60,12 +60,12 @@ namespace Prirevia.Office.Word
         /// Private, so every instance is created through Create and always ends up in the instance
         /// dictionary.
         /// </summary>
-        private Range(Microsoft.Office.Interop.Word.Range obj, Win.WeakKey key)
+        private Range(Microsoft.Office.Interop.Word.Range obj, Wrappers.WeakKey key)
         {
             m_obj = obj;
             // The weak wrapper holds the key and this instance. It lets the dictionary refer to
             // the wrapper without keeping it alive by itself.
-            m_WeakWrapper = new Win.WeakWrapper<Range>(key, this);
+            m_WeakWrapper = new Wrappers.WeakWrapper<Range>(key, this);
             // Registration happens during construction. Create relies on this when it returns the
             // new instance without adding it.
             s_Instances.Add(m_WeakWrapper);
