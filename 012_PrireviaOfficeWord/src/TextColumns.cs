@@ -1,6 +1,6 @@
 using System;
 using Microsoft.Office.Core;
-using Maps = Prirevia.Office.Framework.Word;
+using fw = Prirevia.Office.Framework.Word;
 using COM = Microsoft.Office.Interop.Word;
 using System.Collections.Generic;
 
@@ -10,7 +10,7 @@ namespace Prirevia.Office.Word
 	/// Wraps a Word TextColumns collection; each COM object has at most one live wrapper, found
 	/// through s_Instances by a weak key.
 	/// </summary>
-	public class TextColumns : Prirevia.Office.Framework.IWrapperObject, Maps.TextColumns
+	public class TextColumns : Prirevia.Office.Framework.IWrapperObject, fw.TextColumns
 	{
 		public static TextColumns Create(COM.TextColumns obj)
 		{

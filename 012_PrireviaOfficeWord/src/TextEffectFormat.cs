@@ -1,6 +1,6 @@
 using System;
 using Microsoft.Office.Core;
-using Maps = Prirevia.Office.Framework.Word;
+using fw = Prirevia.Office.Framework.Word;
 using COM = Microsoft.Office.Interop.Word;
 using System.Collections.Generic;
 
@@ -10,7 +10,7 @@ namespace Prirevia.Office.Word
 	/// Wraps a Word TextEffectFormat; Create returns the one cached wrapper for a given COM object,
 	/// or null for null input.
 	/// </summary>
-	public class TextEffectFormat : Prirevia.Office.Framework.IWrapperObject, Maps.TextEffectFormat
+	public class TextEffectFormat : Prirevia.Office.Framework.IWrapperObject, fw.TextEffectFormat
 	{
 		public static TextEffectFormat Create(COM.TextEffectFormat obj)
 		{

@@ -1,6 +1,6 @@
 using System;
 using Microsoft.Office.Core;
-using Maps = Prirevia.Office.Framework.Word;
+using fw = Prirevia.Office.Framework.Word;
 using COM = Microsoft.Office.Interop.Word;
 using System.Collections.Generic;
 
@@ -9,7 +9,7 @@ namespace Prirevia.Office.Word
 	/// <summary>
 	/// Wraps a Word TextFrame; wrappers are cached per COM object through s_Instances.
 	/// </summary>
-	public class TextFrame : Prirevia.Office.Framework.IWrapperObject, Maps.TextFrame
+	public class TextFrame : Prirevia.Office.Framework.IWrapperObject, fw.TextFrame
 	{
 		public static TextFrame Create(COM.TextFrame obj)
 		{

@@ -1,6 +1,6 @@
 using System;
 using Microsoft.Office.Core;
-using Maps = Prirevia.Office.Framework.Word;
+using fw = Prirevia.Office.Framework.Word;
 using COM = Microsoft.Office.Interop.Word;
 using System.Collections.Generic;
 
@@ -10,7 +10,7 @@ namespace Prirevia.Office.Word
 	/// Wraps a Word TextInput form field; one cached wrapper per COM object, null in gives null
 	/// out.
 	/// </summary>
-	public class TextInput : Prirevia.Office.Framework.IWrapperObject, Maps.TextInput
+	public class TextInput : Prirevia.Office.Framework.IWrapperObject, fw.TextInput
 	{
 		public static TextInput Create(COM.TextInput obj)
 		{

@@ -1,6 +1,6 @@
 using System;
 using Microsoft.Office.Core;
-using Maps = Prirevia.Office.Framework.Word;
+using fw = Prirevia.Office.Framework.Word;
 using COM = Microsoft.Office.Interop.Word;
 using System.Collections.Generic;
 
@@ -9,7 +9,7 @@ namespace Prirevia.Office.Word
 	/// <summary>
 	/// Wraps a Word TextRetrievalMode; cached per COM object, and null input returns null.
 	/// </summary>
-	public class TextRetrievalMode : Prirevia.Office.Framework.IWrapperObject, Maps.TextRetrievalMode
+	public class TextRetrievalMode : Prirevia.Office.Framework.IWrapperObject, fw.TextRetrievalMode
 	{
 		public static TextRetrievalMode Create(COM.TextRetrievalMode obj)
 		{

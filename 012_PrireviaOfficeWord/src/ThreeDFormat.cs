@@ -1,6 +1,6 @@
 using System;
 using Microsoft.Office.Core;
-using Maps = Prirevia.Office.Framework.Word;
+using fw = Prirevia.Office.Framework.Word;
 using COM = Microsoft.Office.Interop.Word;
 using System.Collections.Generic;
 
@@ -10,7 +10,7 @@ namespace Prirevia.Office.Word
 	/// Wraps a Word ThreeDFormat; Create hands back the single cached wrapper per COM object, or
 	/// null for null input.
 	/// </summary>
-	public class ThreeDFormat : Prirevia.Office.Framework.IWrapperObject, Maps.ThreeDFormat
+	public class ThreeDFormat : Prirevia.Office.Framework.IWrapperObject, fw.ThreeDFormat
 	{
 		public static ThreeDFormat Create(COM.ThreeDFormat obj)
 		{

@@ -1,6 +1,6 @@
 using System;
 using Microsoft.Office.Core;
-using Maps = Prirevia.Office.Framework.Word;
+using fw = Prirevia.Office.Framework.Word;
 using COM = Microsoft.Office.Interop.Word;
 using System.Collections.Generic;
 
@@ -10,7 +10,7 @@ namespace Prirevia.Office.Word
 	/// Wraps the Word TwoInitialCapsExceptions collection; cached per COM object like the item
 	/// wrappers.
 	/// </summary>
-	public class TwoInitialCapsExceptions : Prirevia.Office.Framework.IWrapperObject, Maps.TwoInitialCapsExceptions
+	public class TwoInitialCapsExceptions : Prirevia.Office.Framework.IWrapperObject, fw.TwoInitialCapsExceptions
 	{
 		public static TwoInitialCapsExceptions Create(COM.TwoInitialCapsExceptions obj)
 		{

@@ -1,6 +1,6 @@
 using System;
 using Microsoft.Office.Core;
-using Maps = Prirevia.Office.Framework.Word;
+using fw = Prirevia.Office.Framework.Word;
 using COM = Microsoft.Office.Interop.Word;
 using System.Collections.Generic;
 
@@ -9,7 +9,7 @@ namespace Prirevia.Office.Word
 	/// <summary>
 	/// Wraps a Word document Variable; one cached wrapper per COM object, null input gives null.
 	/// </summary>
-	public class Variable : Prirevia.Office.Framework.IWrapperObject, Maps.Variable
+	public class Variable : Prirevia.Office.Framework.IWrapperObject, fw.Variable
 	{
 		public static Variable Create(COM.Variable obj)
 		{
