@@ -18,7 +18,7 @@ namespace Prirevia.Office.Core
         /// </summary>
         public static Prirevia.Office.Core.TextEffectFormat Create(Microsoft.Office.Core.TextEffectFormat obj)
         {
-            Prirevia.Office.Core.TextEffectFormat new_name = null;
+            Prirevia.Office.Core.TextEffectFormat wrapper = null;
 
             if (obj != null)
             {
@@ -26,11 +26,11 @@ namespace Prirevia.Office.Core
 
                 // The lookup must come before construction, or two wrappers for the same native
                 // object could be registered under one key.
-                new_name = s_Instances.Find(key) as Prirevia.Office.Core.TextEffectFormat;
-                if (new_name == null)
-                    new_name = new Prirevia.Office.Core.TextEffectFormat(obj, key);
+                wrapper = s_Instances.Find(key) as Prirevia.Office.Core.TextEffectFormat;
+                if (wrapper == null)
+                    wrapper = new Prirevia.Office.Core.TextEffectFormat(obj, key);
             }
-            return new_name;
+            return wrapper;
         }
         /// <summary>
         /// A value that is not the native type is returned as-is when it already is this wrapper,

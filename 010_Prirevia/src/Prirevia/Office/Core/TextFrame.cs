@@ -18,17 +18,17 @@ namespace Prirevia.Office.Core
         /// </summary>
         public static Prirevia.Office.Core.TextFrame Create(Microsoft.Office.Core.TextFrame obj)
         {
-            Prirevia.Office.Core.TextFrame new_name = null;
+            Prirevia.Office.Core.TextFrame wrapper = null;
 
             if (obj != null)
             {
                 Wrappers.WeakKey key = new Wrappers.WeakKey(obj);
 
-                new_name = s_Instances.Find(key) as Prirevia.Office.Core.TextFrame;
-                if (new_name == null)
-                    new_name = new Prirevia.Office.Core.TextFrame(obj, key);
+                wrapper = s_Instances.Find(key) as Prirevia.Office.Core.TextFrame;
+                if (wrapper == null)
+                    wrapper = new Prirevia.Office.Core.TextFrame(obj, key);
             }
-            return new_name;
+            return wrapper;
         }
         /// <summary>
         /// Passes through an existing wrapper of this type, and yields null for any other type

@@ -19,17 +19,17 @@ namespace Prirevia.Office.Core
         /// </summary>
         public static Prirevia.Office.Core.ThreeDFormat Create(Microsoft.Office.Core.ThreeDFormat obj)
         {
-            Prirevia.Office.Core.ThreeDFormat new_name = null;
+            Prirevia.Office.Core.ThreeDFormat wrapper = null;
 
             if (obj != null)
             {
                 Wrappers.WeakKey key = new Wrappers.WeakKey(obj);
 
-                new_name = s_Instances.Find(key) as Prirevia.Office.Core.ThreeDFormat;
-                if (new_name == null)
-                    new_name = new Prirevia.Office.Core.ThreeDFormat(obj, key);
+                wrapper = s_Instances.Find(key) as Prirevia.Office.Core.ThreeDFormat;
+                if (wrapper == null)
+                    wrapper = new Prirevia.Office.Core.ThreeDFormat(obj, key);
             }
-            return new_name;
+            return wrapper;
         }
         /// <summary>
         /// A non-native argument is returned only if it is already this wrapper; any other object

@@ -18,17 +18,17 @@ namespace Prirevia.Office.Core
         /// </summary>
         public static Prirevia.Office.Core.UserPermission Create(Microsoft.Office.Core.UserPermission obj)
         {
-            Prirevia.Office.Core.UserPermission new_name = null;
+            Prirevia.Office.Core.UserPermission wrapper = null;
 
             if (obj != null)
             {
                 Wrappers.WeakKey key = new Wrappers.WeakKey(obj);
 
-                new_name = s_Instances.Find(key) as Prirevia.Office.Core.UserPermission;
-                if (new_name == null)
-                    new_name = new Prirevia.Office.Core.UserPermission(obj, key);
+                wrapper = s_Instances.Find(key) as Prirevia.Office.Core.UserPermission;
+                if (wrapper == null)
+                    wrapper = new Prirevia.Office.Core.UserPermission(obj, key);
             }
-            return new_name;
+            return wrapper;
         }
         /// <summary>
         /// Returns the argument when it is already this wrapper, null for any other non-native

@@ -19,17 +19,17 @@ namespace Prirevia.Office.Core
         /// </summary>
         public static Prirevia.Office.Core.VBProjects Create(Microsoft.Vbe.Interop.VBProjects obj)
         {
-            Prirevia.Office.Core.VBProjects new_name = null;
+            Prirevia.Office.Core.VBProjects wrapper = null;
 
             if (obj != null)
             {
                 Wrappers.WeakKey key = new Wrappers.WeakKey(obj);
 
-                new_name = s_Instances.Find(key) as Prirevia.Office.Core.VBProjects;
-                if (new_name == null)
-                    new_name = new Prirevia.Office.Core.VBProjects(obj, key);
+                wrapper = s_Instances.Find(key) as Prirevia.Office.Core.VBProjects;
+                if (wrapper == null)
+                    wrapper = new Prirevia.Office.Core.VBProjects(obj, key);
             }
-            return new_name;
+            return wrapper;
         }
         public static Prirevia.Office.Core.VBProjects Create(object obj)
         {

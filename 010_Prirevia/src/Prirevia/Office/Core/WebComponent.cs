@@ -25,17 +25,17 @@ namespace Prirevia.Office.Core
         /// </summary>
         public static Prirevia.Office.Core.WebComponent Create(Microsoft.Office.Core.WebComponent obj)
         {
-            Prirevia.Office.Core.WebComponent new_name = null;
+            Prirevia.Office.Core.WebComponent wrapper = null;
 
             if (obj != null)
             {
                 Wrappers.WeakKey key = new Wrappers.WeakKey(obj);
 
-                new_name = s_Instances.Find(key) as Prirevia.Office.Core.WebComponent;
-                if (new_name == null)
-                    new_name = new Prirevia.Office.Core.WebComponent(obj, key);
+                wrapper = s_Instances.Find(key) as Prirevia.Office.Core.WebComponent;
+                if (wrapper == null)
+                    wrapper = new Prirevia.Office.Core.WebComponent(obj, key);
             }
-            return new_name;
+            return wrapper;
         }
         /// <summary>
         /// An existing wrapper of this type passes through; any other non-native object gives null.

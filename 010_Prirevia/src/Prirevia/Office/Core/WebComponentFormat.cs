@@ -16,17 +16,17 @@ namespace Prirevia.Office.Core
         public static Prirevia.Office.Core.WebComponentFormat Create(
                                         Microsoft.Office.Core.WebComponentFormat obj)
         {
-            Prirevia.Office.Core.WebComponentFormat new_name = null;
+            Prirevia.Office.Core.WebComponentFormat wrapper = null;
 
             if (obj != null)
             {
                 Wrappers.WeakKey key = new Wrappers.WeakKey(obj);
 
-                new_name = s_Instances.Find(key) as Prirevia.Office.Core.WebComponentFormat;
-                if (new_name == null)
-                    new_name = new Prirevia.Office.Core.WebComponentFormat(obj, key);
+                wrapper = s_Instances.Find(key) as Prirevia.Office.Core.WebComponentFormat;
+                if (wrapper == null)
+                    wrapper = new Prirevia.Office.Core.WebComponentFormat(obj, key);
             }
-            return new_name;
+            return wrapper;
         }
         /// <summary>
         /// When the argument is not the native type, only an existing wrapper of this class

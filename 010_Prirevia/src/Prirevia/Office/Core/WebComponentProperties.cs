@@ -21,17 +21,17 @@ namespace Prirevia.Office.Core
         public static Prirevia.Office.Core.WebComponentProperties Create(
                         Microsoft.Office.Core.WebComponentProperties obj)
         {
-            Prirevia.Office.Core.WebComponentProperties new_name = null;
+            Prirevia.Office.Core.WebComponentProperties wrapper = null;
 
             if (obj != null)
             {
                 Wrappers.WeakKey key = new Wrappers.WeakKey(obj);
 
-                new_name = s_Instances.Find(key) as Prirevia.Office.Core.WebComponentProperties;
-                if (new_name == null)
-                    new_name = new Prirevia.Office.Core.WebComponentProperties(obj, key);
+                wrapper = s_Instances.Find(key) as Prirevia.Office.Core.WebComponentProperties;
+                if (wrapper == null)
+                    wrapper = new Prirevia.Office.Core.WebComponentProperties(obj, key);
             }
-            return new_name;
+            return wrapper;
         }
         /// <summary>
         /// Non-native input is returned only if it is already this wrapper; everything else,

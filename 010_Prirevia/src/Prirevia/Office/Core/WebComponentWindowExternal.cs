@@ -21,17 +21,17 @@ namespace Prirevia.Office.Core
         public static Prirevia.Office.Core.WebComponentWindowExternal Create(
                         Microsoft.Office.Core.WebComponentWindowExternal obj)
         {
-            Prirevia.Office.Core.WebComponentWindowExternal new_name = null;
+            Prirevia.Office.Core.WebComponentWindowExternal wrapper = null;
 
             if (obj != null)
             {
                 Wrappers.WeakKey key = new Wrappers.WeakKey(obj);
 
-                new_name = s_Instances.Find(key) as Prirevia.Office.Core.WebComponentWindowExternal;
-                if (new_name == null)
-                    new_name = new Prirevia.Office.Core.WebComponentWindowExternal(obj, key);
+                wrapper = s_Instances.Find(key) as Prirevia.Office.Core.WebComponentWindowExternal;
+                if (wrapper == null)
+                    wrapper = new Prirevia.Office.Core.WebComponentWindowExternal(obj, key);
             }
-            return new_name;
+            return wrapper;
         }
         /// <summary>
         /// Passes through an existing wrapper of this type and turns any other non-native value

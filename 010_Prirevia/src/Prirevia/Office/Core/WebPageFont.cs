@@ -17,17 +17,17 @@ namespace Prirevia.Office.Core
         /// </summary>
         public static Prirevia.Office.Core.WebPageFont Create(Microsoft.Office.Core.WebPageFont obj)
         {
-            Prirevia.Office.Core.WebPageFont new_name = null;
+            Prirevia.Office.Core.WebPageFont wrapper = null;
 
             if (obj != null)
             {
                 Wrappers.WeakKey key = new Wrappers.WeakKey(obj);
 
-                new_name = s_Instances.Find(key) as Prirevia.Office.Core.WebPageFont;
-                if (new_name == null)
-                    new_name = new Prirevia.Office.Core.WebPageFont(obj, key);
+                wrapper = s_Instances.Find(key) as Prirevia.Office.Core.WebPageFont;
+                if (wrapper == null)
+                    wrapper = new Prirevia.Office.Core.WebPageFont(obj, key);
             }
-            return new_name;
+            return wrapper;
         }
         /// <summary>
         /// An existing wrapper of this type is returned unchanged; other non-native input gives

@@ -21,17 +21,17 @@ namespace Prirevia.Office.Core
         /// </summary>
         public static Prirevia.Office.Core.WebPageFonts Create(Microsoft.Office.Core.WebPageFonts obj)
         {
-            Prirevia.Office.Core.WebPageFonts new_name = null;
+            Prirevia.Office.Core.WebPageFonts wrapper = null;
 
             if (obj != null)
             {
                 Wrappers.WeakKey key = new Wrappers.WeakKey(obj);
 
-                new_name = s_Instances.Find(key) as Prirevia.Office.Core.WebPageFonts;
-                if (new_name == null)
-                    new_name = new Prirevia.Office.Core.WebPageFonts(obj, key);
+                wrapper = s_Instances.Find(key) as Prirevia.Office.Core.WebPageFonts;
+                if (wrapper == null)
+                    wrapper = new Prirevia.Office.Core.WebPageFonts(obj, key);
             }
-            return new_name;
+            return wrapper;
         }
         public static Prirevia.Office.Core.WebPageFonts Create(object obj)
         {
