@@ -286,14 +286,12 @@ namespace Prirevia.Office.Word
 		{
 			// The raw result is wrapped through the cache, so a null result from the COM call
 			// comes back as null.
-			Microsoft.Office.Interop.Word.XMLNodes arg0 = m_obj.SelectNodes(XPath, PrefixMapping, FastSearchSkippingTextNodes);
-			return Prirevia.Office.Word.XMLNodes.Create(arg0);
+			return Prirevia.Office.Word.XMLNodes.Create(m_obj.SelectNodes(XPath, PrefixMapping, FastSearchSkippingTextNodes));
 		}
 		// XMLNode.SelectSingleNode
 		public Prirevia.Office.Framework.Word.XMLNode SelectSingleNode(string XPath, string PrefixMapping, bool FastSearchSkippingTextNodes)
 		{
-			Microsoft.Office.Interop.Word.XMLNode arg0 = m_obj.SelectSingleNode(XPath, PrefixMapping, FastSearchSkippingTextNodes);
-			return Prirevia.Office.Word.XMLNode.Create(arg0);
+			return Prirevia.Office.Word.XMLNode.Create(m_obj.SelectSingleNode(XPath, PrefixMapping, FastSearchSkippingTextNodes));
 		}
 		// XMLNode.SetValidationError
 		public void SetValidationError(Prirevia.Office.Framework.Word.WdXMLValidationStatus Status, ref object ErrorText, bool ClearedAutomatically)
