@@ -3741,10 +3741,10 @@ namespace Prirevia.Office.Excel
             {
                 try
                 {
-                    object tempVar = ((Microsoft.Office.Interop.Excel._Application)(m_obj)).get_Caller(Index);
-                    if (tempVar is Microsoft.Office.Interop.Excel.Range)
+                    object caller = ((Microsoft.Office.Interop.Excel._Application)(m_obj)).get_Caller(Index);
+                    if (caller is Microsoft.Office.Interop.Excel.Range)
                     {
-                        return Range.Create(tempVar);
+                        return Range.Create(caller);
                     }
                     return null;
                 }
