@@ -316,12 +316,12 @@ public class ListBox : IWrapperObject, Framework.Excel.ListBox
 	///		
 	/// </summary>
 	public void set_List(object Index
-					,object __p2
+					,object RHS
 					)
 	{
-				// The setter writes through the native set accessor: __p2 is stored at Index.
+				// The setter writes through the native set accessor: RHS is stored at Index.
 				m_obj.set_List(Index
-					,__p2);
+					,RHS);
 			}
 
 	/// <summary>
@@ -529,12 +529,12 @@ public class ListBox : IWrapperObject, Framework.Excel.ListBox
 	///		
 	/// </summary>
 	public void set_Selected(object Index
-					,object __p2
+					,object RHS
 					)
 	{
-				// Writes the selection flag __p2 for the item at Index.
+				// Writes the selection flag RHS for the item at Index.
 				m_obj.set_Selected(Index
-					,__p2);
+					,RHS);
 			}
 
 	/// <summary>

@@ -350,12 +350,12 @@ public class ListBoxes : IWrapperObject, Framework.Excel.ListBoxes
 	///		
 	/// </summary>
 	public void set_List(object Index
-					,object __p2
+					,object RHS
 					)
 	{
-				// Writes __p2 through the native set accessor at Index.
+				// Writes RHS through the native set accessor at Index.
 				m_obj.set_List(Index
-					,__p2);
+					,RHS);
 			}
 
 	/// <summary>
@@ -528,12 +528,12 @@ public class ListBoxes : IWrapperObject, Framework.Excel.ListBoxes
 	///		
 	/// </summary>
 	public void set_Selected(object Index
-					,object __p2
+					,object RHS
 					)
 	{
-				// Writes the selection flag __p2 for the item at Index.
+				// Writes the selection flag RHS for the item at Index.
 				m_obj.set_Selected(Index
-					,__p2);
+					,RHS);
 			}
 
 	/// <summary>

@@ -594,10 +594,10 @@ namespace Prirevia.Office.Excel
 		/// <summary>
 		/// Auto-converted member.  Original member name: 'Subtotals'
 		/// </summary>
-		public void set_Subtotals(object Index, object __p2)
+		public void set_Subtotals(object Index, object RHS)
 		{
 			 // The value passed here is handed to the COM setter unchanged.
-			 m_obj.set_Subtotals(Index, __p2);
+			 m_obj.set_Subtotals(Index, RHS);
 		}
 
 		/// <summary>

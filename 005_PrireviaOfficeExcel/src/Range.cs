@@ -935,9 +935,9 @@ namespace Prirevia.Office.Excel
         {
             using (USCultureSwitcher s = new USCultureSwitcher()) { return m_obj.get_Value(RangeValueDataType);}
         }
-        public void set_Value(object RangeValueDataType, object _p2)
+        public void set_Value(object RangeValueDataType, object RHS)
         {
-            m_obj.set_Value(RangeValueDataType, _p2);
+            m_obj.set_Value(RangeValueDataType, RHS);
         }
 
         /// <summary>

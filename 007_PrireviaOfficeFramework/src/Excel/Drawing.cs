@@ -303,8 +303,8 @@ public interface Drawing
     /// set_List and set_Selected pair with get_List and get_Selected; each pair stands for one
     /// indexed property, and the second argument is the new value.
     /// </summary>
-    void set_List(object Index, object __p2);
-    void set_Selected(object Index, object __p2);
+    void set_List(object Index, object RHS);
+    void set_Selected(object Index, object RHS);
     Prirevia.Office.Framework.Excel.ShapeRange ShapeRange { get; }
     string Text { get; set; }
     double Top { get; set; }

@@ -24,7 +24,7 @@ namespace Prirevia.Office.Framework.Excel
         bool Equals(object x);
         /// <summary>
         /// The get_ and set_ pairs for List and Selected stand in for indexed properties, which C#
-        /// cannot declare by name. In each setter, __p2 is the value.
+        /// cannot declare by name. In each setter, RHS is the value.
         /// </summary>
         object get_List(object Index);
         object get_Selected(object Index);
@@ -57,8 +57,8 @@ namespace Prirevia.Office.Framework.Excel
         object RemoveItem(int Index, object Count);
         object Select(object Replace);
         object SendToBack();
-        void set_List(object Index, object __p2);
-        void set_Selected(object Index, object __p2);
+        void set_List(object Index, object RHS);
+        void set_Selected(object Index, object RHS);
         ShapeRange ShapeRange { get; }
         double Top { get; set; }
         Range TopLeftCell { get; }

@@ -59,10 +59,10 @@ namespace Prirevia.Office.Framework.Excel
         object Select(object Replace);
         object SendToBack();
         /// <summary>
-        /// Uses the same get_ and set_ pairing as ListBox, with __p2 as the value.
+        /// Uses the same get_ and set_ pairing as ListBox, with RHS as the value.
         /// </summary>
-        void set_List(object Index, object __p2);
-        void set_Selected(object Index, object __p2);
+        void set_List(object Index, object RHS);
+        void set_Selected(object Index, object RHS);
         ShapeRange ShapeRange { get; }
         double Top { get; set; }
         object UnderlyingCOMObject { get; }

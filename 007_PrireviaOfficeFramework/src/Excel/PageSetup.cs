@@ -206,9 +206,9 @@ namespace Prirevia.Office.Framework.Excel
       get;
     }
     /// <summary>
-    /// __p2 is the value being assigned for the given Index.
+    /// RHS is the value being assigned for the given Index.
     /// </summary>
-    void set_PrintQuality(object Index, object __p2);
+    void set_PrintQuality(object Index, object RHS);
     double TopMargin
     {
       set;

@@ -121,7 +121,7 @@ namespace Prirevia.Office.Framework.Excel
 
         object get_Subtotals(object Index);
 
-        void set_Subtotals(object Index, object __p2);
+        void set_Subtotals(object Index, object RHS);
 
         string SubtotalName { get; set; }
 

@@ -277,7 +277,7 @@ namespace Prirevia.Office.Framework.Excel
 		/// The second argument holds the value to store; its order matches get_Value, with the
 		/// data-type selector first.
 		/// </summary>
-		void set_Value(object RangeValueDataType, object __p2);
+		void set_Value(object RangeValueDataType, object RHS);
 		void SetPhonetic();
 		object Show();
 		object ShowDependents(object Remove);

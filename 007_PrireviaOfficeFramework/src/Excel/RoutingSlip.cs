@@ -31,7 +31,7 @@ namespace Prirevia.Office.Framework.Excel
 
 		object Reset();
 		Boolean ReturnWhenDone { get; set; }
-		void set_Recipients(object Index, object __p2);
+		void set_Recipients(object Index, object RHS);
 
 		XlRoutingSlipStatus Status
 		{
