@@ -38,7 +38,7 @@ namespace Prirevia.Office.Excel
         {
             // Accepts either a raw interop font, which is wrapped or looked up, or an existing
             // wrapper, which is returned as is. Any other type yields null.
-            return (obj is Microsoft.Office.Interop.Excel.Font) ? Create(obj as Microsoft.Office.Interop.Excel.Font) as Font : obj as Font;
+            return (obj is Microsoft.Office.Interop.Excel.Font) ? Create(obj as Microsoft.Office.Interop.Excel.Font) : obj as Font;
         }
 
         /// <summary>

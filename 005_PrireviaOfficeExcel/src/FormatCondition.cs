@@ -38,7 +38,7 @@ namespace Prirevia.Office.Excel
         {
             // An existing wrapper passes through unchanged, and any type other than the interop
             // condition or this wrapper gives null.
-            return (obj is Microsoft.Office.Interop.Excel.FormatCondition) ? Create(obj as Microsoft.Office.Interop.Excel.FormatCondition) as FormatCondition : obj as FormatCondition;
+            return (obj is Microsoft.Office.Interop.Excel.FormatCondition) ? Create(obj as Microsoft.Office.Interop.Excel.FormatCondition) : obj as FormatCondition;
         }
 
         private FormatCondition(Microsoft.Office.Interop.Excel.FormatCondition obj, Wrappers.WeakKey key)

@@ -36,7 +36,7 @@ namespace Prirevia.Office.Excel
         
         public static FormatConditions Create(object obj)
         {
-            return (obj is Microsoft.Office.Interop.Excel.FormatConditions) ? Create(obj as Microsoft.Office.Interop.Excel.FormatConditions) as FormatConditions : obj as FormatConditions;
+            return (obj is Microsoft.Office.Interop.Excel.FormatConditions) ? Create(obj as Microsoft.Office.Interop.Excel.FormatConditions) : obj as FormatConditions;
         }
 
         private FormatConditions(Microsoft.Office.Interop.Excel.FormatConditions obj, Wrappers.WeakKey key)

@@ -35,7 +35,7 @@ namespace Prirevia.Office.Excel
 
         public static FreeformBuilder Create(object obj)
         {
-            return (obj is Microsoft.Office.Interop.Excel.FreeformBuilder) ? Create(obj as Microsoft.Office.Interop.Excel.FreeformBuilder) as FreeformBuilder : obj as FreeformBuilder;
+            return (obj is Microsoft.Office.Interop.Excel.FreeformBuilder) ? Create(obj as Microsoft.Office.Interop.Excel.FreeformBuilder) : obj as FreeformBuilder;
         }
 
         private FreeformBuilder(Microsoft.Office.Interop.Excel.FreeformBuilder obj, Wrappers.WeakKey key)

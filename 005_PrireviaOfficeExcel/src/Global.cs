@@ -37,7 +37,7 @@ namespace Prirevia.Office.Excel
         
         public static Global Create(object obj)
         {
-            return (obj is Microsoft.Office.Interop.Excel.Global) ? Create(obj as Microsoft.Office.Interop.Excel.Global) as Global : obj as Global;
+            return (obj is Microsoft.Office.Interop.Excel.Global) ? Create(obj as Microsoft.Office.Interop.Excel.Global) : obj as Global;
         }
 
         private Global(Microsoft.Office.Interop.Excel.Global obj, Wrappers.WeakKey key)

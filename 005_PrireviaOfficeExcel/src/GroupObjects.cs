@@ -30,7 +30,7 @@ namespace Prirevia.Office.Excel
 				// The lookup is keyed on the COM object itself, so two calls with the same object
 				// find the same wrapper.
 				Wrappers.WeakKey weakKey = new Wrappers.WeakKey(obj);
-				wrapper = s_Instances.Find(weakKey) as GroupObjects;
+				wrapper = s_Instances.Find(weakKey);
 				if (wrapper == null)
 				{
 					// The constructor registers itself in s_Instances, so there is no separate Add

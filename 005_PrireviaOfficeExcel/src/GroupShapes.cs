@@ -26,7 +26,7 @@ namespace Prirevia.Office.Excel
 			if (obj != null)
 			{
 				Wrappers.WeakKey weakKey = new Wrappers.WeakKey(obj);
-				wrapper = s_Instances.Find(weakKey) as GroupShapes;
+				wrapper = s_Instances.Find(weakKey);
 				if (wrapper == null)
 				{
 					wrapper = new GroupShapes(obj, weakKey);

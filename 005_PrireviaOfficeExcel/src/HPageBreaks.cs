@@ -22,7 +22,7 @@ namespace Prirevia.Office.Excel
 			if (obj != null)
 			{
 				Wrappers.WeakKey weakKey = new Wrappers.WeakKey(obj);
-				wrapper = s_Instances.Find(weakKey) as HPageBreaks;
+				wrapper = s_Instances.Find(weakKey);
 				if (wrapper == null)
 				{
 					wrapper = new HPageBreaks(obj, weakKey);

@@ -25,7 +25,7 @@ namespace Prirevia.Office.Excel
 			if (obj != null)
 			{
 				Wrappers.WeakKey weakKey = new Wrappers.WeakKey(obj);
-				wrapper = s_Instances.Find(weakKey) as HiLoLines;
+				wrapper = s_Instances.Find(weakKey);
 				if (wrapper == null)
 				{
 					wrapper = new HiLoLines(obj, weakKey);

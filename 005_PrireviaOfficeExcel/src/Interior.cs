@@ -24,7 +24,7 @@ namespace Prirevia.Office.Excel
 			if (obj != null)
 			{
 				Wrappers.WeakKey weakKey = new Wrappers.WeakKey(obj);
-				wrapper = s_Instances.Find(weakKey) as Interior;
+				wrapper = s_Instances.Find(weakKey);
 				if (wrapper == null)
 				{
 					wrapper = new Interior(obj, weakKey);

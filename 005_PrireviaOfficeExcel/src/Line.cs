@@ -27,7 +27,7 @@ public class Line : IWrapperObject, Framework.Excel.Line
 			WeakKey key = new WeakKey(obj);
 
 			// Find existing instance
-			rtnObj = s_Instances.Find(key) as Line;
+			rtnObj = s_Instances.Find(key);
 
 			// Not Found in Cache, Create new instance
 			if (rtnObj == null)

@@ -26,7 +26,7 @@ public class LineFormat : IWrapperObject, Framework.Excel.LineFormat
 			WeakKey key = new WeakKey(obj);
 
 			// Find existing instance
-			rtnObj = s_Instances.Find(key) as LineFormat;
+			rtnObj = s_Instances.Find(key);
 
 			// Not Found in Cache, Create new instance
 			if (rtnObj == null)

@@ -26,7 +26,7 @@ public class Lines : IWrapperObject, Framework.Excel.Lines
 			WeakKey key = new WeakKey(obj);
 
 			// Find existing instance
-			rtnObj = s_Instances.Find(key) as Lines;
+			rtnObj = s_Instances.Find(key);
 
 			// Not Found in Cache, Create new instance
 			if (rtnObj == null)

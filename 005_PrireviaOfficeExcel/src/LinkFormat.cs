@@ -25,7 +25,7 @@ public class LinkFormat : IWrapperObject, Framework.Excel.LinkFormat
 			WeakKey key = new WeakKey(obj);
 
 			// Find existing instance
-			rtnObj = s_Instances.Find(key) as LinkFormat;
+			rtnObj = s_Instances.Find(key);
 
 			// Not Found in Cache, Create new instance
 			if (rtnObj == null)

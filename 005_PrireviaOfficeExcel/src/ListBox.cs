@@ -26,7 +26,7 @@ public class ListBox : IWrapperObject, Framework.Excel.ListBox
 			WeakKey key = new WeakKey(obj);
 
 			// Find existing instance
-			rtnObj = s_Instances.Find(key) as ListBox;
+			rtnObj = s_Instances.Find(key);
 
 			// Not Found in Cache, Create new instance
 			if (rtnObj == null)

@@ -26,7 +26,7 @@ public class ListBoxes : IWrapperObject, Framework.Excel.ListBoxes
 			WeakKey key = new WeakKey(obj);
 
 			// Find existing instance
-			rtnObj = s_Instances.Find(key) as ListBoxes;
+			rtnObj = s_Instances.Find(key);
 
 			// Not Found in Cache, Create new instance
 			if (rtnObj == null)
