@@ -69,7 +69,7 @@ using Microsoft.Office.Core;
         /// Underlying object for the wrapper.
         /// </summary>
         public object UnderlyingCOMObject {
-             get { return (m_obj as object);}
+             get { return m_obj;}
         }
         /// <summary>
         /// Forwarding for Microsoft.Office.Core.Adjustments.Application.
@@ -168,7 +168,7 @@ using Microsoft.Office.Core;
         /// Underlying object for the wrapper.
         /// </summary>
         public object UnderlyingCOMObject {
-             get { return (m_obj as object);}
+             get { return m_obj;}
         }
         /// <summary>
         /// Forwarding for Microsoft.Office.Core.AnswerWizard.Application.
@@ -268,7 +268,7 @@ using Microsoft.Office.Core;
         /// Underlying object for the wrapper.
         /// </summary>
         public object UnderlyingCOMObject {
-             get { return (m_obj as object);}
+             get { return m_obj;}
         }
         /// <summary>
         /// Forwarding for Microsoft.Office.Core.AnswerWizardFiles.Add.
@@ -373,7 +373,7 @@ using Microsoft.Office.Core;
         /// Underlying object for the wrapper.
         /// </summary>
         public object UnderlyingCOMObject {
-             get { return (m_obj as object);}
+             get { return m_obj;}
         }
         /// <summary>
         /// Forwarding for Microsoft.Office.Core.Assistant.ActivateWizard.
@@ -661,7 +661,7 @@ using Microsoft.Office.Core;
         /// Underlying object for the wrapper.
         /// </summary>
         public object UnderlyingCOMObject {
-             get { return (m_obj as object);}
+             get { return m_obj;}
         }
         /// <summary>
         /// Forwarding for Microsoft.Office.Core.Balloon.Animation.
@@ -844,7 +844,7 @@ using Microsoft.Office.Core;
         /// Underlying object for the wrapper.
         /// </summary>
         public object UnderlyingCOMObject {
-             get { return (m_obj as object);}
+             get { return m_obj;}
         }
         /// <summary>
         /// Forwarding for Microsoft.Office.Core.BalloonCheckbox.Application.
@@ -955,7 +955,7 @@ using Microsoft.Office.Core;
         /// Underlying object for the wrapper.
         /// </summary>
         public object UnderlyingCOMObject {
-             get { return (m_obj as object);}
+             get { return m_obj;}
         }
         /// <summary>
         /// Forwarding for Microsoft.Office.Core.BalloonCheckboxes.Application.
@@ -1069,7 +1069,7 @@ using Microsoft.Office.Core;
         /// Underlying object for the wrapper.
         /// </summary>
         public object UnderlyingCOMObject {
-             get { return (m_obj as object);}
+             get { return m_obj;}
         }
         /// <summary>
         /// Forwarding for Microsoft.Office.Core.BalloonLabel.Application.
@@ -1173,7 +1173,7 @@ using Microsoft.Office.Core;
         /// Underlying object for the wrapper.
         /// </summary>
         public object UnderlyingCOMObject {
-             get { return (m_obj as object);}
+             get { return m_obj;}
         }
         /// <summary>
         /// Forwarding for Microsoft.Office.Core.BalloonLabels.Application.
@@ -1284,7 +1284,7 @@ using Microsoft.Office.Core;
         /// Underlying object for the wrapper.
         /// </summary>
         public object UnderlyingCOMObject {
-             get { return (m_obj as object);}
+             get { return m_obj;}
         }
         /// <summary>
         /// Forwarding for Microsoft.Office.Core.CalloutFormat.Accent.

@@ -26,7 +26,7 @@ namespace Prirevia.Office.Core
 
                 // The lookup must come before construction, or two wrappers for the same native
                 // object could be registered under one key.
-                wrapper = s_Instances.Find(key) as Prirevia.Office.Core.TextEffectFormat;
+                wrapper = s_Instances.Find(key);
                 if (wrapper == null)
                     wrapper = new Prirevia.Office.Core.TextEffectFormat(obj, key);
             }

@@ -24,7 +24,7 @@ namespace Prirevia.Office.Core
             {
                 Wrappers.WeakKey key = new Wrappers.WeakKey(obj);
 
-                wrapper = s_Instances.Find(key) as Prirevia.Office.Core.UserPermission;
+                wrapper = s_Instances.Find(key);
                 if (wrapper == null)
                     wrapper = new Prirevia.Office.Core.UserPermission(obj, key);
             }

@@ -25,7 +25,7 @@ namespace Prirevia.Office.Core
             {
                 Wrappers.WeakKey key = new Wrappers.WeakKey(obj);
 
-                wrapper = s_Instances.Find(key) as Prirevia.Office.Core.VBProjects;
+                wrapper = s_Instances.Find(key);
                 if (wrapper == null)
                     wrapper = new Prirevia.Office.Core.VBProjects(obj, key);
             }

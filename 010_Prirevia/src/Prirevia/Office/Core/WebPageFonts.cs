@@ -27,7 +27,7 @@ namespace Prirevia.Office.Core
             {
                 Wrappers.WeakKey key = new Wrappers.WeakKey(obj);
 
-                wrapper = s_Instances.Find(key) as Prirevia.Office.Core.WebPageFonts;
+                wrapper = s_Instances.Find(key);
                 if (wrapper == null)
                     wrapper = new Prirevia.Office.Core.WebPageFonts(obj, key);
             }
