@@ -171,7 +171,7 @@ namespace Prirevia.Office.Word
                 m_Enumerable.Add(Comment.Create(enumerator));
             }
 
-            return (m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator);
+            return m_Enumerable.GetEnumerator();
         }
         
 

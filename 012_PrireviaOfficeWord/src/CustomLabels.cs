@@ -173,7 +173,7 @@ namespace Prirevia.Office.Word
                 m_Enumerable.Add(CustomLabel.Create(enumerator));
             }
 
-            return (m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator);
+            return m_Enumerable.GetEnumerator();
         }
         
 

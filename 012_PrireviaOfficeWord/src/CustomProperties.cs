@@ -170,7 +170,7 @@ namespace Prirevia.Office.Word
                 m_Enumerable.Add(CustomProperty.Create(enumerator));
             }
 
-            return (m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator);
+            return m_Enumerable.GetEnumerator();
         }
         
 

@@ -159,7 +159,7 @@ namespace Prirevia.Office.Word
 			{
 				m_Enumerable.Add(Dictionary.Create(val));
 			}
-			return	m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator;
+			return	m_Enumerable.GetEnumerator();
 		}
 
 
@@ -463,7 +463,7 @@ namespace Prirevia.Office.Word
 			{
 				m_Enumerable.Add(HeaderFooter.Create(val));
 			}
-			return	m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator;
+			return	m_Enumerable.GetEnumerator();
 		}
 
 		public	object	Parent
@@ -730,7 +730,7 @@ namespace Prirevia.Office.Word
 			{
 				m_Enumerable.Add(HeadingStyle.Create(val));
 			}
-			return	m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator;
+			return	m_Enumerable.GetEnumerator();
 		}
 
 
@@ -1206,7 +1206,7 @@ namespace Prirevia.Office.Word
 			{
 				m_Enumerable.Add(HTMLDivision.Create(val));
 			}
-			return	m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator;
+			return	m_Enumerable.GetEnumerator();
 		}
 
 
@@ -1626,7 +1626,7 @@ namespace Prirevia.Office.Word
 			{
 				m_Enumerable.Add(Hyperlink.Create(val));
 			}
-			return	m_Enumerable.GetEnumerator() as global::System.Collections.IEnumerator;
+			return	m_Enumerable.GetEnumerator();
 		}
 
 		public	object	Parent
