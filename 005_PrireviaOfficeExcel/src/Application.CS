@@ -781,7 +781,7 @@ namespace Prirevia.Office.Excel
         {
             System.Func<System.Boolean> action = delegate
             {
-                return m_obj.CheckSpelling((System.String)Word, CustomDictionary, IgnoreUppercase);
+                return m_obj.CheckSpelling(Word, CustomDictionary, IgnoreUppercase);
             };
             return ComRetry.Return<System.Boolean>(action);
         }
@@ -1019,7 +1019,7 @@ namespace Prirevia.Office.Excel
         {
             System.Action action = delegate
             {
-                m_obj.DDEExecute((System.Int32)Channel, (System.String)String);
+                m_obj.DDEExecute(Channel, String);
             };
             ComRetry.Run(action);
         }
@@ -1028,7 +1028,7 @@ namespace Prirevia.Office.Excel
         {
             System.Func<System.Int32> action = delegate
             {
-                return m_obj.DDEInitiate((System.String)App, (System.String)Topic);
+                return m_obj.DDEInitiate(App, Topic);
             };
             return ComRetry.Return<System.Int32>(action);
         }
@@ -1037,7 +1037,7 @@ namespace Prirevia.Office.Excel
         {
             System.Action action = delegate
             {
-                m_obj.DDEPoke((System.Int32)Channel, Item, Data);
+                m_obj.DDEPoke(Channel, Item, Data);
             };
             ComRetry.Run(action);
         }
@@ -1046,7 +1046,7 @@ namespace Prirevia.Office.Excel
         {
             System.Func<System.Array> action = delegate
             {
-                object result = m_obj.DDERequest((System.Int32)Channel, (System.String)Item);
+                object result = m_obj.DDERequest(Channel, Item);
                 return result as System.Array;
             };
             return ComRetry.Return<System.Array>(action);
@@ -1056,7 +1056,7 @@ namespace Prirevia.Office.Excel
         {
             System.Action action = delegate
             {
-                m_obj.DDETerminate((System.Int32)Channel);
+                m_obj.DDETerminate(Channel);
             };
             ComRetry.Run(action);
         }
@@ -1177,7 +1177,7 @@ namespace Prirevia.Office.Excel
         {
             System.Action action = delegate
             {
-                m_obj.DeleteChartAutoFormat((System.String)Name);
+                m_obj.DeleteChartAutoFormat(Name);
             };
             ComRetry.Run(action);
         }
@@ -1186,7 +1186,7 @@ namespace Prirevia.Office.Excel
         {
             System.Action action = delegate
             {
-                m_obj.DeleteCustomList((System.Int32)ListNum);
+                m_obj.DeleteCustomList(ListNum);
             };
             ComRetry.Run(action);
         }
@@ -1689,7 +1689,7 @@ namespace Prirevia.Office.Excel
         {
             System.Func<System.Object> action = delegate
             {
-                return m_obj.Evaluate((System.Object)Name);
+                return m_obj.Evaluate(Name);
             };
             return ComRetry.Return_US<System.Object>(action);
         }
@@ -1722,7 +1722,7 @@ namespace Prirevia.Office.Excel
         {
             System.Func<System.Object> action = delegate
             {
-                return m_obj.ExecuteExcel4Macro((System.String)String);
+                return m_obj.ExecuteExcel4Macro(String);
             };
             return ComRetry.Return<System.Object>(action);
         }
@@ -1884,7 +1884,7 @@ namespace Prirevia.Office.Excel
         {
             System.Func<System.Array> action = delegate
             {
-                return m_obj.GetCustomListContents((System.Int32)ListNum) as System.Array;
+                return m_obj.GetCustomListContents(ListNum) as System.Array;
             };
             return ComRetry.Return<System.Array>(action);
         }
@@ -1914,7 +1914,7 @@ namespace Prirevia.Office.Excel
         {
             System.Func<System.String> action = delegate
             {
-                return m_obj.GetPhonetic((System.Object)Text);
+                return m_obj.GetPhonetic(Text);
             };
             return ComRetry.Return<System.String>(action);
         }
@@ -2556,7 +2556,7 @@ namespace Prirevia.Office.Excel
         {
             System.Action action = delegate
             {
-                m_obj.OnKey((System.String)Key, Procedure);
+                m_obj.OnKey(Key, Procedure);
             };
             ComRetry.Run_US(action);
         }
@@ -2565,7 +2565,7 @@ namespace Prirevia.Office.Excel
         {
             System.Action action = delegate
             {
-                m_obj.OnRepeat((System.String)Text, (System.String)Procedure);
+                m_obj.OnRepeat(Text, Procedure);
             };
             ComRetry.Run(action);
         }
@@ -2614,7 +2614,7 @@ namespace Prirevia.Office.Excel
         {
             System.Action action = delegate
             {
-                m_obj.OnTime(EarliestTime, (System.String)Procedure, LatestTime, Schedule);
+                m_obj.OnTime(EarliestTime, Procedure, LatestTime, Schedule);
             };
             ComRetry.Run(action);
         }
@@ -2623,7 +2623,7 @@ namespace Prirevia.Office.Excel
         {
             System.Action action = delegate
             {
-                m_obj.OnUndo((System.String)Text, (System.String)Procedure);
+                m_obj.OnUndo(Text, Procedure);
             };
             ComRetry.Run(action);
         }
@@ -2853,7 +2853,7 @@ namespace Prirevia.Office.Excel
         {
             System.Func<System.Boolean> action = delegate
             {
-                return m_obj.RegisterXLL((System.String)Filename);
+                return m_obj.RegisterXLL(Filename);
             };
             return ComRetry.Return<System.Boolean>(action);
         }
@@ -3262,7 +3262,7 @@ namespace Prirevia.Office.Excel
         {
             System.Func<System.Object> action = delegate
             {
-                return m_obj.Support(Object, (System.Int32)ID, arg);
+                return m_obj.Support(Object, ID, arg);
             };
             return ComRetry.Return<System.Object>(action);
         }
