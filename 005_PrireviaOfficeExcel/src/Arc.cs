@@ -123,7 +123,7 @@ namespace Prirevia.Office.Excel
             {
                 // The COM member is late-typed, so the cast throws at run time if Excel returns a
                 // non-Boolean value.
-                return (bool)this.m_obj.AddIndent;
+                return this.m_obj.AddIndent;
             }
             set
             {
@@ -151,7 +151,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (object)this.m_obj.AutoScaleFont;
+                return this.m_obj.AutoScaleFont;
             }
             set
             {
@@ -166,7 +166,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.AutoSize;
+                return this.m_obj.AutoSize;
             }
             set
             {
@@ -207,7 +207,7 @@ namespace Prirevia.Office.Excel
         {
             // Excel's return value is passed back unchanged as object; the wrapper gives it no
             // meaning.
-            return (object)this.m_obj.BringToFront();
+            return this.m_obj.BringToFront();
         }
 
         /// <summary>  
@@ -217,7 +217,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (string)this.m_obj.Caption;
+                return this.m_obj.Caption;
             }
             set
             {
@@ -241,7 +241,7 @@ namespace Prirevia.Office.Excel
         {
             // All four arguments pass straight through, so callers must supply Type.Missing for
             // any they want Excel to default.
-            return (object)this.m_obj.CheckSpelling(CustomDictionary, IgnoreUppercase, AlwaysSuggest, SpellLang);
+            return this.m_obj.CheckSpelling(CustomDictionary, IgnoreUppercase, AlwaysSuggest, SpellLang);
         }
 
         /// <summary>  
@@ -249,7 +249,7 @@ namespace Prirevia.Office.Excel
         /// </summary>  
         public object Copy()
         {
-            return (object)this.m_obj.Copy();
+            return this.m_obj.Copy();
         }
 
         /// <summary>  
@@ -261,7 +261,7 @@ namespace Prirevia.Office.Excel
         {
             // The casts depend on the framework enums having the same numeric values as the
             // interop enums; a mismatch would pass a different option to Excel with no error.
-            return (object)this.m_obj.CopyPicture((XL.XlPictureAppearance)Appearance, (XL.XlCopyPictureFormat)Format);
+            return this.m_obj.CopyPicture((XL.XlPictureAppearance)Appearance, (XL.XlCopyPictureFormat)Format);
         }
 
         /// <summary>  
@@ -282,14 +282,14 @@ namespace Prirevia.Office.Excel
         /// </summary>  
         public object Cut()
         {
-            return (object)this.m_obj.Cut();
+            return this.m_obj.Cut();
         }
 
         public object Delete()
         {
             // Deletes the drawing in Excel; this wrapper and its cache entry stay until collected,
             // and later calls on it go to an object Excel has already removed.
-            return (object)this.m_obj.Delete();
+            return this.m_obj.Delete();
         }
 
         /// <summary>  
@@ -298,7 +298,7 @@ namespace Prirevia.Office.Excel
         public object Duplicate()
         {
             // The copy comes back raw from COM and is not wrapped or cached here.
-            return (object)this.m_obj.Duplicate();
+            return this.m_obj.Duplicate();
         }
 
         /// <summary>  
@@ -308,7 +308,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.Enabled;
+                return this.m_obj.Enabled;
             }
             set
             {
@@ -334,7 +334,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (string)this.m_obj.Formula;
+                return this.m_obj.Formula;
             }
             set
             {
@@ -366,7 +366,7 @@ namespace Prirevia.Office.Excel
             {
                 // Typed object because Excel takes and returns a Variant here; no conversion is
                 // done in either direction.
-                return (object)this.m_obj.HorizontalAlignment;
+                return this.m_obj.HorizontalAlignment;
             }
             set
             {
@@ -419,7 +419,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.Locked;
+                return this.m_obj.Locked;
             }
             set
             {
@@ -434,7 +434,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.LockedText;
+                return this.m_obj.LockedText;
             }
             set
             {
@@ -449,7 +449,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (string)this.m_obj.Name;
+                return this.m_obj.Name;
             }
             set
             {
@@ -464,7 +464,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (string)this.m_obj.OnAction;
+                return this.m_obj.OnAction;
             }
             set
             {
@@ -479,7 +479,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (object)this.m_obj.Orientation;
+                return this.m_obj.Orientation;
             }
             set
             {
@@ -494,7 +494,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (object)this.m_obj.Placement;
+                return this.m_obj.Placement;
             }
             set
             {
@@ -509,7 +509,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.PrintObject;
+                return this.m_obj.PrintObject;
             }
             set
             {
@@ -526,7 +526,7 @@ namespace Prirevia.Office.Excel
             {
                 // Cast to int on read; the setter passes the int through, so callers work with raw
                 // numbers rather than an enum.
-                return (int)this.m_obj.ReadingOrder;
+                return this.m_obj.ReadingOrder;
             }
             set
             {
@@ -541,7 +541,7 @@ namespace Prirevia.Office.Excel
         public object Select(object Replace)
         {
             // Replace is passed as given; callers pass Type.Missing to get Excel's default.
-            return (object)this.m_obj.Select(Replace);
+            return this.m_obj.Select(Replace);
         }
 
         /// <summary>  
@@ -549,7 +549,7 @@ namespace Prirevia.Office.Excel
         /// </summary>  
         public object SendToBack()
         {
-            return (object)this.m_obj.SendToBack();
+            return this.m_obj.SendToBack();
         }
 
         /// <summary>
@@ -571,7 +571,7 @@ namespace Prirevia.Office.Excel
             {
                 // Passed straight to Excel; the cast fails at run time if Excel returns a
                 // non-string.
-                return (string)this.m_obj.Text;
+                return this.m_obj.Text;
             }
             set
             {
@@ -612,7 +612,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (object)this.m_obj.VerticalAlignment;
+                return this.m_obj.VerticalAlignment;
             }
             set
             {
@@ -627,7 +627,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.Visible;
+                return this.m_obj.Visible;
             }
             set
             {
