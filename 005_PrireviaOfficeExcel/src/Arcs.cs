@@ -122,7 +122,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.AddIndent;
+                return this.m_obj.AddIndent;
             }
             set
             {
@@ -148,7 +148,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (object)this.m_obj.AutoScaleFont;
+                return this.m_obj.AutoScaleFont;
             }
             set
             {
@@ -163,7 +163,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.AutoSize;
+                return this.m_obj.AutoSize;
             }
             set
             {
@@ -187,7 +187,7 @@ namespace Prirevia.Office.Excel
         /// </summary>  
         public object BringToFront()
         {
-            return (object)this.m_obj.BringToFront();
+            return this.m_obj.BringToFront();
         }
 
         /// <summary>  
@@ -197,7 +197,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (string)this.m_obj.Caption;
+                return this.m_obj.Caption;
             }
             set
             {
@@ -220,7 +220,7 @@ namespace Prirevia.Office.Excel
         public object CheckSpelling(object CustomDictionary, object IgnoreUppercase, object AlwaysSuggest, object SpellLang)
         {
             // Arguments pass through unchanged; callers use Type.Missing for Excel's defaults.
-            return (object)this.m_obj.CheckSpelling(CustomDictionary, IgnoreUppercase, AlwaysSuggest, SpellLang);
+            return this.m_obj.CheckSpelling(CustomDictionary, IgnoreUppercase, AlwaysSuggest, SpellLang);
         }
 
         /// <summary>  
@@ -228,7 +228,7 @@ namespace Prirevia.Office.Excel
         /// </summary>  
         public object Copy()
         {
-            return (object)this.m_obj.Copy();
+            return this.m_obj.Copy();
         }
 
         /// <summary>  
@@ -240,7 +240,7 @@ namespace Prirevia.Office.Excel
         {
             // Relies on the framework enum values matching the interop enum values number for
             // number.
-            return (object)this.m_obj.CopyPicture((XL.XlPictureAppearance)Appearance, (XL.XlCopyPictureFormat)Format);
+            return this.m_obj.CopyPicture((XL.XlPictureAppearance)Appearance, (XL.XlCopyPictureFormat)Format);
         }
 
         /// <summary>  
@@ -272,14 +272,14 @@ namespace Prirevia.Office.Excel
         /// </summary>  
         public object Cut()
         {
-            return (object)this.m_obj.Cut();
+            return this.m_obj.Cut();
         }
 
         public object Delete()
         {
             // Removes the arcs in Excel; wrappers already handed out stay alive and point at
             // deleted objects.
-            return (object)this.m_obj.Delete();
+            return this.m_obj.Delete();
         }
 
         /// <summary>  
@@ -287,7 +287,7 @@ namespace Prirevia.Office.Excel
         /// </summary>  
         public object Duplicate()
         {
-            return (object)this.m_obj.Duplicate();
+            return this.m_obj.Duplicate();
         }
 
         /// <summary>  
@@ -297,7 +297,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.Enabled;
+                return this.m_obj.Enabled;
             }
             set
             {
@@ -323,7 +323,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (string)this.m_obj.Formula;
+                return this.m_obj.Formula;
             }
             set
             {
@@ -383,7 +383,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (object)this.m_obj.HorizontalAlignment;
+                return this.m_obj.HorizontalAlignment;
             }
             set
             {
@@ -409,7 +409,7 @@ namespace Prirevia.Office.Excel
         {
             // Returns the raw COM item without wrapping, so it is not the cached Arc wrapper; pass
             // it to Arc.Create to get that.
-            return (object)this.m_obj.Item(Index);
+            return this.m_obj.Item(Index);
         }
 
         /// <summary>  
@@ -434,7 +434,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.Locked;
+                return this.m_obj.Locked;
             }
             set
             {
@@ -449,7 +449,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.LockedText;
+                return this.m_obj.LockedText;
             }
             set
             {
@@ -464,7 +464,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (string)this.m_obj.OnAction;
+                return this.m_obj.OnAction;
             }
             set
             {
@@ -479,7 +479,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (object)this.m_obj.Orientation;
+                return this.m_obj.Orientation;
             }
             set
             {
@@ -494,7 +494,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (object)this.m_obj.Placement;
+                return this.m_obj.Placement;
             }
             set
             {
@@ -509,7 +509,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.PrintObject;
+                return this.m_obj.PrintObject;
             }
             set
             {
@@ -526,7 +526,7 @@ namespace Prirevia.Office.Excel
             {
                 // Exposed as a raw int rather than an enum; the setter passes the number straight
                 // to Excel.
-                return (int)this.m_obj.ReadingOrder;
+                return this.m_obj.ReadingOrder;
             }
             set
             {
@@ -540,7 +540,7 @@ namespace Prirevia.Office.Excel
         /// <param name="Replace">Object.</param>  
         public object Select(object Replace)
         {
-            return (object)this.m_obj.Select(Replace);
+            return this.m_obj.Select(Replace);
         }
 
         /// <summary>  
@@ -548,7 +548,7 @@ namespace Prirevia.Office.Excel
         /// </summary>  
         public object SendToBack()
         {
-            return (object)this.m_obj.SendToBack();
+            return this.m_obj.SendToBack();
         }
 
         /// <summary>
@@ -566,7 +566,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (string)this.m_obj.Text;
+                return this.m_obj.Text;
             }
             set
             {
@@ -596,7 +596,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (object)this.m_obj.VerticalAlignment;
+                return this.m_obj.VerticalAlignment;
             }
             set
             {
@@ -611,7 +611,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.Visible;
+                return this.m_obj.Visible;
             }
             set
             {
