@@ -91,7 +91,7 @@ namespace Prirevia.Office.Excel
         public object AddReplacement(string What, string Replacement)
         {
             // Strings pass through unchanged; Excel's return comes back raw as object.
-            return (object)this.m_obj.AddReplacement(What, Replacement);
+            return this.m_obj.AddReplacement(What, Replacement);
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace Prirevia.Office.Excel
             {
                 // Each read and write goes straight to Excel, so the value is not held in the
                 // wrapper.
-                return (bool)this.m_obj.AutoExpandListRange;
+                return this.m_obj.AutoExpandListRange;
             }
             set
             {
@@ -123,7 +123,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.CapitalizeNamesOfDays;
+                return this.m_obj.CapitalizeNamesOfDays;
             }
             set
             {
@@ -135,7 +135,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.CorrectCapsLock;
+                return this.m_obj.CorrectCapsLock;
             }
             set
             {
@@ -147,7 +147,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.CorrectSentenceCap;
+                return this.m_obj.CorrectSentenceCap;
             }
             set
             {
@@ -170,14 +170,14 @@ namespace Prirevia.Office.Excel
         {
             // What is passed as given; an entry that does not exist surfaces as whatever Excel
             // raises.
-            return (object)this.m_obj.DeleteReplacement(What);
+            return this.m_obj.DeleteReplacement(What);
         }
 
         public bool DisplayAutoCorrectOptions
         {
             get
             {
-                return (bool)this.m_obj.DisplayAutoCorrectOptions;
+                return this.m_obj.DisplayAutoCorrectOptions;
             }
             set
             {
@@ -189,7 +189,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.ReplaceText;
+                return this.m_obj.ReplaceText;
             }
             set
             {
@@ -201,7 +201,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.TwoInitialCapitals;
+                return this.m_obj.TwoInitialCapitals;
             }
             set
             {
