@@ -112,7 +112,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (bool)this.m_obj.Enabled;
+                return this.m_obj.Enabled;
             }
             set
             {
@@ -124,7 +124,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (string)this.m_obj.Path;
+                return this.m_obj.Path;
             }
             set
             {
@@ -137,7 +137,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (int)this.m_obj.Time;
+                return this.m_obj.Time;
             }
             set
             {
