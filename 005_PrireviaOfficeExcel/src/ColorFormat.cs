@@ -84,7 +84,7 @@ namespace Prirevia.Office.Excel
             get
             {
                 // Exposed as a plain integer rather than an enum.
-                return (int)m_obj.Creator;
+                return m_obj.Creator;
             }
         }
         /// <summary>
