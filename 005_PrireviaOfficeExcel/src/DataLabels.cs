@@ -205,7 +205,7 @@ namespace Prirevia.Office.Excel
                 // single wrapper.
                 m_Enumerable.Add(DataLabel.Create(item));
             }
-            return (System.Collections.IEnumerator)m_Enumerable.GetEnumerator();
+            return m_Enumerable.GetEnumerator();
         }
 
         public
