@@ -116,7 +116,7 @@ namespace Prirevia.Office.Excel
             {
                 m_Enumerable.Add(DiagramNode.Create(item));
             }
-            return (System.Collections.IEnumerator)m_Enumerable.GetEnumerator();
+            return m_Enumerable.GetEnumerator();
         }
 
         public
