@@ -132,7 +132,7 @@ namespace Prirevia.Office.Excel
       {
         m_Enumerable.Add(Prirevia.Office.Excel.MenuBar.Create(item));
       }
-      return ((System.Collections.IEnumerator)(m_Enumerable.GetEnumerator()));
+      return m_Enumerable.GetEnumerator();
     }
 
     public Prirevia.Office.Framework.Excel.MenuBar this[object Index]
@@ -441,7 +441,7 @@ namespace Prirevia.Office.Excel
       {
         m_Enumerable.Add(Prirevia.Office.Excel.MenuItem.Create(item));
       }
-      return ((System.Collections.IEnumerator)(m_Enumerable.GetEnumerator()));
+      return m_Enumerable.GetEnumerator();
     }
 
     /// <summary>
@@ -563,7 +563,7 @@ namespace Prirevia.Office.Excel
       {
         m_Enumerable.Add(Prirevia.Office.Excel.Menu.Create(item));
       }
-      return ((System.Collections.IEnumerator)(m_Enumerable.GetEnumerator()));
+      return m_Enumerable.GetEnumerator();
     }
 
     public Prirevia.Office.Framework.Excel.Menu this[object Index]
@@ -988,7 +988,7 @@ namespace Prirevia.Office.Excel
       {
         m_Enumerable.Add(Prirevia.Office.Excel.Module.Create(item));
       }
-      return ((System.Collections.IEnumerator)(m_Enumerable.GetEnumerator()));
+      return m_Enumerable.GetEnumerator();
     }
 
     public Prirevia.Office.Framework.Excel.HPageBreaks HPageBreaks
