@@ -94,8 +94,8 @@ public class ListBox : IWrapperObject, Framework.Excel.ListBox
 	{
 		// Text and Index pass through as objects. A caller-supplied missing value leaves the
 		// position to the native object.
-		return m_obj.AddItem((object)Text
-					,(object)Index
+		return m_obj.AddItem(Text
+					,Index
 					);
 	}
 
@@ -500,7 +500,7 @@ public class ListBox : IWrapperObject, Framework.Excel.ListBox
 		// Index is a typed int while Count stays an object, so an omitted Count can be passed as a
 		// missing value.
 		return m_obj.RemoveItem(Index
-					,(object)Count
+					,Count
 					);
 	}
 
