@@ -114,8 +114,8 @@ public class ListBoxes : IWrapperObject, Framework.Excel.ListBoxes
 					)
 	{
 		// Acts on every list box in the collection at once, with Text and Index passed unchanged.
-		return m_obj.AddItem((object)Text
-					,(object)Index
+		return m_obj.AddItem(Text
+					,Index
 					);
 	}
 
@@ -500,7 +500,7 @@ public class ListBoxes : IWrapperObject, Framework.Excel.ListBoxes
 		// Index is a typed int and Count stays an object, so an omitted Count can be passed as a
 		// missing value.
 		return m_obj.RemoveItem(Index
-					,(object)Count
+					,Count
 					);
 	}
 
