@@ -622,7 +622,7 @@ namespace Prirevia.Office.Excel
         /// </summary>
         public int PageBreak
         {
-            get { using (USCultureSwitcher s = new USCultureSwitcher()) { return (int)m_obj.PageBreak; } }
+            get { using (USCultureSwitcher s = new USCultureSwitcher()) { return m_obj.PageBreak; } }
             set { using (USCultureSwitcher s = new USCultureSwitcher()) { m_obj.PageBreak = value; } }
         }
         public object Parent
