@@ -97,12 +97,12 @@ namespace Prirevia.Office.Excel
 
         public string DownloadURL
         {
-            get { return (string)m_obj.DownloadURL; }
+            get { return m_obj.DownloadURL; }
         }
 
         public string Name
         {
-            get { return (string)m_obj.Name; }
+            get { return m_obj.Name; }
         }
 
         /// <summary>
