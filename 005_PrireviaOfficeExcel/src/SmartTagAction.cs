@@ -149,12 +149,12 @@ namespace Prirevia.Office.Excel
 
         public string Name
         {
-            get { return (string)m_obj.Name; }
+            get { return m_obj.Name; }
         }
 
         public bool PresentInPane
         {
-            get { return (bool)m_obj.PresentInPane; }
+            get { return m_obj.PresentInPane; }
         }
 
         public int RadioGroupSelection
