@@ -52,7 +52,7 @@ namespace Prirevia.Office.Excel
                 {
                     // The constructor adds the new wrapper to s_Instances, so the next Create for
                     // this sheet finds it instead of building another.
-                    newInstance = new Worksheet((PWorksheetType)obj, key);
+                    newInstance = new Worksheet(obj, key);
                 }
             }
             return newInstance;
@@ -237,7 +237,7 @@ namespace Prirevia.Office.Excel
             {
                 // Cast directly to string, so a value of another type from the COM call throws
                 // instead of converting.
-                return (string)m_obj.CodeName;
+                return m_obj.CodeName;
             }
         }
 
@@ -273,7 +273,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (object)m_obj.ConsolidationOptions;
+                return m_obj.ConsolidationOptions;
             }
         }
 
@@ -281,7 +281,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (object)m_obj.ConsolidationSources;
+                return m_obj.ConsolidationSources;
             }
         }
 
@@ -436,7 +436,7 @@ namespace Prirevia.Office.Excel
         /// </summary>
         public object Evaluate(object Name)
         {
-            return (object)m_obj.Evaluate(Name);
+            return m_obj.Evaluate(Name);
         }
 
         public bool FilterMode
@@ -510,7 +510,7 @@ namespace Prirevia.Office.Excel
             {
                 // Cast through object, so the check happens at run time; a COM object that does
                 // not support the framework envelope type throws InvalidCastException here.
-                return (MsoEnvelope)(object)m_obj.MailEnvelope;
+                return (MsoEnvelope)m_obj.MailEnvelope;
             }
         }
 
@@ -550,7 +550,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (object)m_obj.Next;
+                return m_obj.Next;
             }
         }
 
@@ -701,7 +701,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                return (object)m_obj.Previous;
+                return m_obj.Previous;
             }
         }
 
@@ -1058,7 +1058,7 @@ namespace Prirevia.Office.Excel
 
         public object _Evaluate(object Name)
         {
-            return (object)m_obj._Evaluate(Name);
+            return m_obj._Evaluate(Name);
         }
 
         public void _PasteSpecial(object Format, object Link, object DisplayAsIcon, object IconFileName, object IconIndex, object IconLabel)
