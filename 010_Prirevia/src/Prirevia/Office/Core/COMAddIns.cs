@@ -82,7 +82,7 @@ namespace Prirevia.Office.Core
       public System.Collections.IEnumerator GetEnumerator() {
          m_Enumerable = new System.Collections.Generic.List<Prirevia.Office.Framework.Core.COMAddIn>();
          foreach (Microsoft.Office.Core.COMAddIn item in m_obj) {
-            m_Enumerable.Add((Prirevia.Office.Framework.Core.COMAddIn)COMAddIn.Create(item));
+            m_Enumerable.Add(COMAddIn.Create(item));
          }
          return m_Enumerable.GetEnumerator();
       }
