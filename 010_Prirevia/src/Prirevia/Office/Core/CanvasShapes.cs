@@ -145,7 +145,7 @@ namespace Prirevia.Office.Core
          // Each item is passed through Shape.Create, so a shape that is already wrapped comes back
          // as the same wrapper instance.
          foreach (Microsoft.Office.Core.Shape item in m_obj) {
-            m_Enumerable.Add((Prirevia.Office.Framework.Core.Shape)Shape.Create(item));
+            m_Enumerable.Add(Shape.Create(item));
          }
          return m_Enumerable.GetEnumerator();
       }
