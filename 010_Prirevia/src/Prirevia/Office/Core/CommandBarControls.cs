@@ -111,9 +111,9 @@ namespace Prirevia.Office.Core
                 case Prirevia.Office.Framework.Core.MsoControlType.msoControlButton:
                     // The cast to object selects the Create overload that takes object, which
                     // checks the runtime COM type.
-                    return CommandBarButton.Create((object)m_obj.Add(Type, Id, Parameter, Before, Temporary));
+                    return CommandBarButton.Create(m_obj.Add(Type, Id, Parameter, Before, Temporary));
                 case Prirevia.Office.Framework.Core.MsoControlType.msoControlPopup:
-                    return CommandBarPopup.Create((object)m_obj.Add(Type, Id, Parameter, Before, Temporary));
+                    return CommandBarPopup.Create(m_obj.Add(Type, Id, Parameter, Before, Temporary));
                 default:
                     // The generic wrapper covers any control type without a dedicated case, combo
                     // boxes included.
