@@ -46,7 +46,7 @@ namespace Prirevia.Office.Core
         {
             if (!(obj is Microsoft.Office.Core.DocumentLibraryVersion))
             {
-            return (DocumentLibraryVersion)(obj as DocumentLibraryVersion);
+            return obj as DocumentLibraryVersion;
         }
             // The cast cannot fail here because the type test above has already passed.
             return Create((Microsoft.Office.Core.DocumentLibraryVersion)obj);
