@@ -44,7 +44,7 @@ namespace Prirevia.Office.Core
         {
             if (!(obj is Microsoft.Office.Core.DocumentLibraryVersions))
             {
-            return (DocumentLibraryVersions)(obj as DocumentLibraryVersions);
+            return obj as DocumentLibraryVersions;
         }
             return Create((Microsoft.Office.Core.DocumentLibraryVersions)obj);
         }
@@ -118,7 +118,7 @@ namespace Prirevia.Office.Core
 			{
 				// Each item goes through Create, so it shares the cached wrapper with any earlier
 				// lookup of the same version.
-				m_Enumerable.Add((Prirevia.Office.Framework.Core.DocumentLibraryVersion)Prirevia.Office.Core.DocumentLibraryVersion.Create(m));
+				m_Enumerable.Add(Prirevia.Office.Core.DocumentLibraryVersion.Create(m));
 			}
 			
 			return m_Enumerable.GetEnumerator();
