@@ -44,7 +44,7 @@ namespace Prirevia.Office.Core
         {
             if (!(obj is Microsoft.Office.Core.DocumentProperties))
             {
-            return (DocumentProperties)(obj as DocumentProperties);
+            return obj as DocumentProperties;
         }
             return Create((Microsoft.Office.Core.DocumentProperties)obj);
         }
@@ -126,7 +126,7 @@ namespace Prirevia.Office.Core
 			
 			foreach (Microsoft.Office.Core.DocumentProperty m in m_obj)
 			{
-				m_Enumerable.Add((Prirevia.Office.Framework.Core.DocumentProperty)Prirevia.Office.Core.DocumentProperty.Create(m));
+				m_Enumerable.Add(Prirevia.Office.Core.DocumentProperty.Create(m));
 			}
 			
 			return m_Enumerable.GetEnumerator();
