@@ -43,7 +43,7 @@ namespace Prirevia.Office.Core
         {
             if (!(obj is Microsoft.Office.Core.DocumentProperty))
             {
-            return (DocumentProperty)(obj as DocumentProperty);
+            return obj as DocumentProperty;
         }
             return Create((Microsoft.Office.Core.DocumentProperty)obj);
         }
