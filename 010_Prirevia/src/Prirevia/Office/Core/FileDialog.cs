@@ -42,7 +42,7 @@ namespace Prirevia.Office.Core
         {
             if (!(obj is Microsoft.Office.Core.FileDialog))
             {
-            return (FileDialog)(obj as FileDialog);
+            return obj as FileDialog;
         }
             return Create((Microsoft.Office.Core.FileDialog)obj);
         }
