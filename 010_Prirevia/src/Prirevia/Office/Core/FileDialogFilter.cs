@@ -42,7 +42,7 @@ namespace Prirevia.Office.Core
         {
             if (!(obj is Microsoft.Office.Core.FileDialogFilter))
             {
-            return (FileDialogFilter)(obj as FileDialogFilter);
+            return obj as FileDialogFilter;
         }
             return Create((Microsoft.Office.Core.FileDialogFilter)obj);
         }
