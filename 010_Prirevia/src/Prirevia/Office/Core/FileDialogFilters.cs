@@ -44,7 +44,7 @@ namespace Prirevia.Office.Core
         {
             if (!(obj is Microsoft.Office.Core.FileDialogFilters))
             {
-            return (FileDialogFilters)(obj as FileDialogFilters);
+            return obj as FileDialogFilters;
         }
             return Create((Microsoft.Office.Core.FileDialogFilters)obj);
         }
@@ -139,7 +139,7 @@ m_obj.Delete(filter);
 			
 			foreach (Microsoft.Office.Core.FileDialogFilter m in m_obj)
 			{
-				m_Enumerable.Add((Prirevia.Office.Framework.Core.FileDialogFilter)Prirevia.Office.Core.FileDialogFilter.Create(m));
+				m_Enumerable.Add(Prirevia.Office.Core.FileDialogFilter.Create(m));
 			}
 			
 			return m_Enumerable.GetEnumerator();
