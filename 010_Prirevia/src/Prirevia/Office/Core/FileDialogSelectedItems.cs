@@ -44,7 +44,7 @@ namespace Prirevia.Office.Core
         {
             if (!(obj is Microsoft.Office.Core.FileDialogSelectedItems))
             {
-            return (FileDialogSelectedItems)(obj as FileDialogSelectedItems);
+            return obj as FileDialogSelectedItems;
         }
             return Create((Microsoft.Office.Core.FileDialogSelectedItems)obj);
         }
