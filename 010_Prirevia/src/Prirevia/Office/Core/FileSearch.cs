@@ -42,7 +42,7 @@ namespace Prirevia.Office.Core
         {
             if (!(obj is Microsoft.Office.Core.FileSearch))
             {
-            return (FileSearch)(obj as FileSearch);
+            return obj as FileSearch;
         }
             return Create((Microsoft.Office.Core.FileSearch)obj);
         }
