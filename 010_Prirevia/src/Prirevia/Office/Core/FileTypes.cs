@@ -44,7 +44,7 @@ namespace Prirevia.Office.Core
         {
             if (!(obj is Microsoft.Office.Core.FileTypes))
             {
-            return (FileTypes)(obj as FileTypes);
+            return obj as FileTypes;
         }
             return Create((Microsoft.Office.Core.FileTypes)obj);
         }
