@@ -96,7 +96,7 @@ namespace Prirevia.Office.Core
             m_Enumerable = new System.Collections.Generic.List<Prirevia.Office.Framework.Core.Shape>();
             foreach (Microsoft.Office.Core.Shape item in m_obj)
             {
-                m_Enumerable.Add((Prirevia.Office.Framework.Core.Shape)Shape.Create(item));
+                m_Enumerable.Add(Shape.Create(item));
             }
             return m_Enumerable.GetEnumerator();
         }
