@@ -99,7 +99,7 @@ namespace Prirevia.Office.Core
             m_Enumerable = new System.Collections.Generic.List<Prirevia.Office.Framework.Core.HTMLProjectItem>();
             foreach (Microsoft.Office.Core.HTMLProjectItem item in m_obj)
             {
-                m_Enumerable.Add((Prirevia.Office.Framework.Core.HTMLProjectItem)Prirevia.Office.Core.HTMLProjectItem.Create(item));
+                m_Enumerable.Add(Prirevia.Office.Core.HTMLProjectItem.Create(item));
             }
             return m_Enumerable.GetEnumerator();
         }
