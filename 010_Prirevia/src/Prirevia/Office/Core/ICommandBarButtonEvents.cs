@@ -69,7 +69,7 @@ namespace Prirevia.Office.Core
         /// </summary>
         public void Click(Prirevia.Office.Framework.Core.CommandBarButton Ctrl, ref System.Boolean CancelDefault)
         {
-            m_obj.Click(((Prirevia.Office.Framework.Core.CommandBarControl)Ctrl).UnderlyingCOMObject as Microsoft.Office.Core.CommandBarButton, ref CancelDefault);
+            m_obj.Click(Ctrl.UnderlyingCOMObject as Microsoft.Office.Core.CommandBarButton, ref CancelDefault);
         }
 
         /// <summary>
