@@ -58,7 +58,7 @@ namespace Prirevia.Office.Core
         /// </summary>
         private IFind(Microsoft.Office.Core.IFind obj, WeakKey key)
         {
-            m_obj = (Microsoft.Office.Core.IFind) obj;
+            m_obj = obj;
             m_WeakWrapper = new WeakWrapper<IFind>(key, this);
             // Registration happens during construction, so the adapter is findable before Create
             // returns it.
