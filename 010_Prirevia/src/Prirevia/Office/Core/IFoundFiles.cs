@@ -43,7 +43,7 @@ namespace Prirevia.Office.Core
 
         private IFoundFiles(Microsoft.Office.Core.IFoundFiles obj, WeakKey key)
         {
-            m_obj = (Microsoft.Office.Core.IFoundFiles) obj;
+            m_obj = obj;
             m_WeakWrapper = new WeakWrapper<IFoundFiles>(key, this);
             s_Instances.Add(m_WeakWrapper);
         }
