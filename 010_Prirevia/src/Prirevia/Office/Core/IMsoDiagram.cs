@@ -48,7 +48,7 @@ namespace Prirevia.Office.Core
 
         private IMsoDiagram(Microsoft.Office.Core.IMsoDiagram obj, WeakKey key)
         {
-            m_obj = (Microsoft.Office.Core.IMsoDiagram) obj;
+            m_obj = obj;
             m_WeakWrapper = new WeakWrapper<IMsoDiagram>(key, this);
             s_Instances.Add(m_WeakWrapper);
         }
