@@ -48,7 +48,7 @@ namespace Prirevia.Office.Core
 
         private IMsoDispCagNotifySink(Microsoft.Office.Core.IMsoDispCagNotifySink obj, WeakKey key)
         {
-            m_obj = (Microsoft.Office.Core.IMsoDispCagNotifySink) obj;
+            m_obj = obj;
             m_WeakWrapper = new WeakWrapper<IMsoDispCagNotifySink>(key, this);
             s_Instances.Add(m_WeakWrapper);
         }
