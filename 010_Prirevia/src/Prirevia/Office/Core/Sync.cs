@@ -83,7 +83,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return ((Prirevia.Office.Framework.Core.MsoSyncErrorType)(int)m_obj.ErrorType);
+				return ((Prirevia.Office.Framework.Core.MsoSyncErrorType)m_obj.ErrorType);
 			}
 		}
 
@@ -133,7 +133,7 @@ namespace Prirevia.Office.Core
 		{
 			get
 			{
-				return ((Prirevia.Office.Framework.Core.MsoSyncStatusType)(int)m_obj.Status);
+				return ((Prirevia.Office.Framework.Core.MsoSyncStatusType)m_obj.Status);
 			}
 		}
 
