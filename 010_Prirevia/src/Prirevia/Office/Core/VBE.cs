@@ -53,7 +53,7 @@ namespace Prirevia.Office.Core
 				// A wrapper is unwrapped to its interop code pane; any other value is cast to the
 				// interop type through object, and a wrong type throws InvalidCastException.
 				Prirevia.Office.Framework.IWrapperObject wrapper = value as Prirevia.Office.Framework.IWrapperObject;
-				m_obj.ActiveCodePane = (Microsoft.Vbe.Interop.CodePane)(wrapper != null ? wrapper.UnderlyingCOMObject : (object)value);
+				m_obj.ActiveCodePane = (Microsoft.Vbe.Interop.CodePane)(wrapper != null ? wrapper.UnderlyingCOMObject : value);
 			}
 		}
 		public Prirevia.Office.Framework.Core.VBProject ActiveVBProject
@@ -67,7 +67,7 @@ namespace Prirevia.Office.Core
 				// As with ActiveCodePane, a wrapper is unwrapped to its interop project before the
 				// cast.
 				Prirevia.Office.Framework.IWrapperObject wrapper = value as Prirevia.Office.Framework.IWrapperObject;
-				m_obj.ActiveVBProject = (Microsoft.Vbe.Interop.VBProject)(wrapper != null ? wrapper.UnderlyingCOMObject : (object)value);
+				m_obj.ActiveVBProject = (Microsoft.Vbe.Interop.VBProject)(wrapper != null ? wrapper.UnderlyingCOMObject : value);
 			}
 		}
 		/// <summary>
