@@ -24,7 +24,7 @@ namespace Prirevia.Office.Word
                 // The WeakKey identifies the COM object for the lookup. Two calls with the same
                 // object find the wrapper the first call registered.
                 WeakKey key = new WeakKey(obj);
-                wrapped = (Frames)s_Instances.Find(key);
+                wrapped = s_Instances.Find(key);
                 // Only a miss builds a new wrapper. Its constructor registers it, so the next
                 // lookup for this object hits.
                 if (wrapped == null)
