@@ -24,7 +24,7 @@ namespace Prirevia.Office.Word
                 WeakKey key = new WeakKey(obj);
                 // A cache hit returns the existing wrapper, so settings read through it reflect
                 // the same COM object.
-                wrapped = (Frameset)s_Instances.Find(key);
+                wrapped = s_Instances.Find(key);
                 if (wrapped == null)
                     wrapped = new Frameset(obj, key);
             }
