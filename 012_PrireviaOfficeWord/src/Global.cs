@@ -20,7 +20,7 @@ namespace Prirevia.Office.Word
             if (obj != null)
             {
                 WeakKey key = new WeakKey(obj);
-                wrapped = (Global)s_Instances.Find(key);
+                wrapped = s_Instances.Find(key);
                 if (wrapped == null)
                     wrapped = new Global(obj, key);
             }
@@ -96,37 +96,37 @@ namespace Prirevia.Office.Word
 
 		public void ChangeFileOpenDirectory(string Path)
 		{
-		    m_obj.ChangeFileOpenDirectory((string)Path);
+		    m_obj.ChangeFileOpenDirectory(Path);
 		}
 
 		public string CleanString(string String)
 		{
-		    return m_obj.CleanString((string)String);
+		    return m_obj.CleanString(String);
 		}
 
 		public void DDEExecute(int Channel,string Command)
 		{
-		    m_obj.DDEExecute((int)Channel, (string)Command);
+		    m_obj.DDEExecute(Channel, Command);
 		}
 
 		public int DDEInitiate(string App,string Topic)
 		{
-		    return m_obj.DDEInitiate((string)App, (string)Topic);
+		    return m_obj.DDEInitiate(App, Topic);
 		}
 
 		public void DDEPoke(int Channel,string Item,string Data)
 		{
-		    m_obj.DDEPoke((int)Channel, (string)Item, (string)Data);
+		    m_obj.DDEPoke(Channel, Item, Data);
 		}
 
 		public string DDERequest(int Channel,string Item)
 		{
-		    return m_obj.DDERequest((int)Channel, (string)Item);
+		    return m_obj.DDERequest(Channel, Item);
 		}
 
 		public void DDETerminate(int Channel)
 		{
-		    m_obj.DDETerminate((int)Channel);
+		    m_obj.DDETerminate(Channel);
 		}
 
 		public void DDETerminateAll()
@@ -159,7 +159,7 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public string KeyString(int KeyCode,ref object KeyCode2)
 		{
-		    return ((Microsoft.Office.Interop.Word._Global)m_obj).KeyString((int)KeyCode, ref KeyCode2);
+		    return ((Microsoft.Office.Interop.Word._Global)m_obj).KeyString(KeyCode, ref KeyCode2);
 		}
 
 		public float LinesToPoints(float Lines)
@@ -232,7 +232,7 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public bool get_IsObjectValid(object Object)
 		{
-		    return m_obj.get_IsObjectValid((object)(Object));
+		    return m_obj.get_IsObjectValid(Object);
 		}
 
 		/// <summary>
@@ -241,7 +241,7 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public Prirevia.Office.Framework.Word.KeyBinding get_FindKey(int KeyCode,ref object KeyCode2)
 		{
-		    return Prirevia.Office.Word.KeyBinding.Create(((Microsoft.Office.Interop.Word._Global)m_obj).get_FindKey((int)KeyCode, ref KeyCode2));
+		    return Prirevia.Office.Word.KeyBinding.Create(((Microsoft.Office.Interop.Word._Global)m_obj).get_FindKey(KeyCode, ref KeyCode2));
 		}
 		
 		/// <summary>
@@ -249,7 +249,7 @@ namespace Prirevia.Office.Word
 		/// </summary>
 		public Prirevia.Office.Framework.Word.KeysBoundTo get_KeysBoundTo(WdKeyCategory KeyCategory,string Command,ref object CommandParameter)
 		{
-		    return Prirevia.Office.Word.KeysBoundTo.Create(((Microsoft.Office.Interop.Word._Global)m_obj).get_KeysBoundTo((Microsoft.Office.Interop.Word.WdKeyCategory)KeyCategory, (string)Command, ref CommandParameter));
+		    return Prirevia.Office.Word.KeysBoundTo.Create(((Microsoft.Office.Interop.Word._Global)m_obj).get_KeysBoundTo((Microsoft.Office.Interop.Word.WdKeyCategory)KeyCategory, Command, ref CommandParameter));
 		}
 		
 		#endregion
