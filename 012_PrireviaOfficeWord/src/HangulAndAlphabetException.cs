@@ -20,7 +20,7 @@ namespace Prirevia.Office.Word
             if (obj != null)
             {
                 WeakKey key = new WeakKey(obj);
-                wrapped = (HangulAndAlphabetException)s_Instances.Find(key);
+                wrapped = s_Instances.Find(key);
                 if (wrapped == null)
                     wrapped = new HangulAndAlphabetException(obj, key);
             }
