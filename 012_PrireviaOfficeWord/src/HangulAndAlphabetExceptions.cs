@@ -22,7 +22,7 @@ namespace Prirevia.Office.Word
             if (obj != null)
             {
                 WeakKey key = new WeakKey(obj);
-                wrapped = (HangulAndAlphabetExceptions)s_Instances.Find(key);
+                wrapped = s_Instances.Find(key);
                 if (wrapped == null)
                     wrapped = new HangulAndAlphabetExceptions(obj, key);
             }
