@@ -45,7 +45,7 @@ namespace Prirevia.Office.Word
         private ListEntries(Microsoft.Office.Interop.Word.ListEntries obj, WeakKey key)
         {
             m_obj = obj;
-            m_WeakWrapper = new WeakWrapper<ListEntries>(key, (ListEntries)this);
+            m_WeakWrapper = new WeakWrapper<ListEntries>(key, this);
             s_Instances.Add(m_WeakWrapper);
         }
         /// <summary>
