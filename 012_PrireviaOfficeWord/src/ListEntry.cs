@@ -43,7 +43,7 @@ namespace Prirevia.Office.Word
         private ListEntry(Microsoft.Office.Interop.Word.ListEntry obj, WeakKey key)
         {
             m_obj = obj;
-            m_WeakWrapper = new WeakWrapper<ListEntry>(key, (ListEntry)this);
+            m_WeakWrapper = new WeakWrapper<ListEntry>(key, this);
             s_Instances.Add(m_WeakWrapper);
         }
         /// <summary>
