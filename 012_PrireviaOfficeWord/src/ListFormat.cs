@@ -42,7 +42,7 @@ namespace Prirevia.Office.Word
         private ListFormat(Microsoft.Office.Interop.Word.ListFormat obj, WeakKey key)
         {
             m_obj = obj;
-            m_WeakWrapper = new WeakWrapper<ListFormat>(key, (ListFormat)this);
+            m_WeakWrapper = new WeakWrapper<ListFormat>(key, this);
             s_Instances.Add(m_WeakWrapper);
         }
         ~ListFormat()
