@@ -43,7 +43,7 @@ namespace Prirevia.Office.Word
         private ListGalleries(Microsoft.Office.Interop.Word.ListGalleries obj, WeakKey key)
         {
             m_obj = obj;
-            m_WeakWrapper = new WeakWrapper<ListGalleries>(key, (ListGalleries)this);
+            m_WeakWrapper = new WeakWrapper<ListGalleries>(key, this);
             s_Instances.Add(m_WeakWrapper);
         }
         ~ListGalleries()
