@@ -43,7 +43,7 @@ namespace Prirevia.Office.Word
         private ListGallery(Microsoft.Office.Interop.Word.ListGallery obj, WeakKey key)
         {
             m_obj = obj;
-            m_WeakWrapper = new WeakWrapper<ListGallery>(key, (ListGallery)this);
+            m_WeakWrapper = new WeakWrapper<ListGallery>(key, this);
             s_Instances.Add(m_WeakWrapper);
         }
         /// <summary>
