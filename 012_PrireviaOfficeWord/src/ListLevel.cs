@@ -44,7 +44,7 @@ namespace Prirevia.Office.Word
         private ListLevel(Microsoft.Office.Interop.Word.ListLevel obj, WeakKey key)
         {
             m_obj = obj;
-            m_WeakWrapper = new WeakWrapper<ListLevel>(key, (ListLevel)this);
+            m_WeakWrapper = new WeakWrapper<ListLevel>(key, this);
             s_Instances.Add(m_WeakWrapper);
         }
         /// <summary>
