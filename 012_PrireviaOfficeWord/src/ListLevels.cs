@@ -42,7 +42,7 @@ namespace Prirevia.Office.Word
         private ListLevels(Microsoft.Office.Interop.Word.ListLevels obj, WeakKey key)
         {
             m_obj = obj;
-            m_WeakWrapper = new WeakWrapper<ListLevels>(key, (ListLevels)this);
+            m_WeakWrapper = new WeakWrapper<ListLevels>(key, this);
             s_Instances.Add(m_WeakWrapper);
         }
         ~ListLevels()
