@@ -42,7 +42,7 @@ namespace Prirevia.Office.Word
         private ListParagraphs(Microsoft.Office.Interop.Word.ListParagraphs obj, WeakKey key)
         {
             m_obj = obj;
-            m_WeakWrapper = new WeakWrapper<ListParagraphs>(key, (ListParagraphs)this);
+            m_WeakWrapper = new WeakWrapper<ListParagraphs>(key, this);
             s_Instances.Add(m_WeakWrapper);
         }
         ~ListParagraphs()
