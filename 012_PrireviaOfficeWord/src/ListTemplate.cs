@@ -43,7 +43,7 @@ namespace Prirevia.Office.Word
         private ListTemplate(Microsoft.Office.Interop.Word.ListTemplate obj, WeakKey key)
         {
             m_obj = obj;
-            m_WeakWrapper = new WeakWrapper<ListTemplate>(key, (ListTemplate)this);
+            m_WeakWrapper = new WeakWrapper<ListTemplate>(key, this);
             s_Instances.Add(m_WeakWrapper);
         }
         /// <summary>
