@@ -41,7 +41,7 @@ namespace Prirevia.Office.Word
         private ListTemplates(Microsoft.Office.Interop.Word.ListTemplates obj, WeakKey key)
         {
             m_obj = obj;
-            m_WeakWrapper = new WeakWrapper<ListTemplates>(key, (ListTemplates)this);
+            m_WeakWrapper = new WeakWrapper<ListTemplates>(key, this);
             s_Instances.Add(m_WeakWrapper);
         }
         ~ListTemplates()
