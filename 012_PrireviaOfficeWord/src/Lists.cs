@@ -42,7 +42,7 @@ namespace Prirevia.Office.Word
         private Lists(Microsoft.Office.Interop.Word.Lists obj, WeakKey key)
         {
             m_obj = obj;
-            m_WeakWrapper = new WeakWrapper<Lists>(key, (Lists)this);
+            m_WeakWrapper = new WeakWrapper<Lists>(key, this);
             s_Instances.Add(m_WeakWrapper);
         }
         ~Lists()
