@@ -104,11 +104,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.AddSpaceBetweenFarEastAndAlpha);
+                return (m_obj.AddSpaceBetweenFarEastAndAlpha);
             }
             set
             {
-                m_obj.AddSpaceBetweenFarEastAndAlpha = (int)value;
+                m_obj.AddSpaceBetweenFarEastAndAlpha = value;
             }
         }
 
@@ -116,11 +116,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.AddSpaceBetweenFarEastAndDigit);
+                return (m_obj.AddSpaceBetweenFarEastAndDigit);
             }
             set
             {
-                m_obj.AddSpaceBetweenFarEastAndDigit = (int)value;
+                m_obj.AddSpaceBetweenFarEastAndDigit = value;
             }
         }
 
@@ -148,11 +148,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.AutoAdjustRightIndent);
+                return (m_obj.AutoAdjustRightIndent);
             }
             set
             {
-                m_obj.AutoAdjustRightIndent = (int)value;
+                m_obj.AutoAdjustRightIndent = value;
             }
         }
 
@@ -227,7 +227,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.Count);
+                return (m_obj.Count);
             }
         }
 
@@ -235,7 +235,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.Creator);
+                return (m_obj.Creator);
             }
         }
 
@@ -248,11 +248,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.DisableLineHeightGrid);
+                return (m_obj.DisableLineHeightGrid);
             }
             set
             {
-                m_obj.DisableLineHeightGrid = (int)value;
+                m_obj.DisableLineHeightGrid = value;
             }
         }
 
@@ -260,11 +260,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.FarEastLineBreakControl);
+                return (m_obj.FarEastLineBreakControl);
             }
             set
             {
-                m_obj.FarEastLineBreakControl = (int)value;
+                m_obj.FarEastLineBreakControl = value;
             }
         }
 
@@ -330,11 +330,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.HalfWidthPunctuationOnTopOfLine);
+                return (m_obj.HalfWidthPunctuationOnTopOfLine);
             }
             set
             {
-                m_obj.HalfWidthPunctuationOnTopOfLine = (int)value;
+                m_obj.HalfWidthPunctuationOnTopOfLine = value;
             }
         }
 
@@ -342,11 +342,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.HangingPunctuation);
+                return (m_obj.HangingPunctuation);
             }
             set
             {
-                m_obj.HangingPunctuation = (int)value;
+                m_obj.HangingPunctuation = value;
             }
         }
 
@@ -354,11 +354,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.Hyphenation);
+                return (m_obj.Hyphenation);
             }
             set
             {
-                m_obj.Hyphenation = (int)value;
+                m_obj.Hyphenation = value;
             }
         }
 
@@ -374,23 +374,23 @@ namespace Prirevia.Office.Word
 
         public void IndentCharWidth(short Count)
         {
-            m_obj.IndentCharWidth((short)Count);
+            m_obj.IndentCharWidth(Count);
         }
 
         public void IndentFirstLineCharWidth(short Count)
         {
-            m_obj.IndentFirstLineCharWidth((short)Count);
+            m_obj.IndentFirstLineCharWidth(Count);
         }
 
         public int KeepTogether
         {
             get
             {
-                return ((int)m_obj.KeepTogether);
+                return (m_obj.KeepTogether);
             }
             set
             {
-                m_obj.KeepTogether = (int)value;
+                m_obj.KeepTogether = value;
             }
         }
 
@@ -398,11 +398,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.KeepWithNext);
+                return (m_obj.KeepWithNext);
             }
             set
             {
-                m_obj.KeepWithNext = (int)value;
+                m_obj.KeepWithNext = value;
             }
         }
 
@@ -478,11 +478,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.NoLineNumber);
+                return (m_obj.NoLineNumber);
             }
             set
             {
-                m_obj.NoLineNumber = (int)value;
+                m_obj.NoLineNumber = value;
             }
         }
 
@@ -532,11 +532,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.PageBreakBefore);
+                return (m_obj.PageBreakBefore);
             }
             set
             {
-                m_obj.PageBreakBefore = (int)value;
+                m_obj.PageBreakBefore = value;
             }
         }
 
@@ -619,11 +619,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.SpaceAfterAuto);
+                return (m_obj.SpaceAfterAuto);
             }
             set
             {
-                m_obj.SpaceAfterAuto = (int)value;
+                m_obj.SpaceAfterAuto = value;
             }
         }
 
@@ -643,22 +643,22 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.SpaceBeforeAuto);
+                return (m_obj.SpaceBeforeAuto);
             }
             set
             {
-                m_obj.SpaceBeforeAuto = (int)value;
+                m_obj.SpaceBeforeAuto = value;
             }
         }
 
         public void TabHangingIndent(short Count)
         {
-            m_obj.TabHangingIndent((short)Count);
+            m_obj.TabHangingIndent(Count);
         }
 
         public void TabIndent(short Count)
         {
-            m_obj.TabIndent((short)Count);
+            m_obj.TabIndent(Count);
         }
 
         public Framework.Word.TabStops TabStops
@@ -678,11 +678,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.WidowControl);
+                return (m_obj.WidowControl);
             }
             set
             {
-                m_obj.WidowControl = (int)value;
+                m_obj.WidowControl = value;
             }
         }
 
@@ -690,11 +690,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.WordWrap);
+                return (m_obj.WordWrap);
             }
             set
             {
-                m_obj.WordWrap = (int)value;
+                m_obj.WordWrap = value;
             }
         }
 
@@ -721,7 +721,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return (Paragraph.Create(m_obj[(int)Index]));
+                return (Paragraph.Create(m_obj[Index]));
             }
         }
     }
