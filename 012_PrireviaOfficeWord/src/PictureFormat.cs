@@ -127,7 +127,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.Creator);
+                return (m_obj.Creator);
             }
         }
 
@@ -201,11 +201,11 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.TransparencyColor);
+                return (m_obj.TransparencyColor);
             }
             set
             {
-                m_obj.TransparencyColor = (int)value;
+                m_obj.TransparencyColor = value;
             }
         }
 
