@@ -86,7 +86,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.Count);
+                return (m_obj.Count);
             }
         }
 
@@ -94,7 +94,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return ((int)m_obj.Creator);
+                return (m_obj.Creator);
             }
         }
         private global::System.Collections.Generic.List<Range> m_Enumerable;
@@ -136,7 +136,7 @@ namespace Prirevia.Office.Word
         {
             get
             {
-                return (Range.Create(m_obj[(int)Index]));
+                return (Range.Create(m_obj[Index]));
             }
         }
     }
