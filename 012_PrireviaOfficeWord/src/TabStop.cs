@@ -110,7 +110,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.Creator;
+				return m_obj.Creator;
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (bool)m_obj.CustomTab;
+				return m_obj.CustomTab;
 			}
 		}
 
@@ -150,7 +150,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (object)m_obj.Parent;
+				return m_obj.Parent;
 			}
 		}
 
