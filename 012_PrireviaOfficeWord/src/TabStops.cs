@@ -104,7 +104,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.Count;
+				return m_obj.Count;
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.Creator;
+				return m_obj.Creator;
 			}
 		}
 
@@ -140,7 +140,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (object)m_obj.Parent;
+				return m_obj.Parent;
 			}
 		}
 
