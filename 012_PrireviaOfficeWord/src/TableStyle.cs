@@ -106,7 +106,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.AllowBreakAcrossPage;
+				return m_obj.AllowBreakAcrossPage;
 			}
 			set
 			{
@@ -118,7 +118,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (bool)m_obj.AllowPageBreaks;
+				return m_obj.AllowPageBreaks;
 			}
 			set
 			{
@@ -166,7 +166,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.ColumnStripe;
+				return m_obj.ColumnStripe;
 			}
 			set
 			{
@@ -187,7 +187,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.Creator;
+				return m_obj.Creator;
 			}
 		}
 
@@ -223,7 +223,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (object)m_obj.Parent;
+				return m_obj.Parent;
 			}
 		}
 
@@ -243,7 +243,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.RowStripe;
+				return m_obj.RowStripe;
 			}
 			set
 			{
