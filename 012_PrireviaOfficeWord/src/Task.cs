@@ -105,7 +105,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.Creator;
+				return m_obj.Creator;
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.Height;
+				return m_obj.Height;
 			}
 			set
 			{
@@ -125,7 +125,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.Left;
+				return m_obj.Left;
 			}
 			set
 			{
@@ -142,7 +142,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (string)m_obj.Name;
+				return m_obj.Name;
 			}
 		}
 
@@ -150,7 +150,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (object)m_obj.Parent;
+				return m_obj.Parent;
 			}
 		}
 
@@ -171,7 +171,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.Top;
+				return m_obj.Top;
 			}
 			set
 			{
@@ -183,7 +183,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (bool)m_obj.Visible;
+				return m_obj.Visible;
 			}
 			set
 			{
@@ -195,7 +195,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.Width;
+				return m_obj.Width;
 			}
 			set
 			{
