@@ -90,7 +90,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.Creator;
+				return m_obj.Creator;
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (object)m_obj.Parent;
+				return m_obj.Parent;
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (bool)m_obj.Visible;
+				return m_obj.Visible;
 			}
 			set
 			{
