@@ -90,7 +90,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.Count;
+				return m_obj.Count;
 			}
 		}
 
@@ -98,13 +98,13 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.Creator;
+				return m_obj.Creator;
 			}
 		}
 
 		public bool Exists( string Name )
 		{
-			return (bool)m_obj.Exists( Name );
+			return m_obj.Exists( Name );
 		}
 
 		public void ExitWindows()
@@ -134,7 +134,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (object)m_obj.Parent;
+				return m_obj.Parent;
 			}
 		}
 
