@@ -105,7 +105,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (object)m_obj.BuiltInDocumentProperties;
+				return m_obj.BuiltInDocumentProperties;
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.Creator;
+				return m_obj.Creator;
 			}
 		}
 
@@ -121,7 +121,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (object)m_obj.CustomDocumentProperties;
+				return m_obj.CustomDocumentProperties;
 			}
 		}
 
@@ -157,7 +157,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (string)m_obj.FullName;
+				return m_obj.FullName;
 			}
 		}
 
@@ -177,7 +177,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (bool)m_obj.KerningByAlgorithm;
+				return m_obj.KerningByAlgorithm;
 			}
 			set
 			{
@@ -221,7 +221,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (string)m_obj.Name;
+				return m_obj.Name;
 			}
 		}
 
@@ -229,7 +229,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (string)m_obj.NoLineBreakAfter;
+				return m_obj.NoLineBreakAfter;
 			}
 			set
 			{
@@ -241,7 +241,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (string)m_obj.NoLineBreakBefore;
+				return m_obj.NoLineBreakBefore;
 			}
 			set
 			{
@@ -253,7 +253,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (int)m_obj.NoProofing;
+				return m_obj.NoProofing;
 			}
 			set
 			{
@@ -274,7 +274,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (object)m_obj.Parent;
+				return m_obj.Parent;
 			}
 		}
 
@@ -282,7 +282,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (string)m_obj.Path;
+				return m_obj.Path;
 			}
 		}
 
@@ -298,7 +298,7 @@ namespace Prirevia.Office.Word
 		{
 			get
 			{
-				return (bool)m_obj.Saved;
+				return m_obj.Saved;
 			}
 			set
 			{
