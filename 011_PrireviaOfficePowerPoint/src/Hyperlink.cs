@@ -30,7 +30,7 @@ namespace Prirevia.Office.PowerPoint
 				// Wrappers are cached per underlying object, so asking twice for the same
 				// Hyperlink returns the same wrapper while it is still alive, and reference
 				// equality between wrappers follows COM identity.
-				wrapper = (Hyperlink)s_Instances.Find(key);	
+				wrapper = s_Instances.Find(key);	
 				// Only when no live wrapper is found is a new one built; the constructor registers
 				// itself, so Create never adds to the dictionary directly.
 				if (wrapper == null)
@@ -294,7 +294,7 @@ namespace Prirevia.Office.PowerPoint
 				WeakKey key = new WeakKey(obj);
 				// Same per-object cache as for single hyperlinks; the collection wrapper is shared
 				// by every caller that reaches the same interop collection.
-				wrapper = (Hyperlinks)s_Instances.Find(key);	
+				wrapper = s_Instances.Find(key);	
 				if (wrapper == null)
 					wrapper = new Hyperlinks(obj, key);
 			}
@@ -441,7 +441,7 @@ namespace Prirevia.Office.PowerPoint
 				WeakKey key = new WeakKey(obj);
 				// Cached per interop LineFormat, so repeated access through a shape returns the
 				// same wrapper while it lives.
-				wrapper = (LineFormat)s_Instances.Find(key);	
+				wrapper = s_Instances.Find(key);	
 				if (wrapper == null)
 					wrapper = new LineFormat(obj, key);
 			}
@@ -809,7 +809,7 @@ namespace Prirevia.Office.PowerPoint
 			{
 				WeakKey key = new WeakKey(obj);
 				// Same per-object cache as the other wrappers in this file.
-				wrapper = (LinkFormat)s_Instances.Find(key);	
+				wrapper = s_Instances.Find(key);	
 				if (wrapper == null)
 					wrapper = new LinkFormat(obj, key);
 			}
@@ -958,7 +958,7 @@ namespace Prirevia.Office.PowerPoint
 				WeakKey key = new WeakKey(obj);
 				// Same per-object cache; a master reached through different slides returns one
 				// wrapper while it lives.
-				wrapper = (Master)s_Instances.Find(key);	
+				wrapper = s_Instances.Find(key);	
 				if (wrapper == null)
 					wrapper = new Master(obj, key);
 			}
@@ -1209,7 +1209,7 @@ namespace Prirevia.Office.PowerPoint
 			{
 				WeakKey key = new WeakKey(obj);
 				// Same per-object cache as the other wrappers in this file.
-				wrapper = (MotionEffect)s_Instances.Find(key);	
+				wrapper = s_Instances.Find(key);	
 				if (wrapper == null)
 					wrapper = new MotionEffect(obj, key);
 			}
@@ -1429,7 +1429,7 @@ namespace Prirevia.Office.PowerPoint
 			{
 				WeakKey key = new WeakKey(obj);
 				// Same per-object cache as the other wrappers in this file.
-				wrapper = (MouseDownHandler)s_Instances.Find(key);	
+				wrapper = s_Instances.Find(key);	
 				if (wrapper == null)
 					wrapper = new MouseDownHandler(obj, key);
 			}
@@ -1501,7 +1501,7 @@ namespace Prirevia.Office.PowerPoint
 			{
 				WeakKey key = new WeakKey(obj);
 				// Same per-object cache as the other wrappers in this file.
-				wrapper = (MouseTracker)s_Instances.Find(key);	
+				wrapper = s_Instances.Find(key);	
 				if (wrapper == null)
 					wrapper = new MouseTracker(obj, key);
 			}
@@ -1591,7 +1591,7 @@ namespace Prirevia.Office.PowerPoint
 			{
 				WeakKey key = new WeakKey(obj);
 				// Same per-object cache as the other wrappers in this file.
-				wrapper = (NamedSlideShow)s_Instances.Find(key);	
+				wrapper = s_Instances.Find(key);	
 				if (wrapper == null)
 					wrapper = new NamedSlideShow(obj, key);
 			}
@@ -1712,7 +1712,7 @@ namespace Prirevia.Office.PowerPoint
 			{
 				WeakKey key = new WeakKey(obj);
 				// Same per-object cache as the other wrappers in this file.
-				wrapper = (NamedSlideShows)s_Instances.Find(key);	
+				wrapper = s_Instances.Find(key);	
 				if (wrapper == null)
 					wrapper = new NamedSlideShows(obj, key);
 			}
@@ -1848,7 +1848,7 @@ namespace Prirevia.Office.PowerPoint
 			{
 				WeakKey key = new WeakKey(obj);
 				// Same per-object cache as the other wrappers in this file.
-				wrapper = (ObjectVerbs)s_Instances.Find(key);	
+				wrapper = s_Instances.Find(key);	
 				if (wrapper == null)
 					wrapper = new ObjectVerbs(obj, key);
 			}
