@@ -73,7 +73,7 @@ namespace Prirevia.Tests
             return address;
         }
 
-        static void Import(Action<PowerPointApplication> then, string reportName = "Revenue by Region", string shows = "West")
+        static void Import(Action<PowerPointApplication> then, string reportName = "Revenue by Region", string shows = "West", string data = null)
         {
             // Office starts the add-in; the user clicks the plug-in's start button.
             var host = new OfficeHost.HostWindow("PowerPoint");
@@ -85,7 +85,7 @@ namespace Prirevia.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            using (var server = new BIServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
+            using (var server = new BIServer.Server(data ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
             {
                 server.Start(port);
                 IDataSource ds = Service.Instance.CommManager.GetDatasource("BIServer", "http://127.0.0.1:" + port + "/bi/cgi-bin/disp.cgi");
@@ -135,6 +135,24 @@ namespace Prirevia.Tests
                 ImportNext("Sales Dashboard", "Trail Boots");
                 Assert.Matches(@"\|Top Products\|Product\|Category\|Revenue\|Trail Boots\|Footwear\|88200\|.*\|40800\|Picture \d+$", SlideText(app));
             }, "Sales Overview", "Sales site");
+        }
+
+        [Fact]
+        public void ImportOfSalesOverviewWithoutRowsDrawsTheRestOfTheReport()
+        {
+            // The server's data file holds only its header (and the report has no rich text): the
+            // repeater table comes back without rows and is kept as an empty placeholder.
+            string data = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(data);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
+                File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
+            File.WriteAllLines(Path.Combine(data, "revenue.csv"), File.ReadAllLines(Path.Combine(data, "revenue.csv")).Take(2));
+            File.WriteAllLines(Path.Combine(data, "salesoverview.xml"), File.ReadAllLines(Path.Combine(data, "salesoverview.xml")).Where(l => !l.Contains("<richText")));
+            try
+            {
+                Import(app => Assert.Equal("Sales Overview| |Picture 4||Sales site", SlideText(app)), "Sales Overview", "Sales site", data);
+            }
+            finally { Directory.Delete(data, true); }
         }
 
         [Fact]
