@@ -153,6 +153,24 @@ namespace Prirevia.Tests
         }
 
         [Fact]
+        public void RepeaterTableWithARowLimitAndNoDataIsImportedAsAnEmptyTable()
+        {
+            // In the wizard the repeater table gets a row limit; by Finish the server returns no data for it.
+            Import(true, "Sales Overview", "Sales site", find =>
+            {
+                Control step = find("pnlStep");
+                for (int i = 0; i < 20 && step.Controls.Find("spnRowLimit", true).Length == 0; i++)
+                    ((Button)find("bnNext")).PerformClick();
+                ((NumericUpDown)step.Controls.Find("spnRowLimit", true).Single()).Value = 10;
+                File.WriteAllLines(Path.Combine(data, "salesoverview.xml"), File.ReadAllLines(Path.Combine(data, "salesoverview.xml")).Where(l => !l.Contains("<repeaterTable")));
+            });
+            // After the crosstab, the repeater table is one empty cell; the rest of the report follows.
+            Assert.Equal(new[] { new[] { string.Empty } }, ((WordTable)Document.Tables.Items[1]).Text);
+            Assert.Contains("East: 251700\rWest: 203000\rNorth: 155500", Document.Text);
+            Assert.Contains("Revenue per region", Document.Text);
+        }
+
+        [Fact]
         public void WizardImportsTheChosenVersionsBurstKey()
         {
             Import(true, "Revenue by Region", "East", find =>
