@@ -140,17 +140,16 @@ namespace Prirevia.Tests
         [Fact]
         public void ImportOfSalesOverviewWithoutRowsDrawsTheRestOfTheReport()
         {
-            // The server's data file holds only its header (and the report has no rich text): the
-            // repeater table comes back without rows and is kept as an empty placeholder.
+            // The server's data file holds only its header: the repeater table comes back without
+            // rows and is kept as an empty placeholder.
             string data = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(data);
             foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BIServer")))
                 File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
             File.WriteAllLines(Path.Combine(data, "revenue.csv"), File.ReadAllLines(Path.Combine(data, "revenue.csv")).Take(2));
-            File.WriteAllLines(Path.Combine(data, "salesoverview.xml"), File.ReadAllLines(Path.Combine(data, "salesoverview.xml")).Where(l => !l.Contains("<richText")));
             try
             {
-                Import(app => Assert.Equal("Sales Overview| |Picture 4||Sales site", SlideText(app)), "Sales Overview", "Sales site", data);
+                Import(app => Assert.Equal("Sales Overview| |Picture 4||Sales site|Revenue per region|", SlideText(app)), "Sales Overview", "Sales site", data);
             }
             finally { Directory.Delete(data, true); }
         }

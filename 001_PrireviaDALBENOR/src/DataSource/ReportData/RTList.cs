@@ -97,6 +97,8 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 			m_IsOrdered = list.ordered;
 			m_Style = list.style;
 			m_Items = new List<CoC.RTListItem>();
+			if (list.listItem == null)
+				return;
 			// Each source list item becomes exactly one list item, even when none of its elements
 			// map, so item counts and positions match the source.
 			foreach (RDS.RichTextElmtArray rteElements in list.listItem)
@@ -133,6 +135,8 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 			m_IsOrdered = list.ordered;
 			m_Style = list.style;
 			m_Items = new List<CoC.RTListItem>();
+			if (list.listItem == null)
+				return;
 			foreach (RDS85.RichTextElmtArray rteElements in list.listItem)
 			{
 				List<CoC.RTItem> rtlist = new List<CoC.RTItem>();
