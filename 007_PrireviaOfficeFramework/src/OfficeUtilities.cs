@@ -35,9 +35,8 @@ namespace Prirevia.Office.Framework
             }
             // Only sheets with protected contents are attempted. A sheet that fails to unprotect
             // is logged and left out of the list.
-            foreach (object sheetItem in app.ActiveWorkbook.Sheets)
+            foreach (Worksheet sheet in app.ActiveWorkbook.Worksheets)
             {
-                Worksheet sheet = sheetItem as Worksheet;
                 if (sheet != null && sheet.ProtectContents)
                 {
                     try
