@@ -446,9 +446,7 @@ namespace Prirevia.Office.Excel
 
 		public Prirevia.Office.Framework.Core.MsoEnvelope MailEnvelope
 		{
-			// A plain cast, with no wrapper created; it throws if the native value does not
-			// implement MsoEnvelope.
-			get { return (Prirevia.Office.Framework.Core.MsoEnvelope)m_obj.MailEnvelope; }
+			get { return Prirevia.Office.Core.MsoEnvelope.Create(m_obj.MailEnvelope); }
 		}
 
 		public void Move(object Before, object After)

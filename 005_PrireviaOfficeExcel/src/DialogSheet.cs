@@ -400,9 +400,7 @@ public Core.MsoEnvelope MailEnvelope
 {
     get
     {
-        // This is a direct cast of the COM object, not a wrapper Create call, so no wrapper
-        // tracking applies to the result.
-        return (Core.MsoEnvelope)m_obj.MailEnvelope;
+        return Prirevia.Office.Core.MsoEnvelope.Create(m_obj.MailEnvelope);
     }
 }
 

@@ -508,9 +508,7 @@ namespace Prirevia.Office.Excel
         {
             get
             {
-                // Cast through object, so the check happens at run time; a COM object that does
-                // not support the framework envelope type throws InvalidCastException here.
-                return (MsoEnvelope)m_obj.MailEnvelope;
+                return Prirevia.Office.Core.MsoEnvelope.Create(m_obj.MailEnvelope);
             }
         }
 

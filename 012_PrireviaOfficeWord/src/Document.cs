@@ -605,10 +605,7 @@ namespace Prirevia.Office.Word
 
         public Prirevia.Office.Framework.Word.Lists Lists { get { return Prirevia.Office.Word.Lists.Create(m_obj.Lists); } }
 
-        /// <summary>
-        /// A direct cast of the interop object rather than a wrapper Create call.
-        /// </summary>
-        public Prirevia.Office.Framework.Core.MsoEnvelope MailEnvelope { get { return (Framework.Core.MsoEnvelope)m_obj.MailEnvelope; } }
+        public Prirevia.Office.Framework.Core.MsoEnvelope MailEnvelope { get { return Prirevia.Office.Core.MsoEnvelope.Create(m_obj.MailEnvelope); } }
 
         public Prirevia.Office.Framework.Word.MailMerge MailMerge { get { return Prirevia.Office.Word.MailMerge.Create(m_obj.MailMerge); } }
 
