@@ -109,16 +109,12 @@ namespace Prirevia.Office.Word
         }
         
         
-        /// <summary>
-        /// ConnectedShape is an out value here, filled from the interop call's out value, so any
-        /// shape passed in by the caller is not forwarded.
-        /// </summary>
-        public void BeginConnect(out Framework.Word.Shape ConnectedShape, Int32 ConnectionSite)
+        public void BeginConnect(ref Framework.Word.Shape ConnectedShape, Int32 ConnectionSite)
         {
 
-            Microsoft.Office.Interop.Word.Shape _ConnectedShape = null;
+            Microsoft.Office.Interop.Word.Shape _ConnectedShape = ConnectedShape.UnderlyingCOMObject as Microsoft.Office.Interop.Word.Shape;
 
-            m_obj.BeginConnect(out _ConnectedShape, ConnectionSite);
+            m_obj.BeginConnect(ref _ConnectedShape, ConnectionSite);
 
             // Shape.Create maps a null shape to a null wrapper.
             ConnectedShape = Shape.Create(_ConnectedShape);
@@ -179,12 +175,12 @@ namespace Prirevia.Office.Word
         }
         
         
-        public void EndConnect(out Framework.Word.Shape ConnectedShape, Int32 ConnectionSite)
+        public void EndConnect(ref Framework.Word.Shape ConnectedShape, Int32 ConnectionSite)
         {
 
-            Microsoft.Office.Interop.Word.Shape _ConnectedShape = null;
+            Microsoft.Office.Interop.Word.Shape _ConnectedShape = ConnectedShape.UnderlyingCOMObject as Microsoft.Office.Interop.Word.Shape;
 
-            m_obj.EndConnect(out _ConnectedShape, ConnectionSite);
+            m_obj.EndConnect(ref _ConnectedShape, ConnectionSite);
 
             // Same as BeginConnect: a null shape gives a null wrapper.
             ConnectedShape = Shape.Create(_ConnectedShape);

@@ -113,12 +113,8 @@ namespace Prirevia.Office.Framework.Word
 	public interface ConnectorFormat
 	{
 		Application Application {get;}
-		/// <summary>
-		/// ConnectedShape is an out parameter, so the method assigns it and any value the caller
-		/// passes in is discarded. The same applies to EndConnect.
-		/// </summary>
 		void BeginConnect(
-			out Shape ConnectedShape,
+			ref Shape ConnectedShape,
 			int ConnectionSite);
 		/// <summary>
 		/// This is a tri-state rather than bool, so code must handle the mixed and unset states as
@@ -130,7 +126,7 @@ namespace Prirevia.Office.Framework.Word
 		void BeginDisconnect();
 		int Creator {get;}
 		void EndConnect(
-			out Shape ConnectedShape,
+			ref Shape ConnectedShape,
 			int ConnectionSite);
 		MsoTriState EndConnected {get;}
 		Shape EndConnectedShape {get;}

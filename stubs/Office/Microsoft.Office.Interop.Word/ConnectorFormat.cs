@@ -14,9 +14,9 @@ namespace Microsoft.Office.Interop.Word
         int EndConnectionSite { get; }
         object Parent { get; }
         global::Microsoft.Office.Core.MsoConnectorType Type { get; set; }
-        void BeginConnect(out global::Microsoft.Office.Interop.Word.Shape p1, int ConnectionSite);
+        void BeginConnect(ref global::Microsoft.Office.Interop.Word.Shape p1, int ConnectionSite);
         void BeginDisconnect();
-        void EndConnect(out global::Microsoft.Office.Interop.Word.Shape p1, int ConnectionSite);
+        void EndConnect(ref global::Microsoft.Office.Interop.Word.Shape p1, int ConnectionSite);
         void EndDisconnect();
     }
 }
