@@ -228,15 +228,20 @@ namespace Prirevia.Office.Framework.UI.ActionPane
 
         public bool OverviewVisible
         {
-            // Throws if no window is bound, such as right after a deactivate with several windows
-            // open.
-            get => m_paneManager.OverviewVisible;
-            set => m_paneManager.OverviewVisible = value;
+            // No window is bound right after a deactivate with several windows open.
+            get => null != m_paneManager && m_paneManager.OverviewVisible;
+            set
+            {
+                if (null != m_paneManager)
+                {
+                    m_paneManager.OverviewVisible = value;
+                }
+            }
         }
 
         public bool OverviewExists 
         {
-            get => m_paneManager.OverviewExists;
+            get => null != m_paneManager && m_paneManager.OverviewExists;
         }
 
     }
