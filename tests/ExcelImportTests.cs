@@ -252,5 +252,47 @@ namespace Prirevia.Tests
             Wait(() => 91000.0.Equals(sheet[3, 3]));
             Assert.Equal(91000.0, sheet[3, 3]);
         }
+
+        /// <summary>With raw format allowed and on by default, the wizard's list step shows this server's list as it is: not raw, so its options stay open.</summary>
+        [Fact]
+        public void ListStepShowsTheListsOwnRawFormat()
+        {
+            var settings = Prirevia.Office.Framework.Properties.Settings.Default.GetSettingsFile("DALBENORSettings.xml");
+            settings["AllowRawFormat"] = "true";
+            settings["DefaultRawFormat"] = "true";
+            bool? raw = null, listEnabled = null;
+            var user = new Timer { Interval = 100 };
+            user.Tick += (s, e) =>
+            {
+                // The user goes on to the list's step, looks at it and finishes.
+                var wizard = Application.OpenForms.OfType<Prirevia.DALBENOR.CommonUI.ImportWizard>().FirstOrDefault();
+                Control[] box = wizard?.Controls.Find("ckCSVFormat", true);
+                if (wizard == null || box.Length == 0)
+                {
+                    wizard?.bnNext.PerformClick();
+                    return;
+                }
+                user.Stop();
+                raw = ((CheckBox)box[0]).Checked;
+                listEnabled = wizard.Controls.Find("ckList", true)[0].Enabled;
+                wizard.bnFinish.PerformClick();
+            };
+            try
+            {
+                user.Start();
+                m_Pane.ImportReport(Node("Top Products"), true);
+                ExcelWorksheet sheet = m_Excel.ActiveWorkbook.ActiveSheet;
+                Wait(() => sheet.Cells.Values.Any(c => "Trail Boots".Equals(c.Value)));
+                Assert.Equal("Trail Boots", sheet[3, 1]);
+            }
+            finally
+            {
+                user.Stop();
+                settings["AllowRawFormat"] = string.Empty;
+                settings["DefaultRawFormat"] = string.Empty;
+            }
+            Assert.Equal(false, raw);
+            Assert.Equal(true, listEnabled);
+        }
     }
 }

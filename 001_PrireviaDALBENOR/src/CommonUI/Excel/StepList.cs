@@ -159,6 +159,7 @@ namespace Prirevia.DALBENOR.CommonUI.Excel
             List list = (List)m_ReportElement;
             ckList.Checked = list.ShowAsList;
             ckAutoResize.Checked = list.AutoResize;
+            ckCSVFormat.Checked = list.CSVFormat;
             // Set after base.Initialize, so this element type applies whatever the base assigned.
             m_ElementType = COCElementTypes.List;
         }
@@ -168,9 +169,11 @@ namespace Prirevia.DALBENOR.CommonUI.Excel
             base.Initialize(parent, ele, node);
             List list = (List)m_ReportElement;
             // Checking these boxes fires their handlers, which write the same values back to the
-            // element.
+            // element. The raw format box is set from the element last, so the options it excludes
+            // are disabled when it is checked and enabled when it is not.
             ckList.Checked = list.ShowAsList;
             ckAutoResize.Checked = list.AutoResize;
+            ckCSVFormat.Checked = list.CSVFormat;
             m_ElementType = COCElementTypes.List;
         }
 
