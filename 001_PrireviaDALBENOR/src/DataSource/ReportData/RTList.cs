@@ -112,9 +112,8 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 					}
 					else if (rteElement.Item is RDS.Span)
 					{
-						// In this service version span elements are dropped, so an item keeps only
-						// its text frames, divs and nested lists.
-						continue;
+						// Spans are kept and wrapped as divs, as in the rdsv85 overload below.
+						rtlist.Add(new RTDiv(rteElement.Item as RDS.Span));
 					}
 					else if (rteElement.Item is RDS.Div)
 					{
