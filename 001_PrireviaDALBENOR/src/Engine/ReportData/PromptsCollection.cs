@@ -188,19 +188,27 @@ namespace Prirevia.DALBENOR.Engine.ReportData
         }
 
         /// <summary>
-        /// Both ranges must be non-null. A null end on either side is handled by the single-value
-        /// overload.
+        /// Both ranges must be non-null. Ends present on both sides are merged by the single-value
+        /// overload; a null end on either side is replaced by pv2's end as it is.
         /// </summary>
         protected void UpdatePrompt(PromptValueRange pv1, PromptValueRange pv2)
         {
             UpdatePrompt(pv1.End, pv2.End);
+            if (pv1.End == null || pv2.End == null)
+            {
+                pv1.End = pv2.End;
+            }
 
             UpdatePrompt(pv1.Start, pv2.Start);
+            if (pv1.Start == null || pv2.Start == null)
+            {
+                pv1.Start = pv2.Start;
+            }
         }
 
-        protected void UpdatePrompt(APromptValue pv1, APromptValue pv2)
+        protected void UpdatePrompt(ref APromptValue pv1, APromptValue pv2)
         {
-            // Only values of the same kind are merged field by field.
+            // Only values of the same kind are merged field by field; otherwise pv2 replaces pv1.
             if ((pv1 is PromptValue) && (pv2 is PromptValue))
             {
                 UpdatePrompt(pv1 as PromptValue, pv2 as PromptValue);
@@ -244,7 +252,9 @@ namespace Prirevia.DALBENOR.Engine.ReportData
                     // same key. Otherwise indexing list2 throws.
                     for (int i = 0; i < list1.Count; i++)
                     {
-                        UpdatePrompt(list2[i] as APromptValue, list1[i] as APromptValue);
+                        APromptValue pv = list2[i] as APromptValue;
+                        UpdatePrompt(ref pv, list1[i] as APromptValue);
+                        list2[i] = pv;
                     }
                 }
                 else
