@@ -182,6 +182,62 @@ namespace Prirevia.Tests
                 Assert.DoesNotContain(gateway, SettingsXml);
             }
         }
+
+        /// <summary>
+        /// The add/edit dialog as show opens it: the user types host and name and presses Save, answers the
+        /// message boxes in turn (any other box is closed), then cancels the dialog if it stays open.
+        /// </summary>
+        static void SaveInTheDialog(Action show, string host, string name, params string[] answers)
+        {
+            int answer = 0;
+            bool typed = false, saved = false;
+            var clock = Stopwatch.StartNew();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Modal && !(f is AddEditDataSource));
+                    AddEditDataSource dialog = Application.OpenForms.OfType<AddEditDataSource>().FirstOrDefault(f => f.Visible);
+                    Button button = box?.Controls.OfType<Button>().FirstOrDefault(b => answer < answers.Length && b.Text.Replace("&", "") == answers[answer]);
+                    if (button != null)
+                    {
+                        answer++;
+                        button.PerformClick();
+                    }
+                    else if (box != null)
+                        box.Close();
+                    else if (dialog != null && (saved || clock.ElapsedMilliseconds > 20000))
+                        dialog.Close();
+                    else if (dialog != null && !typed)
+                    {
+                        typed = true;
+                        dialog.Controls.Find("txtServerLocation", true)[0].Text = host;
+                        dialog.Controls.Find("txtFriendlyName", true)[0].Text = name;
+                        dialog.BeginInvoke(new Action(() => { ((Button)dialog.Controls.Find("bnSave", true)[0]).PerformClick(); saved = true; }));
+                    }
+                };
+                timer.Start();
+                show();
+            }
+        }
+
+        /// <summary>The options pane's add/edit dialog leaves the entries as they were when the user says No to a replace.</summary>
+        [Fact]
+        public void DataSourceDialogKeepsTheEntriesItDoesNotSave()
+        {
+            string one = "http://127.0.0.1:1/bi/cgi-bin/disp.cgi", two = "http://127.0.0.1:2/bi/cgi-bin/disp.cgi";
+            using (DataSourceManager manager = new DataSourceManager())
+            {
+                IDataSourceManagerModel model = Model(manager);
+                Assert.True(new AddEditDataSourceModel(model).Save("BIServer", one, "One"));
+                Assert.True(new AddEditDataSourceModel(model).Save("BIServer", two, "Two"));
+                // Name and host both exist: No to replacing "One", Yes to replacing the host of "Two".
+                SaveInTheDialog(() => AddEditDataSourceFactory.ShowAddForm(model, null), two, "One", "No", "Yes");
+                Assert.Contains(model.GetDataSources(), c => c.FriendlyName == "Two" && c.HostName == two);
+                model.DeleteDataSource("One");
+                model.DeleteDataSource("Two");
+            }
+        }
         [Fact]
         public void LogOffEndsTheSession()
         {

@@ -92,9 +92,8 @@ namespace Prirevia.Office.Framework.DatasourceManager.AddEditDataSource
             }
         }
         /// <summary>
-        /// The second prompt overwrites the first answer, so a No on the name prompt followed by a
-        /// Yes on the host prompt still saves. When editing, a match on the entry's own unchanged
-        /// name or host does not prompt.
+        /// A No on the name prompt stands: the host prompt is not asked then, and nothing is
+        /// saved. When editing, a match on the entry's own unchanged name or host does not prompt.
         /// </summary>
         private void View_OnSave(object sender, DataSourceSaveEventArgs e)
         {
@@ -111,7 +110,7 @@ namespace Prirevia.Office.Framework.DatasourceManager.AddEditDataSource
                 }
             }
 
-            if (m_Model.DoesHostInfoExist(e.ServerLocation))
+            if (b && m_Model.DoesHostInfoExist(e.ServerLocation))
             {
                 if (!m_EditSource)
                 {
