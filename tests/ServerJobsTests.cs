@@ -221,7 +221,7 @@ namespace Prirevia.Tests
             }
         }
 
-        /// <summary>The options pane's add/edit dialog leaves the entries as they were when the user says No to a replace.</summary>
+        /// <summary>The options pane's add/edit dialog leaves the entries as they were when the user says No to a replace or the save is refused.</summary>
         [Fact]
         public void DataSourceDialogKeepsTheEntriesItDoesNotSave()
         {
@@ -234,6 +234,12 @@ namespace Prirevia.Tests
                 // Name and host both exist: No to replacing "One", Yes to replacing the host of "Two".
                 SaveInTheDialog(() => AddEditDataSourceFactory.ShowAddForm(model, null), two, "One", "No", "Yes");
                 Assert.Contains(model.GetDataSources(), c => c.FriendlyName == "Two" && c.HostName == two);
+                // "One" edited to a mistyped URL (the dialog shows the URL's error): the save is refused, "One" stays.
+                var office = new OfficeManager();
+                office.Initialize(new OfficeStandIn.ExcelApplication().Proxy);
+                Service.Instance.Initialize(new Prirevia.Office.Framework.UI.UIManager(), office);
+                SaveInTheDialog(() => AddEditDataSourceFactory.ShowAddForm(model, null, "One", one, "BIServer"), "http//127.0.0.1:1/bi/cgi-bin/disp.cgi", "One");
+                Assert.Contains(model.GetDataSources(), c => c.FriendlyName == "One" && c.HostName == one);
                 model.DeleteDataSource("One");
                 model.DeleteDataSource("Two");
             }

@@ -13,6 +13,7 @@ namespace Prirevia.Office.Framework.DatasourceManager.AddEditDataSource
         private bool m_EditSource = false;
         private String m_EditFriendlyName = String.Empty;
         private String m_EditHostName = String.Empty;
+        private String m_EditDataSourceType = String.Empty;
 
         public AddEditDataSourcePresenter(AddEditDataSourceModel model, AddEditDataSource view)
         {
@@ -25,7 +26,8 @@ namespace Prirevia.Office.Framework.DatasourceManager.AddEditDataSource
 
         /// <summary>
         /// Edit mode remembers the original name and host so that saving under unchanged values
-        /// does not ask for confirmation.
+        /// does not ask for confirmation, and the type as well so that a failed save can put the
+        /// entry back.
         /// </summary>
         public AddEditDataSourcePresenter(AddEditDataSourceModel model, AddEditDataSource view, String friendlyName, String serverName, String dsType)
            : this(model,view)
@@ -33,6 +35,7 @@ namespace Prirevia.Office.Framework.DatasourceManager.AddEditDataSource
             m_EditSource = true;
             m_EditFriendlyName = friendlyName;
             m_EditHostName = serverName;
+            m_EditDataSourceType = dsType;
             m_View.Set(dsType, serverName, friendlyName);   
         }
 
@@ -124,16 +127,18 @@ namespace Prirevia.Office.Framework.DatasourceManager.AddEditDataSource
 
             if (b)
             {
-                // The old entry is deleted before the save is attempted, so a save that fails or
-                // throws leaves the edited entry removed.
+                // The old entry is deleted before the save is attempted; a save that fails or
+                // throws puts it back.
                 if (m_EditSource)
                 {
                     m_Model.Delete(m_EditFriendlyName);
                 }
 
+                Boolean saved = false;
                 try
                 {
-                    if (!m_Model.Save(e.DataSourceType, e.ServerLocation, e.FriendlyName))
+                    saved = m_Model.Save(e.DataSourceType, e.ServerLocation, e.FriendlyName);
+                    if (!saved)
                     {
                         m_View.ShowInvalidParameter(Resource.getMessage("MSG_COLUMNSYSTEM_URL"));
                     }
@@ -151,6 +156,13 @@ namespace Prirevia.Office.Framework.DatasourceManager.AddEditDataSource
                 catch
                 {
                     //ignore unknown exception from text.
+                }
+                finally
+                {
+                    if (m_EditSource && !saved)
+                    {
+                        m_Model.Save(m_EditDataSourceType, m_EditHostName, m_EditFriendlyName);
+                    }
                 }
             }
         }
