@@ -153,9 +153,9 @@ namespace Prirevia.Office.Framework.DatasourceManager.AddEditDataSource
                 {
                     m_View.ShowInvalidParameter(Resource.getMessage("MSG_COLUMNSYSTEM_URL"));
                 }
-                catch
+                catch (Exception x)
                 {
-                    //ignore unknown exception from text.
+                    m_View.ShowTestConnectionFailure(Resource.getMessage("ERR_TESTWEBUNKOWN"), x.Message);
                 }
                 finally
                 {
