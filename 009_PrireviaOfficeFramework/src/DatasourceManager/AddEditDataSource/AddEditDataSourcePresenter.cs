@@ -57,13 +57,20 @@ namespace Prirevia.Office.Framework.DatasourceManager.AddEditDataSource
 
         /// <summary>
         /// The view may be closed before the background test finishes, so it is checked for
-        /// disposal before use.
+        /// disposal before use. A false result with no exception is reported as an unknown failure.
         /// </summary>
         private void Test_Success(Boolean b, DataSourceSaveEventArgs e)
         {
             if (!m_View.IsDisposed)
             {
-                m_View.ShowTestConnectionSuccess();
+                if (b)
+                {
+                    m_View.ShowTestConnectionSuccess();
+                }
+                else
+                {
+                    m_View.ShowTestConnectionFailure(Resource.getMessage("ERR_TESTWEBUNKOWN"), String.Empty);
+                }
             }
         }
 
