@@ -171,6 +171,16 @@ namespace Prirevia.Tests
         }
 
         [Fact]
+        public void RepeaterLayoutItemsAreUsedInTurn()
+        {
+            // The repeater's layout: a reference (its item inline), then a block (its item, then a new paragraph).
+            File.WriteAllText(Path.Combine(data, "salesoverview.xml"), File.ReadAllText(Path.Combine(data, "salesoverview.xml")).Replace("<repeater id=\"Regions\" group=\"Region\" measure=\"Revenue\"/>",
+                "<repeater id=\"Regions\" group=\"Region\" measure=\"Revenue\"><item><reference><id>Item</id></reference></item><item><container><item><reference><id>Item</id></reference></item></container></item></repeater>"));
+            Import(false, "Sales Overview", "Sales site");
+            Assert.Contains("East: 251700West: 203000\rNorth: 155500", Document.Text);
+        }
+
+        [Fact]
         public void WizardImportsTheChosenVersionsBurstKey()
         {
             Import(true, "Revenue by Region", "East", find =>

@@ -496,7 +496,8 @@ namespace BIServer
 
         /// <summary>
         /// The page's layout, for a report with a layout file: each element in a block of its own, one
-        /// below the other; a repeater's (or repeater table cell's) items one below the other.
+        /// below the other; a repeater's (or repeater table cell's) items one below the other, or the layout
+        /// items its element in the layout file holds (item, container, reference..., in no namespace).
         /// </summary>
         XElement PageLayout(XNamespace ns, XmlElement report)
         {
@@ -506,9 +507,11 @@ namespace BIServer
             }
             Func<XElement, XElement> block = item => new XElement(ns + "item", new XElement(ns + "container", new XElement(ns + "item", item)));
             Func<string, XElement> reference = id => block(new XElement(ns + "reference", new XElement(ns + "id", id)));
+            Func<XElement, XElement> given = null;
+            given = x => new XElement(ns + x.Name.LocalName, x.HasElements ? (object)x.Elements().Select(given) : x.Value);
             return new XElement(ns + "layout", new XElement(ns + "page", new XElement(ns + "id", "Page1"), new XElement(ns + "body", Layout(report).Select(e =>
                 !e.Name.LocalName.StartsWith("repeater") ? reference((string)e.Attribute("id")) : block(new XElement(ns + "repeater", new XElement(ns + "id", (string)e.Attribute("id")),
-                    new XElement(ns + "layout", reference("Item"), e.Name.LocalName == "repeaterTable" ? reference("Sum") : null)))))));
+                    new XElement(ns + "layout", e.HasElements ? e.Elements().Select(given) : new[] { reference("Item"), e.Name.LocalName == "repeaterTable" ? reference("Sum") : null })))))));
         }
 
         /// <summary>The sums of the measure column per value of the group column, in the order the groups first come.</summary>

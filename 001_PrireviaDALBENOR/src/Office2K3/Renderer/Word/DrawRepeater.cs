@@ -259,9 +259,9 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
             {
                 IEnumerator<BaseReportElement> itr = cell.Contents.GetEnumerator();
 
-                // i is never advanced, so the first layout item is used again and again. Each pass
-                // consumes elements from itr, and the loop ends only when the contents run out or
-                // that item is of an unknown kind.
+                // The layout items are used in turn, starting again at the first, until the contents
+                // run out, an item is of an unknown kind, or a whole pass consumes no contents.
+                BaseReportElement passStart = null;
                 int i = 0;
                 while (true)
                 {
@@ -292,6 +292,15 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
                     else
                     {
                         break;
+                    }
+                    i = (i + 1) % block.Contents.Length;
+                    if (i == 0)
+                    {
+                        if (itr.Current == passStart)
+                        {
+                            break;
+                        }
+                        passStart = itr.Current;
                     }
                 }
             }
