@@ -181,6 +181,16 @@ namespace Prirevia.Tests
         }
 
         [Fact]
+        public void RepeaterLayoutBlockWithoutItemsDrawsOnlyItsParagraph()
+        {
+            // The repeater's layout: an empty block, then a block (its item, then a new paragraph).
+            File.WriteAllText(Path.Combine(data, "salesoverview.xml"), File.ReadAllText(Path.Combine(data, "salesoverview.xml")).Replace("<repeater id=\"Regions\" group=\"Region\" measure=\"Revenue\"/>",
+                "<repeater id=\"Regions\" group=\"Region\" measure=\"Revenue\"><item><container/></item><item><container><item><reference><id>Item</id></reference></item></container></item></repeater>"));
+            Import(false, "Sales Overview", "Sales site");
+            Assert.Contains("\rEast: 251700\r\rWest: 203000\r\rNorth: 155500\r", Document.Text);
+        }
+
+        [Fact]
         public void WizardImportsTheChosenVersionsBurstKey()
         {
             Import(true, "Revenue by Region", "East", find =>

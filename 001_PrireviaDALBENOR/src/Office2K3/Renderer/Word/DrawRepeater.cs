@@ -366,7 +366,7 @@ namespace Prirevia.DALBENOR.Office2K3.Renderer.Word
             {
                 m_Renderer.ApplyStyle(cell, block.Styles, AReportRenderer.CellBorderType.OUTSIDE_TOPL_CORNER);
             }
-            foreach (LayoutItem item in block.Contents)
+            foreach (LayoutItem item in block.Contents ?? new LayoutItem[0])
             {
                 if (item is LayoutReference)
                 {
