@@ -126,7 +126,8 @@ namespace Prirevia.DALBENOR.DataSource.ReportData {
 		private const float PICA_TO_PT = (float)12.0;
 
 		/// <summary>
-		/// Converts a service size into one float according to its unit. A null size gives 0, a
+		/// Converts a service size into one float according to its unit. A null size gives 0, an
+		/// inch gives 96 and a millimetre 96/25.4 (at a fixed 96 per inch), a pixel stays as it is, a
 		/// pica value is multiplied by 12 (2 picas give 24), and any unit not listed passes through
 		/// unchanged. Keep this in step with the RDS85 overload below, which uses the same factors.
 		/// </summary>
@@ -145,7 +146,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData {
 				{
 					case RDS821.SizeUnitEnum.inch:
 					{
-						v = (float)val.val * dpi * INCH_TO_CM;
+						v = (float)val.val * dpi;
 						break;
 					}
 					case RDS821.SizeUnitEnum.millimeter:
@@ -155,7 +156,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData {
 					}
 					case RDS821.SizeUnitEnum.pixel:
 					{
-						v = (float)val.val * dpi;
+						v = (float)val.val;
 						break;
 					}
 					case RDS821.SizeUnitEnum.pica:
@@ -191,7 +192,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData {
 				{
 					case RDS85.SizeUnitEnum.inch:
 					{
-						v = (float)val.val * dpi * INCH_TO_CM;
+						v = (float)val.val * dpi;
 						break;
 					}
 					case RDS85.SizeUnitEnum.millimeter:
@@ -201,7 +202,7 @@ namespace Prirevia.DALBENOR.DataSource.ReportData {
 					}
 					case RDS85.SizeUnitEnum.pixel:
 					{
-						v = (float)val.val * dpi;
+						v = (float)val.val;
 						break;
 					}
 					case RDS85.SizeUnitEnum.pica:
