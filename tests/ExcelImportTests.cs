@@ -225,6 +225,11 @@ namespace Prirevia.Tests
             Wait(() => 91000.0.Equals(sheet[3, 3]));
             Assert.Equal(91000.0, sheet[3, 3]);
             Assert.Equal("TopProducts_Chart1_Chart1", sheet.Shapes.Items.Single().Values["AlternativeText"]);
+
+            // Saved data holding a type that no report holds (a Uri) is refused, by the document's reader and by the file reader.
+            var foreign = new System.Collections.Hashtable { { "data", new Uri("http://sales.example.invalid/overview") } };
+            Assert.Throws<System.Runtime.Serialization.SerializationException>(() => Prirevia.DALBENOR.CommonUI.ReportManager.DeserializeBinary(Prirevia.DALBENOR.CommonUI.ReportManager.SerializeBinary(foreign)));
+            Assert.Throws<System.Runtime.Serialization.SerializationException>(() => Prirevia.DALBENOR.Utility.Serialization.FileSerializer.Deserialize(Prirevia.DALBENOR.Utility.Serialization.FileSerializer.Serialize(foreign)));
         }
     }
 

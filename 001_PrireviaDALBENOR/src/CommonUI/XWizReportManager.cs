@@ -342,7 +342,11 @@ namespace Prirevia.DALBENOR.CommonUI
             return buffer.ToArray();
         }
 
-        sealed class Binder : System.Runtime.Serialization.SerializationBinder
+        /// <summary>
+        /// Binds only the types a saved report table holds (see IsAllowed); any other type is
+        /// refused with a SerializationException. FileSerializer reads with it as well.
+        /// </summary>
+        internal sealed class Binder : System.Runtime.Serialization.SerializationBinder
         { 
             public override Type BindToType(string assemblyName, string typeName)
             {
@@ -387,7 +391,39 @@ namespace Prirevia.DALBENOR.CommonUI
                     if (typeName.StartsWith("Prirevia.COC"))
                         typeToDeserialize = Type.GetType(typeName);
                 }
+                if (typeToDeserialize == null)
+                    typeToDeserialize = Type.GetType(typeName + ", " + assemblyName, false);
+                if (typeToDeserialize == null || !IsAllowed(typeToDeserialize))
+                    throw new System.Runtime.Serialization.SerializationException("Type not allowed in report data: " + typeName + ", " + assemblyName);
                 return typeToDeserialize;
+            }
+
+            /// <summary>
+            /// The project's report data types, the plain system types and the System.Collections
+            /// collections they are kept in; arrays and generic arguments are checked the same way.
+            /// </summary>
+            private static bool IsAllowed(Type type)
+            {
+                if (type.IsArray)
+                    return IsAllowed(type.GetElementType());
+                if (type.IsGenericType)
+                {
+                    foreach (Type argument in type.GetGenericArguments())
+                    {
+                        if (!IsAllowed(argument))
+                            return false;
+                    }
+                    type = type.GetGenericTypeDefinition();
+                }
+                if (type.Assembly == typeof(Binder).Assembly
+                    || type.Assembly == typeof(GalnoVex.Communications.CCSv1.StyleStruct).Assembly
+                    || type.Assembly == typeof(Log).Assembly)
+                    return true;
+                if (type.IsPrimitive || type.IsEnum || type == typeof(object) || type == typeof(string)
+                    || type == typeof(DateTime) || type == typeof(Guid) || type == typeof(decimal))
+                    return true;
+                return (type.Assembly == typeof(object).Assembly || type.Assembly == typeof(Uri).Assembly)
+                    && (type.Namespace == "System.Collections" || type.Namespace == "System.Collections.Generic");
             }
         }
         protected Hashtable DeserializeReports(byte[] buffer)

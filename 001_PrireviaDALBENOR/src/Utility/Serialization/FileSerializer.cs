@@ -51,6 +51,7 @@ namespace Prirevia.DALBENOR.Utility.Serialization
             byte[] b = Convert.FromBase64String(data);
 
             BinaryFormatter bf = new BinaryFormatter();
+            bf.Binder = new CommonUI.ReportManager.Binder();
             MemoryStream ms = new MemoryStream(b);
             return bf.Deserialize(ms) as Hashtable;
         }
