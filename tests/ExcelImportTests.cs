@@ -217,6 +217,13 @@ namespace Prirevia.Tests
             ExcelWorksheet sheet = book.ActiveSheet;
             Report report = Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single(r => r.DefaultName == "Top Products");
             Assert.Contains("TopProducts_List1_List1", ((Page)report.Pages[0]).ImportedElements.Cast<BaseReportElement>().Select(e => e.Name));
+            // Sales Overview's rich text comes back with its text run and its list.
+            Report overview = Prirevia.DALBENOR.Engine.Service.UIManager.ReportMgr.ActiveReportList.Values.Cast<Report>().Single(r => r.DefaultName == "Sales Overview");
+            var notes = ((Page)overview.Pages[0]).AllElements.OfType<Prirevia.DALBENOR.Engine.ReportData.RichText>().Single().GetAllElements();
+            var text = notes.OfType<Prirevia.DALBENOR.Engine.ReportData.RTText>().Single();
+            Assert.Equal("Revenue per region", text.Value);
+            Assert.NotNull(text.Text);
+            Assert.Equal(3, notes.OfType<Prirevia.DALBENOR.Engine.ReportData.RTList>().Single().Items.Length);
 
             // The reopened workbook's chart picture is found again: its refresh goes through.
             string products = Path.Combine(m_Data, "products.csv");

@@ -6,6 +6,7 @@ using CoC = Prirevia.DALBENOR.Engine.ReportData;
 using System.Runtime.Serialization;
 using GalnoVex.Communications.rdsv821;
 using GalnoVex.Communications.rdsv85;
+using Prirevia.DALBENOR.Utility.Serialization;
 
 namespace Prirevia.DALBENOR.DataSource.ReportData
 {
@@ -167,11 +168,20 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 		#region ISerializable Members
 		protected RTList(SerializationInfo info, StreamingContext context)
 			: base(info, context)
-		{ }
+		{
+			m_ID = SerializationHelper.GetString(info, "m_ID", null);
+			m_IsOrdered = SerializationHelper.GetBoolean(info, "m_IsOrdered", false);
+			m_Items = SerializationHelper.GetValue(info, "m_Items", typeof(List<CoC.RTListItem>), new List<CoC.RTListItem>()) as List<CoC.RTListItem>;
+			m_Style = SerializationHelper.GetValue(info, "m_Style", typeof(string[]), null) as string[];
+		}
 
 		public void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			base.GetObjectData(info, context);
+			info.AddValue("m_ID", m_ID);
+			info.AddValue("m_IsOrdered", m_IsOrdered);
+			info.AddValue("m_Items", m_Items);
+			info.AddValue("m_Style", m_Style);
 		}
 		#endregion
 	}

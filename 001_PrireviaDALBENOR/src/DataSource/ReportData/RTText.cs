@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.Serialization;
+using Prirevia.DALBENOR.Utility.Serialization;
 
 namespace Prirevia.DALBENOR.DataSource.ReportData
 {
@@ -149,20 +150,28 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
         }
 
         /// <summary>
-        /// Deserialization is left entirely to the base class. This type adds nothing of its own.
+        /// Reads the keys GetObjectData writes; data saved without them keeps the defaults.
         /// </summary>
         public RTText(SerializationInfo info, StreamingContext context) : base(info, context)
         {
-
+            m_ID = SerializationHelper.GetString(info, "m_ID", null);
+            m_Frame = SerializationHelper.GetValue(info, "m_Frame", typeof(TextFrame), null) as TextFrame;
+            m_Style = SerializationHelper.GetValue(info, "m_Style", typeof(string[]), null) as string[];
+            m_value = SerializationHelper.GetString(info, "m_value", string.Empty);
+            m_FmtValue = SerializationHelper.GetString(info, "m_FmtValue", string.Empty);
         }
 
         /// <summary>
-        /// Writes only what the base class writes, so the fields declared here are not serialized
-        /// by this method.
+        /// Writes what the base class writes, then the fields declared here.
         /// </summary>
         public void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             base.GetObjectData(info, context);
+            info.AddValue("m_ID", m_ID);
+            info.AddValue("m_Frame", m_Frame);
+            info.AddValue("m_Style", m_Style);
+            info.AddValue("m_value", m_value);
+            info.AddValue("m_FmtValue", m_FmtValue);
         }
     }
 }
