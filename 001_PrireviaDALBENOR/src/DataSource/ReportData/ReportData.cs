@@ -296,11 +296,17 @@ namespace Prirevia.DALBENOR.DataSource.ReportData
 
         protected RTTable(SerializationInfo info, StreamingContext context) : base(info, context)
          {
+            m_ID = SerializationHelper.GetString(info, "m_ID", null);
+            m_Style = SerializationHelper.GetValue(info, "m_Style", typeof(string[]), null) as string[];
+            m_Cells = SerializationHelper.GetValue(info, "m_Cells", typeof(Matrix<Engine.ReportData.Cell>), null) as Matrix<Engine.ReportData.Cell>;
         }
 
         public new void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             base.GetObjectData(info, context);
+            info.AddValue("m_ID", m_ID);
+            info.AddValue("m_Style", m_Style);
+            info.AddValue("m_Cells", m_Cells);
         }
     }
 }
